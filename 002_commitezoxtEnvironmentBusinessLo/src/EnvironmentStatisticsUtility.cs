@@ -1,0 +1,7 @@
+namespace com.mitezo.xt.EnvironmentBusinessLogics
+{
+    //环保统计类
+    internal class EnvironmentStatisticsUtility
+    {
+    }
+}

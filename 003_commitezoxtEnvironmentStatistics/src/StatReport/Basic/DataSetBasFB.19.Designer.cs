@@ -1,0 +1,876 @@
+#pragma warning disable 1591
+
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
+    
+    
+    /// <summary>
+    ///表示强类型的数据集。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasFB")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    public partial class DataSetBasFB : global::System.Data.DataSet {
+        /// <summary>
+        ///表示强类型数据行的类。
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_Bas_GYQY_SNRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FR_XM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.FR_XMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“FR_XM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.FR_XMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XZQDM {
+                get {
+                    return ((string)(this[this.tableT_Bas_GYQY_SN.XZQDMColumn]));
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.XZQDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XXDZ_S {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.XXDZ_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“XXDZ_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.XXDZ_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XXDZ_DQ {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.XXDZ_DQColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“XXDZ_DQ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.XXDZ_DQColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XXDZ_XIA {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.XXDZ_XIAColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“XXDZ_XIA”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.XXDZ_XIAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XXDZ_XIG {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.XXDZ_XIGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“XXDZ_XIG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.XXDZ_XIGColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XXDZ_JC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.XXDZ_JCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“XXDZ_JC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.XXDZ_JCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZXJD_DU {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.ZXJD_DUColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“ZXJD_DU”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.ZXJD_DUColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZXJD_FEN {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.ZXJD_FENColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“ZXJD_FEN”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.ZXJD_FENColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZXJD_MIAO {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.ZXJD_MIAOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“ZXJD_MIAO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.ZXJD_MIAOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZXWD_DU {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.ZXWD_DUColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“ZXWD_DU”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.ZXWD_DUColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZXWD_FEN {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.ZXWD_FENColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“ZXWD_FEN”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.ZXWD_FENColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZXWD_MIAO {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.ZXWD_MIAOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“ZXWD_MIAO”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.ZXWD_MIAOColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LXFS_DH {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.LXFS_DHColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“LXFS_DH”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.LXFS_DHColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LXFS_CZ {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.LXFS_CZColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“LXFS_CZ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.LXFS_CZColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LXFS_YB {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.LXFS_YBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“LXFS_YB”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.LXFS_YBColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LXFS_LXR {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.LXFS_LXRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“LXFS_LXR”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.LXFS_LXRColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DJZCLXDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.DJZCLXDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“DJZCLXDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.DJZCLXDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string QYGMDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.QYGMDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“QYGMDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.QYGMDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SSJTGS {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.SSJTGSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“SSJTGS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.SSJTGSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HYLBDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.HYLBDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“HYLBDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.HYLBDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HYLBMC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.HYLBMCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“HYLBMC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.HYLBMCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KYSJ_Y {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.KYSJ_YColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“KYSJ_Y”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.KYSJ_YColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal KYSJ_N {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.KYSJ_NColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“KYSJ_N”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.KYSJ_NColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SZLYDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.SZLYDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“SZLYDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.SZLYDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SZLYMC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.SZLYMCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“SZLYMC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.SZLYMCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PSQXDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.PSQXDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“PSQXDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.PSQXDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PSQXLX {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.PSQXLXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“PSQXLX”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.PSQXLXColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRDWSCLCDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.PRDWSCLCDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“PRDWSCLCDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.PRDWSCLCDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRDWSCLCMC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.PRDWSCLCMCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“PRDWSCLCMC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.PRDWSCLCMCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SNSTDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.SNSTDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“SNSTDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.SNSTDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SNSTMC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_GYQY_SN.SNSTMCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“SNSTMC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.SNSTMCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYZCZ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYZCZColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYZCZ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYZCZColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZCSCSJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.ZCSCSJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“ZCSCSJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.ZCSCSJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYYSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYYSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYYSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYYSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYYSL_QSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYYSL_QSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYYSL_QSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYYSL_QSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYYSL_CFYSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYYSL_CFYSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYYSL_CFYSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYYSL_CFYSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYMTXFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYMTXFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYMTXFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYMTXFLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYMTXFL_RLMXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYMTXFL_RLMXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYMTXFL_RLMXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYMTXFL_RLMXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLMPJLF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.RLMPJLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“RLMPJLF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.RLMPJLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLMPJHF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.RLMPJHFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“RLMPJHF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.RLMPJHFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLMPJGZWHJHFF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.RLMPJGZWHJHFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“RLMPJGZWHJHFF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.RLMPJGZWHJHFFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLYXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.RLYXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“RLYXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.RLYXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLYPJLF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.RLYPJLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“RLYPJLF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.RLYPJLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal JTXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.JTXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“JTXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.JTXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal JTHLL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.JTHLLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“JTHLL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.JTHLLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal JTPJHF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.JTPJHFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“JTPJHF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.JTPJHFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal TRQXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.TRQXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“TRQXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.TRQXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QTRLXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.QTRLXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“QTRLXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.QTRLXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal YDL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.YDLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“YDL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.YDLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYGLSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYGLS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYGLSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZDYS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYGLS_ZDYSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYGLS_ZDYS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYGLS_ZDYSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZDZJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYGLS_ZDZJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYGLS_ZDZJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYGLS_ZDZJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YZDZJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYGLS_YZDZJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYGLS_YZDZJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYGLS_YZDZJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZDYX {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYGLS_ZDYXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYGLS_ZDYX”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYGLS_ZDYXColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYGLS_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYGLS_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYGLS_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZDYS_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_GYQY_SN.GYGLS_ZDYS_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_GYQY_SN”中列“GYGLS_ZDYS_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_GYQY_SN.GYGLS_ZDYS_ZDSColumn] = value;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

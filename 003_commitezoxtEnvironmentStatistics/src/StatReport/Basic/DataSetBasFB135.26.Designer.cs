@@ -1,0 +1,818 @@
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
+    /// <summary>
+    ///Represents a strongly typed in-memory cache of data.
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasFB135")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class DataSetBasFB135 : global::System.Data.DataSet {
+        #region T_BAS_GYQY_GTRow
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_BAS_GYQY_GTRow : global::System.Data.DataRow {
+            private T_BAS_GYQY_GTDataTable tableT_BAS_GYQY_GT;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YZDZJ_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.GYGLS_YZDZJ_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“GYGLS_YZDZJ_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.GYGLS_YZDZJ_ZDSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZDYX_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.GYGLS_ZDYX_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“GYGLS_ZDYX_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.GYGLS_ZDYX_ZDSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYYLS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.GYYLSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“GYYLS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.GYYLSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYYFCLYL1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYYFCLYL2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYYFCLYL3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYYFCLYL_JLDW1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_JLDW1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL_JLDW1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_JLDW1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZYYFCLYL_BNSJ1 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_BNSJ1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL_BNSJ1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_BNSJ1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYYFCLYL_JLDW2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_JLDW2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL_JLDW2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_JLDW2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZYYFCLYL_BNSJ2 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_BNSJ2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL_BNSJ2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_BNSJ2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYYFCLYL_JLDW3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_JLDW3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL_JLDW3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_JLDW3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZYYFCLYL_BNSJ3 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_BNSJ3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYYFCLYL_BNSJ3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYYFCLYL_BNSJ3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYCPSCQK1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYCPSCQK2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYCPSCQK3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYCPSCQK_JLDW1 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_JLDW1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK_JLDW1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_JLDW1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZYCPSCQK_BNSJ1 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_BNSJ1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK_BNSJ1”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_BNSJ1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYCPSCQK_JLDW2 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_JLDW2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK_JLDW2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_JLDW2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZYCPSCQK_BNSJ2 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_BNSJ2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK_BNSJ2”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_BNSJ2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZYCPSCQK_JLDW3 {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_JLDW3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK_JLDW3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_JLDW3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZYCPSCQK_BNSJ3 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_BNSJ3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“ZYCPSCQK_BNSJ3”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.ZYCPSCQK_BNSJ3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_ZLSSS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_ZLSSSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_ZLSSS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_ZLSSSColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_ZLSSCLNL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_ZLSSCLNLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_ZLSSCLNL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_ZLSSCLNLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_ZLSSYXFY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_ZLSSYXFYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_ZLSSYXFY”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_ZLSSYXFYColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CLL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CLLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CLL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CLLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_PRHJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_PRHJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_PRHJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_PRHJColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_PRWSCLC {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_PRWSCLCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_PRWSCLC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_PRWSCLCColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_ND_PRWSCLC_COD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_ND_PRWSCLC_CODColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_ND_PRWSCLC_COD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_ND_PRWSCLC_CODColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_ND_PRWSCLC_AD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_ND_PRWSCLC_ADColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_ND_PRWSCLC_AD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_ND_PRWSCLC_ADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_ND_PRWSCLC_SYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_ND_PRWSCLC_SYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_ND_PRWSCLC_SYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_ND_PRWSCLC_SYLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_HXXYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_HXXYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_HXXYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_HXXYLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_AD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_ADColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_AD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_ADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_SYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_SYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_SYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_SYLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_HFF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_HFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_HFF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_HFFColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_QHW {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_QHWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_QHW”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_QHWColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_S {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_SColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_Q {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_QColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_Q”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_QColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_G {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_GColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_G”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_GColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_GE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_GEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_GE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_GEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_LJG {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_LJGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_LJG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_LJGColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_CSL_ZL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_CSL_ZLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_CSL_ZL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_CSL_ZLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_HXXYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_HXXYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_HXXYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_HXXYLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_AD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_ADColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_AD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_ADColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_SYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_SYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_SYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_SYLColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_HFF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_HFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_HFF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_HFFColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_QHW {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_QHWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_QHW”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_QHWColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_S {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_SColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_Q {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_QColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_Q”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_QColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_G {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_GColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_G”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_GColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_GE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_GEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_GE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_GEColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_LJG {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_LJGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_LJG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_LJGColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FS_PFL_ZL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_BAS_GYQY_GT.FS_PFL_ZLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("\u8868“T_BAS_GYQY_GT”中列“FS_PFL_ZL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_BAS_GYQY_GT.FS_PFL_ZLColumn] = value;
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,1106 @@
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
+    
+    
+    /// <summary>
+    ///表示强类型数据集。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetJZS135")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class DataSetJZS135 : global::System.Data.DataSet {
+        /// <summary>
+        ///表示“T_Bas_WXFW”表中一个强类型的行。
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_Bas_WXFWRow : global::System.Data.DataRow {
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSCLSSSJCLNL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSCLSSSJCLNLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSCLSSSJCLNL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSCLSSSJCLNLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BNFSSJCLL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.BNFSSJCLLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“BNFSSJCLL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.BNFSSJCLLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SLYCSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.SLYCSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“SLYCSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.SLYCSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SLYPFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.SLYPFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“SLYPFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.SLYPFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRDWSCLCDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_WXFW.PRDWSCLCDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“PRDWSCLCDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.PRDWSCLCDMColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PRDWSCLCMC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_WXFW.PRDWSCLCMCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“PRDWSCLCMC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.PRDWSCLCMCColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SNSTDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_WXFW.SNSTDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“SNSTDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.SNSTDMColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SNSTMC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_WXFW.SNSTMCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“SNSTMC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.SNSTMCColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HXXYL_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.HXXYL_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“HXXYL_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.HXXYL_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HXXYL_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.HXXYL_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“HXXYL_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.HXXYL_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AD_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.AD_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“AD_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.AD_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal AD_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.AD_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“AD_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.AD_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SYL_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.SYL_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“SYL_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.SYL_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SYL_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.SYL_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“SYL_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.SYL_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZL_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.ZL_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“ZL_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.ZL_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZL_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.ZL_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“ZL_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.ZL_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HFF_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.HFF_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“HFF_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.HFF_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HFF_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.HFF_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“HFF_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.HFF_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QHW_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.QHW_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“QHW_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.QHW_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal QHW_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.QHW_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“QHW_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.QHW_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal S_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.S_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“S_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.S_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal S_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.S_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“S_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.S_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZG_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.ZG_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“ZG_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.ZG_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal ZG_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.ZG_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“ZG_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.ZG_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Q_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.Q_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“Q_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.Q_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Q_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.Q_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“Q_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.Q_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal G_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.G_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“G_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.G_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal G_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.G_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“G_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.G_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GONG_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.GONG_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“GONG_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.GONG_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GONG_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.GONG_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“GONG_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.GONG_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_CSL_YC {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_CSL_YCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_CSL_YC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_CSL_YCColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_PFL_YC {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_PFL_YCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_PFL_YC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_PFL_YCColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_CSL_EYHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_CSL_EYHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_CSL_EYHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_CSL_EYHLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_PFL_EYHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_PFL_EYHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_PFL_EYHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_PFL_EYHLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_CSL_DYHW {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_CSL_DYHWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_CSL_DYHW”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_CSL_DYHWColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_PFL_DYHW {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_PFL_DYHWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_PFL_DYHW”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_PFL_DYHWColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_CSL_GONG {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_CSL_GONGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_CSL_GONG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_CSL_GONGColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_PFL_GONG {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_PFL_GONGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_PFL_GONG”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_PFL_GONGColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_CSL_GE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_CSL_GEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_CSL_GE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_CSL_GEColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_PFL_GE {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_PFL_GEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_PFL_GE”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_PFL_GEColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_CSL_Q {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_CSL_QColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_CSL_Q”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_CSL_QColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal FSFQ_PFL_Q {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.FSFQ_PFL_QColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“FSFQ_PFL_Q”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.FSFQ_PFL_QColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal LJG_CSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.LJG_CSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“LJG_CSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.LJG_CSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal LJG_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.LJG_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“LJG_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.LJG_PFLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BNSJQTFSCZL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.BNSJQTFSCZLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“BNSJQTFSCZL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.BNSJQTFSCZLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TYSHXYDM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_WXFW.TYSHXYDMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“TYSHXYDM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.TYSHXYDMColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DJZCLX {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_WXFW.DJZCLXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“DJZCLX”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.DJZCLXColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string QYGM {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Bas_WXFW.QYGMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“QYGM”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.QYGMColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal WXFWJSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.WXFWJSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“WXFWJSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.WXFWJSLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal SJZHLYNL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.SJZHLYNLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“SJZHLYNL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.SJZHLYNLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BNSJLYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.BNSJLYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“BNSJLYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.BNSJLYLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal WLHXSJCZNL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.WLHXSJCZNLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“WLHXSJCZNL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.WLHXSJCZNLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///获取或设置该列中存储的值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal BNSJCZL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Bas_WXFW.BNSJCZLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Bas_WXFW”中列“BNSJCZL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Bas_WXFW.BNSJCZLColumn] = value;
+                }
+            }
+
+            /// <summary>
+            ///指示“JYXKZSBH”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsJYXKZSBHNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.JYXKZSBHColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“JYXKZSBH”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetJYXKZSBHNull() {
+                this[this.tableT_Bas_WXFW.JYXKZSBHColumn] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            ///指示“FRDB”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFRDBNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.FRDBColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“FRDB”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFRDBNull() {
+                this[this.tableT_Bas_WXFW.FRDBColumn] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            ///指示“QYXXDZ_S”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQYXXDZ_SNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.QYXXDZ_SColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“QYXXDZ_S”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQYXXDZ_SNull() {
+                this[this.tableT_Bas_WXFW.QYXXDZ_SColumn] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            ///指示“QYXXDZ_DQ”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQYXXDZ_DQNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.QYXXDZ_DQColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“QYXXDZ_DQ”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQYXXDZ_DQNull() {
+                this[this.tableT_Bas_WXFW.QYXXDZ_DQColumn] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            ///指示“QYXXDZ_X”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsQYXXDZ_XNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.QYXXDZ_XColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“QYXXDZ_X”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetQYXXDZ_XNull() {
+                this[this.tableT_Bas_WXFW.QYXXDZ_XColumn] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            ///指示“XZ”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsXZNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.XZColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“XZ”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetXZNull() {
+                this[this.tableT_Bas_WXFW.XZColumn] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            ///指示“JC”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsJCNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.JCColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“JC”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetJCNull() {
+                this[this.tableT_Bas_WXFW.JCColumn] = global::System.Convert.DBNull;
+            }
+            
+            /// <summary>
+            ///指示“ZXJD_DU”列是否包含 null 值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZXJD_DUNull() {
+                return this.IsNull(this.tableT_Bas_WXFW.ZXJD_DUColumn);
+            }
+            
+            /// <summary>
+            ///使用 DBNull 给“ZXJD_DU”列赋值。
+            ///</summary>
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZXJD_DUNull() {
+                this[this.tableT_Bas_WXFW.ZXJD_DUColumn] = global::System.Convert.DBNull;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

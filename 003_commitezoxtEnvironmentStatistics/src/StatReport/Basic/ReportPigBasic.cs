@@ -1,0 +1,5 @@
+using System.Windows.Forms;
+
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
+{
+}

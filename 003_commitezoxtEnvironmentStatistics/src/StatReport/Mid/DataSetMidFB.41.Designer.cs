@@ -1,0 +1,802 @@
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
+    /// <summary>
+    ///表示类型化数据集。
+    ///</summary>
+    [global::System.Serializable()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
+    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidFB")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class DataSetMidFB : global::System.Data.DataSet {
+        /// <summary>
+        ///表示类型化数据集中“T_Mid_GYQY_GL”表中的一个行。
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_Mid_GYQY_GLRow : global::System.Data.DataRow {
+            
+            private T_Mid_GYQY_GLDataTable tableT_Mid_GYQY_GL;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYYSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYYSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYYSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYYSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYYSL_QSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYYSL_QSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYYSL_QSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYYSL_QSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYYSL_CFYSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYYSL_CFYSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYYSL_CFYSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYYSL_CFYSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYMTXFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYMTXFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYMTXFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYMTXFLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYMTXFL_RLMXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYMTXFL_RLMXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYMTXFL_RLMXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYMTXFL_RLMXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_RLMPJLF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_RLMPJLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_RLMPJLF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_RLMPJLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_RLMPJHF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_RLMPJHFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_RLMPJHF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_RLMPJHFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_RLMPJGZWHJHFF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_RLMPJGZWHJHFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_RLMPJGZWHJHFF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_RLMPJGZWHJHFFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_RLYXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_RLYXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_RLYXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_RLYXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_RLYPJLF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_RLYPJLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_RLYPJLF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_RLYPJLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_JTXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_JTXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_JTXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_JTXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_JTHLL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_JTHLLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_JTHLL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_JTHLLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_JTPJHF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_JTPJHFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_JTPJHF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_JTPJHFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_TRQXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_TRQXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_TRQXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_TRQXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_QTRLXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_QTRLXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_QTRLXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_QTRLXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_YDL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_YDLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_YDL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_YDLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_ZDYS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_ZDYS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_ZDZJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDZJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_ZDZJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDZJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_YZDZJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_YZDZJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_YZDZJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_YZDZJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_ZDYX {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_ZDYX”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYXColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_ZDYS_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYS_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_ZDYS_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYS_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_ZDZJ_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDZJ_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_ZDZJ_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDZJ_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_YZDZJ_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_YZDZJ_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_YZDZJ_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_YZDZJ_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYGLS_ZDYX_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYX_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYGLS_ZDYX_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYGLS_ZDYX_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_GYYLS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_GYYLSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_GYYLS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_GYYLSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_ZLSSS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_ZLSSSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_ZLSSS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_ZLSSSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_ZLSSCLNL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_ZLSSCLNLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_ZLSSCLNL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_ZLSSCLNLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_ZLSSYXFY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_ZLSSYXFYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_ZLSSYXFY”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_ZLSSYXFYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CLL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CLLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CLL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CLLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_PRHJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_PRHJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_PRHJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_PRHJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_PRWSCLC {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_PRWSCLCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_PRWSCLC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_PRWSCLCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_HXXYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_HXXYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_HXXYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_HXXYLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_HXXYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_HXXYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_HXXYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_HXXYLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_AD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_ADColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_AD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_ADColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_AD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_ADColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_AD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_ADColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_ZD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_ZDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_ZD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_ZDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_ZD {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_ZDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_ZD”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_ZDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_ZL_GY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_ZL_GYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_ZL_GY”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_ZL_GYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_ZL_GY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_ZL_GYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_ZL_GY”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_ZL_GYColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_SYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_SYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_SYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_SYLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_SYL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_SYLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_SYL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_SYLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_HFF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_HFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_HFF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_HFFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_HFF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_HFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_HFF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_HFFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_QHW {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_QHWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_QHW”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_QHWColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_QHW {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_QHWColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_QHW”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_QHWColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_S {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_S {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_SColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_S”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_SColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_CSL_Q {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_QColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_CSL_Q”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_CSL_QColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FS_PFL_Q {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_QColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_GL”中列“GY_FS_PFL_Q”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_GL.GY_FS_PFL_QColumn] = value;
+                }
+            }
+        }
+    }
+}

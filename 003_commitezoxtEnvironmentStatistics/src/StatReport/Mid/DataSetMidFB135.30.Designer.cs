@@ -1,0 +1,728 @@
+#pragma warning disable 1591
+
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
+    
+    
+    /// <summary>
+    ///表示类型化 DataSet 的类。
+    ///</summary>
+    public partial class DataSetMidFB135 : global::System.Data.DataSet {
+        /// <summary>
+        ///表示类型化 DataRow 的类。
+        ///</summary>
+        public partial class T_Mid_GYQY_SNRow : global::System.Data.DataRow {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_YSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_YS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_YSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YS_AZTLSS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_YS_AZTLSSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_YS_AZTLSS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_YS_AZTLSSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZJ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_ZJColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_ZJ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_ZJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YX {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_YXColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_YX”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_YXColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YS_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_YS_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_YS_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_YS_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YS_AZTLSS_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_YS_AZTLSS_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_YS_AZTLSS_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_YS_AZTLSS_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_ZJ_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_ZJ_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_ZJ_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_ZJ_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYGLS_YX_ZDS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GYGLS_YX_ZDSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GYGLS_YX_ZDS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GYGLS_YX_ZDSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_HFXYJWCSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GY_HFXYJWCSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GY_HFXYJWCSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GY_HFXYJWCSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_HFXYJWPFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GY_HFXYJWPFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GY_HFXYJWPFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GY_HFXYJWPFLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GY_FQ_ZLSSS_VOCS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY_SN.GY_FQ_ZLSSS_VOCSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY_SN”中列“GY_FQ_ZLSSS_VOCS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY_SN.GY_FQ_ZLSSS_VOCSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsXZDQMCNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.XZDQMCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetXZDQMCNull() {
+                this[this.tableT_Mid_GYQY_SN.XZDQMCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsHZQYSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.HZQYSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetHZQYSNull() {
+                this[this.tableT_Mid_GYQY_SN.HZQYSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GF_QDDQL_WFNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GF_QDDQL_WFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GF_QDDQL_WFNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GF_QDDQL_WFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYZCZNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYZCZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYZCZNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYZCZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYYSLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYYSLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYYSLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYYSLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYYSL_QSLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYYSL_QSLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYYSL_QSLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYYSL_QSLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYYSL_CFYSLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYYSL_CFYSLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYYSL_CFYSLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYYSL_CFYSLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYMTXFLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYMTXFLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYMTXFLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYMTXFLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYMTXFL_RLMXHLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYMTXFL_RLMXHLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYMTXFL_RLMXHLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYMTXFL_RLMXHLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_RLMPJLFNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_RLMPJLFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_RLMPJLFNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_RLMPJLFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_RLMPJHFNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_RLMPJHFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_RLMPJHFNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_RLMPJHFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_RLYXHLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_RLYXHLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_RLYXHLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_RLYXHLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_RLYPJLFNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_RLYPJLFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_RLYPJLFNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_RLYPJLFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_TRQXHLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_TRQXHLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_TRQXHLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_TRQXHLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_QTRLXHLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_QTRLXHLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_QTRLXHLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_QTRLXHLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYGLSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYGLSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYGLSNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYGLSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYGLS_ZDYSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYGLS_ZDYSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYGLS_ZDYSNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYGLS_ZDYSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYGLS_ZDZJNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYGLS_ZDZJColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYGLS_ZDZJNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYGLS_ZDZJColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYGLS_ZDYXNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYGLS_ZDYXColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYGLS_ZDYXNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYGLS_ZDYXColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGYGLS_ZDSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GYGLS_ZDSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGYGLS_ZDSNull() {
+                this[this.tableT_Mid_GYQY_SN.GYGLS_ZDSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGYGLS_ZDYS_ZDSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GYGLS_ZDYS_ZDSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGYGLS_ZDYS_ZDSNull() {
+                this[this.tableT_Mid_GYQY_SN.GYGLS_ZDYS_ZDSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGYGLS_ZDZJ_ZDSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GYGLS_ZDZJ_ZDSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGYGLS_ZDZJ_ZDSNull() {
+                this[this.tableT_Mid_GYQY_SN.GYGLS_ZDZJ_ZDSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGYGLS_ZDYX_ZDSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GYGLS_ZDYX_ZDSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGYGLS_ZDYX_ZDSNull() {
+                this[this.tableT_Mid_GYQY_SN.GYGLS_ZDYX_ZDSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_GYYLSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_GYYLSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_GYYLSNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_GYYLSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_ZLSSSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_ZLSSSColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_ZLSSSNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_ZLSSSColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_ZLSSCLNLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_ZLSSCLNLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_ZLSSCLNLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_ZLSSCLNLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_ZLSSYXFYNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_ZLSSYXFYColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_ZLSSYXFYNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_ZLSSYXFYColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CLLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CLLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CLLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CLLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_PRHJNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_PRHJColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_PRHJNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_PRHJColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_PRWSCLCNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_PRWSCLCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_PRWSCLCNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_PRWSCLCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_HXXYLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_HXXYLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_HXXYLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_HXXYLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_ADNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_ADColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_ADNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_ADColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_SYLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_SYLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_SYLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_SYLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_HFFNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_HFFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_HFFNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_HFFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_QHWNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_QHWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_QHWNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_QHWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_SNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_SColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_SNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_SColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_QNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_QColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_QNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_QColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_GNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_GColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_GNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_GColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_GENull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_GEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_GENull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_GEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_LJGNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_LJGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_LJGNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_LJGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_CSL_ZLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_CSL_ZLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_CSL_ZLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_CSL_ZLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_HXXYLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_HXXYLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_HXXYLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_HXXYLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_ADNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_ADColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_ADNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_ADColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_SYLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_SYLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_SYLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_SYLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_HFFNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_HFFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_HFFNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_HFFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_QHWNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_QHWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_QHWNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_QHWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_SNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_SColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_SNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_SColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_QNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_QColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_QNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_QColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_GNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_GColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_GNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_GColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_GENull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_GEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_GENull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_GEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_LJGNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_LJGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_LJGNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_LJGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FS_PFL_ZLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FS_PFL_ZLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FS_PFL_ZLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FS_PFL_ZLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FQ_PFLNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FQ_PFLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGY_FQ_PFLNull() {
+                this[this.tableT_Mid_GYQY_SN.GY_FQ_PFLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGY_FQ_ZLSSSNull() {
+                return this.IsNull(this.tableT_Mid_GYQY_SN.GY_FQ_ZLSSSColumn);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

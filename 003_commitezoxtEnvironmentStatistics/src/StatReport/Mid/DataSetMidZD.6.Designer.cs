@@ -1,0 +1,777 @@
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
+    using System;
+    
+    
+    public partial class DataSetMidZD : global::System.Data.DataSet {
+        public partial class T_Mid_ZDRow : global::System.Data.DataRow {
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_CLNLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_CLNLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_CLNLNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_CLNLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_CLNL_TLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_CLNL_TLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_CLNL_TLNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_CLNL_TLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_CLNL_TXNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_CLNL_TXColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_CLNL_TXNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_CLNL_TXColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_CLNL_CCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_CLNL_CCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_CLNL_CCNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_CLNL_CCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_YXFYNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_YXFYColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_YXFYNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_YXFYColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_EYHLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_EYHLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_EYHLNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_EYHLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_EYHLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_EYHLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_EYHLNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_EYHLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_DYHWNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_DYHWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_DYHWNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_DYHWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_DYHWNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_DYHWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_DYHWNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_DYHWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_YCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_YCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_YCNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_YCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_YCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_YCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_YCNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_YCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_SNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_SColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_SNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_SColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_SNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_SColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_SNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_SColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_QNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_QColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_QNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_QColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_QNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_QColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_QNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_QColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_GNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_GColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_GNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_GColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_GNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_GColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_GNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_GColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_QENull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_QEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_QENull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_QEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_QENull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_QEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_QENull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_QEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CSLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CSLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CSLNull() {
+                this[this.tableT_Mid_ZD.GF_CSLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_ZHLYLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_ZHLYLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_ZHLYLNull() {
+                this[this.tableT_Mid_ZD.GF_ZHLYLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_ZHLYL_WNXCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_ZHLYL_WNXCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_ZHLYL_WNXCNull() {
+                this[this.tableT_Mid_ZD.GF_ZHLYL_WNXCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CZLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CZLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CZLNull() {
+                this[this.tableT_Mid_ZD.GF_CZLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CZL_WNXCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CZL_WNXCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CZL_WNXCNull() {
+                this[this.tableT_Mid_ZD.GF_CZL_WNXCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_ZCLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_ZCLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_ZCLNull() {
+                this[this.tableT_Mid_ZD.GF_ZCLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_QDDQLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_QDDQLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_QDDQLNull() {
+                this[this.tableT_Mid_ZD.GF_QDDQLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CSL_WFNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CSL_WFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CSL_WFNull() {
+                this[this.tableT_Mid_ZD.GF_CSL_WFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_ZHLYL_WFNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_ZHLYL_WFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_ZHLYL_WFNull() {
+                this[this.tableT_Mid_ZD.GF_ZHLYL_WFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_ZHLYL_WF_WNXCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_ZHLYL_WF_WNXCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_ZHLYL_WF_WNXCNull() {
+                this[this.tableT_Mid_ZD.GF_ZHLYL_WF_WNXCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_ZHLYL_WF_SWDWNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_ZHLYL_WF_SWDWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_ZHLYL_WF_SWDWNull() {
+                this[this.tableT_Mid_ZD.GF_ZHLYL_WF_SWDWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_ZHLYL_WF_SCZDWNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_ZHLYL_WF_SCZDWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_ZHLYL_WF_SCZDWNull() {
+                this[this.tableT_Mid_ZD.GF_ZHLYL_WF_SCZDWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CZL_WFNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CZL_WFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CZL_WFNull() {
+                this[this.tableT_Mid_ZD.GF_CZL_WFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CZL_WF_WNXCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CZL_WF_WNXCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CZL_WF_WNXCNull() {
+                this[this.tableT_Mid_ZD.GF_CZL_WF_WNXCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CZL_WF_SWDWNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CZL_WF_SWDWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CZL_WF_SWDWNull() {
+                this[this.tableT_Mid_ZD.GF_CZL_WF_SWDWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_CZL_WF_SCZDWNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_CZL_WF_SCZDWColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_CZL_WF_SCZDWNull() {
+                this[this.tableT_Mid_ZD.GF_CZL_WF_SCZDWColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_XCL_WFNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_XCL_WFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_XCL_WFNull() {
+                this[this.tableT_Mid_ZD.GF_XCL_WFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_QDDQL_WFNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_QDDQL_WFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_QDDQL_WFNull() {
+                this[this.tableT_Mid_ZD.GF_QDDQL_WFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_YXFY_TLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_YXFY_TLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_YXFY_TLNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_YXFY_TLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_YXFY_TXNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_YXFY_TXColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_YXFY_TXNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_YXFY_TXColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_ZLSS_YXFY_CCNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_ZLSS_YXFY_CCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_ZLSS_YXFY_CCNull() {
+                this[this.tableT_Mid_ZD.FQ_ZLSS_YXFY_CCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_LJGNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_LJGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_LJGNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_LJGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_LJGNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_LJGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_LJGNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_LJGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_CSL_ZJNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_CSL_ZJColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_CSL_ZJNull() {
+                this[this.tableT_Mid_ZD.FQ_CSL_ZJColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_ZJNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_ZJColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_ZJNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_ZJColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_NBNZHLYCZNLNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_NBNZHLYCZNLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_NBNZHLYCZNLNull() {
+                this[this.tableT_Mid_ZD.GF_NBNZHLYCZNLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsGF_LJXCL_WFNull() {
+                return this.IsNull(this.tableT_Mid_ZD.GF_LJXCL_WFColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetGF_LJXCL_WFNull() {
+                this[this.tableT_Mid_ZD.GF_LJXCL_WFColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFS_CSL_ZDNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FS_CSL_ZDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFS_CSL_ZDNull() {
+                this[this.tableT_Mid_ZD.FS_CSL_ZDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFS_PFL_ZDNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FS_PFL_ZDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFS_PFL_ZDNull() {
+                this[this.tableT_Mid_ZD.FS_PFL_ZDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFS_CSL_ZL_GYNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FS_CSL_ZL_GYColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFS_CSL_ZL_GYNull() {
+                this[this.tableT_Mid_ZD.FS_CSL_ZL_GYColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFS_PFL_ZL_GYNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FS_PFL_ZL_GYColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFS_PFL_ZL_GYNull() {
+                this[this.tableT_Mid_ZD.FS_PFL_ZL_GYColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFQ_PFL_YC_WZZNull() {
+                return this.IsNull(this.tableT_Mid_ZD.FQ_PFL_YC_WZZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFQ_PFL_YC_WZZNull() {
+                this[this.tableT_Mid_ZD.FQ_PFL_YC_WZZColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class T_Mid_GYQYRow : global::System.Data.DataRow {
+            
+            private T_Mid_GYQYDataTable tableT_Mid_GYQY;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_Mid_GYQYRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_Mid_GYQY = ((T_Mid_GYQYDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal NF {
+                get {
+                    return ((decimal)(this[this.tableT_Mid_GYQY.NFColumn]));
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.NFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XZQDM {
+                get {
+                    return ((string)(this[this.tableT_Mid_GYQY.XZQDMColumn]));
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.XZQDMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XZDQMC {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Mid_GYQY.XZDQMCColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“XZDQMC”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.XZDQMCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal HZGYQYS {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.HZGYQYSColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“HZGYQYS”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.HZGYQYSColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYZCZ {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.GYZCZColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“GYZCZ”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.GYZCZColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYYSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.GYYSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“GYYSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.GYYSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYYSL_QSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.GYYSL_QSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“GYYSL_QSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.GYYSL_QSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYYSL_CFYSL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.GYYSL_CFYSLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“GYYSL_CFYSL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.GYYSL_CFYSLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYMTXFL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.GYMTXFLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“GYMTXFL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.GYMTXFLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal GYMTXFL_RLMXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.GYMTXFL_RLMXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“GYMTXFL_RLMXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.GYMTXFL_RLMXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLMPJLF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.RLMPJLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“RLMPJLF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.RLMPJLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLMPJHF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.RLMPJHFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“RLMPJHF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.RLMPJHFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLMPJGZWHJHFF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.RLMPJGZWHJHFFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“RLMPJGZWHJHFF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.RLMPJGZWHJHFFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLYXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.RLYXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“RLYXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.RLYXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal RLYPJLF {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.RLYPJLFColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“RLYPJLF”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.RLYPJLFColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal JTXHL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.JTXHLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“JTXHL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.JTXHLColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal JTHLL {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableT_Mid_GYQY.JTHLLColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("表“T_Mid_GYQY”中列“JTHLL”的值为 DBNull。", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Mid_GYQY.JTHLLColumn] = value;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

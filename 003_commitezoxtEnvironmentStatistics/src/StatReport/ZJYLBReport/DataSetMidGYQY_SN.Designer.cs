@@ -1,0 +1,874 @@
+#pragma warning disable 1591
+
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
+    
+    
+    public partial class DataSetMidGYQY_SN : global::System.Data.DataSet {
+        public partial class DataTable1DataTable : global::System.Data.TypedTableBase<DataTable1Row> {
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_CSL_LJGColumn {
+                get {
+                    return this.columnGY_FS_CSL_LJG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_CSL_ZLColumn {
+                get {
+                    return this.columnGY_FS_CSL_ZL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_HXXYLColumn {
+                get {
+                    return this.columnGY_FS_PFL_HXXYL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_ADColumn {
+                get {
+                    return this.columnGY_FS_PFL_AD;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_SYLColumn {
+                get {
+                    return this.columnGY_FS_PFL_SYL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_HFFColumn {
+                get {
+                    return this.columnGY_FS_PFL_HFF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_QHWColumn {
+                get {
+                    return this.columnGY_FS_PFL_QHW;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_SColumn {
+                get {
+                    return this.columnGY_FS_PFL_S;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_QColumn {
+                get {
+                    return this.columnGY_FS_PFL_Q;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_GColumn {
+                get {
+                    return this.columnGY_FS_PFL_G;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_GEColumn {
+                get {
+                    return this.columnGY_FS_PFL_GE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_LJGColumn {
+                get {
+                    return this.columnGY_FS_PFL_LJG;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FS_PFL_ZLColumn {
+                get {
+                    return this.columnGY_FS_PFL_ZL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFLColumn {
+                get {
+                    return this.columnGY_FQ_PFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSSSColumn {
+                get {
+                    return this.columnGY_FQ_ZLSSS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSSS_TLColumn {
+                get {
+                    return this.columnGY_FQ_ZLSSS_TL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSSS_TXColumn {
+                get {
+                    return this.columnGY_FQ_ZLSSS_TX;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSSS_CCColumn {
+                get {
+                    return this.columnGY_FQ_ZLSSS_CC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSS_CLNLColumn {
+                get {
+                    return this.columnGY_FQ_ZLSS_CLNL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSS_CLNL_TLColumn {
+                get {
+                    return this.columnGY_FQ_ZLSS_CLNL_TL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSS_CLNL_TXColumn {
+                get {
+                    return this.columnGY_FQ_ZLSS_CLNL_TX;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSS_YXFYColumn {
+                get {
+                    return this.columnGY_FQ_ZLSS_YXFY;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSS_YXFY_TLColumn {
+                get {
+                    return this.columnGY_FQ_ZLSS_YXFY_TL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSS_YXFY_TXColumn {
+                get {
+                    return this.columnGY_FQ_ZLSS_YXFY_TX;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_CSL_EYHLColumn {
+                get {
+                    return this.columnGY_FQ_CSL_EYHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFL_EYHLColumn {
+                get {
+                    return this.columnGY_FQ_PFL_EYHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_CSL_DYHWColumn {
+                get {
+                    return this.columnGY_FQ_CSL_DYHW;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFL_DYHWColumn {
+                get {
+                    return this.columnGY_FQ_PFL_DYHW;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFL_YCColumn {
+                get {
+                    return this.columnGY_FQ_PFL_YC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_CSL_YCColumn {
+                get {
+                    return this.columnGY_FQ_CSL_YC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_CSL_SColumn {
+                get {
+                    return this.columnGY_FQ_CSL_S;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFL_SColumn {
+                get {
+                    return this.columnGY_FQ_PFL_S;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_CSL_QColumn {
+                get {
+                    return this.columnGY_FQ_CSL_Q;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFL_QColumn {
+                get {
+                    return this.columnGY_FQ_PFL_Q;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_CSL_GColumn {
+                get {
+                    return this.columnGY_FQ_CSL_G;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFL_GColumn {
+                get {
+                    return this.columnGY_FQ_PFL_G;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_CSL_QEColumn {
+                get {
+                    return this.columnGY_FQ_CSL_QE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_PFL_QEColumn {
+                get {
+                    return this.columnGY_FQ_PFL_QE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CSLColumn {
+                get {
+                    return this.columnGY_GF_CSL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_ZHLYLColumn {
+                get {
+                    return this.columnGY_GF_ZHLYL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_ZHLYL_WNXCColumn {
+                get {
+                    return this.columnGY_GF_ZHLYL_WNXC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CZLColumn {
+                get {
+                    return this.columnGY_GF_CZL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CZL_WNXCColumn {
+                get {
+                    return this.columnGY_GF_CZL_WNXC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_ZCLColumn {
+                get {
+                    return this.columnGY_GF_ZCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_QDDQLColumn {
+                get {
+                    return this.columnGY_GF_QDDQL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CSL_WFColumn {
+                get {
+                    return this.columnGY_GF_CSL_WF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_ZHLYL_WFColumn {
+                get {
+                    return this.columnGY_GF_ZHLYL_WF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_ZHLYL_WF_WNXCColumn {
+                get {
+                    return this.columnGY_GF_ZHLYL_WF_WNXC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_ZHLYL_WF_SWDWColumn {
+                get {
+                    return this.columnGY_GF_ZHLYL_WF_SWDW;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CZL_WFColumn {
+                get {
+                    return this.columnGY_GF_CZL_WF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CZL_WF_WNXCColumn {
+                get {
+                    return this.columnGY_GF_CZL_WF_WNXC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CZL_WF_SCZDWColumn {
+                get {
+                    return this.columnGY_GF_CZL_WF_SCZDW;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_XCL_WFColumn {
+                get {
+                    return this.columnGY_GF_XCL_WF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCXColumn {
+                get {
+                    return this.columnSCX;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCX_XXGFColumn {
+                get {
+                    return this.columnSCX_XXGF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SFS_XHLColumn {
+                get {
+                    return this.columnSFS_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DSZ_XHLColumn {
+                get {
+                    return this.columnDSZ_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SNCLColumn {
+                get {
+                    return this.columnSNCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SLCLColumn {
+                get {
+                    return this.columnSLCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SJSCNLColumn {
+                get {
+                    return this.columnSJSCNL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SRCLColumn {
+                get {
+                    return this.columnSRCL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTXHLColumn {
+                get {
+                    return this.columnMTXHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTPJLFColumn {
+                get {
+                    return this.columnMTPJLF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FQ_PFLColumn {
+                get {
+                    return this.columnFQ_PFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SO2_CSLColumn {
+                get {
+                    return this.columnSO2_CSL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SO2_PFLColumn {
+                get {
+                    return this.columnSO2_PFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DY_CSLColumn {
+                get {
+                    return this.columnDY_CSL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DY_PFLColumn {
+                get {
+                    return this.columnDY_PFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_ZJRLColumn {
+                get {
+                    return this.columnHD_ZJRL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_FDLColumn {
+                get {
+                    return this.columnHD_FDL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_GRLColumn {
+                get {
+                    return this.columnHD_GRL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_RLM_XHLColumn {
+                get {
+                    return this.columnHD_RLM_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_RLM_XHL_FDXHLColumn {
+                get {
+                    return this.columnHD_RLM_XHL_FDXHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_RLM_XHL_GRXHLColumn {
+                get {
+                    return this.columnHD_RLM_XHL_GRXHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_RLM_PJLFColumn {
+                get {
+                    return this.columnHD_RLM_PJLF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_RLM_PJHFColumn {
+                get {
+                    return this.columnHD_RLM_PJHF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_RLY_XHLColumn {
+                get {
+                    return this.columnHD_RLY_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_RLY_PJLFColumn {
+                get {
+                    return this.columnHD_RLY_PJLF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_JJRQ_XHLColumn {
+                get {
+                    return this.columnHD_JJRQ_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_MQ_XHLColumn {
+                get {
+                    return this.columnHD_MQ_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_MQLHQNDColumn {
+                get {
+                    return this.columnHD_MQLHQND;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_MGS_XHLColumn {
+                get {
+                    return this.columnHD_MGS_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_MGS_PJLFColumn {
+                get {
+                    return this.columnHD_MGS_PJLF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_MGS_PJHFColumn {
+                get {
+                    return this.columnHD_MGS_PJHF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_QT_XHLColumn {
+                get {
+                    return this.columnHD_QT_XHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_QT_LFColumn {
+                get {
+                    return this.columnHD_QT_LF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_TLSG_CSLColumn {
+                get {
+                    return this.columnHD_TLSG_CSL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_FQ_PFLColumn {
+                get {
+                    return this.columnHD_FQ_PFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_EYHL_CSLColumn {
+                get {
+                    return this.columnHD_EYHL_CSL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_EYHLPFLColumn {
+                get {
+                    return this.columnHD_EYHLPFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_DYH_WCSLColumn {
+                get {
+                    return this.columnHD_DYH_WCSL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_DYH_WPFLColumn {
+                get {
+                    return this.columnHD_DYH_WPFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTPJFFColumn {
+                get {
+                    return this.columnMTPJFF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTPJGZWHJHFFColumn {
+                get {
+                    return this.columnMTPJGZWHJHFF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTPJDWFRLColumn {
+                get {
+                    return this.columnMTPJDWFRL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MTPJHTLColumn {
+                get {
+                    return this.columnMTPJHTL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YC_CSLColumn {
+                get {
+                    return this.columnYC_CSL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn YC_PFLColumn {
+                get {
+                    return this.columnYC_PFL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_JZSColumn {
+                get {
+                    return this.columnHD_JZS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_JZS_TLColumn {
+                get {
+                    return this.columnHD_JZS_TL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_JZS_CCColumn {
+                get {
+                    return this.columnHD_JZS_CC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HD_JZS_TSColumn {
+                get {
+                    return this.columnHD_JZS_TS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCX_CCColumn {
+                get {
+                    return this.columnSCX_CC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SCX_TXColumn {
+                get {
+                    return this.columnSCX_TX;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_RLMPJGZWHJHFFColumn {
+                get {
+                    return this.columnGY_RLMPJGZWHJHFF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_JTXHLColumn {
+                get {
+                    return this.columnGY_JTXHL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_JTHLLColumn {
+                get {
+                    return this.columnGY_JTHLL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_JTPJHFColumn {
+                get {
+                    return this.columnGY_JTPJHF;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_YDLColumn {
+                get {
+                    return this.columnGY_YDL;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GYGLS_YZDZJColumn {
+                get {
+                    return this.columnGY_GYGLS_YZDZJ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GYGLS_YZDZJ_ZDSColumn {
+                get {
+                    return this.columnGY_GYGLS_YZDZJ_ZDS;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_FQ_ZLSS_CLNL_CCColumn {
+                get {
+                    return this.columnGY_FQ_ZLSS_CLNL_CC;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_ZHLYL_WF_SCZDWColumn {
+                get {
+                    return this.columnGY_GF_ZHLYL_WF_SCZDW;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GY_GF_CZL_WF_SWDWColumn {
+                get {
+                    return this.columnGY_GF_CZL_WF_SWDW;
+                }
+            }
+
+            public event DataTable1RowChangeEventHandler DataTable1RowChanging {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.jr += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.jr -= value;
+                }
+            }
+
+            public event DataTable1RowChangeEventHandler DataTable1RowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.js += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.js -= value;
+                }
+            }
+
+            public event DataTable1RowChangeEventHandler DataTable1RowDeleting {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.jt += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.jt -= value;
+                }
+            }
+
+            public event DataTable1RowChangeEventHandler DataTable1RowDeleted {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
+                    this.ju += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.ju -= value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public DataTable1Row this[int index] {
+                get {
+                    return ((DataTable1Row)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddDataTable1Row(DataTable1Row row) {
+                this.Rows.Add(row);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591
