@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EnvironmentBusinessLogic.DataPersistence.Instance;
 using System.Diagnostics;
 using System.IO;
 using System.Xml;
@@ -222,7 +221,7 @@ namespace com.mitezo.xt.EnvironmentStatistics
             }
         }
 
-        private static string getXmlLocalVersion()
+        internal static string getXmlLocalVersion()
         {
             try
             {

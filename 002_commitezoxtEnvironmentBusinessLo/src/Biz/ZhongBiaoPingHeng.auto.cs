@@ -1,5 +1,3 @@
-using com.mitezo.xt.EnvironmentStatisticsUtility.FindData;
-using com.mitezo.xt.EnvironmentStatisticsUtility.SaveData;
 using System;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz

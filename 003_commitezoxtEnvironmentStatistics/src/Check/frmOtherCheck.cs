@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Xml;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check;
 using System.Drawing;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;

@@ -5,9 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataAnalysis;
-using com.mitezo.xt.EnvironmentLogin;
-using com.mitezo.xt.EnvironmentStatistics.SysSetting;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.MsgBusinessLogic;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 

@@ -1,13 +1,8 @@
 using System.Data;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentStatistics.MatchInfo;
-using com.mitezo.xt.EnvironmentStatistics.Data;
-using com.mitezo.xt.EnvironmentStatistics.Data.Utility;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using com.mitezo.xt.EnvironmentStatistics.Model;
 using System.CodeDom;
-using com.mitezo.xt.EnvironmentStatistics.BLL;
 namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 {
     /// <summary>

@@ -797,7 +797,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // column there.
                 string strWhere = " select * from " + sqlTableName + " where NF=null";
                 DataTable dta = new DataTable();
-                string yesOrNo = dba.Getdb(strWhere, out dta);
+                string yesOrNo = dba.Getdb(strWhere, ref dta);
                 if (yesOrNo == "1")
                 {
                     for (int i = 0; i < cont; i++)

@@ -11,7 +11,6 @@ using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.TreeView;
 namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 {
     /// <summary>
@@ -95,7 +94,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // The stored import settings for user "admin" and data category "2" decide the
                 // default flags. If nothing is stored, every flag stays false and the user must
                 // open the settings first.
-                string rst = bizDataManageImport.getSJGLGZSZ(strYHZH, strSJLB, out dtSJGLGZSZ);
+                string rst = bizDataManageImport.getSJGLGZSZ(strYHZH, strSJLB, ref dtSJGLGZSZ);
                 if (rst == "1" && dtSJGLGZSZ.Rows.Count > 0)
                 {
                     // DRSL: "1" shows import details and "0" hides them. Any other value leaves
@@ -722,7 +721,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // The mapping table returns one row per target column: SEWSJZDM is the database
                 // column, SYWSJZDM is the source column(s), and ZJPD = "1" marks the columns used
                 // as the duplicate key.
-                string rst = bizDataManageHistorical.getColumnName(sqlTableName, SYWtablename, out dtZDYSJB, 2);
+                string rst = bizDataManageHistorical.getColumnName(sqlTableName, SYWtablename, ref dtZDYSJB, 2);
                 #endregion
                 if (rst == "1")
                 {
@@ -879,7 +878,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         // dt3 are needed, to decide below how each source value is converted.
                         string strSQL = "select * from " + sqlTableName + " where ID='-1'";
                         DataTable dt3 = new DataTable();
-                        string rst_3 = db.Getdb(strSQL, out dt3);
+                        string rst_3 = db.Getdb(strSQL, ref dt3);
 
                         string[] strSelectCOLMName_Str = strSelectCOLMName.Split(',');
                         string[] strSelect_Str = strSelect.Split(',');
@@ -909,7 +908,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                                         cmd_HD.CommandText = str_HD;
                                         cmd_HD.Parameters.AddWithValue("@MC", dt.Rows[i]["hj1_21000"]);
-                                        string result2 = db.SelectParam(cmd_HD, out dt_HD);
+                                        string result2 = db.SelectParam(cmd_HD, ref dt_HD);
                                         if (result2 != "1" || dt_HD.Rows.Count <= 0)
                                         {
                                             strErr = "0";
@@ -978,7 +977,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         sb.Append(strSelectSQL);
                                         cmd.CommandText = sb.ToString();
                                         DataTable dtdm = new DataTable();
-                                        string rsgdm = db.SelectParam(cmd, out dtdm);
+                                        string rsgdm = db.SelectParam(cmd, ref dtdm);
                                         // In replace mode an existing match is counted as a
                                         // duplicate, deleted, and then inserted again from the
                                         // file.
@@ -1075,7 +1074,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                 cmd_1.Parameters.AddWithValue("@NF", dt.Rows[i]["HJ1001"]);
                                                 cmd_1.Parameters.AddWithValue("@XZQDM", dt.Rows[i]["HC101"]);
                                                 cmd_1.Parameters.AddWithValue("@QYFRDM", dt.Rows[i]["HJ1002"]);
-                                                string result3 = db.SelectParam(cmd_1, out dt_1);
+                                                string result3 = db.SelectParam(cmd_1, ref dt_1);
                                                 if (result3 != "1" || dt_1.Rows.Count <= 0)
                                                 {
                                                     strErr = "0";
@@ -1097,7 +1096,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                 cmd_1.Parameters.AddWithValue("@NF", dt.Rows[i]["HJ1001"]);
                                                 cmd_1.Parameters.AddWithValue("@XZQDM", dt.Rows[i]["HC101"]);
                                                 cmd_1.Parameters.AddWithValue("@QYFRDM", dt.Rows[i]["HJ1002"]);
-                                                string result3 = db.SelectParam(cmd_1, out dt_1);
+                                                string result3 = db.SelectParam(cmd_1, ref dt_1);
                                                 if (result3 != "1" || dt_1.Rows.Count <= 0)
                                                 {
                                                     strErr = "0";
@@ -1316,7 +1315,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 string Flag = "0";
 
                 #region 获取对照关系
-                string rst = bizDataManageHistorical.getColumnName(sqlTableName, SYWtablename, out dtZDYSJB, 2);
+                string rst = bizDataManageHistorical.getColumnName(sqlTableName, SYWtablename, ref dtZDYSJB, 2);
                 #endregion
 
 
@@ -1468,7 +1467,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                         string strSQL = "select * from " + sqlTableName + " where ID='-1'";
                         DataTable dt3 = new DataTable();
-                        string rst_3 = db.Getdb(strSQL, out dt3);
+                        string rst_3 = db.Getdb(strSQL, ref dt3);
                         if (rst_3 == "1")
                         {
                             for (int i = 0; i < intYS; i++)
@@ -1487,7 +1486,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                                         cmd_HD.CommandText = str_HD;
                                         cmd_HD.Parameters.AddWithValue("@MC", dt.Rows[i]["hj1_21000"]);
-                                        string result2 = db.SelectParam(cmd_HD, out dt_HD);
+                                        string result2 = db.SelectParam(cmd_HD, ref dt_HD);
                                         if (result2 != "1" || dt_HD.Rows.Count <= 0)
                                         {
                                             strErr = "0";
@@ -1550,7 +1549,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         sbP.Append(strAddP);
                                         cmd.CommandText = sbP.ToString();
                                         DataTable dtIsExist = new DataTable();
-                                        string rst_A = db.SelectParam(cmd, out dtIsExist);
+                                        string rst_A = db.SelectParam(cmd, ref dtIsExist);
                                         // In ignore mode a row that already exists is only counted
                                         // and reported. It is never written.
                                         if (rst_A == "1" && dtIsExist.Rows.Count > 0)
@@ -1586,7 +1585,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                 cmd_HD.Parameters.AddWithValue("@NF", dt.Rows[i]["HJ1001"]);
                                                 cmd_HD.Parameters.AddWithValue("@XZQDM", dt.Rows[i]["HC101"]);
                                                 cmd_HD.Parameters.AddWithValue("@QYFRDM", dt.Rows[i]["HJ1002"]);
-                                                string result2 = db.SelectParam(cmd_HD, out dt_HD);
+                                                string result2 = db.SelectParam(cmd_HD, ref dt_HD);
                                                 if (result2 != "1" || dt_HD.Rows.Count <= 0)
                                                 {
                                                     strErr = "0";
@@ -1611,7 +1610,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                 cmd_HD.Parameters.AddWithValue("@NF", dt.Rows[i]["HJ1001"]);
                                                 cmd_HD.Parameters.AddWithValue("@XZQDM", dt.Rows[i]["HC101"]);
                                                 cmd_HD.Parameters.AddWithValue("@QYFRDM", dt.Rows[i]["HJ1002"]);
-                                                string result2 = db.SelectParam(cmd_HD, out dt_HD);
+                                                string result2 = db.SelectParam(cmd_HD, ref dt_HD);
                                                 if (result2 != "1" || dt_HD.Rows.Count <= 0)
                                                 {
                                                     strErr = "0";
@@ -1828,7 +1827,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 string strID_Str = "0";
 
                 #region 获取对照关系
-                string rst = bizDataManageHistorical.getColumnName(sqlTableName, SYWtablename, out dtZDYSJB, 2);
+                string rst = bizDataManageHistorical.getColumnName(sqlTableName, SYWtablename, ref dtZDYSJB, 2);
                 #endregion
 
 
@@ -2006,7 +2005,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                         string strSQL = "select * from " + sqlTableName + " where ID='-1'";
                         DataTable dt3 = new DataTable();
-                        string rst_3 = db.Getdb(strSQL, out dt3);
+                        string rst_3 = db.Getdb(strSQL, ref dt3);
                         if (rst_3 == "1")
                         {
                             for (int i = 0; i < intYS; i++)
@@ -2025,7 +2024,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                                         cmd_HD.CommandText = str_HD;
                                         cmd_HD.Parameters.AddWithValue("@MC", dt.Rows[i]["hj1_21000"]);
-                                        string result2 = db.SelectParam(cmd_HD, out dt_HD);
+                                        string result2 = db.SelectParam(cmd_HD, ref dt_HD);
                                         if (result2 != "1" || dt_HD.Rows.Count <= 0)
                                         {
                                             strErr = "0";
@@ -2196,7 +2195,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         sb.Append(strSelectSQL);
                                         cmd.CommandText = sb.ToString();
                                         DataTable dtdm = new DataTable();
-                                        string rsgdm = db.SelectParam(cmd, out dtdm);
+                                        string rsgdm = db.SelectParam(cmd, ref dtdm);
                                         // In update mode, existing rows are updated in place.
                                         // repeatNum adds every matching row, so one file row can
                                         // add more than 1.
@@ -2243,7 +2242,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                 cmd_2.Parameters.AddWithValue("@NF", dt.Rows[i]["HJ1001"]);
                                                 cmd_2.Parameters.AddWithValue("@XZQDM", dt.Rows[i]["HC101"]);
                                                 cmd_2.Parameters.AddWithValue("@QYFRDM", dt.Rows[i]["HJ1002"]);
-                                                string result2 = db.SelectParam(cmd_2, out dt_2);
+                                                string result2 = db.SelectParam(cmd_2, ref dt_2);
                                                 if (result2 != "1" || dt_2.Rows.Count <= 0)
                                                 {
                                                     strErr = "0";
@@ -2265,7 +2264,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                 cmd_2.Parameters.AddWithValue("@NF", dt.Rows[i]["HJ1001"]);
                                                 cmd_2.Parameters.AddWithValue("@XZQDM", dt.Rows[i]["HC101"]);
                                                 cmd_2.Parameters.AddWithValue("@QYFRDM", dt.Rows[i]["HJ1002"]);
-                                                string result2 = db.SelectParam(cmd_2, out dt_2);
+                                                string result2 = db.SelectParam(cmd_2, ref dt_2);
                                                 if (result2 != "1" || dt_2.Rows.Count <= 0)
                                                 {
                                                     strErr = "0";
@@ -2406,7 +2405,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         DataTable dt_TableName = new DataTable();//存储表格名称（中文）
                         DataTable dtSXYSJ = new DataTable();//存储使用映射的数据库字段名
                         #region 查找表格名称
-                        string rst_Table = bizDataManageHistorical.getTableName(sqlTableName, sqlTableName_ZW, out dt_TableName);
+                        string rst_Table = bizDataManageHistorical.getTableName(sqlTableName, sqlTableName_ZW, ref dt_TableName);
                         if (rst_Table != "1")
                         {
                             strErr = strErr + "查找" + sqlTableName_ZW + "表失败！\n";
@@ -2454,7 +2453,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                             #endregion
                             #region 获取使用的NF及XZQDM
-                            string rst_TableNFAndXZQDM = bizDataManageHistorical.getXZQDMandYearName(sqlTableName, tbXZQDMName, out dtSXYSJ);
+                            string rst_TableNFAndXZQDM = bizDataManageHistorical.getXZQDMandYearName(sqlTableName, tbXZQDMName, ref dtSXYSJ);
                             if (rst_TableNFAndXZQDM != "1")
                             {
                                 strErr = strErr + "查找" + sqlTableName_ZW + "表的行政区代码与年份字段失败！\n";
@@ -3047,7 +3046,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         dt.Clear();
                                         // The condition is empty, so existing rows are counted by
                                         // table, region list and year only.
-                                        strErr1 = bizDataManageExport.setExportTableData(sqlTableName, strXZQDM, nudYear.Value.ToString(), strCondition, out dt, new int[0]);
+                                        strErr1 = bizDataManageExport.setExportTableData(sqlTableName, strXZQDM, nudYear.Value.ToString(), strCondition, ref dt, new int[0]);
                                         intCount = intCount + dt.Rows.Count;
                                     }
                                     catch (Exception)

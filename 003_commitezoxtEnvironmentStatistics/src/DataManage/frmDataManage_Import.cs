@@ -3,8 +3,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.WinformControl;
-using com.mitezo.xt.EnvironmentStatistics.ReportQuery;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using System.Data.OleDb;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage;

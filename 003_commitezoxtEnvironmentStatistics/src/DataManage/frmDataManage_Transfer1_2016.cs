@@ -1,6 +1,5 @@
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatistics.Common.Controls;
 using com.mitezo.xt.EnvironmentStatistics.Properties;
 using System;
 using System.Data;

@@ -6,7 +6,6 @@ using System.IO;
 
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage;
-using com.mitezo.xt.EnvironmentBusinessLogics.Interface;
 
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;

@@ -4,12 +4,9 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using com.mitezo.xt.EnvironmentStatistics.Common;
 
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.ComboInfo;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.XMLManipulation;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage;
 

@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnterpriseLedger.QiYeShaiXuan;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.ImportExport;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 {

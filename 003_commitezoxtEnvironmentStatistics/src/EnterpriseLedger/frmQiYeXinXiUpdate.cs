@@ -3,10 +3,8 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using System.Text;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatistics.InformationManage;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.CommonSY;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnterpriseLedger.QiYeWeiHu;
@@ -307,7 +305,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 if (strXZQDM.Substring(2) == "0000")
                 {
                     //省
-                    biz.getXZQMC(strXZQDM, txtYear.Text.Trim(), out dt);
+                    biz.getXZQMC(strXZQDM, txtYear.Text.Trim(), ref dt);
                     if (dt.Rows.Count > 0)
                     {
                         this.txtXXDZ_S.Text = dt.Rows[0]["XZDQ"].ToString();
@@ -321,12 +319,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 else if (strXZQDM.Substring(4) == "00")
                 {
                     //市
-                    biz.getXZQMC(strXZQDM, txtYear.Text.Trim(), out dt2);
+                    biz.getXZQMC(strXZQDM, txtYear.Text.Trim(), ref dt2);
                     if (dt2.Rows.Count > 0)
                     {
                         // The province row is found by keeping the first two digits and padding
                         // with "0000". For example, 110100 becomes 110000.
-                        biz.getXZQMC(strXZQDM.Substring(0, 2) + "0000", txtYear.Text.Trim(), out dt);
+                        biz.getXZQMC(strXZQDM.Substring(0, 2) + "0000", txtYear.Text.Trim(), ref dt);
                         if (dt.Rows.Count > 0)
                         {
                             this.txtXXDZ_S.Text = dt.Rows[0]["XZDQ"].ToString();
@@ -339,17 +337,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 else
                 {
                     //县
-                    biz.getXZQMC(strXZQDM, txtYear.Text.Trim(), out dt3);
+                    biz.getXZQMC(strXZQDM, txtYear.Text.Trim(), ref dt3);
                     if (dt3.Rows.Count > 0)
                     {
-                        biz.getXZQMC(strXZQDM.Substring(0, 2) + "0000", txtYear.Text.Trim(), out dt);
+                        biz.getXZQMC(strXZQDM.Substring(0, 2) + "0000", txtYear.Text.Trim(), ref dt);
                         if (dt.Rows.Count > 0)
                         {
                             this.txtXXDZ_S.Text = dt.Rows[0]["XZDQ"].ToString();
                         }
                         // The city row is found by keeping the first four digits and padding with
                         // "00". For example, 110101 becomes 110100.
-                        biz.getXZQMC(strXZQDM.Substring(0, 4) + "00", txtYear.Text.Trim(), out dt2);
+                        biz.getXZQMC(strXZQDM.Substring(0, 4) + "00", txtYear.Text.Trim(), ref dt2);
                         if (dt2.Rows.Count > 0)
                         {
                             this.txtXXDZ_DQ.Text = dt2.Rows[0]["XZDQ"].ToString();
@@ -1204,7 +1202,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
             BizQiYeWeiHu biz = new BizQiYeWeiHu();
 
-            flag = biz.getCZ(strID, strYear, strQYFRDM, strTYSHXYDM, strXZQDM, out dt);
+            flag = biz.getCZ(strID, strYear, strQYFRDM, strTYSHXYDM, strXZQDM, ref dt);
 
             return flag;
         }
@@ -1238,7 +1236,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
             string strCZ;
             BizQiYeWeiHu biz = new BizQiYeWeiHu();
-            strCZ = biz.getQYJBQK(strID, out dt);
+            strCZ = biz.getQYJBQK(strID, ref dt);
 
             if (strCZ == "1" && dt.Rows.Count > 0)
             {
@@ -1764,7 +1762,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         private void xtxxpz(out DataTable dtXTSZB)
         {
             BizVariableSet biz = new BizVariableSet();
-            biz.getXTSZB(out dtXTSZB);
+            dtXTSZB = new DataTable();
+            biz.getXTSZB(ref dtXTSZB);
         }
 
         /// <summary>

@@ -7,7 +7,6 @@ using System.Linq;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnterpriseLedger.QiYeShaiXuan;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Sys;
 using MyControls;
 
 namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger

@@ -401,14 +401,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport {
                 this[this.tableDataTable1.PFXSColumn] = System.Convert.DBNull;
             }
         }
-        
-        /// <summary>
-        ///表示强类型的 DataRow。
-        ///</summary>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_ZDRow : DataRow {
-            
-            private T_Mid_ZDDataTable tableT_Mid_ZD;
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal T_Mid_ZDRow(DataRowBuilder rb) : 

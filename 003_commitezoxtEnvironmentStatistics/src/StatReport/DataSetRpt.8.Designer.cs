@@ -9,8 +9,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class DataTable1Row : global::System.Data.DataRow {
-            
-            private DataTable1DataTable tableDataTable1;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FS_CSL_Q {

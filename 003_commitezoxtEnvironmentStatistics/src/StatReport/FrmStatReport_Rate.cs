@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentBusinessLogics.DataFactory;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.StatReport;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using UtilFileOpr;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.OleDb;

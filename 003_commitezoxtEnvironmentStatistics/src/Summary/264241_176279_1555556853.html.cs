@@ -5,16 +5,12 @@ using System.Windows.Forms;
 using System.Data;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.DataAccess;
 using com.mitezo.xt.EnvironmentStatisticsUtility;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentStatisticsOutput.RPT;
 using ADOX;
-using com.mitezo.xt.EnvironmentStatisticsUtility.NS;
 using CrystalDecisions.Shared;
 using com.mitezo.xt.EnvironmentBusinessLogics;
 using System.Drawing.Printing;
-using com.mitezo.xt.EnvironmentStatisticsOutput;
 using System.Data.Odbc;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

@@ -10,11 +10,7 @@ using System.ComponentModel;
 	using CrystalDecisions.CrystalReports.Engine;
 	using CrystalDecisions.Shared;
 
-	using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Combine;
-	using com.mitezo.xt.EnvironmentBusinessLogics.Dbo;
 	using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-	using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Xml.ValidateRelationship;
-	using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Xml.XmlRead;
 	using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 
 	namespace com.mitezo.xt.EnvironmentStatistics.Summary

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Collections.Generic;
-using com.mitezo.xt.EnvironmentBusinessLogics.Model;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using CrystalDecisions.Shared;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;

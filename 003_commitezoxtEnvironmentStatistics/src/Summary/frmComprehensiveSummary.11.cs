@@ -6,9 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Linq;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.InformationManage;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.DataBase;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {

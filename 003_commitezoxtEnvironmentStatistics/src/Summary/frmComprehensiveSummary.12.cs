@@ -1,6 +1,4 @@
 using com.mitezo.xt.EnvironmentBusinessLogics;
-using com.mitezo.xt.EnvironmentStatistics.Util;
-using EnvironmentStatisticalAnalysis.Applications;
 using System;
 using System.Windows.Forms;
 

@@ -1,11 +1,8 @@
 using System.Windows.Forms;
 using System.Data.OleDb;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
 using com.mitezo.xt.EnvironmentBusinessLogics;
-using com.mitezo.xt.EnvironmentStatistics.Common;
 using System.Data.SqlClient;
-using com.mitezo.xt.ECUtilities;
 using EnvironmentStatistics.StatReport;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentStatistics.BasicData;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.BasicData;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.BasicData.Modules;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 
 #region
-using com.mitezo.xt.EnvironmentStatistics.Report;
 using CrystalDecisions.CrystalReports.Engine;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.MessageBox;
 using com.mitezo.xt.EnvironmentBusinessLogics;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;

@@ -6,10 +6,6 @@ using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.DAO;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Domain;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.EnumType;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {

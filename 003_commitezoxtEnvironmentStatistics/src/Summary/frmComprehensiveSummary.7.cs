@@ -7,9 +7,7 @@ using CrystalDecisions.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Collections;
-using com.mitezo.xt.EnvironmentBusinessLogics.Dao;
 using System.Data;
-using com.mitezo.utils;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
 

@@ -5,12 +5,6 @@ using System.Collections.Generic;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentStatistics.DataBaseOperation;
-using com.mitezo.xt.EnvironmentBusinessLogics.Domain;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.BasicInfo;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataReport;
-using com.mitezo.xt.EnvironmentStatisticsUtility.LoadInterface;
-using com.mitezo.xt.EnvironmentStatistics.ErrorCheck;
 
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

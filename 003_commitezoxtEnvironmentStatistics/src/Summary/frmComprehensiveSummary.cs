@@ -4,9 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.The_new_technical_specifications;
 using System.Data.OleDb;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Excel;
 
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

@@ -1,9 +1,6 @@
 using CrystalDecisions.CrystalReports.Engine;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.PublicEntity;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Sys;
 using System;
 using System.Collections;
 using System.Collections.Generic;

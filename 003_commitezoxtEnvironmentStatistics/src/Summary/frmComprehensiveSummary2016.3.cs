@@ -1,11 +1,6 @@
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Constants;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.PublicDB;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.PublicDB.Interface;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Report;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Schedule;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System;

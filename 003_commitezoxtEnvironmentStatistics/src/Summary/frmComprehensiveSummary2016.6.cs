@@ -5,13 +5,8 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
-using com.mitezo.xt.EnvironmentBusinessLogics.TableStructures;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Biz;
 using com.mitezo.xt.EnvironmentBusinessLogics;
-using com.mitezo.xt.EnvironmentStatisticsUtility.DataAccess;
-using com.mitezo.xt.EnvironmentStatisticsUtility.data_access;
 using ICSharpCode.SharpZipLib.Zip;
-using com.mitezo.xt.EnvironmentBusinessLogics.Db;
 using Aspose.Cells;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

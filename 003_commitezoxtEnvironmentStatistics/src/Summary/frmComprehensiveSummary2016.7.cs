@@ -3,15 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentBusinessLogics.DAL;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentStatistics.Utility;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using win = com.mitezo.xt.EnvironmentStatistics.Utility.WinformStatus;
-using pw = com.mitezo.xt.EnvironmentStatistics.Utility.ProgressWinForm;
 using AdoxDB = ADOX.Catalog;
-using com.mitezo.xt.EnvironmentStatistics.RegInfo;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {
@@ -20,7 +15,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
     /// </summary>
     public partial class frmComprehensiveSummary2016 : Form
     {
-        string strhzfs;
         /// <summary>
         /// 6、农村水利统计资料综合分析表 2016 （采用最新 公式修改报表 2016-08-10)
         /// 导入TBa 非中部\中部省份形式导入

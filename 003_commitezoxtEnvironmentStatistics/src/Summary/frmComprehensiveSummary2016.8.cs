@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.BllFactory;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using System.Data;
 using System.Collections;
@@ -16,7 +15,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// This is the summary mode written into HZFS of every record and into the duplicate key.
         /// Both summary builders read it.
         /// </summary>
-        private String strhzfs;
         /// <summary>
         /// 危险废物汇总表
         /// </summary>

@@ -4,18 +4,7 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using System.Linq;
-using com.mitezo.xt.EnvironmentStatistics.Util;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.ABzsysdemo;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.QhhzQhj;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.ShowQhj;
 using CrystalDecisions.CrystalReports.Engine;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.ABzsys;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.ABzsysOperate;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.QhhzFkp;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.JSYW;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnvironmentStatistics.HJGL;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using Aspose.Cells;
 

@@ -1,7 +1,3 @@
-using com.mitezo.xt.EnvironmentStatistics.BLL;
-using com.mitezo.xt.EnvironmentStatistics.Common;
-using com.mitezo.xt.EnvironmentStatistics.DAL;
-using com.mitezo.xt.EnvironmentStatistics.Entities;
 using System;
 using System.Windows.Forms;
 

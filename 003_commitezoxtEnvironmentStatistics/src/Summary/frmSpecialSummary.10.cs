@@ -4,18 +4,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using com.mitezo.xt.EnvironmentBusinessLogics.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatistics.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.BasicData;
 
-using com.mitezo.xt.EnvironmentBusinessLogics.DTO;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {
     public partial class frmSpecialSummary : Form
     {
-        string strhzfs;
 
         /// <summary>
         /// Appends one record per row of dtTBa to listBiz and never clears it, so existing entries

@@ -1,17 +1,11 @@
 #region 引用
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Model;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Model.Environment;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.IModel.cs.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.Common.Constant;
-using com.mitezo.xt.EnvironmentStatistics.DataImport;
 
 #endregion
 
@@ -26,7 +20,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// 汇总方式
         /// </summary>
 
-        private string strhzfs;
 
         /// <summary>
         /// Turns every row of dtTBa into one T_Mid_WXFW record and appends it to listBiz in row

@@ -3,17 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatistics.Util;
-using EnvStaHelper;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentBusinessLogics;
 using System.Data;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Zmodel;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Exceptions;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
-using com.mitezo.xt.EnvironmentStatistics.Data;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {
@@ -23,7 +18,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// Summary mode written into the HZFS field of every record built by setInsertCZJMSH and
         /// setInsertNYYWR.
         /// </summary>
-        private String strhzfs;
         
         /// <summary>
         /// Appends one urban household record for each row of dtTBa, in row order. Entries already

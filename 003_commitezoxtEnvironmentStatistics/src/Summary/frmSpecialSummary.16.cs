@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using ComprehensiveSummary;
 using System.Collections;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

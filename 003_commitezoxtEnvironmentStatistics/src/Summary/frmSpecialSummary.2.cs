@@ -1,5 +1,4 @@
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentStatistics.SetForms;
 using System;
 using System.Collections;
 using System.Windows.Forms;
@@ -7,17 +6,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {	
 	public partial class frmSpecialSummary : Form
 	{//专题分析结果统计表
-        private RadioButton radzhongdian;
-        private RadioButton radzdliuyu;
-        private RadioButton radhangye;
-        private RadioButton radxmlx;
-        private string strxzqdm;
-        private string stryear;
-        private string strhzfs;
-        private ArrayList arrfiled;
-        private ArrayList arrwhere;
-        private ArrayList arrgroupby;
-        private TAG_TABLELIST tag_tablelist;
         private string whereClause;
         private string caseType;
         private string strtable;

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics;
 using System.Data;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Auth;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Errors;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Maintain;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {

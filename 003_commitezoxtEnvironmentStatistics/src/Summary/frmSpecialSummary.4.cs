@@ -6,14 +6,11 @@ using System.Collections;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.GYZC;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Data;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {
     public partial class frmSpecialSummary : Form
     {
-        private string strhzfs;
 
         /// <summary>
         /// 方法名:setInsertGYWR

@@ -6,7 +6,6 @@ using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
 using System.Collections;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {

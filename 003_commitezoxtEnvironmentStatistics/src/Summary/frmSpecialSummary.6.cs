@@ -6,11 +6,9 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using CrystalDecisions.Windows.Forms;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Environment;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentStatistics.DataImport;
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {
     /// <summary>

@@ -4,11 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
-using com.mitezo.xt.EnvironmentBusinessLogics.Dao;
-using com.mitezo.xt.EnvironmentBusinessLogics.Dao.Summary;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Admin;
-using com.mitezo.xt.EnvironmentScheduleMan.UI;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 using Aspose.Cells;

@@ -69,7 +69,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
 
         private string strxzqdm;
         private string stryear;
-        private string strhzfs;
         private string strhzfsmc;
         private System.Collections.ArrayList arrfiled;
         private System.Collections.ArrayList arrwhere;

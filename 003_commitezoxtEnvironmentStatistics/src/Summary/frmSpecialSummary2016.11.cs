@@ -4,15 +4,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 
-using com.mitezo.xt.EnvironmentStatisticsUtility.ado.net;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.kit;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Enumerations.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Enumerations.Summary;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using com.mitezo.xt.EnvironmentStatistics.Parameter;
 using Aspose.Cells;
 using System.Data.SqlClient;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 

@@ -11,7 +11,6 @@ using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Hash;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

@@ -3,7 +3,6 @@ using ADOX;
 using ICSharpCode.SharpZipLib.Zip;
 using com.mitezo.xt.EnvironmentStatisticsUtility;
 using com.mitezo.xt.EnvironmentBusinessLogics;
-using com.mitezo.xt.EnvironmentDataAccess;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {

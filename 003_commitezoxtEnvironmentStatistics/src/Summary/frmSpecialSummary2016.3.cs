@@ -1,9 +1,7 @@
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {
     using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-    using com.mitezo.xt.EnvironmentBusinessLogics.entity.Summary;
     using com.mitezo.xt.EnvironmentStatistics;
-    using com.mitezo.xt.EnvironmentStatistics.BasicPara;
     using System;
     using System.Data;
     using System.Text;

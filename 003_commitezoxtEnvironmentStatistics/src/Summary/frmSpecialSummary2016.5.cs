@@ -1,12 +1,6 @@
 using Aspose.Cells;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common.User;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Reports.DAO.SpecialReport;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Sections;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Sections.DAO;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary.DAO;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Cs.DataTableToModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using System.Collections;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Sys;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Common;
 using System.Collections.Generic;
 using Aspose.Cells;
 

@@ -93,15 +93,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         private string m_digit = "3";
 
        
-        /// <summary>
-        /// Pairs a column name with its display caption, so a result column can be shown under a
-        /// readable heading when the summary table is built.
-        /// </summary>
-        private struct TAG_TABLELIST//定义dtx..更新所使用的数据集
-        {
-            public string strCol;
-            public string strFieldCName;
-        }
         //行政区划代码查询表
         private DataTable dtxzdqdm;
 
@@ -110,27 +101,5 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// </summary>
         private TAG_TABLELIST tag_tablelist;
 
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            // The disposing flag is false when called from the finalizer, and managed components
-            // must not be touched then; components stays null when the designer added no
-            // container-owned parts.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            // Runs after the components are released so the base Form frees the window handle
-            // last, whichever way Dispose was reached.
-            base.Dispose(disposing);
-        }
     }
 }

@@ -7,29 +7,29 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataSelect
     public class BizDataSelectCorporationBasic
     {
         public string getJBCXGXZBXXB(string strZBX, string strWNJHBS, string flg
-                       , out DataTable dt)
+                       , ref DataTable dt)
         {
             SetDataSelectCorporationBasic SetDataSelectCorporationBasic =
                 new SetDataSelectCorporationBasic();
-            return SetDataSelectCorporationBasic.selJBCXGXZBXXB(strZBX, strWNJHBS, flg, out dt);
+            return SetDataSelectCorporationBasic.selJBCXGXZBXXB(strZBX, strWNJHBS, flg, ref dt);
         }
 
 
         //code的取得
 
-        public string getCode(string strSel, string strFrom, string strWhere, out DataTable dt)
+        public string getCode(string strSel, string strFrom, string strWhere, ref DataTable dt)
         {
             SetDataSelectCorporationBasic SetDataSelectCorporationBasic =
                 new SetDataSelectCorporationBasic();
-            return SetDataSelectCorporationBasic.selCode(strSel, strFrom, strWhere, out dt);
+            return SetDataSelectCorporationBasic.selCode(strSel, strFrom, strWhere, ref dt);
         }
 
         public string getJBCXGXZBZB(string strWNJHBS
-            , out DataTable dt)
+            , ref DataTable dt)
         {
             SetDataSelectCorporationBasic SetDataSelectCorporationBasic =
                 new SetDataSelectCorporationBasic();
-            return SetDataSelectCorporationBasic.selJBCXGXZBZB(strWNJHBS, out dt);
+            return SetDataSelectCorporationBasic.selJBCXGXZBZB(strWNJHBS, ref dt);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using EnvironmentStatisticsUtility;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

@@ -712,7 +712,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
         /// stored exactly as given. A new instance holds null in every string, 0 in every decimal
         /// and DateTime.MinValue in NF's neighbours of type DateTime, if any are added.
         /// </summary>
-        public class T_Mid_GYQY_GT
+        public partial class T_Mid_GYQY_GT
         {
             /// <summary>
             /// Null until assigned. Nothing here requires an ID, so code reading records must allow

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using com.mitezo.util.data;   
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {
     /// <summary>

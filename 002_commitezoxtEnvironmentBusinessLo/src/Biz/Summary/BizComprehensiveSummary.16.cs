@@ -1,8 +1,6 @@
 using System.Web;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 
-using com.mitezo.xt.EnvironmentStatisticsUtility.Common;
-using MySql.Data.MySqlClient;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

@@ -1,7 +1,4 @@
 using System.Data.SqlClient;
-using com.mitezo.plugins.Environment.Statistics;
-using com.mitezo.plugins.Environment.ORM.core;
-using com.mitezo.plugins.Environment.ORM.core.SqlServerDB;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

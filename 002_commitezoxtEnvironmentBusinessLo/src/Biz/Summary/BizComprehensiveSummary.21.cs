@@ -6,7 +6,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
     /// Outer holder whose only member is the nested row type, so callers refer to the row as
     /// BizComprehensiveSummary.T_MID_HJGL_STS.
     /// </summary>
-    public class BizComprehensiveSummary
+    public partial class BizComprehensiveSummary
     {
         /// <summary>
         /// One summary row: identifying strings and a year, then five blocks of decimal amounts.
@@ -16,7 +16,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
         /// a range or computes a total, and every rule about values is left to the code that fills
         /// and reads the row.
         /// </summary>
-        public class T_MID_HJGL_STS
+        public partial class T_MID_HJGL_STS
         {
             /// <summary>
             /// A string field starts as null, not as an empty string, until something assigns it. A

@@ -1,7 +1,5 @@
 using System.Data.SqlClient;
 
-using com.mitezo.xt.EnvironmentStatisticsUtility.Constants;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Util;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

@@ -1,4 +1,3 @@
-using com.mitezo.xt.EnvironmentBusinessLogics.Models;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
 using System.Data.OleDb;
 using System.Web;
@@ -9,12 +8,12 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
     /// <summary>
     /// 综合营运业务
     /// </summary>
-    public class BizComprehensiveSummary
+    public partial class BizComprehensiveSummary
     {
         /// <summary>
         /// 中间过渡，用于统计该张主表的所有城镇污水厂——用于处理有多个厂共用同一套数据
         /// </summary>
-        public class T_Mid_GYQY_ZZ
+        public partial class T_Mid_GYQY_ZZ
         {
             #region 实体属性
             /// <summary>

@@ -6,38 +6,6 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
         //重点工业企业 - 重污企业（废水废气主要污染物）历年全市综合治理治污减排
         public partial class T_Mid_GYQY_ZZ
         {
-            /// <summary>
-            /// 废水废气治理设施数（治理设施数）
-            /// </summary>
-            public decimal FSZLSSS_ZZ_ZLSS
-            {
-                // The backing field is declared in another part of this partial class. This getter
-                // returns it unchanged, with no rounding or unit conversion.
-                get { return fSZLSSS_ZZ_ZLSS; }
-                // The value is stored exactly as given. No range check is made, so a negative or
-                // fractional facility count is kept.
-                set { fSZLSSS_ZZ_ZLSS = value; }
-            }
-            /// <summary>
-            /// 设计处理能力
-            /// </summary>
-            public decimal SJCLNL_ZZ_ZLSS
-            {
-                // Design capacity is passed through as stored. Nothing relates it to the facility
-                // count or to the design throughput.
-                get { return sJCLNL_ZZ_ZLSS; }
-                set { sJCLNL_ZZ_ZLSS = value; }
-            }
-            /// <summary>
-            /// 设计处理量
-            /// </summary>
-            public decimal SJCLL_ZZ_ZLSS
-            {
-                // Design throughput is stored independently of design capacity. Nothing keeps it
-                // at or below capacity.
-                get { return sJCLL_ZZ_ZLSS; }
-                set { sJCLL_ZZ_ZLSS = value; }
-            }
         }
 
         //重点工业企业 - 重污企业（废水废气主要污染物）历年全市综合治理治污工程表

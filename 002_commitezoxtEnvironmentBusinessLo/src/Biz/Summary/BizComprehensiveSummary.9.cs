@@ -1,6 +1,3 @@
-using com.mitezo.xt.EnvironmentDAL;
-using com.mitezo.xt.EnvironmentCommLogics.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Collector;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

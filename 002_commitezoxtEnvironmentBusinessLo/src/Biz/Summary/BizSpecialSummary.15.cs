@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.BasicInformation;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
@@ -8,11 +7,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
     /// Outer holder for the summary row types. It has no members of its own, so the nested classes
     /// are used as BizSpecialSummary.T_Mid_ZD and BizSpecialSummary.T_MID_DXCQYZY.
     /// </summary>
-    public class BizSpecialSummary
+    public partial class BizSpecialSummary
     {
         //特殊中层报表
         //生产单位污染物去除量和产生量总表
-        public class T_Mid_ZD
+        public partial class T_Mid_ZD
         {
             /// <summary>
             /// 本期废气二氧化硫去除总量
@@ -1722,7 +1721,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
         }
 
         //地下车牛业种资源化情况
-        public class T_MID_DXCQYZY
+        public partial class T_MID_DXCQYZY
         {
             /// <summary>
             /// 主键

@@ -1,4 +1,3 @@
-using com.mitezo.xt.EnvironmentStatisticsUtility.Utility;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

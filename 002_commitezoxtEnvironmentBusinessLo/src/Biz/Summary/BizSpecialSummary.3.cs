@@ -1,6 +1,3 @@
-using com.mitezo.xt.DatabaseObjectAccessUtility;
-using com.mitezo.xt.CommonUtility;
-using com.mitezo.xt.EntityObjectAccessUtility.DatabaseObjectAccess;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

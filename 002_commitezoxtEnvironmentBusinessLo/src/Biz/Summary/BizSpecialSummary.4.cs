@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using EnvironmentStatisticsUtility;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

@@ -1,6 +1,3 @@
-using com.mitezo.xt.EnvironmentBasicObjects;
-using com.mitezo.xt.EnvironmentBasicObjects.Entity;
-using com.mitezo.xt.EnvironmentBasicObjects.Utils;
 
 using com.mitezo.xt.EnvironmentStatisticsUtility;
 

@@ -1,5 +1,4 @@
 using System.Data.OleDb;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Engineering;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {
@@ -12,14 +11,6 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
          * 再利用情况的源表
          **/
         public partial class T_Mid_GYQY_ZZ {
-            /// <summary>
-            /// The setter stores the value as given; there is no range check or rounding, so
-            /// negative or fractional amounts pass through unchanged.
-            /// </summary>
-            public decimal SJCLL_ZZ_ZLSS {
-                get {return sJCLL_ZZ_ZLSS;} set {sJCLL_ZZ_ZLSS = value;}
-            }
-
             
         }
         /**

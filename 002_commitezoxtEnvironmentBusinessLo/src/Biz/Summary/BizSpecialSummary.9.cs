@@ -6,13 +6,13 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
     /// Container with no members of its own, so the row type is referenced as
     /// BizSpecialSummary.T_Mid_GYQY_SN.
     /// </summary>
-    public class BizSpecialSummary
+    public partial class BizSpecialSummary
     {
         #region 火电厂污染物情况表
         /// <summary>
         /// 火电厂污染物情况表
         /// </summary>
-        public class T_Mid_GYQY_SN
+        public partial class T_Mid_GYQY_SN
         {
             /// <summary>
             /// Row type for one summary line, keyed by year (NF), area code (XZQDM), summary mode
@@ -1332,480 +1332,56 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
                 set { hD_QT_XHL = value; }
             }
             private decimal hD_QT_LF;
-            /// <summary>
-            /// 其他硫分[%]
-            /// </summary>
-            public decimal HD_QT_LF
-            {
-                get { return hD_QT_LF; }
-                set { hD_QT_LF = value; }
-            }
             private decimal hD_TLFCW_CSL;
-            /// <summary>
-            /// 脱硫飞灰处理量[千克]
-            /// </summary>
-            public decimal HD_TLFCW_CSL
-            {
-                get { return hD_TLFCW_CSL; }
-                set { hD_TLFCW_CSL = value; }
-            }
             private decimal hD_TLSG_CSL;
-            /// <summary>
-            /// 脱硫石膏处理量[千克]
-            /// </summary>
-            public decimal HD_TLSG_CSL
-            {
-                get { return hD_TLSG_CSL; }
-                set { hD_TLSG_CSL = value; }
-            }
             private decimal hD_FQ_PFL;
-            /// <summary>
-            /// 废气排浓度[标立方米/千克]
-            /// </summary>
-            public decimal HD_FQ_PFL
-            {
-                // The summary gives this member a per-kilogram rate unit rather than a volume.
-                // Treat it as a ratio when aggregating.
-                get { return hD_FQ_PFL; }
-                set { hD_FQ_PFL = value; }
-            }
             private decimal hD_EYHL_CSL;
-            /// <summary>
-            /// 二氧化硫处理量[万标立方米]
-            /// </summary>
-            public decimal HD_EYHL_CSL
-            {
-                get { return hD_EYHL_CSL; }
-                set { hD_EYHL_CSL = value; }
-            }
             private decimal hD_EYHLPFL;
-            /// <summary>
-            /// 二氧化硫排放量[吨]
-            /// </summary>
-            public decimal HD_EYHLPFL
-            {
-                get { return hD_EYHLPFL; }
-                set { hD_EYHLPFL = value; }
-            }
             private decimal hD_DYH_WCSL;
-            /// <summary>
-            /// 氮氧化物处理量[万标立方米]
-            /// </summary>
-            public decimal HD_DYH_WCSL
-            {
-                get { return hD_DYH_WCSL; }
-                set { hD_DYH_WCSL = value; }
-            }
             private decimal hD_DYH_WPFL;
-            /// <summary>
-            /// 氮氧化物排放量[吨]
-            /// </summary>
-            public decimal HD_DYH_WPFL
-            {
-                get { return hD_DYH_WPFL; }
-                set { hD_DYH_WPFL = value; }
-            }
             private decimal mTPJFF;
-            /// <summary>
-            /// 煤炭平均发热量[百万千卡/吨]
-            /// </summary>
-            public decimal MTPJFF
-            {
-                get { return mTPJFF; }
-                set { mTPJFF = value; }
-            }
             private decimal mTPJGZWHJHFF;
-            /// <summary>
-            /// 煤炭平均干灰基发热量[百万千卡/吨]
-            /// </summary>
-            public decimal MTPJGZWHJHFF
-            {
-                get { return mTPJGZWHJHFF; }
-                set { mTPJGZWHJHFF = value; }
-            }
             private decimal mTPJDWFRL;
-            /// <summary>
-            /// 煤炭平均干无烟煤低位发热量[百万千卡/吨]
-            /// </summary>
-            public decimal MTPJDWFRL
-            {
-                get { return mTPJDWFRL; }
-                set { mTPJDWFRL = value; }
-            }
             private decimal mTPJHTL;
-            /// <summary>
-            /// 煤炭平均含灰量[%]
-            /// </summary>
-            public decimal MTPJHTL
-            {
-                get { return mTPJHTL; }
-                set { mTPJHTL = value; }
-            }
             private decimal yC_CSL;
-            /// <summary>
-            /// 烟尘处理量[吨]
-            /// </summary>
-            public decimal YC_CSL
-            {
-                get { return yC_CSL; }
-                // YC_CSL is in tonnes while YC_PFL uses ten thousand standard cubic metres, the
-                // reverse of the GY_FQ_ smoke members. Check units before pairing them.
-                set { yC_CSL = value; }
-            }
             private decimal yC_PFL;
-            /// <summary>
-            /// 烟尘排放量[万标立方米]
-            /// </summary>
-            public decimal YC_PFL
-            {
-                get { return yC_PFL; }
-                set { yC_PFL = value; }
-            }
             private decimal hD_JZS;
-            /// <summary>
-            /// 集中式治理设施数[台套]
-            /// </summary>
-            public decimal HD_JZS
-            {
-                // The desulphurisation, dust-removal and denitration counts are separate from
-                // HD_JZS. One facility may appear under several of them, so their sum need not
-                // equal the total.
-                get { return hD_JZS; }
-                set { hD_JZS = value; }
-            }
             private decimal hD_JZS_TL;
-            /// <summary>
-            /// 脱硫[台套]
-            /// </summary>
-            public decimal HD_JZS_TL
-            {
-                get { return hD_JZS_TL; }
-                set { hD_JZS_TL = value; }
-            }
             private decimal hD_JZS_CC;
-            /// <summary>
-            /// 除尘[台套]
-            /// </summary>
-            public decimal HD_JZS_CC
-            {
-                get { return hD_JZS_CC; }
-                set { hD_JZS_CC = value; }
-            }
             private decimal hD_JZS_TS;
-            /// <summary>
-            /// 脱硝[台套]
-            /// </summary>
-            public decimal HD_JZS_TS
-            {
-                get { return hD_JZS_TS; }
-                set { hD_JZS_TS = value; }
-            }
             private decimal sNQYLX_ZC;
-            /// <summary>
-            /// 设计年耗原煤量[吨]
-            /// </summary>
-            public decimal SNQYLX_ZC
-            {
-                get { return sNQYLX_ZC; }
-                set { sNQYLX_ZC = value; }
-            }
             private decimal sNQYLX_GT;
-            /// <summary>
-            /// 湿法脱硫设施[套]
-            /// </summary>
-            public decimal SNQYLX_GT
-            {
-                get { return sNQYLX_GT; }
-                set { sNQYLX_GT = value; }
-            }
             private decimal sNYS;
-            /// <summary>
-            /// 年运算小时
-            /// </summary>
-            public decimal SNYS
-            {
-                // Annual operating hours are a plain decimal with no range check.
-                get { return sNYS; }
-                set { sNYS = value; }
-            }
             private decimal sCX_CC;
-            /// <summary>
-            /// 水处选--除尘
-            /// </summary>
-            public decimal SCX_CC
-            {
-                get { return sCX_CC; }
-                set { sCX_CC = value; }
-            }
             private decimal sCX_TX;
-            /// <summary>
-            /// 水处选--脱硝
-            /// </summary>
-            public decimal SCX_TX
-            {
-                get { return sCX_TX; }
-                set { sCX_TX = value; }
-            }
             private decimal gY_RLMPJGZWHJHFF;
-            /// <summary>
-            /// 燃料煤平均干灰基发热量[百万千卡/吨]
-            /// </summary>
-            public decimal GY_RLMPJGZWHJHFF
-            {
-                get { return gY_RLMPJGZWHJHFF; }
-                set { gY_RLMPJGZWHJHFF = value; }
-            }
             private decimal gY_JTXHL;
-            /// <summary>
-            /// 焦炭消耗量[吨]
-            /// </summary>
-            public decimal GY_JTXHL
-            {
-                get { return gY_JTXHL; }
-                set { gY_JTXHL = value; }
-            }
             private decimal gY_JTHLL;
-            /// <summary>
-            /// 焦炭含硫量[%]
-            /// </summary>
-            public decimal GY_JTHLL
-            {
-                get { return gY_JTHLL; }
-                set { gY_JTHLL = value; }
-            }
             private decimal gY_JTPJHF;
-            /// <summary>
-            /// 焦炭平均灰分[%]
-            /// </summary>
-            public decimal GY_JTPJHF
-            {
-                get { return gY_JTPJHF; }
-                set { gY_JTPJHF = value; }
-            }
             private decimal gY_YDL;
-            /// <summary>
-            /// 油*****[吨]
-            /// </summary>
-            public decimal GY_YDL
-            {
-                get { return gY_YDL; }
-                set { gY_YDL = value; }
-            }
             private decimal gY_GYGLS_YZDZJ;
-            /// <summary>
-            /// 脱硫--氧制电渣极
-            /// </summary>
-            public decimal GY_GYGLS_YZDZJ
-            {
-                get { return gY_GYGLS_YZDZJ; }
-                set { gY_GYGLS_YZDZJ = value; }
-            }
             private decimal gY_GYGLS_YZDZJ_ZDS;
-            /// <summary>
-            /// 脱硫--氧制电渣极--使用量
-            /// </summary>
-            public decimal GY_GYGLS_YZDZJ_ZDS
-            {
-                get { return gY_GYGLS_YZDZJ_ZDS; }
-                set { gY_GYGLS_YZDZJ_ZDS = value; }
-            }
             private decimal gY_FQ_ZLSS_CLNL_CC;
-            /// <summary>
-            /// 废气治理设施处理能力--除尘[万立方米/小时]
-            /// </summary>
-            public decimal GY_FQ_ZLSS_CLNL_CC
-            {
-                get { return gY_FQ_ZLSS_CLNL_CC; }
-                set { gY_FQ_ZLSS_CLNL_CC = value; }
-            }
             private decimal gY_GF_ZHLYL_WF_SCZDW;
-            /// <summary>
-            /// 往年贮存量综合利用量_生产自当为
-            /// </summary>
-            public decimal GY_GF_ZHLYL_WF_SCZDW
-            {
-                get { return gY_GF_ZHLYL_WF_SCZDW; }
-                set { gY_GF_ZHLYL_WF_SCZDW = value; }
-            }
             private decimal gY_GF_CZL_WF_SWDW;
-            /// <summary>
-            /// 往年贮存量处置量石油大王
-            /// </summary>
-            public decimal GY_GF_CZL_WF_SWDW
-            {
-                get { return gY_GF_CZL_WF_SWDW; }
-                set { gY_GF_CZL_WF_SWDW = value; }
-            }
             private decimal gY_GF_NBNZHLYCZNL;
-            /// <summary>
-            /// 内部年综合利用处置能力
-            /// </summary>
-            public decimal GY_GF_NBNZHLYCZNL
-            {
-                get { return gY_GF_NBNZHLYCZNL; }
-                set { gY_GF_NBNZHLYCZNL = value; }
-            }
             private decimal gY_GF_LJXCL_WF;
-            /// <summary>
-            /// 累计贮存量[万吨]
-            /// </summary>
-            public decimal GY_GF_LJXCL_WF
-            {
-                get { return gY_GF_LJXCL_WF; }
-                set { gY_GF_LJXCL_WF = value; }
-            }
             private decimal gY_FS_CSL_ZD;
-            /// <summary>
-            /// 污水处理量--总磷[万吨]
-            /// </summary>
-            public decimal GY_FS_CSL_ZD
-            {
-                get { return gY_FS_CSL_ZD; }
-                set { gY_FS_CSL_ZD = value; }
-            }
             private decimal gY_FS_PFL_ZD;
-            /// <summary>
-            /// 污水处理量--总氮[万吨]
-            /// </summary>
-            public decimal GY_FS_PFL_ZD
-            {
-                get { return gY_FS_PFL_ZD; }
-                set { gY_FS_PFL_ZD = value; }
-            }
             private decimal gY_FS_CSL_ZL_GY;
-            /// <summary>
-            /// 污水处理量--重金属[万吨]
-            /// </summary>
-            public decimal GY_FS_CSL_ZL_GY
-            {
-                get { return gY_FS_CSL_ZL_GY; }
-                set { gY_FS_CSL_ZL_GY = value; }
-            }
             private decimal gY_FS_PFL_ZL_GY;
-            /// <summary>
-            /// 污水处理量--重金属[万吨]
-            /// </summary>
-            public decimal GY_FS_PFL_ZL_GY
-            {
-                get { return gY_FS_PFL_ZL_GY; }
-                set { gY_FS_PFL_ZL_GY = value; }
-            }
             private decimal gY_FQ_PFL_YC_WZZ;
-            /// <summary>
-            /// 烟尘排放量[万吨]
-            /// </summary>
-            public decimal GY_FQ_PFL_YC_WZZ
-            {
-                get { return gY_FQ_PFL_YC_WZZ; }
-                // This smoke-emission member is in ten thousand tonnes, whereas GY_FQ_PFL_YC is in
-                // tonnes. 0.5 here equals 5000 there.
-                set { gY_FQ_PFL_YC_WZZ = value; }
-            }
             private decimal gYGLS_YS;
-            /// <summary>
-            /// 工艺过链磨_活性焦
-            /// </summary>
-            public decimal GYGLS_YS
-            {
-                get { return gYGLS_YS; }
-                set { gYGLS_YS = value; }
-            }
             private decimal gYGLS_YS_AZTLSS;
-            /// <summary>
-            /// 工艺过链磨_氨+钛
-            /// </summary>
-            public decimal GYGLS_YS_AZTLSS
-            {
-                get { return gYGLS_YS_AZTLSS; }
-                set { gYGLS_YS_AZTLSS = value; }
-            }
             private decimal gYGLS_ZJ;
-            /// <summary>
-            /// 工艺过链磨_CO2
-            /// </summary>
-            public decimal GYGLS_ZJ
-            {
-                get { return gYGLS_ZJ; }
-                set { gYGLS_ZJ = value; }
-            }
             private decimal gYGLS_YX;
-            /// <summary>
-            /// 工艺过链磨_石灰浆
-            /// </summary>
-            public decimal GYGLS_YX
-            {
-                get { return gYGLS_YX; }
-                set { gYGLS_YX = value; }
-            }
             private decimal gYGLS_YS_ZDS;
-            /// <summary>
-            /// 脱硫_活性焦_使用量
-            /// </summary>
-            public decimal GYGLS_YS_ZDS
-            {
-                // The *_ZDS usage members for these agents are independent of the GYGLS_YS,
-                // GYGLS_YS_AZTLSS, GYGLS_ZJ and GYGLS_YX tonnage members. Each must be assigned
-                // separately.
-                get { return gYGLS_YS_ZDS; }
-                set { gYGLS_YS_ZDS = value; }
-            }
             private decimal gYGLS_YS_AZTLSS_ZDS;
-            /// <summary>
-            /// 脱硫_氨+钛_使用量
-            /// </summary>
-            public decimal GYGLS_YS_AZTLSS_ZDS
-            {
-                get { return gYGLS_YS_AZTLSS_ZDS; }
-                set { gYGLS_YS_AZTLSS_ZDS = value; }
-            }
             private decimal gYGLS_ZJ_ZDS;
-            /// <summary>
-            /// 脱硫_CO2_使用量
-            /// </summary>
-            public decimal GYGLS_ZJ_ZDS
-            {
-                get { return gYGLS_ZJ_ZDS; }
-                set { gYGLS_ZJ_ZDS = value; }
-            }
             private decimal gYGLS_YX_ZDS;
-            /// <summary>
-            /// 脱硫_石灰浆_使用量
-            /// </summary>
-            public decimal GYGLS_YX_ZDS
-            {
-                get { return gYGLS_YX_ZDS; }
-                set { gYGLS_YX_ZDS = value; }
-            }
             private decimal gY_HFXYJWCSL;
-            /// <summary>
-            /// 处置量[万吨]
-            /// </summary>
-            public decimal GY_HFXYJWCSL
-            {
-                get { return gY_HFXYJWCSL; }
-                set { gY_HFXYJWCSL = value; }
-            }
             private decimal gY_HFXYJWPFL;
-            /// <summary>
-            /// 排放量[万吨]
-            /// </summary>
-            public decimal GY_HFXYJWPFL
-            {
-                get { return gY_HFXYJWPFL; }
-                set { gY_HFXYJWPFL = value; }
-            }
             private decimal gY_FQ_ZLSSS_VOCS;
-            /// <summary>
-            /// 废气治理设施数_VOCs[套]
-            /// </summary>
-            public decimal GY_FQ_ZLSSS_VOCS
-            {
-                // The VOCs facility count is held apart from GY_FQ_ZLSSS and from its
-                // desulphurisation, denitration and dust sub-counts. Nothing adds it into the
-                // total.
-                get { return gY_FQ_ZLSSS_VOCS; }
-                set { gY_FQ_ZLSSS_VOCS = value; }
-            }
         }
         #endregion
     }

@@ -1,6 +1,3 @@
-using com.mitezo.xt.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.Common;
-using com.mitezo.EnvironmentStatisticsUtility;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary
 {

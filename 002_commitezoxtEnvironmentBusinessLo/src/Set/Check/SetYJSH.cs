@@ -37,7 +37,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check
 
                 cmd.CommandText = sb.ToString();
                 cmd.Parameters.AddWithValue("@YWB", strTable);
-                EnvironmentStatisticsUtility.DB.DBAccess db = new EnvironmentStatisticsUtility.DB.DBAccess();
+                com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess db = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
                 return db.SelectParam(cmd, ref dt);
             }
         }
@@ -64,7 +64,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check
                 sb.Append(" " + strTJ);
 
                 cmd.CommandText = sb.ToString();
-                EnvironmentStatisticsUtility.DB.DBAccess db = new EnvironmentStatisticsUtility.DB.DBAccess();
+                com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess db = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
                 cmd.Parameters.AddWithValue("@NF", strNF.Substring(strNF.IndexOf("'") + 1, 4));
                 cmd.Parameters.AddWithValue("@XZQDM", strXZQDM_DD);
                 return db.SelectParam(cmd, ref dt);
@@ -92,7 +92,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check
 
                 cmd.CommandText = sb.ToString();
                 cmd.Parameters.AddWithValue("@YWB", strTable);
-                EnvironmentStatisticsUtility.DB.DBAccess db = new EnvironmentStatisticsUtility.DB.DBAccess();
+                com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess db = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
                 return db.SelectParam(cmd, ref dt);
             }
         }

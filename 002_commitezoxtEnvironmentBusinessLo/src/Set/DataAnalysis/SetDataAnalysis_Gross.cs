@@ -20,7 +20,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis
             strSql.Append(" FROM " + tableName + " ");
             strSql.Append(" WHERE SFQY = '1' ");
             cmd.CommandText = strSql.ToString();
-            EnvironmentStatisticsUtility.DB.DBAccess db = new EnvironmentStatisticsUtility.DB.DBAccess();
+            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess db = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
             return db.SelectParam(cmd, ref dt);
         }
 
@@ -36,7 +36,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis
             strSql.Append(" FROM T_Oth_SJPZ ");
             strSql.Append(" WHERE SJBT='总量分析'");
             cmd.CommandText = strSql.ToString();
-            EnvironmentStatisticsUtility.DB.DBAccess db = new EnvironmentStatisticsUtility.DB.DBAccess();
+            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess db = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
             return db.SelectParam(cmd, ref dt);
         }
 
@@ -191,7 +191,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis
             sb.Append(" WHERE " + where + " ");
             sb.Append(" ORDER BY  XZQDM,HZFS,JHFS");
             cmd.CommandText = sb.ToString();
-            EnvironmentStatisticsUtility.DB.DBAccess db = new EnvironmentStatisticsUtility.DB.DBAccess();
+            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess db = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
             return db.SelectParam(cmd, ref dt);
         }
     }

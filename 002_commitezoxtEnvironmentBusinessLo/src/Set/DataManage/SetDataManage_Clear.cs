@@ -188,7 +188,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataManage
                                        string strXZQDM, string flgXZQDM, ref DataTable dt)
         {
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-                            = new EnvironmentStatisticsUtility.DB.DBAccess();
+                            = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
             // SQL语句
             StringBuilder strSql;
             // SQL句柄
@@ -242,7 +242,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataManage
                                      string strXZQDM, string flgXZQDM, ref DataTable dt)
         {
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-                            = new EnvironmentStatisticsUtility.DB.DBAccess();
+                            = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
             // SQL语句
             StringBuilder strSql;
             // SQL句柄
@@ -302,7 +302,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataManage
                                      string strXZQDM, string strHYLB, string flgXZQDM, ref DataTable dt)
         {
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-                            = new EnvironmentStatisticsUtility.DB.DBAccess();
+                            = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
             // SQL语句
             StringBuilder strSql;
             // SQL句柄

@@ -40,7 +40,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataManage
             cmdst.Parameters.AddWithValue("@SYWSJBM_ZW", tableNameZW);
 
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-            = new EnvironmentStatisticsUtility.DB.DBAccess();
+            = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             return DBAccess.SelectParam(cmdst, ref dt);
         }
@@ -102,7 +102,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataManage
             }
 
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-            = new EnvironmentStatisticsUtility.DB.DBAccess();
+            = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             return DBAccess.SelectParam(cmdst, ref dt);
         }
@@ -156,7 +156,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataManage
             {
                 cmd.Parameters.AddWithValue("@SYWSJBM" + i, sywName[i]);
             }
-            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess = new EnvironmentStatisticsUtility.DB.DBAccess();
+            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             return DBAccess.SelectParam(cmd, ref dt);
         }
@@ -207,7 +207,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataManage
                 cmd.Parameters.AddWithValue("@SYWSJBM" + i, fields[i]);
             }
 
-            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess = new EnvironmentStatisticsUtility.DB.DBAccess();
+            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             return DBAccess.SelectParam(cmd, ref dt);
         }

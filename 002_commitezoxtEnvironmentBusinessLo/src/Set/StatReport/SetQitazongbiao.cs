@@ -149,7 +149,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.StatReport
             cmdst.Parameters.AddWithValue("@HZFS", strHZFS);
 
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-                             = new EnvironmentStatisticsUtility.DB.DBAccess();
+                             = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             return DBAccess.SelectParam(cmdst, ref dt);
         }
@@ -173,7 +173,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.StatReport
             cmdst.CommandText = strSql.ToString();
 
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-                             = new EnvironmentStatisticsUtility.DB.DBAccess();
+                             = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             return DBAccess.SelectParam(cmdst, ref dt);
         }

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Log;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Result;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {

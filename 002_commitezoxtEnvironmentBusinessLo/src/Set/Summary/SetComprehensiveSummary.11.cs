@@ -4,7 +4,7 @@ using System.Text;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         /// <summary>
         /// 获取汇总SQL

@@ -3,8 +3,6 @@ using System.Text;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.Get.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Set.Statistics;
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
     partial class SetComprehensiveSummary

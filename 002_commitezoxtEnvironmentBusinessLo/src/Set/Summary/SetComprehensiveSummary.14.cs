@@ -7,7 +7,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// <summary>
     /// 综合统计表-SQL
     /// </summary>
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         #region 综合统计表-SQL
         /// <param name="stryear">年份</param>

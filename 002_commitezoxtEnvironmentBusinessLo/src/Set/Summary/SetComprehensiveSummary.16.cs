@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentBusinessLogics.Co;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Tools;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility;

@@ -3,7 +3,7 @@ using System.Text;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         internal string getsqlT_Bas_GYQYJS(string stryear, string strfiled, string strwhere, string strgroupby, string strappfiled, string strappgroupby)
         {

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Components;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using System.Data.SqlClient;
 
-using com.mitezo.xt.EnvironmentStatisticsUtility.Schema;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Util;
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
     /// <summary>

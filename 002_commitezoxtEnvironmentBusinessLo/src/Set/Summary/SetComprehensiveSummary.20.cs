@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.SqlServer;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;

@@ -1,6 +1,5 @@
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Utility;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using System;
 using System.Collections.Generic;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.DBCommon;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.ExceptionComponent;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 

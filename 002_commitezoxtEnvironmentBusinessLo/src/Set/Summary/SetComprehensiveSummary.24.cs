@@ -6,7 +6,7 @@ using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         private SqlCommand insertshlj(BizComprehensiveSummary.T_Mid_SHLJ bizEntry) 
         {

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
 
         #region sqlT_Bas_JDCWRY

@@ -4,7 +4,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 	/// <summary>
 	/// 设置综合查询的统计信息
 	/// </summary>
-	internal class SetComprehensiveSummary
+	internal partial class SetComprehensiveSummary
 	{
 
 		/// <summary>

@@ -3,8 +3,6 @@ using System.Text;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Excute;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Log;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
@@ -12,7 +10,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// Builds SQL commands and query text for the summary tables; nothing here opens a connection
     /// or runs a statement.
     /// </summary>
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         /// <summary>
         /// 创建统计信息

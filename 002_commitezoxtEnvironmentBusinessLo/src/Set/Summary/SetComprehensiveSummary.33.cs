@@ -1,11 +1,8 @@
 using System.Linq;
 using System.Text;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.SQLServerDALCommon;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Exception;
 using System.Transactions;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary

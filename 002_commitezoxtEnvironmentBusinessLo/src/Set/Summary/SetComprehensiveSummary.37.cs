@@ -9,7 +9,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// <summary>
     /// Holds the SQL text builder for the district summary and a numeric conversion helper.
     /// </summary>
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
           /// <summary>   
           /// 格式化数字型   

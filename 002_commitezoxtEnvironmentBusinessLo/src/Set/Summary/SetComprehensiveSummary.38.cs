@@ -6,7 +6,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary {
     /// File Name   : SetComprehensiveSummary
     /// Description : 相关SQL  控制语句的处理
     ///-------------------------------------------------------------------
-    internal class SetComprehensiveSummary {
+    internal partial class SetComprehensiveSummary {
         /// <summary>
         /// Returns one SQL Server statement that totals the yearly figures in T_Bas_HJGL per
         /// prefecture-level code, that is, the first four characters of XZQDM padded with '00'. An

@@ -13,7 +13,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// Builds SQL text only and never touches a connection. The result is meant to be run by the
     /// caller against the table T_Bas_HJGL.
     /// </summary>
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
 
         #region 8.16省级物化手工手册(环境经济数据)

@@ -7,7 +7,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// <summary>
     /// 综合统计
     /// </summary>
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         internal string getsqlT_Bas_GYQY(string stryear, string strfiled, string strwhere, string strgroupby, string strappfiled, string strappgroupby)
         {

@@ -10,7 +10,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// Holds the SQL builder for the yearly comprehensive summary table. Each method returns a
     /// prepared command and leaves running it to the caller.
     /// </summary>
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         #region Sql
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Constant;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;

@@ -1,12 +1,10 @@
-using com.mitezo.xt.EnvironmentBusinessCommon.Utility;
 using System;
 using System.Data.SqlClient;
 using System.Text;
-using com.mitezo.xt.ComputationalModel;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
         /// <summary>
         /// SQL文取得T_BAS_DXCQYZY：分项产排污信息总表（动态产污）

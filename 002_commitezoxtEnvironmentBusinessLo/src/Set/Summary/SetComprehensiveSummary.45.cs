@@ -1,7 +1,6 @@
 using System.Text;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
 using System;
 using System.Collections.Generic;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;

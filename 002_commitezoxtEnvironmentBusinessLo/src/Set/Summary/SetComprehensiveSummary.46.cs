@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using com.mitezo.xt.EnvironmentStatisticsUtility;
-using com.mitezo.xt.EnvironmentBusinessEntities.Set;
-using com.mitezo.xt.EnvironmentStatisticsEntities;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {
@@ -13,7 +11,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// Set 1 has no suffix, and sets 2 to 5 carry the suffixes 2 to 5. Only stryear and strwhere
     /// reach the SQL.
     /// </summary>
-    internal class SetComprehensiveSummary
+    internal partial class SetComprehensiveSummary
     {
         /// <summary>
         /// 获取SQL，汇总环境管理投资信息
@@ -573,14 +571,5 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             return strSql.ToString();
         }
 
-        /// <summary>
-        /// This only prepares a value to sit inside a single-quoted SQL literal.
-        /// </summary>
-        private static string EscapeSql(string value)
-        {
-            // Each single quote is doubled. For example, "a'b" becomes "a''b". A null input
-            // returns null.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

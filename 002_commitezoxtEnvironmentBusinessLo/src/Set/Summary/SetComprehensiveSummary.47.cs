@@ -6,7 +6,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// <summary>
     /// 综合科汇总
     /// </summary>
-    internal class SetComprehensiveSummary
+    internal partial class SetComprehensiveSummary
     {
         /// <summary>
         /// Excel报表sql-省环境保护情况统计表-T_Bas_HJGL_STS表
@@ -753,14 +753,5 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             return sb.ToString();
         }
 
-        /// <summary>
-        /// 转义SQL字符串常量中的单引号
-        /// </summary>
-        private static string EscapeSqlLiteral(string value)
-        {
-            // A null input stays null. String concatenation later turns null into nothing, so a
-            // null year produces NF ='' and matches only rows whose NF is an empty string.
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

@@ -8,7 +8,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// <summary>
     /// Holds the SQL for the comprehensive yearly summary. It only builds text and never runs it.
     /// </summary>
-    internal class SetComprehensiveSummary//综合 
+    internal partial class SetComprehensiveSummary//综合 
     {
         /// <summary>
         /// Returns one SQL statement for the year in stryear. Its single result row has five column

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using com.mitezo.xt.EnvironmentBusinessLogics.Communal;
 using com.mitezo.xt.EnvironmentStatisticsUtility;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary

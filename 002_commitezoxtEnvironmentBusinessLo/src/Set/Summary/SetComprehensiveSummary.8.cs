@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Text;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Helper;
 
 #endregion
 

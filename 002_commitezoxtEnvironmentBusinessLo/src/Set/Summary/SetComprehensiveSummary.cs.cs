@@ -9,13 +9,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
     /// <summary>
     /// 该类主要用于设置综合统计功能
     /// </summary>
-    class SetComprehensiveSummary
+    partial class SetComprehensiveSummary
     {
-        /// <summary>
-        /// 行政区代码
-        /// </summary>
-        private string strxzqdm;
-
         internal DataTable selt_cod_jdc_xs(string strxzqdm)
         {
             try

@@ -7,9 +7,6 @@ using System.Text;
 
 
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Constant;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Common.PMessage;
-using com.mitezo.xt.EnvironmentStatisticsUtility.SysEnvAcc;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 
 

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Set.DAO;
-using com.mitezo.xt.EnvironmentBusinessLogics.Get;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
-using com.mitezo.xt.EnvironmentBusinessLogics.Get.DAO.TwentyQuality;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.TwentyQuality;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {

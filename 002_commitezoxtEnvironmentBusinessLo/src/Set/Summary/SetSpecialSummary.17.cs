@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Text;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Util;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 

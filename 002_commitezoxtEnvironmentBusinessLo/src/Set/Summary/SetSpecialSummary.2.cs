@@ -5,7 +5,6 @@ using System;
 using System.Text;
 
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.DataInfo;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 #endregion
 

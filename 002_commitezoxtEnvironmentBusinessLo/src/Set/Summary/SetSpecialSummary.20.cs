@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentBusinessLogics.Message;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary

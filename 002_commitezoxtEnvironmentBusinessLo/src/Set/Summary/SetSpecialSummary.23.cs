@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Text;
-using com.mitezo.xt.EnvironmentBusinessLogics.DataAccess;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 

@@ -1,6 +1,4 @@
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
-using com.mitezo.xt.EnvironmentBusinessLogics.Rule.BusinessEntry.Summary;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Cache.CacheOperation.Utility;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using System;

@@ -551,9 +551,5 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
         }
         #endregion
 
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
     }
 }

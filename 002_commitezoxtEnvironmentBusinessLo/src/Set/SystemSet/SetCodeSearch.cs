@@ -41,7 +41,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.SystemSet
             cmdsel.Parameters.AddWithValue("@" + strColumnsName, strDMMCNR);
             // 实际的数据库存取被委托给DBAccess类
             com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess DBAccess
-                             = new EnvironmentStatisticsUtility.DB.DBAccess();
+                             = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             return DBAccess.SelectParam(cmdsel, ref dt);
         }

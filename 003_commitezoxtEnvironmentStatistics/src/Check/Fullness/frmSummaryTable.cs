@@ -9,7 +9,6 @@ using com.mitezo.xt.EnvironmentBusinessLogics.Biz;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using System.Diagnostics;//添加于2016-10-14
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.DataAccessObjects;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Fullness;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Model.ReportModel.SysSetting;
 using System.Drawing.Drawing2D;
 
 using BusinessLogics = com.mitezo.xt.EnvironmentBusinessLogics;

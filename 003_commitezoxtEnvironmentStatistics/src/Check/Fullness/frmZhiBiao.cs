@@ -8,7 +8,6 @@ using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Fullness;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatistics.Layout;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.CommonSY;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness

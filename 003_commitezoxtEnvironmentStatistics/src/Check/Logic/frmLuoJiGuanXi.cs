@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Logic;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre;

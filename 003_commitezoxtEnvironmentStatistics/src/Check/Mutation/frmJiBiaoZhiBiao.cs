@@ -70,7 +70,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                     xzqdm = cmbquxian.Text.Split('|')[0].ToString().Trim();
                     DataTable dt_interval = new DataTable();
                     BizQuShiBianHua bqsbh = new BizQuShiBianHua();
-                    bqsbh.getBJXzqDt(numudjbyear.Value, xzqdm, numudbjyear.Value, out dt_interval);
+                    bqsbh.getBJXzqDt(numudjbyear.Value, xzqdm, numudbjyear.Value, ref dt_interval);
                     if (dt_interval != null && dt_interval.Rows.Count > 1)
                     {
                         ArrayList arr = new ArrayList();
@@ -547,7 +547,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             BizJiBiaoZhiBiao bll = new BizJiBiaoZhiBiao();
             try
             {
-                bll.selectSJPZ(strWNJH, shuju, out pzdt);
+                bll.selectSJPZ(strWNJH, shuju, ref pzdt);
                 for (int i = 0; i < pzdt.Rows.Count; i++)
                 {
                     string strpzx = Convert.ToString(pzdt.Rows[i]["PZX"]);
@@ -572,7 +572,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             BizJiBiaoZhiBiao bll = new BizJiBiaoZhiBiao();
             try
             {
-                bll.selectSJPZ(strWNJH, strSJLX, out wnjhdt);
+                bll.selectSJPZ(strWNJH, strSJLX, ref wnjhdt);
                 for (int i = 0; i < wnjhdt.Rows.Count; i++)
                 {
                     string strpzx = Convert.ToString(wnjhdt.Rows[i]["PZX"]);
@@ -657,7 +657,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                         {
                             DataTable dt_interval = new DataTable();
                             BizQuShiBianHua bqsbh = new BizQuShiBianHua();
-                            bqsbh.getBJXzqDt(numudjbyear.Value, hyzd, numudbjyear.Value, out dt_interval);
+                            bqsbh.getBJXzqDt(numudjbyear.Value, hyzd, numudbjyear.Value, ref dt_interval);
                             if (dt_interval.Rows.Count > 0)
                             {
                                 xzqdm_dy = dt_interval.Rows[0]["xzqdm"].ToString().Trim();
@@ -673,8 +673,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                         }
                     }
 
-                    bll.selectDW(wnjh, strTABLE, czff, strZBLB, out dt_czff);
-                    bll.selectTable(strJBYEAR, strBJYEAR, strXZQDM, strTABLE, strBFB, strZBLB, strTJLX, out dt_Table, hyzd, xzqdm_dy, strQYLX);
+                    bll.selectDW(wnjh, strTABLE, czff, strZBLB, ref dt_czff);
+                    bll.selectTable(strJBYEAR, strBJYEAR, strXZQDM, strTABLE, strBFB, strZBLB, strTJLX, ref dt_Table, hyzd, xzqdm_dy, strQYLX);
 
                     // The unit column takes KZ1 from the first returned row and stays empty when
                     // selectDW returns nothing.
@@ -693,7 +693,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                         {
                             dt_xzqdm_mc = new DataTable();
                             BizJiBiaoZhiBiao qy_bll = new BizJiBiaoZhiBiao();
-                            qy_bll.getxzqdm(strJBYEAR, Convert.ToString(dt_Table.Rows[i]["XZQDM"]), out dt_xzqdm_mc);
+                            qy_bll.getxzqdm(strJBYEAR, Convert.ToString(dt_Table.Rows[i]["XZQDM"]), ref dt_xzqdm_mc);
                             // Values must stay in the same order as the columns added above. The
                             // change ratio is scaled to a percentage with two decimals, so 0.12345
                             // becomes 12.35. An empty string becomes 0.
@@ -822,7 +822,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             string strWNJH = string.Empty;
             DataTable dt = new DataTable();
             BizJiBiaoZhiBiao bll = new BizJiBiaoZhiBiao();
-            bll.selectWNJH(strYEAR, out dt);
+            bll.selectWNJH(strYEAR, ref dt);
             // Returns an empty string and shows a message when the year has no five-year plan
             // identifier.
             if (dt.Rows.Count == 0)

@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Mutation.JiBiaoZhongYaoZhiBiao;
-using com.mitezo.xt.EnvironmentStatistics.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation

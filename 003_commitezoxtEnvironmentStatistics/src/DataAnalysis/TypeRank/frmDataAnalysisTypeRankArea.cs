@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataAnalysis.TypeRank;
 using System.Data;
-using com.mitezo.xt.EnvironmentBusinessLogics.cs.Common;
 using System.Collections;
 using com.mitezo.xt.EnvironmentStatistics.Properties;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Control;
 
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Statistician;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataAnalysis.TypeRank;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Edge;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank

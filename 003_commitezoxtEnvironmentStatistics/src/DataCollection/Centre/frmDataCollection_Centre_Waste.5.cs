@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using MyControls;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
 using System.Data;
-using global::EnvironmentStatisticsUtility;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
 {

@@ -7,10 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Components.Collections;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
-using com.mitezo.xt.EnvironmentStatisticsQueryCondition.UIProcess;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Busines;
 using System.Data.SqlClient;
 
 using Aspose.Cells;

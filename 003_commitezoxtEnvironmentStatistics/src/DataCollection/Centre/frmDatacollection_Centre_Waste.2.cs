@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Neusoft.FrameWork.Management;
-using Neusoft.FrameWork.Models;
-using Neusoft.FrameWork.WinForms.Forms;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
 {

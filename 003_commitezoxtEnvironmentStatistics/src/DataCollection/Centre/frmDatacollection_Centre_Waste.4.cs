@@ -8,7 +8,6 @@ using System.Data.SqlClient;
 using ICSharpCode.SharpZipLib.Zip;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using Params = com.mitezo.xt.EnvironmentBusinessLogics.parameters.DatacollectionParameter;
 using System.IO.Compression;
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
 {

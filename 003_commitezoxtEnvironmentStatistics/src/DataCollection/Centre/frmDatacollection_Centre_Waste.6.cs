@@ -5,7 +5,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
     using System;
     using System.Drawing;
     using System.Windows.Forms;
-    using com.mitezo.xt.EnvironmentStatistics.DataCollection.BasicInfo;
     using ICSharpCode.SharpZipLib.Zip;
 
     #endregion

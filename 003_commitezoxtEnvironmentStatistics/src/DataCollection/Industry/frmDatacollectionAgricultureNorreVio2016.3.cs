@@ -1,12 +1,6 @@
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Agriculture;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Hz;
-using com.mitezo.xt.EnvironmentBusinessLogics.Model.DataCollection.Industry;
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.Public;
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.Public.Interface;
-using com.mitezo.xt.EnvironmentStatistics.View;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.DB;
 using System;
 using System.ComponentModel;
 using System.Data;

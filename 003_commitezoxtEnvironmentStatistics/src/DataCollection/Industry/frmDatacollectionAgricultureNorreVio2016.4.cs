@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using System.Linq;
 using Aspose.Cells;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Agriculture;
-using com.mitezo.xt.EnvironmentBusinessLogics.Common;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
 {
-    public partial class frmDatacollectionAgricultureNorreVio2016 : EnvironmentStatistics.DataCollection.FormStyle
+    public partial class frmDatacollectionAgricultureNorreVio2016 : FormStyle
     {
         #region 增（insert）删（no delete）改（update）查（select）
 

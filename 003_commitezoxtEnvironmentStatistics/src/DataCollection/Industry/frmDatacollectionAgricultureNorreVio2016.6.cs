@@ -2,25 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using MyControls;
-using com.mitezo.xt.EnvironmentStatistics.Utility;
-using com.mitezo.xt.EnvironmentStatistics.Control;
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.MyUtility;
-using com.mitezo.xt.EnvironmentBusinessLogics.IModel.TaskManagement;
-using com.mitezo.xt.EnvironmentBusinessLogics.IModel.WasteCoding;
-using com.mitezo.xt.EnvironmentBusinessLogics.IModel.StandardAddress;
-using com.mitezo.xt.EnvironmentBusinessLogics.IModel.WasteStatisticsDetail;
-using com.mitezo.xt.EnvironmentBusinessLogics.IModel.DataCollection;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.TaskManagement;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.WasteCoding;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.WasteStatisticsDetail;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.StandardAddress;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Agriculture;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.VO.WasteStatisticsDetail;
-using com.mitezo.xt.EnvironmentBusinessLogics.VO.StandardAddress;
-using com.mitezo.xt.EnvironmentBusinessLogics.VO.TaskManagement;
-using com.mitezo.xt.EnvironmentBusinessLogics.VO.DataCollection;
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
 {
     public partial class frmDatacollectionAgricultureNorreVio2016 : FormStyle

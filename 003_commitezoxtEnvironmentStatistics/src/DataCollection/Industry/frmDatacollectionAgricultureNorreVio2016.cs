@@ -5,19 +5,7 @@ using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 using ICSharpCode.SharpZipLib.Zip;
-using com.People.JaltaTor.Entity;
-using com.People.JaltaTor.DAO;
-using com.mitezo.xt.EnvironmentStatisticsService.Methods;
-using com.mitezo.xt.EnvironmentStatisticsService.Industry;
-using com.mitezo.xt.EnvironmentStatisticsThread.Thread;
-using com.mitezo.xt.EnvironmentStatisticsThread.Thread.Industry;
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.Transfer;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection;
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.GovDataReport;
-using com.mitezo.xt.EnvironmentStatistics.DataSearch;
-using com.mitezo.xt.EnvironmentStatistics.DataSearch.Alone;
-using com.mitezo.xt.EnvironmentStatisticsApp.Classes;
-using com.mitezo.xt.EnvironmentStatistics.eReport.Energy;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
 {

@@ -4,14 +4,9 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Base;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Industry;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common.Common;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Report;
 using System.Drawing;
-using com.mitezo.xt.EnvironmentBusinessLogics.VO.Common;
-using com.mitezo.xt.EnvironmentBusinessLogics.VO.DataCollection.Industry;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using EnvironmentBusinessLogics.DataCollection.Industry;
-using EnvironmentStatisticsUtility;
 using System.Drawing;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
@@ -28,7 +26,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtTYSHXYDM.Size = new System.Drawing.Size(261, 21);
             this.txtTYSHXYDM.TabIndex = 2;
             this.txtTYSHXYDM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.txtTYSHXYDM.Leave += new EventHandler(txtTYSHXYDM_Leave);
             // 
             // txtQYFRDM
             // 
@@ -40,7 +37,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtQYFRDM.Size = new System.Drawing.Size(192, 21);
             this.txtQYFRDM.TabIndex = 2;
             this.txtQYFRDM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.txtQYFRDM.Leave += new EventHandler(txtQYFRDM_Leave);
             // 
             // label197
             // 
@@ -554,7 +550,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_YC.numLength = 3;
             this.mtbFQ_CSL_YC.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_CSL_YC.TabIndex = 84;
-            this.mtbFQ_CSL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             // label473
             // 
@@ -595,7 +590,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_YC.numLength = 3;
             this.mtbFQ_PFL_YC.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_PFL_YC.TabIndex = 85;
-            this.mtbFQ_PFL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             // label474
             // 
@@ -636,7 +630,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_DYHW.numLength = 3;
             this.mtbFQ_PFL_DYHW.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_PFL_DYHW.TabIndex = 83;
-            this.mtbFQ_PFL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             // label472
             // 
@@ -667,7 +660,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_DYHW.numLength = 3;
             this.mtbFQ_CSL_DYHW.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_CSL_DYHW.TabIndex = 82;
-            this.mtbFQ_CSL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             // label471
             // 
@@ -698,7 +690,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_EYHL.numLength = 3;
             this.mtbFQ_PFL_EYHL.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_PFL_EYHL.TabIndex = 81;
-            this.mtbFQ_PFL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             // label470
             // 
@@ -729,7 +720,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_EYHL.numLength = 3;
             this.mtbFQ_CSL_EYHL.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_CSL_EYHL.TabIndex = 80;
-            this.mtbFQ_CSL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             // label469
             // 
@@ -968,7 +958,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbZCSCSJ.numLength = 3;
             this.mtbZCSCSJ.Size = new System.Drawing.Size(104, 21);
             this.mtbZCSCSJ.TabIndex = 2;
-            this.mtbZCSCSJ.Leave += new System.EventHandler(this.mtbNZCSCSJ_Leave);
             // 
             // mtbGYZCZ
             // 

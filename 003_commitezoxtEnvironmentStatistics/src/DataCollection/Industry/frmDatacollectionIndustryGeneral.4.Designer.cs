@@ -64,7 +64,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbBH_ZLSS.Name = "cmbBH_ZLSS";
             this.cmbBH_ZLSS.Size = new System.Drawing.Size(114, 20);
             this.cmbBH_ZLSS.TabIndex = 21;
-            this.cmbBH_ZLSS.SelectedIndexChanged += new System.EventHandler(this.cmbBH_ZLSS_SelectedIndexChanged);
             // 
             // mtbFSZLSSCLNL_ZLSS
             // 
@@ -158,7 +157,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_ZLSSYXFY.numLength = 1;
             this.mtbFS_ZLSSYXFY.Size = new System.Drawing.Size(114, 21);
             this.mtbFS_ZLSSYXFY.TabIndex = 17;
-            this.mtbFS_ZLSSYXFY.Leave += new System.EventHandler(this.mtbFS_ZLSSS_Leave);
             // 
             // label107
             // 
@@ -200,7 +198,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_ZLSSCLNL.ReadOnly = true;
             this.mtbFS_ZLSSCLNL.Size = new System.Drawing.Size(114, 21);
             this.mtbFS_ZLSSCLNL.TabIndex = 16;
-            this.mtbFS_ZLSSCLNL.Leave += new System.EventHandler(this.mtbFS_ZLSSS_Leave);
             // 
             // label124
             // 
@@ -252,7 +249,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_ZLSSS.ReadOnly = true;
             this.mtbFS_ZLSSS.Size = new System.Drawing.Size(114, 21);
             this.mtbFS_ZLSSS.TabIndex = 15;
-            this.mtbFS_ZLSSS.Leave += new System.EventHandler(this.mtbFS_ZLSSS_Leave);
             // 
             // mtbFQ_ZLSS_CLNL
             // 
@@ -263,7 +259,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_ZLSS_CLNL.numLength = 3;
             this.mtbFQ_ZLSS_CLNL.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_ZLSS_CLNL.TabIndex = 19;
-            this.mtbFQ_ZLSS_CLNL.Leave += new System.EventHandler(this.mtbFQ_ZLSS_CLNL_Leave);
             // 
             // label433
             // 
@@ -584,7 +579,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_S.numLength = 3;
             this.mtbFQ_CSL_S.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_S.TabIndex = 3;
-            this.mtbFQ_CSL_S.Leave += new System.EventHandler(this.mtbFQ_CSL_S_Leave);
             // 
             // mtbFQ_PFL_S
             // 
@@ -596,7 +590,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_S.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_S.TabIndex = 4;
             this.mtbFQ_PFL_S.TabStop = false;
-            this.mtbFQ_PFL_S.Leave += new System.EventHandler(this.mtbFQ_CSL_S_Leave);
             // 
             // label440
             // 
@@ -628,7 +621,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_Q.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_Q.TabIndex = 5;
             this.mtbFQ_CSL_Q.TabStop = false;
-            this.mtbFQ_CSL_Q.Leave += new System.EventHandler(this.mtbFQ_CSL_Q_Leave);
             // 
             // mtbFQ_PFL_Q
             // 
@@ -639,7 +631,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_Q.numLength = 3;
             this.mtbFQ_PFL_Q.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_Q.TabIndex = 6;
-            this.mtbFQ_PFL_Q.Leave += new System.EventHandler(this.mtbFQ_CSL_Q_Leave);
             // 
             // label1212
             // 
@@ -690,7 +681,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_QE.numLength = 3;
             this.mtbFQ_CSL_QE.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_QE.TabIndex = 7;
-            this.mtbFQ_CSL_QE.Leave += new System.EventHandler(this.mtbFQ_CSL_QE_Leave);
             // 
             // label451
             // 
@@ -721,7 +711,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_QE.numLength = 3;
             this.mtbFQ_PFL_QE.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_QE.TabIndex = 8;
-            this.mtbFQ_PFL_QE.Leave += new System.EventHandler(this.mtbFQ_CSL_QE_Leave);
             // 
             // label465
             // 
@@ -752,7 +741,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_G.numLength = 3;
             this.mtbFQ_CSL_G.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_G.TabIndex = 9;
-            this.mtbFQ_CSL_G.Leave += new System.EventHandler(this.mtbFQ_CSL_G_Leave);
             // 
             // label449
             // 
@@ -783,7 +771,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_G.numLength = 3;
             this.mtbFQ_PFL_G.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_G.TabIndex = 10;
-            this.mtbFQ_PFL_G.Leave += new System.EventHandler(this.mtbFQ_CSL_G_Leave);
             // 
             // label1218
             // 
@@ -814,7 +801,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_ZJ.numLength = 3;
             this.mtbFQ_CSL_ZJ.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_ZJ.TabIndex = 11;
-            this.mtbFQ_CSL_ZJ.Leave += new System.EventHandler(this.mtbFQ_CSL_LJG_Leave);
             // 
             // label1219
             // 
@@ -845,7 +831,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_ZJ.numLength = 3;
             this.mtbFQ_PFL_ZJ.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_ZJ.TabIndex = 12;
-            this.mtbFQ_PFL_ZJ.Leave += new System.EventHandler(this.mtbFQ_PFL_LJG_Leave);
             // 
             // label1216
             // 
@@ -876,7 +861,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_LJG.numLength = 3;
             this.mtbFQ_CSL_LJG.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_LJG.TabIndex = 13;
-            this.mtbFQ_CSL_LJG.Leave += new System.EventHandler(this.mtbFQ_CSL_LJG_Leave);
             // 
             // mtbFQ_PFL_LJG
             // 
@@ -887,7 +871,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_LJG.numLength = 3;
             this.mtbFQ_PFL_LJG.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_LJG.TabIndex = 14;
-            this.mtbFQ_PFL_LJG.Leave += new System.EventHandler(this.mtbFQ_PFL_LJG_Leave);
             // 
             // label476
             // 
@@ -1427,7 +1410,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbHFXYJWCSL.numLength = 3;
             this.mtbHFXYJWCSL.Size = new System.Drawing.Size(114, 21);
             this.mtbHFXYJWCSL.TabIndex = 1;
-            this.mtbHFXYJWCSL.Leave += new System.EventHandler(this.mtbHFXYJWCSL_Leave);
             // 
             // mtbHFXYJWPFL
             // 
@@ -1438,7 +1420,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbHFXYJWPFL.numLength = 3;
             this.mtbHFXYJWPFL.Size = new System.Drawing.Size(114, 21);
             this.mtbHFXYJWPFL.TabIndex = 2;
-            this.mtbHFXYJWPFL.Leave += new System.EventHandler(this.mtbHFXYJWCSL_Leave);
             // 
             // label1199
             // 

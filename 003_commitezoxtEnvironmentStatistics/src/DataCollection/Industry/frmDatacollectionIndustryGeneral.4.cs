@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using NetReusables;
-using BusinessLogics;
 using MyControls;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
@@ -19,7 +17,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTHLL.numLength = 2;
             this.mtbJTHLL.Size = new Size(104, 21);
             this.mtbJTHLL.TabIndex = 14;
-            this.mtbJTHLL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label27.Anchor = AnchorStyles.Left;
             this.label27.AutoSize = true;
             this.label27.ForeColor = Color.Black;
@@ -57,7 +54,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTPJHF.numLength = 2;
             this.mtbJTPJHF.Size = new Size(0x68, 0x15);
             this.mtbJTPJHF.TabIndex = 15;
-            this.mtbJTPJHF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label21.Anchor = AnchorStyles.Left;
             this.label21.AutoSize = true;
             this.label21.Location = new Point(5, 469);
@@ -100,7 +96,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS_ZDS.numLength = 1;
             this.mtbGYGLS_YS_ZDS.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_YS_ZDS.TabIndex = 2;
-            this.mtbGYGLS_YS_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_YS.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_YS.Location = new Point(1, 1);
             this.mtbGYGLS_YS.MaxLength = 8;
@@ -108,7 +103,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS.numLength = 3;
             this.mtbGYGLS_YS.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_YS.TabIndex = 1;
-            this.mtbGYGLS_YS.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1191.AutoSize = true;
             this.label1191.Location = new Point(0x2f, 4);
             this.label1191.Name = "label1191";
@@ -129,7 +123,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_ZDS.numLength = 1;
             this.mtbGYGLS_ZDS.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_ZDS.TabIndex = 2;
-            this.mtbGYGLS_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS.Location = new Point(2, 0);
             this.mtbGYGLS.MaxLength = 8;
@@ -137,7 +130,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS.numLength = 3;
             this.mtbGYGLS.Size = new Size(0x2a, 0x15);
             this.mtbGYGLS.TabIndex = 1;
-            this.mtbGYGLS.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1048.AutoSize = true;
             this.label1048.Location = new Point(0x2e, 4);
             this.label1048.Name = "label1048";
@@ -238,7 +230,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS_AZTLSS_ZDS.numLength = 1;
             this.mtbGYGLS_YS_AZTLSS_ZDS.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_YS_AZTLSS_ZDS.TabIndex = 2;
-            this.mtbGYGLS_YS_AZTLSS_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_YS_AZTLSS.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_YS_AZTLSS.Location = new Point(2, 0);
             this.mtbGYGLS_YS_AZTLSS.MaxLength = 8;
@@ -246,7 +237,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS_AZTLSS.numLength = 3;
             this.mtbGYGLS_YS_AZTLSS.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_YS_AZTLSS.TabIndex = 1;
-            this.mtbGYGLS_YS_AZTLSS.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1192.AutoSize = true;
             this.label1192.Location = new Point(0x2f, 4);
             this.label1192.Name = "label1192";
@@ -267,7 +257,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_ZJ_ZDS.numLength = 1;
             this.mtbGYGLS_ZJ_ZDS.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_ZJ_ZDS.TabIndex = 2;
-            this.mtbGYGLS_ZJ_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_ZJ.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_ZJ.Location = new Point(2, 0);
             this.mtbGYGLS_ZJ.MaxLength = 8;
@@ -275,7 +264,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_ZJ.numLength = 3;
             this.mtbGYGLS_ZJ.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_ZJ.TabIndex = 1;
-            this.mtbGYGLS_ZJ.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1193.AutoSize = true;
             this.label1193.Location = new Point(0x2f, 4);
             this.label1193.Name = "label1193";
@@ -296,7 +284,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YX_ZDS.numLength = 1;
             this.mtbGYGLS_YX_ZDS.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_YX_ZDS.TabIndex = 2;
-            this.mtbGYGLS_YX_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_YX.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_YX.Location = new Point(2, 0);
             this.mtbGYGLS_YX.MaxLength = 8;
@@ -304,7 +291,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YX.numLength = 3;
             this.mtbGYGLS_YX.Size = new Size(0x29, 0x15);
             this.mtbGYGLS_YX.TabIndex = 1;
-            this.mtbGYGLS_YX.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label45.AutoSize = true;
             this.label45.Location = new Point(0x2f, 4);
             this.label45.Name = "label45";
@@ -621,7 +607,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL.numLength = 3;
             this.mtbFS_PFL.Size = new Size(0x68, 0x15);
             this.mtbFS_PFL.TabIndex = 0x2f;
-            this.mtbFS_PFL.Leave += new System.EventHandler(this.mtbFS_PFL_Leave);
             this.label306.Anchor = AnchorStyles.Left;
             this.label306.AutoSize = true;
             this.label306.ForeColor = SystemColors.ControlText;
@@ -659,7 +644,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_PRHJ.numLength = 3;
             this.mtbFS_PFL_PRHJ.Size = new Size(0x68, 0x15);
             this.mtbFS_PFL_PRHJ.TabIndex = 0x30;
-            this.mtbFS_PFL_PRHJ.Leave += new System.EventHandler(this.mtbFS_PFL_Leave);
             this.mtbFS_PFL_PRWSCLC.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.犀利;
             this.mtbFS_PFL_PRWSCLC.Location = new Point(0x13c, 0x415);
             this.mtbFS_PFL_PRWSCLC.MaxLength = 14;
@@ -667,7 +651,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_PRWSCLC.numLength = 3;
             this.mtbFS_PFL_PRWSCLC.Size = new Size(0x68, 0x15);
             this.mtbFS_PFL_PRWSCLC.TabIndex = 0x31;
-            this.mtbFS_PFL_PRWSCLC.Leave += new System.EventHandler(this.mtbFS_PFL_Leave);
             this.label223.Anchor = AnchorStyles.None;
             this.label223.AutoSize = true;
             this.label223.Location = new Point(290, 0x3fc);
@@ -705,7 +688,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_ZLSS.TabIndex = 0x27;
             this.btnSC_ZLSS.Text = "删除治理设施信息";
             this.btnSC_ZLSS.UseVisualStyleBackColor = true;
-            this.btnSC_ZLSS.Click += new System.EventHandler(this.btnSC_ZLSS_Click);
             this.btnZLSSCK.BackgroundImage = (Image)resources.GetObject("btnZLSSCK.BackgroundImage");
             this.btnZLSSCK.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnZLSSCK.Location = new Point(12, 4);
@@ -714,7 +696,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnZLSSCK.TabIndex = 0x26;
             this.btnZLSSCK.Text = "治理设施信息查看";
             this.btnZLSSCK.UseVisualStyleBackColor = true;
-            this.btnZLSSCK.Click += new System.EventHandler(this.btnZLSSCK_Click);
             this.tpl2.CellBorderStyle = TableLayoutPanelCellBorderStyle.Inset;
             this.tpl2.ColumnCount = 8;
             this.tpl2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 170f));

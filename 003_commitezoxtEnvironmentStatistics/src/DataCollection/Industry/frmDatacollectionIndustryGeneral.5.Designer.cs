@@ -29,7 +29,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WF_SCZDW.numLength = 3;
             this.mtbGF_ZHLYL_WF_SCZDW.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_ZHLYL_WF_SCZDW.TabIndex = 15;
-            this.mtbGF_ZHLYL_WF_SCZDW.Leave += new System.EventHandler(this.mtbGF_ZHLYL_WF_SWDW_Leave);
             // 
             // mtbGF_CZL_WF
             // 
@@ -40,7 +39,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WF.numLength = 3;
             this.mtbGF_CZL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CZL_WF.TabIndex = 16;
-            this.mtbGF_CZL_WF.Leave += new System.EventHandler(this.mtbGF_CZL_WF_Leave);
             // 
             // mtbGF_CZL_WF_WNXC
             // 
@@ -51,7 +49,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WF_WNXC.numLength = 3;
             this.mtbGF_CZL_WF_WNXC.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CZL_WF_WNXC.TabIndex = 17;
-            this.mtbGF_CZL_WF_WNXC.Leave += new System.EventHandler(this.mtbGF_CZL_WF_Leave);
             // 
             // txtGF_MC
             // 
@@ -97,7 +94,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnGF_DM.TabIndex = 1;
             this.btnGF_DM.Text = "…";
             this.btnGF_DM.UseVisualStyleBackColor = true;
-            this.btnGF_DM.Click += new System.EventHandler(this.btnGF_DM_Click);
             // 
             // tableLayoutPanel8
             // 
@@ -134,7 +130,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnGF_WF_DM.TabIndex = 1;
             this.btnGF_WF_DM.Text = "…";
             this.btnGF_WF_DM.UseVisualStyleBackColor = true;
-            this.btnGF_WF_DM.Click += new System.EventHandler(this.btnGF_WF_DM_Click);
             // 
             // cmbGF_BH
             // 
@@ -144,7 +139,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbGF_BH.Name = "cmbGF_BH";
             this.cmbGF_BH.Size = new System.Drawing.Size(114, 20);
             this.cmbGF_BH.TabIndex = 1;
-            this.cmbGF_BH.SelectedIndexChanged += new System.EventHandler(this.cmbGF_BH_SelectedIndexChanged);
             // 
             // mtbGF_CSL
             // 
@@ -155,7 +149,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CSL.numLength = 3;
             this.mtbGF_CSL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_CSL.TabIndex = 3;
-            this.mtbGF_CSL.Leave += new System.EventHandler(this.mtbGF_CSL_Leave);
             // 
             // label1039
             // 
@@ -199,7 +192,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WF_SCZDW.numLength = 3;
             this.mtbGF_CZL_WF_SCZDW.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CZL_WF_SCZDW.TabIndex = 19;
-            this.mtbGF_CZL_WF_SCZDW.Leave += new System.EventHandler(this.mtbGF_CZL_WF_SWDW_Leave);
             // 
             // label1063
             // 
@@ -230,7 +222,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_XCL_WF.numLength = 3;
             this.mtbGF_XCL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_XCL_WF.TabIndex = 20;
-            this.mtbGF_XCL_WF.Leave += new System.EventHandler(this.mtbWF_CSL_Leave);
             // 
             // label1274
             // 
@@ -261,7 +252,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_LJXCL_WF.numLength = 3;
             this.mtbGF_LJXCL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_LJXCL_WF.TabIndex = 20;
-            this.mtbGF_LJXCL_WF.Leave += new System.EventHandler(this.mtbGF_LJXCL_WF_Leave);
             // 
             // label1064
             // 
@@ -292,7 +282,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_QDDQL_WF.numLength = 3;
             this.mtbGF_QDDQL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_QDDQL_WF.TabIndex = 21;
-            this.mtbGF_QDDQL_WF.Leave += new System.EventHandler(this.mtbWF_CSL_Leave);
             // 
             // label1220
             // 
@@ -322,7 +311,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbGF_NBZHLYCZFS.Name = "cmbGF_NBZHLYCZFS";
             this.cmbGF_NBZHLYCZFS.Size = new System.Drawing.Size(123, 20);
             this.cmbGF_NBZHLYCZFS.TabIndex = 22;
-            this.cmbGF_NBZHLYCZFS.Leave += new System.EventHandler(this.mtbGF_NBNZHLYCZNL_Leave);
             // 
             // label1221
             // 
@@ -373,7 +361,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WF_WNXC.numLength = 3;
             this.mtbGF_ZHLYL_WF_WNXC.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_ZHLYL_WF_WNXC.TabIndex = 13;
-            this.mtbGF_ZHLYL_WF_WNXC.Leave += new System.EventHandler(this.mtbGF_ZHLYL_WF_Leave);
             // 
             // mtbGF_ZHLYL_WF
             // 
@@ -384,7 +371,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WF.numLength = 3;
             this.mtbGF_ZHLYL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_ZHLYL_WF.TabIndex = 12;
-            this.mtbGF_ZHLYL_WF.Leave += new System.EventHandler(this.mtbGF_ZHLYL_WF_Leave);
             // 
             // label1062
             // 
@@ -645,7 +631,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_NBNZHLYCZNL.numLength = 3;
             this.mtbGF_NBNZHLYCZNL.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_NBNZHLYCZNL.TabIndex = 23;
-            this.mtbGF_NBNZHLYCZNL.Leave += new System.EventHandler(this.mtbGF_NBNZHLYCZNL_Leave);
             //
             // tabHDQY
             // 
@@ -714,7 +699,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_HD.TabIndex = 73;
             this.btnSC_HD.Text = "删除机组信息";
             this.btnSC_HD.UseVisualStyleBackColor = true;
-            this.btnSC_HD.Click += new System.EventHandler(this.btnSC_HD_Click);
             // 
             // btnCK
             // 
@@ -726,7 +710,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCK.TabIndex = 72;
             this.btnCK.Text = "机组录入信息查看";
             this.btnCK.UseVisualStyleBackColor = true;
-            this.btnCK.Click += new System.EventHandler(this.btnCK_Click);
             // 
             // tableLayoutPanel2
             // 
@@ -997,7 +980,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGLSCSJ.numLength = 0;
             this.mtbGLSCSJ.Size = new System.Drawing.Size(114, 21);
             this.mtbGLSCSJ.TabIndex = 6;
-            this.mtbGLSCSJ.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label240
             // 
@@ -1058,7 +1040,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbHDQYLX.Name = "cmbHDQYLX";
             this.cmbHDQYLX.Size = new System.Drawing.Size(114, 20);
             this.cmbHDQYLX.TabIndex = 2;
-            this.cmbHDQYLX.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1110
             // 
@@ -1111,7 +1092,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFC_WPFL.numLength = 3;
             this.mtbYFC_WPFL.Size = new System.Drawing.Size(124, 21);
             this.mtbYFC_WPFL.TabIndex = 52;
-            this.mtbYFC_WPFL.Leave += new System.EventHandler(this.mtbYFC_WCSL_Leave);
             // 
             // label1112
             // 

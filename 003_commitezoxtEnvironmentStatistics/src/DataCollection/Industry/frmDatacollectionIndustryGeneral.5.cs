@@ -121,7 +121,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTVOCSSQCXL_ZLSS.numLength = 2;
             this.mtbTVOCSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbTVOCSSQCXL_ZLSS.TabIndex = 36;
-            this.mtbTVOCSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // cmbTVOCGYMC_ZLSS
             // 
@@ -193,7 +192,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSQCXL_ZLSS.numLength = 2;
             this.mtbCCSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbCCSSQCXL_ZLSS.TabIndex = 33;
-            this.mtbCCSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // cmbCCGYMC_ZLSS
             // 
@@ -265,7 +263,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSQCXL_ZLSS.numLength = 2;
             this.mtbTXSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbTXSSQCXL_ZLSS.TabIndex = 30;
-            this.mtbTXSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label1449
             // 
@@ -431,7 +428,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSQCXL_ZLSS.numLength = 2;
             this.mtbTLSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbTLSSQCXL_ZLSS.TabIndex = 27;
-            this.mtbTLSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // cmbTLGYMC_ZLSS
             // 
@@ -597,7 +593,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_GTFW.TabIndex = 99;
             this.btnSC_GTFW.Text = "删除固体废物信息";
             this.btnSC_GTFW.UseVisualStyleBackColor = true;
-            this.btnSC_GTFW.Click += new System.EventHandler(this.btnSC_GTFW_Click);
             // 
             // btnCK_GTFW
             // 
@@ -609,7 +604,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCK_GTFW.TabIndex = 98;
             this.btnCK_GTFW.Text = "固体废物录入信息查看";
             this.btnCK_GTFW.UseVisualStyleBackColor = true;
-            this.btnCK_GTFW.Click += new System.EventHandler(this.btnCK_GTFW_Click);
             // 
             // tableLayoutPanel6
             // 
@@ -786,7 +780,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CSL_WF.numLength = 3;
             this.mtbGF_CSL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CSL_WF.TabIndex = 11;
-            this.mtbGF_CSL_WF.Leave += new System.EventHandler(this.mtbWF_CSL_Leave);
             // 
             // label1052
             // 
@@ -966,7 +959,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL.numLength = 3;
             this.mtbGF_ZHLYL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_ZHLYL.TabIndex = 4;
-            this.mtbGF_ZHLYL.Leave += new System.EventHandler(this.mtbGF_ZHLYL_Leave);
             // 
             // mtbGF_ZHLYL_WNXC
             // 
@@ -977,7 +969,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WNXC.numLength = 3;
             this.mtbGF_ZHLYL_WNXC.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_ZHLYL_WNXC.TabIndex = 5;
-            this.mtbGF_ZHLYL_WNXC.Leave += new System.EventHandler(this.mtbGF_ZHLYL_Leave);
             // 
             // mtbGF_CZL
             // 
@@ -988,7 +979,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL.numLength = 3;
             this.mtbGF_CZL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_CZL.TabIndex = 6;
-            this.mtbGF_CZL.Leave += new System.EventHandler(this.mtbGF_CZL_Leave);
             // 
             // mtbGF_CZL_WNXC
             // 
@@ -999,7 +989,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WNXC.numLength = 3;
             this.mtbGF_CZL_WNXC.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_CZL_WNXC.TabIndex = 7;
-            this.mtbGF_CZL_WNXC.Leave += new System.EventHandler(this.mtbGF_CZL_Leave);
             // 
             // mtbGF_ZCL
             // 
@@ -1010,7 +999,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZCL.numLength = 3;
             this.mtbGF_ZCL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_ZCL.TabIndex = 8;
-            this.mtbGF_ZCL.Leave += new System.EventHandler(this.mtbGF_CSL_Leave);
             // 
             // mtbGF_QDDQL
             // 
@@ -1021,7 +1009,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_QDDQL.numLength = 3;
             this.mtbGF_QDDQL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_QDDQL.TabIndex = 9;
-            this.mtbGF_QDDQL.Leave += new System.EventHandler(this.mtbGF_CSL_Leave);
             // 
             // label1028
             // 

@@ -75,7 +75,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMGS_PJHF.numLength = 2;
             this.mtbMGS_PJHF.Size = new System.Drawing.Size(127, 21);
             this.mtbMGS_PJHF.TabIndex = 25;
-            this.mtbMGS_PJHF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label256
             // 
@@ -97,7 +96,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbJZH.Name = "cmbJZH";
             this.cmbJZH.Size = new System.Drawing.Size(114, 20);
             this.cmbJZH.TabIndex = 1;
-            this.cmbJZH.SelectedIndexChanged += new System.EventHandler(this.cmbJZH_SelectedIndexChanged);
             // 
             // label1074
             // 
@@ -341,7 +339,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGLDW.numLength = 3;
             this.mtbGLDW.Size = new System.Drawing.Size(114, 21);
             this.mtbGLDW.TabIndex = 5;
-            this.mtbGLDW.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // mtbZJRL
             // 
@@ -353,7 +350,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbZJRL.numLength = 3;
             this.mtbZJRL.Size = new System.Drawing.Size(114, 21);
             this.mtbZJRL.TabIndex = 4;
-            this.mtbZJRL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // txtBH_HD
             // 
@@ -363,7 +359,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtBH_HD.Name = "txtBH_HD";
             this.txtBH_HD.Size = new System.Drawing.Size(114, 21);
             this.txtBH_HD.TabIndex = 3;
-            this.txtBH_HD.Leave += new System.EventHandler(this.txtBH_HD_Leave);
             // 
             // label291
             // 
@@ -568,7 +563,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFDL.numLength = 3;
             this.mtbFDL.Size = new System.Drawing.Size(114, 21);
             this.mtbFDL.TabIndex = 7;
-            this.mtbFDL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label348
             // 
@@ -600,7 +594,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGRL.numLength = 3;
             this.mtbGRL.Size = new System.Drawing.Size(114, 21);
             this.mtbGRL.TabIndex = 8;
-            this.mtbGRL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label350
             // 
@@ -632,7 +625,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFDBZMH.numLength = 3;
             this.mtbFDBZMH.Size = new System.Drawing.Size(114, 21);
             this.mtbFDBZMH.TabIndex = 9;
-            this.mtbFDBZMH.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label351
             // 
@@ -664,7 +656,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_XHL.numLength = 3;
             this.mtbRLM_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_XHL.TabIndex = 10;
-            this.mtbRLM_XHL.Leave += new System.EventHandler(this.mtbRLM_XHL_Leave);
             // 
             // label352
             // 
@@ -697,7 +688,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_XHL_FDXHL.numLength = 3;
             this.mtbRLM_XHL_FDXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_XHL_FDXHL.TabIndex = 11;
-            this.mtbRLM_XHL_FDXHL.Leave += new System.EventHandler(this.mtbRLM_XHL_Leave);
             // 
             // mtbRLM_XHL_GRXHL
             // 
@@ -708,7 +698,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_XHL_GRXHL.numLength = 3;
             this.mtbRLM_XHL_GRXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_XHL_GRXHL.TabIndex = 12;
-            this.mtbRLM_XHL_GRXHL.Leave += new System.EventHandler(this.mtbRLM_XHL_Leave);
             // 
             // label293
             // 
@@ -759,7 +748,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_PJLF.numLength = 2;
             this.mtbRLM_PJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_PJLF.TabIndex = 13;
-            this.mtbRLM_PJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // mtbRLM_PJHF
             // 
@@ -770,7 +758,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_PJHF.numLength = 2;
             this.mtbRLM_PJHF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_PJHF.TabIndex = 14;
-            this.mtbRLM_PJHF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label336
             // 
@@ -821,7 +808,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_PJHFF.numLength = 2;
             this.mtbRLM_PJHFF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_PJHFF.TabIndex = 15;
-            this.mtbRLM_PJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label371
             // 
@@ -852,7 +838,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLY_XHL.numLength = 3;
             this.mtbRLY_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLY_XHL.TabIndex = 16;
-            this.mtbRLY_XHL.Leave += new System.EventHandler(this.mtbRLY_XHL_Leave);
             // 
             // mtbRLY_PJLF
             // 
@@ -864,7 +849,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLY_PJLF.numLength = 2;
             this.mtbRLY_PJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLY_PJLF.TabIndex = 17;
-            this.mtbRLY_PJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label235
             // 
@@ -916,7 +900,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJJRQ_XHL.numLength = 3;
             this.mtbJJRQ_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbJJRQ_XHL.TabIndex = 18;
-            this.mtbJJRQ_XHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // mtbMQ_XHL
             // 
@@ -928,7 +911,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMQ_XHL.numLength = 3;
             this.mtbMQ_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbMQ_XHL.TabIndex = 21;
-            this.mtbMQ_XHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label78
             // 
@@ -981,7 +963,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMQLHQND.numLength = 3;
             this.mtbMQLHQND.Size = new System.Drawing.Size(114, 21);
             this.mtbMQLHQND.TabIndex = 22;
-            this.mtbMQLHQND.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label377
             // 
@@ -1033,7 +1014,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMGS_PJLF.numLength = 2;
             this.mtbMGS_PJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbMGS_PJLF.TabIndex = 24;
-            this.mtbMGS_PJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label381
             // 
@@ -1064,7 +1044,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTLGYMC.Name = "cmbTLGYMC";
             this.cmbTLGYMC.Size = new System.Drawing.Size(124, 20);
             this.cmbTLGYMC.TabIndex = 29;
-            this.cmbTLGYMC.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1091
             // 
@@ -1095,7 +1074,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZTTLJMC_HD.Name = "txtZTTLJMC_HD";
             this.txtZTTLJMC_HD.Size = new System.Drawing.Size(124, 21);
             this.txtZTTLJMC_HD.TabIndex = 30;
-            this.txtZTTLJMC_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label380
             // 
@@ -1127,7 +1105,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLJXHL.numLength = 3;
             this.mtbTLJXHL.Size = new System.Drawing.Size(124, 21);
             this.mtbTLJXHL.TabIndex = 31;
-            this.mtbTLJXHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label379
             // 
@@ -1159,7 +1136,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSTLXL.numLength = 2;
             this.mtbTLSSTLXL.Size = new System.Drawing.Size(124, 21);
             this.mtbTLSSTLXL.TabIndex = 32;
-            this.mtbTLSSTLXL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label345
             // 
@@ -1213,7 +1189,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLFCWCSL_HD.numLength = 3;
             this.mtbTLFCWCSL_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbTLFCWCSL_HD.TabIndex = 34;
-            this.mtbTLFCWCSL_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label400
             // 
@@ -1244,7 +1219,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTXGYMC.Name = "cmbTXGYMC";
             this.cmbTXGYMC.Size = new System.Drawing.Size(124, 20);
             this.cmbTXGYMC.TabIndex = 36;
-            this.cmbTXGYMC.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label367
             // 
@@ -1274,7 +1248,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtTXJMC.Name = "txtTXJMC";
             this.txtTXJMC.Size = new System.Drawing.Size(124, 21);
             this.txtTXJMC.TabIndex = 39;
-            this.txtTXJMC.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label404
             // 
@@ -1306,7 +1279,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXJXHL.numLength = 3;
             this.mtbTXJXHL.Size = new System.Drawing.Size(124, 21);
             this.mtbTXJXHL.TabIndex = 40;
-            this.mtbTXJXHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label401
             // 
@@ -1339,7 +1311,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSTXXL.numLength = 2;
             this.mtbTXSSTXXL.Size = new System.Drawing.Size(124, 21);
             this.mtbTXSSTXXL.TabIndex = 41;
-            this.mtbTXSSTXXL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label363
             // 
@@ -1392,7 +1363,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbCCGYMC_HD.Name = "cmbCCGYMC_HD";
             this.cmbCCGYMC_HD.Size = new System.Drawing.Size(124, 20);
             this.cmbCCGYMC_HD.TabIndex = 43;
-            this.cmbCCGYMC_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1100
             // 
@@ -1424,7 +1394,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSCCXL_HD.numLength = 2;
             this.mtbCCSSCCXL_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbCCSSCCXL_HD.TabIndex = 44;
-            this.mtbCCSSCCXL_HD.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label382
             // 
@@ -1477,7 +1446,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_HD.numLength = 3;
             this.mtbFQ_PFL_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbFQ_PFL_HD.TabIndex = 46;
-            this.mtbFQ_PFL_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // mtbEYHL_CSL
             // 
@@ -1489,7 +1457,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbEYHL_CSL.numLength = 3;
             this.mtbEYHL_CSL.Size = new System.Drawing.Size(124, 21);
             this.mtbEYHL_CSL.TabIndex = 47;
-            this.mtbEYHL_CSL.Leave += new System.EventHandler(this.mtbEYHL_CSL_Leave);
             // 
             // label1106
             // 

@@ -2,13 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry.DataCollectionManager;
-using com.mitezo.xt.EnvironmentStatistics.ArchivesManager.Common;
-using Common.Business;
-using Common.Service;
-using EnvironmentStatisticsUtility;
-using Op.Domain;
-using com.mitezo.xt.EnvironmentStatistics.ArchivesManager;
 
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
@@ -87,7 +80,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbEYHLPFL.numLength = 3;
             this.mtbEYHLPFL.Size = new System.Drawing.Size(124, 21);
             this.mtbEYHLPFL.TabIndex = 48;
-            this.mtbEYHLPFL.Leave += new EventHandler(this.mtbEYHL_CSL_Leave);          
             // 
             // mtbDYH_WCSL
             // 
@@ -99,7 +91,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYH_WCSL.numLength = 3;
             this.mtbDYH_WCSL.Size = new System.Drawing.Size(124, 21);
             this.mtbDYH_WCSL.TabIndex = 49;
-            this.mtbDYH_WCSL.Leave += new EventHandler(this.mtbDYH_WCSL_Leave);          
             // 
             // label294
             // 
@@ -189,7 +180,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYH_WPFL.numLength = 3;
             this.mtbDYH_WPFL.Size = new System.Drawing.Size(124, 21);
             this.mtbDYH_WPFL.TabIndex = 50;
-            this.mtbDYH_WPFL.Leave += new EventHandler(this.mtbDYH_WCSL_Leave);
             // 
             // mtbYFC_WCSL
             // 
@@ -200,7 +190,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFC_WCSL.numLength = 3;
             this.mtbYFC_WCSL.Size = new System.Drawing.Size(124, 21);
             this.mtbYFC_WCSL.TabIndex = 51;
-            this.mtbYFC_WCSL.Leave += new EventHandler(this.mtbYFC_WCSL_Leave);           
             // 
             // panel36
             // 
@@ -242,7 +231,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMGS_XHL.numLength = 3;
             this.mtbMGS_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbMGS_XHL.TabIndex = 23;
-            this.mtbMGS_XHL.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);         
             // 
             // label510
             // 
@@ -453,7 +441,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSYXSJ_HD.numLength = 0;
             this.mtbTLSSYXSJ_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbTLSSYXSJ_HD.TabIndex = 33;
-            this.mtbTLSSYXSJ_HD.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);             
             // 
             // mtbTXSSYXSJ_HD
             // 
@@ -464,7 +451,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSYXSJ_HD.numLength = 0;
             this.mtbTXSSYXSJ_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbTXSSYXSJ_HD.TabIndex = 42;
-            this.mtbTXSSYXSJ_HD.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);
             //
             // mtbCCSSYXSJ_HD
             //
@@ -475,7 +461,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSYXSJ_HD.numLength = 0;
             this.mtbCCSSYXSJ_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbCCSSYXSJ_HD.TabIndex = 45;
-            this.mtbCCSSYXSJ_HD.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);
 
 
             // 
@@ -701,7 +686,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYC_PFL.numLength = 3;
             this.mtbYC_PFL.Size = new System.Drawing.Size(125, 21);
             this.mtbYC_PFL.TabIndex = 39;
-            this.mtbYC_PFL.Leave += new System.EventHandler(this.mtbYC_CSL_Leave);
             // 
             // panel39 烟（粉）尘排放量
             // 
@@ -743,7 +727,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSNYSCSJ.numLength = 0;
             this.mtbSNYSCSJ.Size = new System.Drawing.Size(124, 21);
             this.mtbSNYSCSJ.TabIndex = 12;
-            this.mtbSNYSCSJ.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbYC_CSL 烟（粉）尘产生量
             // 
@@ -754,7 +737,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYC_CSL.numLength = 3;
             this.mtbYC_CSL.Size = new System.Drawing.Size(125, 21);
             this.mtbYC_CSL.TabIndex = 38;
-            this.mtbYC_CSL.Leave += new System.EventHandler(this.mtbYC_CSL_Leave);
             // 
             // label613 烟（粉）尘产生量
             // 
@@ -844,7 +826,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDY_PFL.numLength = 3;
             this.mtbDY_PFL.Size = new System.Drawing.Size(125, 21);
             this.mtbDY_PFL.TabIndex = 37;
-            this.mtbDY_PFL.Leave += new System.EventHandler(this.mtbDY_CSL_Leave);
             // 
             // label614 氮氧化物产生量
             // 
@@ -914,7 +895,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSO2_PFL.numLength = 3;
             this.mtbSO2_PFL.Size = new System.Drawing.Size(125, 21);
             this.mtbSO2_PFL.TabIndex = 35;
-            this.mtbSO2_PFL.Leave += new System.EventHandler(this.mtbSO2_CSL_Leave);
             // 
             // label514 二氧化硫产生量
             // 
@@ -945,7 +925,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSO2_CSL.numLength = 3;
             this.mtbSO2_CSL.Size = new System.Drawing.Size(125, 21);
             this.mtbSO2_CSL.TabIndex = 34;
-            this.mtbSO2_CSL.Leave += new System.EventHandler(this.mtbSO2_CSL_Leave);
             // 
             // label513 废气排放量
             // 
@@ -976,7 +955,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_SN.numLength = 3;
             this.mtbFQ_PFL_SN.Size = new System.Drawing.Size(125, 21);
             this.mtbFQ_PFL_SN.TabIndex = 33;
-            this.mtbFQ_PFL_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbSNCL 水泥
             // 
@@ -1217,7 +1195,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSRCL.numLength = 3;
             this.mtbSRCL.Size = new System.Drawing.Size(124, 21);
             this.mtbSRCL.TabIndex = 14;
-            this.mtbSRCL.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             //
             // txtBH_SN
             //
@@ -1227,7 +1204,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtBH_SN.Name = "txtBH_SN";
             this.txtBH_SN.Size = new System.Drawing.Size(124, 21);
             this.txtBH_SN.TabIndex = 10;
-            this.txtBH_SN.Leave += new EventHandler(this.txtBH_HD_Leave); 
             //
             // mtbDSLBZMH
             //
@@ -1238,7 +1214,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDSLBZMH.numLength = 3;
             this.mtbDSLBZMH.Size = new System.Drawing.Size(124, 21);
             this.mtbDSLBZMH.TabIndex = 15;
-            this.mtbDSLBZMH.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbMTPJLF
             //
@@ -1249,7 +1224,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMTPJLF.numLength = 2;
             this.mtbMTPJLF.Size = new System.Drawing.Size(124, 21);
             this.mtbMTPJLF.TabIndex = 17;
-            this.mtbMTPJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // mtbMTPJFF
             //
@@ -1260,7 +1234,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMTPJFF.numLength = 2;
             this.mtbMTPJFF.Size = new System.Drawing.Size(124, 21);
             this.mtbMTPJFF.TabIndex = 18;
-            this.mtbMTPJFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // mtbMTPJGZWHJHFF
             //

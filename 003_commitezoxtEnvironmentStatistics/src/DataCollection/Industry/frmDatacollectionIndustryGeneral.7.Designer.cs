@@ -3,14 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentalStatistics;
-using com.mitezo.xt.EnvironmentalStatistics.BusinessLogic;
-using com.mitezo.xt.EnvironmentalStatistics.Common;
-using com.mitezo.xt.EnvironmentalStatistics.DataCollection_Industry;
-using com.mitezo.xt.EnvironmentStatistics.Business;
-using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry.Action;
 using MyControls;
-using Neusoft_Controls;
 
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
@@ -28,7 +21,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDatacollectionIndustryGeneral));
             this.mtbMTPJGZWHJHFF.TabIndex = 19;
-            this.mtbMTPJGZWHJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // txtZYTXJMC_SN
             // 
@@ -37,7 +29,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTXJMC_SN.Name = "txtZYTXJMC_SN";
             this.txtZYTXJMC_SN.Size = new System.Drawing.Size(124, 21);
             this.txtZYTXJMC_SN.TabIndex = 26;
-            this.txtZYTXJMC_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbTXJ_XHL
             // 
@@ -48,7 +39,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXJ_XHL.numLength = 3;
             this.mtbTXJ_XHL.Size = new System.Drawing.Size(125, 21);
             this.mtbTXJ_XHL.TabIndex = 27;
-            this.mtbTXJ_XHL.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbTXSS_XL
             // 
@@ -59,7 +49,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSS_XL.numLength = 2;
             this.mtbTXSS_XL.Size = new System.Drawing.Size(125, 21);
             this.mtbTXSS_XL.TabIndex = 28;
-            this.mtbTXSS_XL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label391
             // 
@@ -103,7 +92,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSCCXL_SN.numLength = 2;
             this.mtbCCSSCCXL_SN.Size = new System.Drawing.Size(125, 21);
             this.mtbCCSSCCXL_SN.TabIndex = 31;
-            this.mtbCCSSCCXL_SN.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label402
             // 
@@ -335,7 +323,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSYXSJ_SN.numLength = 0;
             this.mtbTXSSYXSJ_SN.Size = new System.Drawing.Size(124, 21);
             this.mtbTXSSYXSJ_SN.TabIndex = 29;
-            this.mtbTXSSYXSJ_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbCCSSYXSJ_SN
             // 
@@ -346,7 +333,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSYXSJ_SN.numLength = 0;
             this.mtbCCSSYXSJ_SN.Size = new System.Drawing.Size(124, 21);
             this.mtbCCSSYXSJ_SN.TabIndex = 32;
-            this.mtbCCSSYXSJ_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbMTXHL
             // 
@@ -357,7 +343,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMTXHL.numLength = 3;
             this.mtbMTXHL.Size = new System.Drawing.Size(124, 21);
             this.mtbMTXHL.TabIndex = 16;
-            this.mtbMTXHL.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbDY_CSL
             // 
@@ -368,7 +353,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDY_CSL.numLength = 3;
             this.mtbDY_CSL.Size = new System.Drawing.Size(125, 21);
             this.mtbDY_CSL.TabIndex = 36;
-            this.mtbDY_CSL.Leave += new System.EventHandler(this.mtbDY_CSL_Leave);
             // 
             // btnSC_SN
             // 
@@ -380,7 +364,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_SN.TabIndex = 76;
             this.btnSC_SN.Text = "删除水泥窑信息";
             this.btnSC_SN.UseVisualStyleBackColor = true;
-            this.btnSC_SN.Click += new System.EventHandler(this.btnSC_SN_Click);
             // 
             // btnSNYCK
             // 
@@ -392,7 +375,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSNYCK.TabIndex = 75;
             this.btnSNYCK.Text = "水泥窑录入信息查看";
             this.btnSNYCK.UseVisualStyleBackColor = true;
-            this.btnSNYCK.Click += new System.EventHandler(this.btnSNYCK_Click);
             // 
             // tabGT
             // 
@@ -425,7 +407,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_GT.TabIndex = 78;
             this.btnSC_GT.Text = "删除烧结机/球团信息";
             this.btnSC_GT.UseVisualStyleBackColor = true;
-            this.btnSC_GT.Click += new System.EventHandler(this.btnSC_GT_Click);
             // 
             // btnCK_GT
             // 
@@ -437,7 +418,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCK_GT.TabIndex = 77;
             this.btnCK_GT.Text = "烧结机/球团录入信息查看";
             this.btnCK_GT.UseVisualStyleBackColor = true;
-            this.btnCK_GT.Click += new System.EventHandler(this.btnCK_GT_Click);
             // 
             // tableLayoutPanel3
             // 
@@ -721,7 +701,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJJQTSCSJ.numLength = 0;
             this.mtbSJJQTSCSJ.Size = new System.Drawing.Size(114, 21);
             this.mtbSJJQTSCSJ.TabIndex = 15;
-            this.mtbSJJQTSCSJ.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label861
             // 
@@ -823,7 +802,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbLJMXHL.numLength = 3;
             this.mtbLJMXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbLJMXHL.TabIndex = 1;
-            this.mtbLJMXHL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             // 
             // label774
             // 
@@ -924,7 +902,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTXHL_GT.numLength = 3;
             this.mtbJTXHL_GT.Size = new System.Drawing.Size(114, 21);
             this.mtbJTXHL_GT.TabIndex = 3;
-            this.mtbJTXHL_GT.Leave += new System.EventHandler(this.mtbJTXHL_GT_Leave);
             // 
             // mtbCGCL
             // 
@@ -985,7 +962,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTCL.numLength = 3;
             this.mtbJTCL.Size = new System.Drawing.Size(124, 21);
             this.mtbJTCL.TabIndex = 8;
-            this.mtbJTCL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             // 
             // label808
             // 
@@ -1004,7 +980,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTLJMC_GT2.Name = "txtZYTLJMC_GT2";
             this.txtZYTLJMC_GT2.Size = new System.Drawing.Size(114, 21);
             this.txtZYTLJMC_GT2.TabIndex = 26;
-            this.txtZYTLJMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label824
             // 
@@ -1078,7 +1053,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLJXHL_GT2.numLength = 3;
             this.mtbTLJXHL_GT2.Size = new System.Drawing.Size(114, 21);
             this.mtbTLJXHL_GT2.TabIndex = 27;
-            this.mtbTLJXHL_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label705
             // 

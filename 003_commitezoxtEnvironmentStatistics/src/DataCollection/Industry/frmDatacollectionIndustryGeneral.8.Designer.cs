@@ -63,7 +63,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFCPFL.numLength = 3;
             this.mtbYFCPFL.Size = new System.Drawing.Size(122, 21);
             this.mtbYFCPFL.TabIndex = 47;
-            this.mtbYFCPFL.Leave += new System.EventHandler(this.mtbYFCCSL_Leave);
             // 
             // label1177
             // 
@@ -114,7 +113,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFCCSL.numLength = 3;
             this.mtbYFCCSL.Size = new System.Drawing.Size(122, 21);
             this.mtbYFCCSL.TabIndex = 46;
-            this.mtbYFCCSL.Leave += new System.EventHandler(this.mtbYFCCSL_Leave);
             // 
             // mtbDYHWPFL_GT2
             // 
@@ -125,7 +123,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYHWPFL_GT2.numLength = 3;
             this.mtbDYHWPFL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbDYHWPFL_GT2.TabIndex = 45;
-            this.mtbDYHWPFL_GT2.Leave += new System.EventHandler(this.mtbDYHWCSL_GT2_Leave);
             // 
             // label1175
             // 
@@ -234,7 +231,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYHWCSL_GT2.numLength = 3;
             this.mtbDYHWCSL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbDYHWCSL_GT2.TabIndex = 44;
-            this.mtbDYHWCSL_GT2.Leave += new System.EventHandler(this.mtbDYHWCSL_GT2_Leave);
             // 
             // mtbERYHLPFL
             // 
@@ -245,7 +241,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbERYHLPFL.numLength = 3;
             this.mtbERYHLPFL.Size = new System.Drawing.Size(122, 21);
             this.mtbERYHLPFL.TabIndex = 43;
-            this.mtbERYHLPFL.Leave += new System.EventHandler(this.mtbERYHLCSL_Leave);
             // 
             // label1173
             // 
@@ -354,7 +349,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbERYHLCSL.numLength = 3;
             this.mtbERYHLCSL.Size = new System.Drawing.Size(122, 21);
             this.mtbERYHLCSL.TabIndex = 42;
-            this.mtbERYHLCSL.Leave += new System.EventHandler(this.mtbERYHLCSL_Leave);
             // 
             // label1172
             // 
@@ -805,7 +799,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQPFL.numLength = 3;
             this.mtbFQPFL.Size = new System.Drawing.Size(122, 21);
             this.mtbFQPFL.TabIndex = 39;
-            this.mtbFQPFL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label517
             // 
@@ -848,7 +841,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSS_CCXL_GT2.numLength = 2;
             this.mtbCCSS_CCXL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbCCSS_CCXL_GT2.TabIndex = 36;
-            this.mtbCCSS_CCXL_GT2.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label1163
             // 
@@ -879,7 +871,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbCCGYMC_GT2.Name = "cmbCCGYMC_GT2";
             this.cmbCCGYMC_GT2.Size = new System.Drawing.Size(122, 20);
             this.cmbCCGYMC_GT2.TabIndex = 35;
-            this.cmbCCGYMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label530
             // 
@@ -945,7 +936,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSS_TXXL.numLength = 2;
             this.mtbTXSS_TXXL.Size = new System.Drawing.Size(122, 21);
             this.mtbTXSS_TXXL.TabIndex = 33;
-            this.mtbTXSS_TXXL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label712
             // 
@@ -976,7 +966,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXJ_XHL_GT2.numLength = 3;
             this.mtbTXJ_XHL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbTXJ_XHL_GT2.TabIndex = 32;
-            this.mtbTXJ_XHL_GT2.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1169
             // 
@@ -1006,7 +995,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTXJMC_GT2.Name = "txtZYTXJMC_GT2";
             this.txtZYTXJMC_GT2.Size = new System.Drawing.Size(122, 21);
             this.txtZYTXJMC_GT2.TabIndex = 31;
-            this.txtZYTXJMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label695
             // 
@@ -1036,7 +1024,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTXGYMC_GT2.Name = "cmbTXGYMC_GT2";
             this.cmbTXGYMC_GT2.Size = new System.Drawing.Size(122, 20);
             this.cmbTXGYMC_GT2.TabIndex = 30;
-            this.cmbTXGYMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label535
             // 
@@ -1090,7 +1077,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSTLXL_GT2.numLength = 2;
             this.mtbTLSSTLXL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbTLSSTLXL_GT2.TabIndex = 28;
-            this.mtbTLSSTLXL_GT2.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label699
             // 
@@ -1120,7 +1106,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTLGYMC_GT2.Name = "cmbTLGYMC_GT2";
             this.cmbTLGYMC_GT2.Size = new System.Drawing.Size(114, 20);
             this.cmbTLGYMC_GT2.TabIndex = 25;
-            this.cmbTLGYMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label567
             // 
@@ -1173,7 +1158,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMQXHL.numLength = 3;
             this.mtbMQXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbMQXHL.TabIndex = 23;
-            this.mtbMQXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label572
             // 
@@ -1225,7 +1209,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGTRLXHL.numLength = 3;
             this.mtbGTRLXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbGTRLXHL.TabIndex = 21;
-            this.mtbGTRLXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label672
             // 
@@ -1256,7 +1239,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRJNJJXHL.numLength = 3;
             this.mtbRJNJJXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRJNJJXHL.TabIndex = 20;
-            this.mtbRJNJJXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // mtbTJKPJLF
             // 
@@ -1267,7 +1249,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTJKPJLF.numLength = 2;
             this.mtbTJKPJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbTJKPJLF.TabIndex = 19;
-            this.mtbTJKPJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label621
             // 
@@ -1318,7 +1299,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTJKXHL.numLength = 3;
             this.mtbTJKXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbTJKXHL.TabIndex = 18;
-            this.mtbTJKXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // mtbQTKCL
             // 
@@ -1329,7 +1309,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbQTKCL.numLength = 3;
             this.mtbQTKCL.Size = new System.Drawing.Size(114, 21);
             this.mtbQTKCL.TabIndex = 17;
-            this.mtbQTKCL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label627
             // 
@@ -1380,7 +1359,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJKCL.numLength = 3;
             this.mtbSJKCL.Size = new System.Drawing.Size(114, 21);
             this.mtbSJKCL.TabIndex = 16;
-            this.mtbSJKCL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label577
             // 
@@ -1434,7 +1412,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJJSYMJ.numLength = 3;
             this.mtbSJJSYMJ.Size = new System.Drawing.Size(114, 21);
             this.mtbSJJSYMJ.TabIndex = 14;
-            this.mtbSJJSYMJ.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label648
             // 
@@ -1465,7 +1442,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtBH_GT2.Name = "txtBH_GT2";
             this.txtBH_GT2.Size = new System.Drawing.Size(114, 21);
             this.txtBH_GT2.TabIndex = 13;
-            this.txtBH_GT2.Leave += new System.EventHandler(this.txtBH_HD_Leave);
             // 
             // cmbGTQYLX
             // 
@@ -1475,7 +1451,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbGTQYLX.Name = "cmbGTQYLX";
             this.cmbGTQYLX.Size = new System.Drawing.Size(114, 20);
             this.cmbGTQYLX.TabIndex = 12;
-            this.cmbGTQYLX.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label1266
             // 
@@ -1518,7 +1493,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbSJJS.Name = "cmbSJJS";
             this.cmbSJJS.Size = new System.Drawing.Size(114, 20);
             this.cmbSJJS.TabIndex = 11;
-            this.cmbSJJS.SelectedIndexChanged += new System.EventHandler(this.cmbSJJS_SelectedIndexChanged);
             // 
             // label671
             // 

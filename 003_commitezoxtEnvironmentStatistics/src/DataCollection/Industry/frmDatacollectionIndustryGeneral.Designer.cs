@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.Resources; 
 using com.mitezo.xt.EnvironmentStatistics; 
 using com.mitezo.xt; 
-using com.mitezo.xt.EnvironmentStatistics.CodeGenerater; 
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using com.mitezo.xt.EnvironmentStatistics.BusinessLogics;
-using com.mitezo.xt.EnvironmentStatistics.Utility;
 using CrystalDecisions.Windows.Forms;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;

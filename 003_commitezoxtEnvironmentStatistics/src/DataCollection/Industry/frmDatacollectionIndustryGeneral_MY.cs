@@ -594,7 +594,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSave.TabIndex = 3;
             this.btnSave.Text = "保存";
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnSCXM
             // 
@@ -606,7 +605,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSCXM.TabIndex = 3;
             this.btnSCXM.Text = "删除项目";
             this.btnSCXM.UseVisualStyleBackColor = true;
-            this.btnSCXM.Click += new System.EventHandler(this.btnSCXM_Click);
             // 
             // btnClose
             // 
@@ -618,7 +616,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnClose.TabIndex = 4;
             this.btnClose.Text = "关闭";
             this.btnClose.UseVisualStyleBackColor = true;
-            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnChange
             // 
@@ -630,7 +627,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnChange.TabIndex = 2;
             this.btnChange.Text = "修改项目";
             this.btnChange.UseVisualStyleBackColor = true;
-            this.btnChange.Click += new System.EventHandler(this.btnChange_Click);
             // 
             // btnTJXM
             // 
@@ -642,7 +638,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnTJXM.TabIndex = 1;
             this.btnTJXM.Text = "添加项目";
             this.btnTJXM.UseVisualStyleBackColor = true;
-            this.btnTJXM.Click += new System.EventHandler(this.btnTJXM_Click);
             // 
             // lblMessage
             // 
@@ -671,7 +666,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnXYT.TabIndex = 7;
             this.btnXYT.Text = "下一条";
             this.btnXYT.UseVisualStyleBackColor = true;
-            this.btnXYT.Click += new System.EventHandler(this.btnXYT_Click);
             // 
             // btnSYT
             // 
@@ -681,7 +675,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSYT.TabIndex = 7;
             this.btnSYT.Text = "上一条";
             this.btnSYT.UseVisualStyleBackColor = true;
-            this.btnSYT.Click += new System.EventHandler(this.btnSYT_Click);
             // 
             // label1146
             // 
@@ -874,7 +867,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbCCGYMC_SN.Name = "cmbCCGYMC_SN";
             this.cmbCCGYMC_SN.Size = new System.Drawing.Size(125, 20);
             this.cmbCCGYMC_SN.TabIndex = 30;
-            this.cmbCCGYMC_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label1135
             // 
@@ -1070,7 +1062,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbSNQYLX.Name = "cmbSNQYLX";
             this.cmbSNQYLX.Size = new System.Drawing.Size(124, 20);
             this.cmbSNQYLX.TabIndex = 6;
-            this.cmbSNQYLX.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label553
             // 
@@ -1211,7 +1202,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTX_GYMC.Name = "cmbTX_GYMC";
             this.cmbTX_GYMC.Size = new System.Drawing.Size(124, 20);
             this.cmbTX_GYMC.TabIndex = 20;
-            this.cmbTX_GYMC.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label542
             // 
@@ -1253,7 +1243,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbSNYLX.Name = "cmbSNYLX";
             this.cmbSNYLX.Size = new System.Drawing.Size(124, 20);
             this.cmbSNYLX.TabIndex = 11;
-            this.cmbSNYLX.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label532
             // 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentStatisticsUtility.cs.util;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using System.Data;
 using System.Text;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentToolSet.UI;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using MyControls;

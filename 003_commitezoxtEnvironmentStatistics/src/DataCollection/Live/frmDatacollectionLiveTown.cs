@@ -1,12 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentBusinessLogics.DataCollection.Live;
-using com.mitezo.xt.EnvironmentUtilityTools;
-using Common.Component;
-using Common.BaseFormsStyle;
-using Common.Function;
-using EnvironmentUtilityTools;
 using MyControls;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live

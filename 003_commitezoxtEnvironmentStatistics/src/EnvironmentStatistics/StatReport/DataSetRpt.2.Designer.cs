@@ -1,4 +1,4 @@
-namespace EnvironmentStatistics.StatReport {
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport {
     
     
     /// <summary>
@@ -10,19 +10,15 @@ namespace EnvironmentStatistics.StatReport {
         ///</summary>
         public partial class T_Mid_ZDDataTable : global::System.Data.TypedTableBase<T_Mid_ZDRow> {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event T_Mid_ZDRowChangeEventHandler T_Mid_ZDRowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event T_Mid_ZDRowChangeEventHandler T_Mid_ZDRowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event T_Mid_ZDRowChangeEventHandler T_Mid_ZDRowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event T_Mid_ZDRowChangeEventHandler T_Mid_ZDRowDeleted;
             

@@ -2,10 +2,6 @@ using System.ComponentModel;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
-using com.mitezo.xt.EnvironmentBusinessLogics.Utility.Entities;
-using com.mitezo.xt.EnvironmentBusinessLogics.Utility.SQL;
-using com.mitezo.xt.EnvironmentBusinessLogics.Utility.Entities.CommonManagement;
-using EnvironmentStatisticsUtility;
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.ServiceProcess;
-using com.mitezo.xt.EnvironmentStatistics.EnvironmentBusinessLogics;
 using CrystalDecisions.Shared;
 using CrystalDecisions.CrystalReports.Engine;
 

@@ -11,7 +11,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
     /// Otherwise the properties quietly hand back the wrong object, or fail once an index runs past
     /// the end.
     /// </summary>
-    public class CrystalBasicHD1 : CrystalDecisions.CrystalReports.Engine.ReportClass
+    public partial class CrystalBasicHD1 : CrystalDecisions.CrystalReports.Engine.ReportClass
     {
         /// <summary>
         /// Nothing is set up here. The base ReportClass finds and loads the report through

@@ -7,8 +7,6 @@ using CrystalDecisions.Shared;
 
 using Aspose.Cells;
 using System.Windows.Forms;
-using com.mitezo.xt.EnvironmentStatistics.StatBusinessLogics;
-using com.mitezo.xt.EnvironmentStatistics.StatUtility;
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
 {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentStatistics.StatData.Sqlserver;
-using com.mitezo.xt.EnvironmentStatistics.StatData;
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
 {

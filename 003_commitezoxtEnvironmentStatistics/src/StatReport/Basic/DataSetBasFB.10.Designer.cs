@@ -123,7 +123,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        public partial class TBasGYQYZZDataTable : global::System.Data.TypedTableBase<EnterpriseZzRow> {
+        public partial class TBasGYQYZZDataTable : global::System.Data.TypedTableBase<TBasGYQYZZRow> {
             
             private global::System.Data.DataColumn columnQYFRDM;
             
@@ -640,9 +640,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnterpriseZzRow this[int index] {
+            public TBasGYQYZZRow this[int index] {
                 get {
-                    return ((EnterpriseZzRow)(this.Rows[index]));
+                    return ((TBasGYQYZZRow)(this.Rows[index]));
                 }
             }
             
@@ -691,13 +691,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void AddTBasGYQYZZRow(EnterpriseZzRow row) {
+            public void AddTBasGYQYZZRow(TBasGYQYZZRow row) {
                 this.Rows.Add(row);
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public EnterpriseZzRow AddTBasGYQYZZRow(string QYFRDM, string TBDWXXMC, string CYM, decimal NF, decimal ZYCP_JZZ, decimal ZYCP_ZJZ, decimal ZYCP_ZJZ_FZJ, decimal ZYCP_ZJZ_MJ, decimal ZYCP_ZJZ_CJ, decimal ZYCP_ZBCL, decimal ZZSCX_ZZJ, decimal ZZSCX_SYJ, decimal ZZSCX_ZCPCL, decimal ZZSCX_ZBCL, decimal ZZSCX_QSL, decimal ZZSCX_FSCSL, decimal ZZSCX_HXXYL, decimal HXJ_SJNL, decimal HXJ_NCL, decimal HXJ_NCL_CJ, decimal HXJ_NCL_MJ, string HXJ_ZWYLPZ, decimal HXJ_ZWYLYL, decimal HXJ_CJDL, decimal HXJ_HYTQL, decimal HXJ_QSL, decimal HXJ_FSCSL, decimal HXJ_HXXYLCSL, decimal HJJ_SJNL, decimal HJJ_NCL, decimal HJJ_NCL_CJ, decimal HJJ_NCL_MJ, string HJJ_ZWYLPZ, decimal HJJ_ZWYLYL, decimal HJJ_CJDL, decimal HJJ_QSL, decimal HJJ_FSCSL, decimal HJJ_HXXYLCSL, decimal FZJ_SJNL, decimal FZJ_FZYLYL, decimal FZJ_FZJCL, string FZJ_TMGYMC, decimal FZJ_QSL, decimal FZJ_FSCSL, decimal FZJ_HXXYLCSL, decimal HXJ_XJDL, decimal HXJ_JHSL, string FZJ_FZYLZL,string ZZQYLX1,string ZZQYLX2 ,string ZZQYLX3,string ZZQYLX4) {
-                EnterpriseZzRow rowTBasGYQYZZRow = ((EnterpriseZzRow)(this.NewRow()));
+            public TBasGYQYZZRow AddTBasGYQYZZRow(string QYFRDM, string TBDWXXMC, string CYM, decimal NF, decimal ZYCP_JZZ, decimal ZYCP_ZJZ, decimal ZYCP_ZJZ_FZJ, decimal ZYCP_ZJZ_MJ, decimal ZYCP_ZJZ_CJ, decimal ZYCP_ZBCL, decimal ZZSCX_ZZJ, decimal ZZSCX_SYJ, decimal ZZSCX_ZCPCL, decimal ZZSCX_ZBCL, decimal ZZSCX_QSL, decimal ZZSCX_FSCSL, decimal ZZSCX_HXXYL, decimal HXJ_SJNL, decimal HXJ_NCL, decimal HXJ_NCL_CJ, decimal HXJ_NCL_MJ, string HXJ_ZWYLPZ, decimal HXJ_ZWYLYL, decimal HXJ_CJDL, decimal HXJ_HYTQL, decimal HXJ_QSL, decimal HXJ_FSCSL, decimal HXJ_HXXYLCSL, decimal HJJ_SJNL, decimal HJJ_NCL, decimal HJJ_NCL_CJ, decimal HJJ_NCL_MJ, string HJJ_ZWYLPZ, decimal HJJ_ZWYLYL, decimal HJJ_CJDL, decimal HJJ_QSL, decimal HJJ_FSCSL, decimal HJJ_HXXYLCSL, decimal FZJ_SJNL, decimal FZJ_FZYLYL, decimal FZJ_FZJCL, string FZJ_TMGYMC, decimal FZJ_QSL, decimal FZJ_FSCSL, decimal FZJ_HXXYLCSL, decimal HXJ_XJDL, decimal HXJ_JHSL, string FZJ_FZYLZL,string ZZQYLX1,string ZZQYLX2 ,string ZZQYLX3,string ZZQYLX4) {
+                TBasGYQYZZRow rowTBasGYQYZZRow = ((TBasGYQYZZRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         QYFRDM,
                         TBDWXXMC,

@@ -204,32 +204,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TBasGYQYZZRowChanged != null)) {
-                    this.TBasGYQYZZRowChanged(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TBasGYQYZZRowChanging != null)) {
-                    this.TBasGYQYZZRowChanging(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TBasGYQYZZRowDeleted != null)) {
-                    this.TBasGYQYZZRowDeleted(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TBasGYQYZZRowDeleting != null)) {
-                    this.TBasGYQYZZRowDeleting(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TBasGYQYZZRowChangeEvent(((TBasGYQYZZRow)(e.Row)), e.Action));
                 }
             }
             

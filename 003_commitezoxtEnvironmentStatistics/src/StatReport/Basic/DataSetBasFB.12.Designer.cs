@@ -10,12 +10,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
     [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasFB")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetBasFB : global::System.Data.DataSet {
-        /// <summary>
-        ///表示表的类型化表。
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class TBASGYQYGTDataTable : global::System.Data.TypedTableBase<TBASGYQYGTRow> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -31,14 +25,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
                     return ((TBASGYQYGTRow)(this.Rows[index]));
                 }
             }
-            
-            public event TBASGYQYGTRowChangeEventHandler TBASGYQYGTRowChanging;
-            
-            public event TBASGYQYGTRowChangeEventHandler TBASGYQYGTRowChanged;
-            
-            public event TBASGYQYGTRowChangeEventHandler TBASGYQYGTRowDeleting;
-            
-            public event TBASGYQYGTRowChangeEventHandler TBASGYQYGTRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTBASGYQYGTRow(TBASGYQYGTRow row) {

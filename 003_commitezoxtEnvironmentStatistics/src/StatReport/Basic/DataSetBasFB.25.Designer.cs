@@ -9,7 +9,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class T_BAS_GYQY_GTRow : global::System.Data.DataRow {
-            private T_BAS_GYQY_GTDataTable tableT_BAS_GYQY_GT;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FQ_ZLSSS_TX {

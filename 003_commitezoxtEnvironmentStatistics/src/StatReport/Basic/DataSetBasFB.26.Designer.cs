@@ -1,22 +1,7 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
     using System;
-    
-    
-    /// <summary>
-    ///表示强类型数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasFB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetBasFB : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_BAS_GYQY_GTRow : global::System.Data.DataRow {
-            
-            private T_BAS_GYQY_GTDataTable tableT_BAS_GYQY_GT;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal JTPJLF {

@@ -689,18 +689,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
                 this[this.tableT_Bas_GYQY_ZZ.GF_NBNZHLYCZNLColumn] = global::System.Convert.DBNull;
             }
         }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Bas_GYQY_SNRow : global::System.Data.DataRow {
-            
-            /// <summary>
-            /// Cached typed table so each accessor reaches its column objects directly instead of
-            /// looking them up by name through the base DataRow.
-            /// </summary>
-            private T_Bas_GYQY_SNDataTable tableT_Bas_GYQY_SN;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal T_Bas_GYQY_SNRow(global::System.Data.DataRowBuilder rb) : 

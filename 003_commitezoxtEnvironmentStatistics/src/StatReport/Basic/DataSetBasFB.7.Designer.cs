@@ -125,12 +125,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
                 return type;
             }
         }
-		 /// <summary>
-            ///Represents the strongly named DataTable class.
-            ///</summary>
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-            [global::System.Serializable()]
             public partial class T_BAS_GYQY_GTDataTable : global::System.Data.TypedTableBase<T_BAS_GYQY_GTRow> {
                 private global::System.Data.DataColumn columnID;
 			

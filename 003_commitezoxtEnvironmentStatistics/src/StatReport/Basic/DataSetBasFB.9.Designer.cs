@@ -9,8 +9,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class T_BAS_GYQY_GTDataTable : global::System.Data.TypedTableBase<T_BAS_GYQY_GTRow> {
-            
-            private T_BAS_GYQY_GTRowChangeEventHandler rowDeletedHandler;
 
             /// <summary>
             ///Occurs when a DataRow is being deleted.

@@ -1,12 +1,4 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
-
-	[global::System.Serializable()]
-	[System.ComponentModel.DesignerCategoryAttribute("code")]
-	[System.ComponentModel.ToolboxItem(true)]
-	[System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[System.Xml.Serialization.XmlRootAttribute("DataSetBasFB135")]
-	[System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 	public partial class DataSetBasFB135 : global::System.Data.DataSet {
 
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]

@@ -1,26 +1,8 @@
 #pragma warning disable 1591
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
-    
-    
-    /// <summary>
-    ///表示类型化数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasFB135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetBasFB135 : global::System.Data.DataSet {
-        /// <summary>
-        ///表示类型化数据集中的类型化 DataRow 的行。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Bas_GYQY_ZZRow : global::System.Data.DataRow {
-            
-            private T_Bas_GYQY_ZZDataTable tableT_Bas_GYQY_ZZ;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal HJJ_NCL_CJ {

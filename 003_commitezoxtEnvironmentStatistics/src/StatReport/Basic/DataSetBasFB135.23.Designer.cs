@@ -9,8 +9,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class T_Bas_GYQY_SNRow : global::System.Data.DataRow {
-            
-            private T_Bas_GYQY_SNDataTable tableT_Bas_GYQY_SN;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQTRLXHLNull() {

@@ -1,18 +1,5 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
-    /// <summary>
-    ///表示类型化数据集
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasFB135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetBasFB135 : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class T_Bas_GYQY_SNDataTable : global::System.Data.TypedTableBase<T_Bas_GYQY_SNRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

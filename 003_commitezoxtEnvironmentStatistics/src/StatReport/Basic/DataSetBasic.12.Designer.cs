@@ -10,10 +10,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
     [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasic")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetBasic : global::System.Data.DataSet {
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_FZDGYRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

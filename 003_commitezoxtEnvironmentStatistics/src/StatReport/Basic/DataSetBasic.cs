@@ -1,17 +1,5 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
     using System;
-
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetBasic")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetBasic : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -567,18 +555,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
                 return type;
             }
         }
-        
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_BAS_GYQYRow : global::System.Data.DataRow {
-            
-            /// <summary>
-            /// The typed table is cached when the row is built, so every property reads through its
-            /// column objects instead of looking them up by name.
-            /// </summary>
-            private T_BAS_GYQYDataTable tableT_BAS_GYQY;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal T_BAS_GYQYRow(global::System.Data.DataRowBuilder rb) : 

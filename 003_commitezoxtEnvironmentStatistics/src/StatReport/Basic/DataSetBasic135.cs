@@ -12,12 +12,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetBasic135 : global::System.Data.DataSet {
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_BAS_GYQYDataTable : global::System.Data.TypedTableBase<T_BAS_GYQYRow> {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             internal T_BAS_GYQYDataTable(global::System.Data.DataTable table) {

@@ -1,18 +1,6 @@
 #pragma warning disable 1591
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
-    
-    
-    /// <summary>
-    ///表示强类型数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetHJGL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetHJGL : global::System.Data.DataSet {
 
 #region 表定义

@@ -10,8 +10,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
         ///</summary>
         public partial class T_Bas_HJGLRow : global::System.Data.DataRow {
 
-            private T_Bas_HJGLDataTable tableT_Bas_HJGL;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FZQK_LJBBHJBZS {
                 get {

@@ -1,23 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
-    
-    
-    /// <summary>
-    ///表示强类型 DataSet。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetHJGL135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetHJGL135 : global::System.Data.DataSet {
-        /// <summary>
-        ///表示 T_Bas_HJGL 中的强类型 DataRow。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Bas_HJGLRow : global::System.Data.DataRow {
-            private T_Bas_HJGLDataTable tableT_Bas_HJGL;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal HJJC_DLJTZSJCZS {

@@ -294,32 +294,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_Bas_SHLJRowChanged != null)) {
-                    this.T_Bas_SHLJRowChanged(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_Bas_SHLJRowChanging != null)) {
-                    this.T_Bas_SHLJRowChanging(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_Bas_SHLJRowDeleted != null)) {
-                    this.T_Bas_SHLJRowDeleted(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_Bas_SHLJRowDeleting != null)) {
-                    this.T_Bas_SHLJRowDeleting(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             

@@ -1,14 +1,4 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
-    /// <summary>
-    ///表示带有类型安全性的 &quot;DataSetJZS135.xsd&quot; 的强类型 DataSet 类。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetJZS135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetJZS135 : global::System.Data.DataSet {
         /// <summary>
         ///表示带有类型安全性的 &quot;T_Bas_SHLJ&quot; 的强类型表。
@@ -297,32 +287,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_Bas_SHLJRowChanged != null)) {
-                    this.T_Bas_SHLJRowChanged(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.cf != null)) {
+                    this.cf(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_Bas_SHLJRowChanging != null)) {
-                    this.T_Bas_SHLJRowChanging(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.ce != null)) {
+                    this.ce(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_Bas_SHLJRowDeleted != null)) {
-                    this.T_Bas_SHLJRowDeleted(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.ch != null)) {
+                    this.ch(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_Bas_SHLJRowDeleting != null)) {
-                    this.T_Bas_SHLJRowDeleting(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.cg != null)) {
+                    this.cg(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             

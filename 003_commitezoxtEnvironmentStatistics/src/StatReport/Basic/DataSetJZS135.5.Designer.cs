@@ -273,32 +273,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_Bas_WXFWRowChanged != null)) {
-                    this.T_Bas_WXFWRowChanged(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_Bas_WXFWRowChanging != null)) {
-                    this.T_Bas_WXFWRowChanging(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_Bas_WXFWRowDeleted != null)) {
-                    this.T_Bas_WXFWRowDeleted(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_Bas_WXFWRowDeleting != null)) {
-                    this.T_Bas_WXFWRowDeleting(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Bas_WXFWRowChangeEvent(((T_Bas_WXFWRow)(e.Row)), e.Action));
                 }
             }
 

@@ -1,24 +1,7 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
-    
-    
-    /// <summary>
-    ///表示类型化数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetJZS135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetJZS135 : global::System.Data.DataSet
     {
-        /// <summary>
-        ///表示“T_Bas_WSCLC”表的类型化表格。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Bas_WSCLCRow : global::System.Data.DataRow {
-            private T_Bas_WSCLCDataTable tableT_Bas_WSCLC;
             
             /// <summary>
             ///表示“T_Bas_WSCLC.FRDBXM”列的值。

@@ -617,13 +617,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
                 this[this.tableT_Bas_WSCLC.WNYYXHZZCQLColumn] = global::System.Convert.DBNull;
             }
         }
-
-        /// <summary>
-        ///表示指定类的强类型 DataRow。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Bas_SHLJRow : global::System.Data.DataRow {
-            private T_Bas_SHLJDataTable tableT_Bas_SHLJ;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal T_Bas_SHLJRow(global::System.Data.DataRowBuilder rb) : 

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.Shared;
-using com.mitezo.xt.EnvironmentStatistics.Utility;
-using com.mitezo.xt.EnvironmentStatistics.BusinessLogic;
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
 {

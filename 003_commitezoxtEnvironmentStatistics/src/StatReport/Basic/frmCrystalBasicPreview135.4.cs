@@ -12,9 +12,6 @@ using System.Security.Cryptography;
 using System.ServiceProcess;
 
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
-using com.mitezo.xt.EnvironmentStatistics.DBUtility;
-using com.mitezo.xt.EnvironmentStatistics.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
 {

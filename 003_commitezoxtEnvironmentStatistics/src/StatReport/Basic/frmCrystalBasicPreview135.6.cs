@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using CrystalDecisions.Shared;
 using System.Data.OleDb;
-using com.mitezo.xt.EnvironmentStatistics.StatisticsManagement.CX;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic

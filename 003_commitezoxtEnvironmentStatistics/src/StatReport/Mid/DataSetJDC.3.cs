@@ -15,14 +15,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     [global::System.Xml.Serialization.XmlRootAttribute("DataSetJDC")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetJDC : global::System.Data.DataSet {
-    	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     	public partial class T_Mid_JDC_QCRow : global::System.Data.DataRow {
-    		
-    		/// <summary>
-    		/// Every accessor below reads its column through this table reference, so it must be
-    		/// set before any property or null helper is used.
-    		/// </summary>
-    		private T_Mid_JDC_QCDataTable tableT_Mid_JDC_QC;
     		
     		/// <summary>
     		/// A DBNull value makes the unboxing cast fail, and the catch rethrows it as a

@@ -354,14 +354,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
 
             private global::System.Data.DataColumn columnXJL_YPSJ_TQHHW;
             
-            public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowChanging;
-            
-            public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowChanged;
-            
-            public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowDeleting;
-            
-            public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Bas_JDCDataTable() {
                 this.TableName = "T_Bas_JDC";

@@ -127,32 +127,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_MID_JDCWRRowChanged != null)) {
-                    this.T_MID_JDCWRRowChanged(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
+                if ((this.T_MID_JDCWRRowChangedEvent != null)) {
+                    this.T_MID_JDCWRRowChangedEvent(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_MID_JDCWRRowChanging != null)) {
-                    this.T_MID_JDCWRRowChanging(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
+                if ((this.T_MID_JDCWRRowChangingEvent != null)) {
+                    this.T_MID_JDCWRRowChangingEvent(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_MID_JDCWRRowDeleted != null)) {
-                    this.T_MID_JDCWRRowDeleted(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
+                if ((this.T_MID_JDCWRRowDeletedEvent != null)) {
+                    this.T_MID_JDCWRRowDeletedEvent(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_MID_JDCWRRowDeleting != null)) {
-                    this.T_MID_JDCWRRowDeleting(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
+                if ((this.T_MID_JDCWRRowDeletingEvent != null)) {
+                    this.T_MID_JDCWRRowDeletingEvent(this, new T_MID_JDCWRRowChangeEvent(((T_MID_JDCWRRow)(e.Row)), e.Action));
                 }
             }
             

@@ -12,13 +12,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     [global::System.Xml.Serialization.XmlRootAttribute("DataSetJDC135")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetJDC135 : global::System.Data.DataSet {
-		/// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_JDC_QCRow : global::System.Data.DataRow {
-            
-            private T_Mid_JDC_QCDataTable tableT_Mid_JDC_QC;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal ZK_WX_TQHHW {

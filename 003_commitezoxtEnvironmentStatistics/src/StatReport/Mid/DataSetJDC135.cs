@@ -1,28 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    
-    
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetJDC135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetJDC135 : global::System.Data.DataSet {
-
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class T_Mid_JDC_QCRow : global::System.Data.DataRow {
-            
-        /// <summary>
-        /// Every accessor below finds its column through this table reference, so it must point at
-        /// the table that owns the row. If it were null, each accessor would throw
-        /// NullReferenceException. Indexing by the DataColumn object also skips a column-name
-        /// lookup on each call.
-        /// </summary>
-        private T_Mid_JDC_QCDataTable tableT_Mid_JDC_QC;
             
         /// <summary>
         /// DebuggerNonUserCode makes the debugger step over these accessors under Just My Code. A

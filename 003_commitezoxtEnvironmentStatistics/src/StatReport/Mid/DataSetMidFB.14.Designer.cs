@@ -20,9 +20,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     [XmlRootAttribute("DataSetMidFB")]
     [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidFB : DataSet {
-        [Serializable()]
-        [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_Mid_GYQY_ZZDataTable : TypedTableBase<T_Mid_GYQY_ZZRow> {
             [DebuggerNonUserCode()]
             private void InitClass() {

@@ -6,11 +6,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
 
         public partial class T_Mid_GYQY_ZZDataTable : global::System.Data.TypedTableBase<T_Mid_GYQY_ZZRow> {
 
-            private T_Mid_GYQY_ZZRowChangeEventHandler RowChangingHandler;
-            private T_Mid_GYQY_ZZRowChangeEventHandler RowChangedHandler;
-            private T_Mid_GYQY_ZZRowChangeEventHandler RowDeletingHandler;
-            private T_Mid_GYQY_ZZRowChangeEventHandler RowDeletedHandler;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Mid_GYQY_ZZRow NewT_Mid_GYQY_ZZRow() {
                 return ((T_Mid_GYQY_ZZRow)(this.NewRow()));

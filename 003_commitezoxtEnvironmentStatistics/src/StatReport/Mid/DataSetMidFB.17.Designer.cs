@@ -208,32 +208,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanged(e);
-				if ((this.T_Mid_GYQY_ZLXMRowChanged != null)) {
-					this.T_Mid_GYQY_ZLXMRowChanged(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
+				if ((this.RowChangedHandler != null)) {
+					this.RowChangedHandler(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanging(e);
-				if ((this.T_Mid_GYQY_ZLXMRowChanging != null)) {
-					this.T_Mid_GYQY_ZLXMRowChanging(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
+				if ((this.RowChangingHandler != null)) {
+					this.RowChangingHandler(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
-				if ((this.T_Mid_GYQY_ZLXMRowDeleted != null)) {
-					this.T_Mid_GYQY_ZLXMRowDeleted(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
+				if ((this.RowDeletedHandler != null)) {
+					this.RowDeletedHandler(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleting(e);
-				if ((this.T_Mid_GYQY_ZLXMRowDeleting != null)) {
-					this.T_Mid_GYQY_ZLXMRowDeleting(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
+				if ((this.RowDeletingHandler != null)) {
+					this.RowDeletingHandler(this, new T_Mid_GYQY_ZLXMRowChangeEvent(((T_Mid_GYQY_ZLXMRow)(e.Row)), e.Action));
 				}
 			}
 			

@@ -1,26 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    
-
-    /// <summary>
-    ///表示“DataSetMidFB”类型化数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidFB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidFB : global::System.Data.DataSet {
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQY_GTRow : global::System.Data.DataRow {
-            
-            /// <summary>
-            /// Column metadata of the owning table; every accessor below indexes the row through
-            /// it, so it must be set before any property or null helper is used.
-            /// </summary>
-            private T_Mid_GYQY_GTDataTable tableT_Mid_GYQY_GT;
             
 
             /// <summary>

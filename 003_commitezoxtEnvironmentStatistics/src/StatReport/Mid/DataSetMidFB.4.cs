@@ -303,18 +303,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 this[this.tableT_Mid_GYQY_GT.GY_FQ_PFL_YC_WZZColumn] = global::System.Convert.DBNull;
             }
         }
-
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQY_ZZRow : global::System.Data.DataRow {
-            
-            /// <summary>
-            /// Holds the owning table; all column lookups in this row go through it, so it is set
-            /// only in the constructor.
-            /// </summary>
-            private T_Mid_GYQY_ZZDataTable tableT_Mid_GYQY_ZZ;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             internal T_Mid_GYQY_ZZRow(global::System.Data.DataRowBuilder rb) : 

@@ -1,22 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    /// <summary>
-    ///表示类型化数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidFB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidFB : global::System.Data.DataSet {
-        /// <summary>
-        ///表示类型化数据集中“T_Mid_GYQY_GL”表中的一个行。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQY_GLRow : global::System.Data.DataRow {
-            
-            private T_Mid_GYQY_GLDataTable tableT_Mid_GYQY_GL;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal GY_GYYSL {

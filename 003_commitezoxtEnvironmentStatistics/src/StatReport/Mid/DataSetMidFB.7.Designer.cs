@@ -570,14 +570,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             
             private global::System.Data.DataColumn columnGY_FQ_PFL_YC_WZZ;
             
-            private T_Mid_GYQY_GTRowChangeEventHandler rowChangingHandler;
-            
-            private T_Mid_GYQY_GTRowChangeEventHandler rowChangedHandler;
-            
-            private T_Mid_GYQY_GTRowChangeEventHandler rowDeletingHandler;
-            
-            private T_Mid_GYQY_GTRowChangeEventHandler rowDeletedHandler;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Mid_GYQY_GTDataTable() {
                 this.TableName = "T_Mid_GYQY_GT";

@@ -1,23 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidFB")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidFB : global::System.Data.DataSet {
-
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQY_SNRow : global::System.Data.DataRow {
-            /// <summary>
-            /// Every accessor reaches its cell through the column objects held by this table
-            /// reference, not by column name. Those columns must belong to the table the row lives
-            /// in, because the DataRow indexer throws ArgumentException for a column from another
-            /// table. If the reference is null, every property throws NullReferenceException before
-            /// any row data is read.
-            /// </summary>
-            private T_Mid_GYQY_SNDataTable tableT_Mid_GYQY_SN;
 
             /// <summary>
             /// Getters in this row never substitute a default for an empty entry. A stored 0 reads

@@ -128,7 +128,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQY_HDRow : global::System.Data.DataRow {
-            private T_Mid_GYQY_HDDataTable tableT_Mid_GYQY_HD;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal T_Mid_GYQY_HDRow(global::System.Data.DataRowBuilder rb) : 

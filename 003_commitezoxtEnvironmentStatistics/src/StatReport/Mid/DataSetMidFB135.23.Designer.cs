@@ -9,8 +9,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class T_Mid_GYQY_HDRow : global::System.Data.DataRow {
-            
-            private T_Mid_GYQY_HDDataTable tableT_Mid_GYQY_HD;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal HD_ZJRL {

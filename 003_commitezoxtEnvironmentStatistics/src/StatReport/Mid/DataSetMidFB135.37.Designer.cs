@@ -1,24 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    
-    
-    /// <summary>
-    ///DataSetMidFB135 的类型化数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidFB135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidFB135 : global::System.Data.DataSet {
-        /// <summary>
-        ///表示 T_Mid_GYQY_GT DataTable 中一行的强类型行。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQY_GTRow : global::System.Data.DataRow {
-            
-            private T_Mid_GYQY_GTDataTable tableT_Mid_GYQY_GT;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal GYGLS_YS_AZTLSS_ZDS {

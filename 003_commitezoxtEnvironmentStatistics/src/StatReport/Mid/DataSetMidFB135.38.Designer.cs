@@ -13,8 +13,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
         ///</summary>
         public partial class T_Mid_GYQY_GTRow : global::System.Data.DataRow {
             
-            private T_Mid_GYQY_GTDataTable tableT_Mid_GYQY_GT;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetRJNJJXHLNull() {
                 this[this.tableT_Mid_GYQY_GT.RJNJJXHLColumn] = global::System.Convert.DBNull;

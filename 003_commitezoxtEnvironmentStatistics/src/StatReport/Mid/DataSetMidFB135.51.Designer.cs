@@ -24,8 +24,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
         ///</summary>
         public partial class T_Mid_GYQY_GLRow : global::System.Data.DataRow {
             
-            private T_Mid_GYQY_GLDataTable tableT_Mid_GYQY_GL;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGY_FQ_PFL_ZJNull() {
                 return this.IsNull(this.tableT_Mid_GYQY_GL.GY_FQ_PFL_ZJColumn);

@@ -126,13 +126,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 return type;
             }
         }
-        
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQY_GTDataTable : global::System.Data.TypedTableBase<T_Mid_GYQY_GTRow> {
             
             private global::System.Data.DataColumn columnNF;

@@ -10,66 +10,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
         ///</summary>
         public partial class T_Mid_GYQY_GTDataTable : global::System.Data.TypedTableBase<T_Mid_GYQY_GTRow> {
             
-            private global::System.Data.DataColumn columnGY_FQ_ZLSS_YXFY_TX;
-            
-            private global::System.Data.DataColumn columnGY_FQ_ZLSS_YXFY_CC;
-            
-            private global::System.Data.DataColumn columnGY_FQ_CSL_LJG;
-            
-            private global::System.Data.DataColumn columnGY_FQ_PFL_LJG;
-            
-            private global::System.Data.DataColumn columnGY_FQ_CSL_ZJ;
-            
-            private global::System.Data.DataColumn columnGY_FQ_PFL_ZJ;
-            
-            private global::System.Data.DataColumn gfNbnZhlyczNlColumn;
-            
-            private global::System.Data.DataColumn gtqylxZcColumn;
-            
-            private global::System.Data.DataColumn gtqylxGtColumn;
-            
-            private global::System.Data.DataColumn columnGY_GF_LJXCL_WF;
-            
-            private global::System.Data.DataColumn columnGY_FS_CSL_ZD;
-            
-            private global::System.Data.DataColumn columnGY_FS_PFL_ZD;
-            
-            private global::System.Data.DataColumn columnGY_FS_CSL_ZL_GY;
-            
-            private global::System.Data.DataColumn columnGY_FS_PFL_ZL_GY;
-            
-            private global::System.Data.DataColumn columnGY_FQ_PFL_YC_WZZ;
-            
-            private global::System.Data.DataColumn columnGYGLS_YS;
-            
-            private global::System.Data.DataColumn columnGYGLS_YS_AZTLSS;
-            
-            private global::System.Data.DataColumn columnGYGLS_ZJ;
-            
-            private global::System.Data.DataColumn columnGYGLS_YX;
-            
-            private global::System.Data.DataColumn columnGYGLS_YS_ZDS;
-            
-            private global::System.Data.DataColumn columnGYGLS_YS_AZTLSS_ZDS;
-            
-            private global::System.Data.DataColumn columnGYGLS_ZJ_ZDS;
-            
-            private global::System.Data.DataColumn columnGYGLS_YX_ZDS;
-            
-            private global::System.Data.DataColumn columnGY_HFXYJWCSL;
-            
-            private global::System.Data.DataColumn columnGY_HFXYJWPFL;
-            
-            private global::System.Data.DataColumn columnGY_FQ_ZLSSS_VOCS;
-            
-            private T_Mid_GYQY_GTRowChangeEventHandler rowChangingHandler;
-            
-            private T_Mid_GYQY_GTRowChangeEventHandler rowChangedHandler;
-            
-            private T_Mid_GYQY_GTRowChangeEventHandler rowDeletingHandler;
-            
-            private T_Mid_GYQY_GTRowChangeEventHandler rowDeletedHandler;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GY_FQ_ZLSS_YXFY_TXColumn {
                 get {

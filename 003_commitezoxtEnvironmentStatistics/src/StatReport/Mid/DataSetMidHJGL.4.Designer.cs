@@ -10,10 +10,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidHJGL")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetMidHJGL : global::System.Data.DataSet {
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_HJGLRow : global::System.Data.DataRow {
     
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,27 +1,8 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    
-    
-    /// <summary>
-    ///表示类型化 DataSet。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidHJGL")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetMidHJGL : global::System.Data.DataSet
     {
-
-        /// <summary>
-        ///表示强类型的 DataRow。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_HJGLRow : global::System.Data.DataRow
         {
-
-            private T_Mid_HJGLDataTable tableT_Mid_HJGL;
 				
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public decimal WRTZDJK_GJZDJK_S {

@@ -11,7 +11,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class T_Mid_HJGLRow : global::System.Data.DataRow {
-            private T_Mid_HJGLDataTable tableT_Mid_HJGL;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetHBNL_BJZJ_HJXXNLJSNull() {

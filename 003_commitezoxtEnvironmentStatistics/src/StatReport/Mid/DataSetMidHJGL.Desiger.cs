@@ -2,17 +2,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     using System;
     using System.Data;
     using System.Xml.Serialization;
-    
-    [Serializable()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.ComponentModel.ToolboxItem(true)]
-    [System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [System.Xml.Serialization.XmlRootAttribute("DataSetMidHJGL")]
-    [System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetMidHJGL : DataSet {
-        
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_HJGLRow : DataRow {
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,25 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    
-    
-    /// <summary>
-    ///表示类型化的数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidHJGL135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidHJGL135 : global::System.Data.DataSet {
-    
-        ///<summary>
-        ///表示强类型行。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_HJGL_STSRow : global::System.Data.DataRow {
-            
-            private T_Mid_HJGL_STSDataTable tableT_Mid_HJGL_STS;
 			
 			///<summary>
 			///获取或设置此列中存储的值。

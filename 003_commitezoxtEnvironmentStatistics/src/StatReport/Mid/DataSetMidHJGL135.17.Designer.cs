@@ -7,8 +7,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     public partial class DataSetMidHJGL135 : global::System.Data.DataSet {
         public partial class T_Mid_HJGL_STSRow : global::System.Data.DataRow {
             
-            private T_Mid_HJGL_STSDataTable tableT_Mid_HJGL_STS;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal JGYS_WCHBYS_HBZTZ_FSZL3 {
                 get {

@@ -1,26 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    /// <summary>
-    ///表示在架构中定义的强类型 DataSet 类。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidHJGL135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidHJGL135 : global::System.Data.DataSet {
-        /// <summary>
-        ///表示在架构中定义的强类型 DataRow。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_HJGL_STSRow : global::System.Data.DataRow {
-            /// <summary>
-            /// Every accessor in this row looks up its column through this field. It must refer to
-            /// the owning T_Mid_HJGL_STS table before any property or Is/Set method runs. While it
-            /// is null, each of them throws NullReferenceException before the cell is touched.
-            /// </summary>
-            private T_Mid_HJGL_STSDataTable tableT_Mid_HJGL_STS;
             /// <summary>
             /// DebuggerNonUserCode makes the debugger step over these generated accessors.
             /// Breakpoints set inside them are skipped unless Just My Code is turned off. Every

@@ -1,21 +1,5 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    /// <summary>
-    ///表示类型化数据集。
-    ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidHJGL135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetMidHJGL135 : global::System.Data.DataSet {
-        /// <summary>
-        ///表示类型化的 DataTable。
-        ///</summary>
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_HJGL_STSDataTable : global::System.Data.TypedTableBase<T_Mid_HJGL_STSRow> {
             
             private global::System.Data.DataColumn columnNF;

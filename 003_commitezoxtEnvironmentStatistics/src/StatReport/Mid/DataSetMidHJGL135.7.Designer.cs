@@ -126,13 +126,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 return type;
             }
         }
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_HJGLRow : global::System.Data.DataRow {
-            
-            private T_Mid_HJGLDataTable tableT_Mid_HJGL;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal T_Mid_HJGLRow(global::System.Data.DataRowBuilder rb) : 

@@ -199,32 +199,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_Mid_WXFWRowChanged != null)) {
-                    this.T_Mid_WXFWRowChanged(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.he != null)) {
+                    this.he(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_Mid_WXFWRowChanging != null)) {
-                    this.T_Mid_WXFWRowChanging(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.hd != null)) {
+                    this.hd(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_Mid_WXFWRowDeleted != null)) {
-                    this.T_Mid_WXFWRowDeleted(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.hg != null)) {
+                    this.hg(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_Mid_WXFWRowDeleting != null)) {
-                    this.T_Mid_WXFWRowDeleting(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.hf != null)) {
+                    this.hf(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
@@ -470,14 +470,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             private global::System.Data.DataColumn columnFSFQ_CSL_CO;
             
             private global::System.Data.DataColumn columnFSFQ_PFL_CO;
-
-            private T_Mid_SHLJRowChangeEventHandler T_Mid_SHLJRowChanging;
-
-            private T_Mid_SHLJRowChangeEventHandler T_Mid_SHLJRowChanged;
-
-            private T_Mid_SHLJRowChangeEventHandler T_Mid_SHLJRowDeleting;
-
-            private T_Mid_SHLJRowChangeEventHandler T_Mid_SHLJRowDeleted;
            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Mid_SHLJDataTable() {

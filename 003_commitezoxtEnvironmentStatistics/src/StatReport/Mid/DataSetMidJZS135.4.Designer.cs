@@ -1,23 +1,5 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    
-    
-    /// <summary>
-    ///表示带有类型列的强类型数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidJZS135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidJZS135 : global::System.Data.DataSet {
-        /// <summary>
-        ///表示带有类型列的强类型数据集中的表。
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_SHLJDataTable : global::System.Data.TypedTableBase<T_Mid_SHLJRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -417,14 +399,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             private global::System.Data.DataColumn columnQCL_DZWY;
             
             private global::System.Data.DataColumn columnQCL_YLZHXJ;
-
-            private T_Mid_WSCLCRowChangeEventHandler T_Mid_WSCLCRowChanging;
-            
-            private T_Mid_WSCLCRowChangeEventHandler T_Mid_WSCLCRowChanged;
-            
-            private T_Mid_WSCLCRowChangeEventHandler T_Mid_WSCLCRowDeleting;
-            
-            private T_Mid_WSCLCRowChangeEventHandler T_Mid_WSCLCRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Mid_WSCLCDataTable() {

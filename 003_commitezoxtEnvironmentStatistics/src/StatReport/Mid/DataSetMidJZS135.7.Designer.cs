@@ -685,8 +685,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 this[this.tableT_Mid_WXFW.BNSJCZLColumn] = global::System.Convert.DBNull;
             }
         }
-        
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_SHLJRow : global::System.Data.DataRow {
             
             private T_Mid_SHLJDataTable tableT_Mid_SHLJ;

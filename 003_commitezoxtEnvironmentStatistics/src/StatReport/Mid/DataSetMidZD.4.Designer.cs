@@ -14,12 +14,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidZD : global::System.Data.DataSet {
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_Mid_GYQYDataTable : global::System.Data.TypedTableBase<T_Mid_GYQYRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -14,13 +14,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidZD135 : global::System.Data.DataSet {
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_Mid_GYQYRow : global::System.Data.DataRow {
-            
-            private T_Mid_GYQYDataTable tableT_Mid_GYQY;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal FS_PFL_QHW {

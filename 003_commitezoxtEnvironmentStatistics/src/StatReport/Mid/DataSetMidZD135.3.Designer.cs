@@ -1,16 +1,4 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    
-
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidZD135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidZD135 : global::System.Data.DataSet {
 
         /// <summary>
@@ -307,32 +295,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_Mid_ZDRowChanged != null)) {
-                    this.T_Mid_ZDRowChanged(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_Mid_ZDRowChanging != null)) {
-                    this.T_Mid_ZDRowChanging(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_Mid_ZDRowDeleted != null)) {
-                    this.T_Mid_ZDRowDeleted(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
                 }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_Mid_ZDRowDeleting != null)) {
-                    this.T_Mid_ZDRowDeleting(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Mid_ZDRowChangeEvent(((T_Mid_ZDRow)(e.Row)), e.Action));
                 }
             }
 

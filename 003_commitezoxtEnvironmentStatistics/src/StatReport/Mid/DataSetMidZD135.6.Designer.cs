@@ -1,14 +1,4 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
-    /// <summary>
-    ///代表强类型数据集。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidZD135")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidZD135 : global::System.Data.DataSet {
         /// <summary>
         ///代表数据集中名为 T_Mid_GYQY 的强类型数据表。
@@ -304,32 +294,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_Mid_GYQYRowChanged != null)) {
-                    this.T_Mid_GYQYRowChanged(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_Mid_GYQYRowChanging != null)) {
-                    this.T_Mid_GYQYRowChanging(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_Mid_GYQYRowDeleted != null)) {
-                    this.T_Mid_GYQYRowDeleted(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.T_Mid_GYQYRowDeleting != null)) {
-                    this.T_Mid_GYQYRowDeleting(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Mid_GYQYRowChangeEvent(((T_Mid_GYQYRow)(e.Row)), e.Action));
                 }
             }
             

@@ -286,8 +286,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.T_Mid_NYYWR_JBQKRowChanged != null)) {
-                    this.T_Mid_NYYWR_JBQKRowChanged(this, new T_Mid_NYYWR_JBQKRowChangeEvent(((T_Mid_NYYWR_JBQKRow)(e.Row)), e.Action));
+                if ((this.rowChanged != null)) {
+                    this.rowChanged(this, new T_Mid_NYYWR_JBQKRowChangeEvent(((T_Mid_NYYWR_JBQKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -295,8 +295,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.T_Mid_NYYWR_JBQKRowChanging != null)) {
-                    this.T_Mid_NYYWR_JBQKRowChanging(this, new T_Mid_NYYWR_JBQKRowChangeEvent(((T_Mid_NYYWR_JBQKRow)(e.Row)), e.Action));
+                if ((this.rowChanging != null)) {
+                    this.rowChanging(this, new T_Mid_NYYWR_JBQKRowChangeEvent(((T_Mid_NYYWR_JBQKRow)(e.Row)), e.Action));
                 }
             }
             
@@ -304,8 +304,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.T_Mid_NYYWR_JBQKRowDeleted != null)) {
-                    this.T_Mid_NYYWR_JBQKRowDeleted(this, new T_Mid_NYYWR_JBQKRowChangeEvent(((T_Mid_NYYWR_JBQKRow)(e.Row)), e.Action));
+                if ((this.rowDeleted != null)) {
+                    this.rowDeleted(this, new T_Mid_NYYWR_JBQKRowChangeEvent(((T_Mid_NYYWR_JBQKRow)(e.Row)), e.Action));
                 }
             }
         }

@@ -91,10 +91,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 return type;
             }
         }
-
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class T_Mid_NYYWR_JBQKDataTable : global::System.Data.TypedTableBase<T_Mid_NYYWR_JBQKRow> {
             
             private global::System.Data.DataColumn columnNF;

@@ -101,14 +101,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport {
 				return 类型;
 			}
 		}
-
-        /// <summary>
-        ///表示强类型行。
-        ///</summary>
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class V_0th_FX_ZLFXRow : global::System.Data.DataRow {
-			
-			private V_0th_FX_ZLFXDataTable tableV_0th_FX_ZLFX;
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			internal V_0th_FX_ZLFXRow(global::System.Data.DataRowBuilder rb) : 

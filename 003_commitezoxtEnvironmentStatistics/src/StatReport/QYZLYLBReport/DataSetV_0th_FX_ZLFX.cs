@@ -1,17 +1,6 @@
 #pragma warning disable 1591
 
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport {
-    
-    
-    /// <summary>
-    ///Represents a strongly typed in-memory cache of data.
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetV_0th_FX_ZLFX")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetV_0th_FX_ZLFX : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.

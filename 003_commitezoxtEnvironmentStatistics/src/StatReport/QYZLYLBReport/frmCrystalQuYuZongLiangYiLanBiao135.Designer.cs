@@ -19,7 +19,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
         {
             this.components = new System.ComponentModel.Container();
             this.crystalReportViewer1 = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
-            this.btnExportDoc = new com.mitezo.xt.MyControls.NeuButtonEx();
+            this.btnExportDoc = new MyControls.NeuButtonEx();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.SuspendLayout();
             // 
@@ -64,7 +64,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
         #endregion
 
         private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer1;
-        private com.mitezo.xt.MyControls.NeuButtonEx btnExportDoc;
+        private MyControls.NeuButtonEx btnExportDoc;
         private System.Windows.Forms.ToolTip toolTip1;
     }
 }

@@ -4,9 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
-using com.mitezo.xt.EnvironmentStatistics.Utility;
-using com.mitezo.xt.MyControls;
-using com.mitezo.xt.EnvironmentStatistics.Logic;
 using Microsoft.Win32;
 
 

@@ -2,24 +2,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
     
     
     #region Visual Studio 制作的标记
-
-    /// <summary>
-    ///表示强类型数据集。
-    ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidGYQY")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class DataSetMidGYQY : global::System.Data.DataSet {
-        /// <summary>
-        ///表示类型化 DataTable。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class DataTable1DataTable : global::System.Data.TypedTableBase<DataTable1Row> {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn GYGLS_ZDYS_ZDSColumn {

@@ -181,14 +181,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
                 return type;
             }
         }
-        
-        /// <summary>
-        ///表示 DataTable1 表中的强类型 DataRow。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DataTable1Row : global::System.Data.DataRow {
-            
-            private DataTable1DataTable tableDataTable1;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DataTable1Row(global::System.Data.DataRowBuilder rb) : 

@@ -1,24 +1,6 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
-    
-    
-    /// <summary>
-    ///表示类型化数据集的类。
-    ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetMidGYQY_SN")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class DataSetMidGYQY_SN : global::System.Data.DataSet {
-        /// <summary>
-        ///表示 DataTable1 DataTable 中单个 DataRow 的强类型 DataRow。
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DataTable1Row : global::System.Data.DataRow {
-            
-            private DataTable1DataTable tableDataTable1;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal SNCL {

@@ -2,7 +2,6 @@ using System.Data;
 using System.Data.SqlClient;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentStatisticsUtility.Exceptions;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.Fullness;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Fullness

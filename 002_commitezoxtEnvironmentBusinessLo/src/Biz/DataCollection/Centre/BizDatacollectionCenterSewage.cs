@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Web;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Common;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
 {

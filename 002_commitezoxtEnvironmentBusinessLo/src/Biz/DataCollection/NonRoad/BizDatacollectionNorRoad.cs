@@ -99,11 +99,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.NonRoad
         /// <summary>
         /// 根据参数查询非道路移动机械信息
         /// </summary>
-        public string selNR(string strXZQDM, out DataTable dt, string dYear)
+        public string selNR(string strXZQDM, ref DataTable dt, string dYear)
         {
             try
             {
-                return setDatacollectionNorRoad.selNR(strXZQDM, out dt, dYear);
+                return setDatacollectionNorRoad.selNR(strXZQDM, ref dt, dYear);
 
             }
             catch (Exception)
@@ -153,11 +153,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.NonRoad
         /// <summary>
         /// 特定录入--根据ID查询
         /// </summary>
-        public string selNRbyID(string id, out DataTable dt)
+        public string selNRbyID(string id, ref DataTable dt)
         {
             try
             {
-                return setDatacollectionNorRoad.selNRbyID(id, out dt);
+                return setDatacollectionNorRoad.selNRbyID(id, ref dt);
 
             }
             catch (Exception)

@@ -462,7 +462,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.Fullness
             com.CommandText = builder.ToString();
             com.Parameters.AddWithValue("@NF", strNF);
             DBAccess access = new DBAccess();
-            return access.SelectParam(com, out dt);
+            return access.SelectParam(com, ref dt);
 
         }
 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Export;
 
 
 

@@ -9,7 +9,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
 	/// <summary>
 	/// 非DB保存处理:工业通用
 	/// </summary>
-	public class SetDatacollectionIndustryGeneral
+	public partial class SetDatacollectionIndustryGeneral
 	{
 
 		/// <summary>

@@ -1,5 +1,3 @@
-using com.mitezo.xt.EnvironmentBusinessLogics.Publish;
-using com.mitezo.xt.EnvironmentBusinessLogics.Get;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Industry;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using System.Text;

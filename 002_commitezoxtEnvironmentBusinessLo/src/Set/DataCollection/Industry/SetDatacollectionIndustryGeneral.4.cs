@@ -14,7 +14,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
     /// number of '99'. Each method reads only the first row of the given table and throws when the
     /// table has no rows.
     /// </summary>
-    public class SetDatacollectionIndustryGeneral
+    public partial class SetDatacollectionIndustryGeneral
     {
         #region 更新工业_供电企业_火电数据
         /// <summary>

@@ -6,7 +6,7 @@ using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
 {
-    public class SetDatacollectionIndustryGeneral
+    public partial class SetDatacollectionIndustryGeneral
     {
         /// <summary>
         /// 所属集团公司查询

@@ -43,7 +43,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.NonRoad
             + " WHERE  (XZQDM='100000' ) "
                 + "AND  NF=" + strYear;
 
-            EnvironmentStatisticsUtility.DB.DBAccess edba = new EnvironmentStatisticsUtility.DB.DBAccess();
+            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess edba = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
             edba.SelectParam(sqlcommand, ref dt);
 
             return dt;
@@ -61,7 +61,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.NonRoad
                 " SELECT   XZQDM,Xzdq,substring(XZQDM,1,2)as xzqdmsh from T_Cod_BDXZQDM "
                 + "where XZQDM in('110000','120000','310000','500000')  And NF= " + strYear + " order by XZQDM ";
 
-            EnvironmentStatisticsUtility.DB.DBAccess edba = new EnvironmentStatisticsUtility.DB.DBAccess();
+            com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess edba = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
             edba.SelectParam(sqlcommand, ref dt);
             return dt;

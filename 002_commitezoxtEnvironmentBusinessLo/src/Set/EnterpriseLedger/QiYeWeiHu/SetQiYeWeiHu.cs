@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnterpriseLedger.QiYeWeiHu;
-using com.mitezo.xt.EnvironmentBusinessLogics.Biz.SupplementalEnterprise.DiQuBuChong;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.EnterpriseLedger.QiYeWeiHu

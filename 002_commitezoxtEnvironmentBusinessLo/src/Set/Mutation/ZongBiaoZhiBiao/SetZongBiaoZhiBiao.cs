@@ -2,9 +2,7 @@ using System;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using com.mitezo.xt.EnvironmentStatisticsUtility.Log;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
-using com.mitezo.xt.EnvironmentBusinessLogics.Sys.ComponentCheck;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.ZongBiaoZhiBiao
 {

@@ -10,7 +10,6 @@ using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using System.Data.OleDb;
 using Microsoft.CSharp;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using com.mitezo.xt.EnvironmentStatistics.frm;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Industry
 {

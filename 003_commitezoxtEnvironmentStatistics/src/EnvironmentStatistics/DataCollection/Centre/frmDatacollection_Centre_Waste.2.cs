@@ -2,10 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Utility;
 using MyControls;
 
-namespace EnvironmentStatistics.DataCollection.Centre
+namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
 {
     public partial class frmDatacollection_Centre_Waste : FormStyle
     {
@@ -145,7 +144,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbBNSJTML.numLength = 3;
             mtbBNSJTML.Size = new System.Drawing.Size(104, 21);
             mtbBNSJTML.TabIndex = 9;
-            this.mtbBNSJTML.Leave += new System.EventHandler(this.mtbSJCLL_Leave);
             //
             // label123
             //
@@ -628,7 +626,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             this.mtbSLYBNSJCLL.numLength = 3;
             this.mtbSLYBNSJCLL.Size = new System.Drawing.Size(104, 21);
             this.mtbSLYBNSJCLL.TabIndex = 36;
-            this.mtbSLYBNSJCLL.Leave += new System.EventHandler(this.mtbSLYBNSJCLL_Leave);
             //
             // mtbSLYCSL
             //
@@ -639,7 +636,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             this.mtbSLYCSL.numLength = 3;
             this.mtbSLYCSL.Size = new System.Drawing.Size(104, 21);
             this.mtbSLYCSL.TabIndex = 37;
-            this.mtbSLYCSL.Leave += new System.EventHandler(this.mtbSLYCSL_Leave);
             //
             // mtbSLYPFL
             //
@@ -650,7 +646,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             this.mtbSLYPFL.numLength = 3;
             this.mtbSLYPFL.Size = new System.Drawing.Size(104, 21);
             this.mtbSLYPFL.TabIndex = 38;
-            this.mtbSLYPFL.Leave += new System.EventHandler(this.mtbSLYPFL_Leave);
             //
             // label29
             //
@@ -1018,7 +1013,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbFSCZCSL.numLength = 3;
             mtbFSCZCSL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZCSL.TabIndex = 23;
-            this.mtbFSCZCSL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSCZCZL
             //
@@ -1029,7 +1023,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbFSCZCZL.numLength = 3;
             mtbFSCZCZL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZCZL.TabIndex = 25;
-            this.mtbFSCZCZL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSCZZHLYL
             //
@@ -1040,7 +1033,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbFSCZZHLYL.numLength = 3;
             mtbFSCZZHLYL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZZHLYL.TabIndex = 26;
-            this.mtbFSCZZHLYL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSCZQDDQL
             //
@@ -1051,7 +1043,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbFSCZQDDQL.numLength = 3;
             mtbFSCZQDDQL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZQDDQL.TabIndex = 27;
-            this.mtbFSCZQDDQL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSFHCSL
             //
@@ -1062,7 +1053,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbFSFHCSL.numLength = 3;
             mtbFSFHCSL.Size = new System.Drawing.Size(104, 21);
             mtbFSFHCSL.TabIndex = 28;
-            this.mtbFSFHCSL.Leave += new System.EventHandler(this.mtbFSFHCSL_Leave);
             //
             // mtbFSFHAQTMCZL
             //
@@ -1073,7 +1063,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbFSFHAQTMCZL.numLength = 3;
             mtbFSFHAQTMCZL.Size = new System.Drawing.Size(104, 21);
             mtbFSFHAQTMCZL.TabIndex = 29;
-            this.mtbFSFHAQTMCZL.Leave += new System.EventHandler(this.mtbFSFHCSL_Leave);
             //
             // label52
             //
@@ -1134,7 +1123,6 @@ namespace EnvironmentStatistics.DataCollection.Centre
             mtbBNSJCZL.numLength = 3;
             mtbBNSJCZL.Size = new System.Drawing.Size(104, 21);
             mtbBNSJCZL.TabIndex = 32;
-            this.mtbBNSJCZL.Leave += new System.EventHandler(this.mtbSJCLL_Leave);
             //
             // tabPage3
             //

@@ -1,4 +1,4 @@
-namespace EnvironmentStatistics.StatReport.QYZLYLBReport {
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>

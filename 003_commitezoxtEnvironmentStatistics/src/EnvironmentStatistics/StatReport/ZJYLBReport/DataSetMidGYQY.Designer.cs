@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace EnvironmentStatistics.StatReport.ZJYLBReport {
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
     
     
     /// <summary>

@@ -1,4 +1,4 @@
-namespace EnvironmentStatistics.StatReport.ZJYLBReport {
+namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
     
     
     /// <summary>

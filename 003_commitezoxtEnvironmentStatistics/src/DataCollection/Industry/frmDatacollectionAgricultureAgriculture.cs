@@ -1,0 +1,30 @@
+using System.Data;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Agriculture;
+
+namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
+{
+    /// <summary>
+    /// 农业（审核窗体打开的记录编辑）
+    /// </summary>
+    public class frmDatacollectionAgricultureAgriculture : frmDatacollectionRecord
+    {
+        private BizDatacollectionAgricultureAgriculture biz = new BizDatacollectionAgricultureAgriculture();
+
+        public frmDatacollectionAgricultureAgriculture()
+        {
+            this.Text = "农业";
+        }
+
+        protected override object getBiz() { return biz; }
+
+        protected override string selectRecord(ref DataTable dt)
+        {
+            return biz.getNYYWR1(Context, ref dt);
+        }
+
+        protected override string updateRecord()
+        {
+            return biz.setUpdateCZ(biz);
+        }
+    }
+}

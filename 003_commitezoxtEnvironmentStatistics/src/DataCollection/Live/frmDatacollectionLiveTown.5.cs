@@ -1,0 +1,111 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using MyControls;
+
+namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
+{
+    public partial class frmDatacollectionLiveTown
+    {
+        private string transfernf = string.Empty;
+        private string transferxzqhdm = string.Empty;
+        private string transferxzqmc = string.Empty;
+
+        /// <summary>
+        /// 每行22个控件对应的列（与保存时的顺序一致）
+        /// </summary>
+        private static readonly string[] arrCol = { "XZQMC", "XZQDM", "CZRK", "MTXFZL", "SHMTXFL", "CZTRQXFL", "CZSHYSZL",
+            "WS_PFL_WSPFL", "SHWS_CLL", "WS_CSL_HXXYL", "WS_CSL_AD", "WS_CSL_ZD", "WS_CSL_ZL", "WS_CSL_DZWY",
+            "WS_PFL_HXXYL", "WS_PFL_AD", "WS_PFL_ZD", "WS_PFL_ZL", "WS_PFL_DZWY", "FQ_PFL_EYHL", "FQ_PFL_DYHW", "FQ_PFL_YC" };
+
+        /// <summary>
+        /// 行政区树（省－地市－区县），节点Tag为行政区代码
+        /// </summary>
+        private void BindTree()
+        {
+            this.trvXZQDM.Nodes.Clear();
+            DataView dv = this.cmbXZQHDM.DataSource as DataView;
+            if (dv == null) return;
+            System.Collections.Generic.Dictionary<string, TreeNode> dicNode = new System.Collections.Generic.Dictionary<string, TreeNode>();
+            foreach (DataRowView drv in dv)
+            {
+                string strDM = drv["XZQDM"].ToString();
+                TreeNode node = new TreeNode(drv["XZDQ"].ToString());
+                node.Tag = strDM;
+                dicNode[strDM] = node;
+                TreeNode parent;
+                if (strDM.Length == 6 && strDM.Substring(2) != "0000" && strDM.Substring(4) == "00" && dicNode.TryGetValue(strDM.Substring(0, 2) + "0000", out parent))
+                    parent.Nodes.Add(node);
+                else if (strDM.Length == 6 && strDM.Substring(4) != "00" && (dicNode.TryGetValue(strDM.Substring(0, 4) + "00", out parent) || dicNode.TryGetValue(strDM.Substring(0, 2) + "0000", out parent)))
+                    parent.Nodes.Add(node);
+                else
+                    this.trvXZQDM.Nodes.Add(node);
+            }
+        }
+
+        /// <summary>
+        /// 保存前校验：须选择行政区，数值项须为数字
+        /// </summary>
+        private bool isValidator()
+        {
+            if (this.cmbXZQHDM.SelectedValue == null || this.txtGZ.Text == string.Empty)
+            {
+                MessageBox.Show("请选择行政区！", "提示");
+                return false;
+            }
+            for (int j = 0; list != null && j < list.Count; j++)
+            {
+                decimal d;
+                NeuInputTypeTextBoxEx num = list[j] as NeuInputTypeTextBoxEx;
+                if (num != null && num.Text.Trim() != string.Empty && !decimal.TryParse(num.Text.Trim(), out d))
+                {
+                    MessageBox.Show("请输入数字！", "提示");
+                    num.Focus();
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 第i行数据写入第i组控件
+        /// </summary>
+        private void setDB_To_HMS(DataTable dt, int i)
+        {
+            for (int k = 0; k < arrCol.Length && i * arrCol.Length + k < list.Count; k++)
+            {
+                if (dt.Columns.Contains(arrCol[k]))
+                {
+                    ((Control)list[i * arrCol.Length + k]).Text = dt.Rows[i][arrCol[k]].ToString();
+                }
+            }
+        }
+
+        /// <summary>
+        /// 单条记录写入界面
+        /// </summary>
+        private void setDB_To_HM(DataTable dt)
+        {
+            if (list != null && list.Count >= arrCol.Length)
+            {
+                setDB_To_HMS(dt, 0);
+            }
+            if (dt.Columns.Contains("BZ"))
+            {
+                this.txtBZ.Text = dt.Rows[0]["BZ"].ToString();
+            }
+        }
+
+        /// <summary>
+        /// 清空录入项
+        /// </summary>
+        private void ClearHMXM()
+        {
+            for (int j = 0; list != null && j < list.Count; j++)
+            {
+                ((Control)list[j]).Text = string.Empty;
+            }
+            this.txtBZ.Text = string.Empty;
+        }
+    }
+}

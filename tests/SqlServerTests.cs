@@ -1,0 +1,134 @@
+// Tests of the SQL Server stand-in (stubs/SqlServer: T-SQL over TDS, run on PostgreSQL) through the
+// project's own DBAccess. They need the stand-in started (stubs/SqlServer/start.sh) and the
+// connection string com.mitezo.xt.EnvironmentStatistics.Properties.Settings.sConn in the tests' config.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
+using Xunit;
+
+namespace Tests
+{
+    public class SqlServerTests
+    {
+        private readonly DBAccess db = new DBAccess();
+
+        public SqlServerTests()
+        {
+            // a scratch table, dropped and made as the project makes its temporary tables
+            string strRet = db.dbQuery(" if exists (select 1 from sysobjects where id = object_id('T_TEST_SQLSERVER') and type = 'U') " +
+                " drop table T_TEST_SQLSERVER " +
+                " create table T_TEST_SQLSERVER ( ID varchar(36) not null primary key, NF numeric(4) null, XZQDM varchar(12) null, " +
+                " QYMC nvarchar(100) null, GYZCZ decimal(18,4) null, TBRQ datetime null, LSH varchar(30) null )");
+            Assert.Equal("1", strRet);
+        }
+
+        private static SqlCommand Insert(string strID, string strXZQDM, string strQYMC, object objGYZCZ)
+        {
+            SqlCommand cmd = new SqlCommand("INSERT INTO T_TEST_SQLSERVER (ID, NF, XZQDM, QYMC, GYZCZ, TBRQ) VALUES (@ID, @NF, @XZQDM, @QYMC, @GYZCZ, @TBRQ)");
+            cmd.Parameters.AddWithValue("@ID", strID);
+            cmd.Parameters.AddWithValue("@NF", 2016);
+            cmd.Parameters.AddWithValue("@XZQDM", strXZQDM);
+            cmd.Parameters.AddWithValue("@QYMC", strQYMC);
+            cmd.Parameters.AddWithValue("@GYZCZ", objGYZCZ);
+            cmd.Parameters.AddWithValue("@TBRQ", new DateTime(2016, 12, 31, 8, 30, 0));
+            return cmd;
+        }
+
+        private DataTable Select(string strSql)
+        {
+            DataTable dt = new DataTable();
+            Assert.Equal("1", db.Getdb(strSql, ref dt));
+            return dt;
+        }
+
+        [Fact]
+        public void SelectParamFillsTypedColumns()
+        {
+            Assert.Equal("1", db.InsertParamMulti(new List<SqlCommand> { Insert("A", "110101", "企业一", 1234.5m), Insert("B", "110102", null, DBNull.Value) }));
+
+            SqlCommand cmd = new SqlCommand("SELECT TOP 1 [ID], ISNULL(GYZCZ, 0) AS GYZCZ, CONVERT(DECIMAL(30,4), NF) AS NF, XZQDM + '-' + ISNULL(QYMC, N'无') AS MC, " +
+                " TBRQ, LEN(XZQDM) AS CD FROM T_TEST_SQLSERVER WHERE XZQDM LIKE @XZQDM + '%' AND XZQDM > 110101 ORDER BY ID");
+            cmd.Parameters.AddWithValue("@XZQDM", "1101");
+            DataTable dt = new DataTable();
+            Assert.Equal("1", db.SelectParam(cmd, ref dt));
+
+            Assert.Single(dt.Rows);
+            Assert.Equal(typeof(string), dt.Columns["ID"].DataType);
+            Assert.Equal(typeof(decimal), dt.Columns["GYZCZ"].DataType);
+            Assert.Equal(typeof(decimal), dt.Columns["NF"].DataType);
+            Assert.Equal(typeof(DateTime), dt.Columns["TBRQ"].DataType);
+            Assert.Equal(typeof(int), dt.Columns["CD"].DataType);
+            Assert.Equal("B", dt.Rows[0]["ID"]);
+            Assert.Equal(0m, dt.Rows[0]["GYZCZ"]);
+            Assert.Equal(2016m, dt.Rows[0]["NF"]);
+            Assert.Equal("110102-无", dt.Rows[0]["MC"]);
+            Assert.Equal(new DateTime(2016, 12, 31, 8, 30, 0), dt.Rows[0]["TBRQ"]);
+        }
+
+        [Fact]
+        public void InsertParamMultiCommitsOrRollsBack()
+        {
+            SqlCommand cmdUpdate = new SqlCommand("UPDATE T_TEST_SQLSERVER SET GYZCZ = GYZCZ * 2, QYMC = QYMC + @HZ WHERE ID = @ID");
+            cmdUpdate.Parameters.AddWithValue("@HZ", "（改）");
+            cmdUpdate.Parameters.AddWithValue("@ID", "A");
+            SqlCommand cmdDelete = new SqlCommand("DELETE FROM T_TEST_SQLSERVER WHERE ID = @ID");
+            cmdDelete.Parameters.AddWithValue("@ID", "B");
+            Assert.Equal("1", db.InsertParamMulti(new List<SqlCommand> { Insert("A", "110101", "企业一", 10.25m), Insert("B", "110102", "企业二", 1m), cmdUpdate, cmdDelete }));
+
+            DataTable dt = Select("SELECT ID, GYZCZ, QYMC FROM T_TEST_SQLSERVER");
+            Assert.Single(dt.Rows);
+            Assert.Equal(20.5m, dt.Rows[0]["GYZCZ"]);
+            Assert.Equal("企业一（改）", dt.Rows[0]["QYMC"]);
+
+            // the second insert repeats the key: nothing of the list stays
+            string strRet = db.InsertParamMulti(new List<SqlCommand> { Insert("C", "110103", "企业三", 1m), Insert("A", "110101", "重复", 1m) });
+            Assert.NotEqual("1", strRet);
+            Assert.Contains("duplicate key", strRet);
+            Assert.Single(Select("SELECT ID FROM T_TEST_SQLSERVER").Rows);
+        }
+
+        [Fact]
+        public void FailingStatementRaisesSqlException()
+        {
+            DataTable dt = new DataTable();
+            Assert.Contains("nosuchcolumn", db.Getdb("SELECT NOSUCHCOLUMN FROM T_TEST_SQLSERVER", ref dt));
+
+            using (SqlConnection conn = db.connect())
+            {
+                SqlException ex = Assert.Throws<SqlException>(() => new SqlCommand("SELECT 1 FROM T_NO_SUCH_TABLE", conn).ExecuteScalar());
+                Assert.Equal(208, ex.Number);
+                // the connection stays usable after the error
+                Assert.Equal(0, (int)new SqlCommand("SELECT COUNT(*) FROM T_TEST_SQLSERVER", conn).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void DeclaredVariableNumbersRows()
+        {
+            // the serial-number pattern of the check results (DECLARE @LSH ... SET @LSH = (SELECT MAX(...)+1) INSERT ...)
+            string strSql = " DECLARE @LSH VARCHAR(30) " +
+                " SET @LSH = ( SELECT ((CASE WHEN MAX(CAST((CASE WHEN LSH IS NULL THEN '0' ELSE LSH END) AS int)) IS NULL THEN 0 " +
+                "   ELSE MAX(CAST((CASE WHEN LSH IS NULL THEN '0' ELSE LSH END) AS int)) END ) +1 ) AS LSH FROM T_TEST_SQLSERVER ) " +
+                " INSERT INTO T_TEST_SQLSERVER (ID, LSH, TBRQ) VALUES (NEWID(), @LSH, GETDATE())";
+            Assert.Equal("1", db.dbQuery(strSql));
+            Assert.Equal("1", db.dbQuery(strSql));
+            DataTable dt = Select("SELECT LSH, LEN(ID) AS IDLEN FROM T_TEST_SQLSERVER ORDER BY LSH");
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal("1", dt.Rows[0]["LSH"]);
+            Assert.Equal("2", dt.Rows[1]["LSH"]);
+            Assert.Equal(36, dt.Rows[1]["IDLEN"]);
+        }
+
+        [Fact]
+        public void NamedInstanceIsFoundThroughBrowser()
+        {
+            using (SqlConnection conn = new SqlConnection(@"Data Source=localhost\SQLEXPRESS;Initial Catalog=ESDB;User ID=sa;Password=esdb"))
+            {
+                conn.Open();
+                Assert.Equal("ESDB", conn.Database);
+            }
+        }
+    }
+}
