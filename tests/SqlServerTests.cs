@@ -5,6 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Logic;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using Xunit;
 
@@ -119,6 +121,26 @@ namespace Tests
             Assert.Equal("1", dt.Rows[0]["LSH"]);
             Assert.Equal("2", dt.Rows[1]["LSH"]);
             Assert.Equal(36, dt.Rows[1]["IDLEN"]);
+        }
+
+        [Fact]
+        public void RegionCodeFollowsItsChangeAcrossYears()
+        {
+            // F_XZQBHGJ (ESDB.sql): 章丘市 370181 became 章丘区 370114 in 2016; an unchanged code maps to itself
+            BizQuShiBianHua biz = new BizQuShiBianHua();
+            DataTable dt = new DataTable();
+            Assert.Equal("1", biz.getBJXzqDt(2016m, "370114", 2015m, ref dt));
+            Assert.Single(dt.Rows);
+            Assert.Equal("370181", dt.Rows[0]["xzqdm"]);
+            Assert.Equal("章丘市", dt.Rows[0]["xzdq"]);
+
+            dt = new DataTable();
+            Assert.Equal("1", biz.getBJXzqDt(2015m, "370181", 2016m, ref dt));
+            Assert.Equal("370114", Assert.Single(dt.Rows.Cast<DataRow>())["xzqdm"]);
+
+            dt = new DataTable();
+            Assert.Equal("1", biz.getBJXzqDt(2016m, "370102", 2015m, ref dt));
+            Assert.Equal("370102", Assert.Single(dt.Rows.Cast<DataRow>())["xzqdm"]);
         }
 
         [Fact]

@@ -54,6 +54,7 @@ namespace com.mitezo.xt.EnvironmentStatistics
             }
             this.Text = "环境统计业务系统";
             this.IsMdiContainer = true;
+            this.Size = new System.Drawing.Size(1200, 800);
             this.WindowState = FormWindowState.Maximized;
             this.MainMenuStrip = menuMain;
             this.Controls.Add(menuMain);

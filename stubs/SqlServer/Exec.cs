@@ -233,7 +233,7 @@ sealed partial class Session
             {
                 string msg = ex is PostgresException pe ? pe.MessageText : ex.Message;
                 int number = ex is StmtError se ? se.Number : ex is PostgresException pe2 ? ErrorNumber(pe2.SqlState) : 50000;
-                Console.Error.WriteLine($"[{db}] error {number}: {msg}\n  T-SQL: {string.Concat(st.Select(x => x.T))}");
+                Console.Error.WriteLine($"[{db}] error {number}{(ex is PostgresException px ? " (" + px.SqlState + ")" : "")}: {msg}\n  T-SQL: {string.Concat(st.Select(x => x.T))}");
                 onError?.Invoke(msg);
                 o.Error(number, msg);
                 o.Done(doneTok, 2 | 1, 0, 0);
@@ -297,7 +297,7 @@ sealed partial class Session
         return v is DBNull ? null : v;
     }
 
-    NpgsqlCommand Command(List<Tok> toks, Dictionary<string, object> vars, HashSet<int> numCase = null, Dictionary<int, char> isNullArg = null)
+    NpgsqlCommand Command(List<Tok> toks, Dictionary<string, object> vars, HashSet<int> numCase = null, Dictionary<int, char> isNullArg = null, bool textParams = false)
     {
         var order = new List<string>();
         var tr = new Translator(toks, n =>
@@ -313,7 +313,11 @@ sealed partial class Session
         foreach (var n in order)
         {
             if (!vars.TryGetValue(n, out var v)) throw new StmtError(137, $"Must declare the scalar variable \"{n}\".");
-            cmd.Parameters.Add(Param(v));
+            var prm = Param(v);
+            // strings go untyped, so that PostgreSQL reads them as the column they meet (as SQL Server converts);
+            // where nothing gives a type (@p IS NULL) they go as text
+            if (textParams && prm.NpgsqlDbType == NpgsqlDbType.Unknown) prm.NpgsqlDbType = NpgsqlDbType.Text;
+            cmd.Parameters.Add(prm);
         }
         return cmd;
     }
@@ -347,9 +351,10 @@ sealed partial class Session
         long affected = -1;
         var numCase = new HashSet<int>();
         var isNullArg = new Dictionary<int, char>();
+        bool textParams = false;
         for (int attempt = 0; ; attempt++)
         {
-            using var cmd = Command(st, vars, numCase, isNullArg);
+            using var cmd = Command(st, vars, numCase, isNullArg, textParams);
             if (inTran) Pg("SAVEPOINT tds_stmt");
             try
             {
@@ -369,6 +374,7 @@ sealed partial class Session
                 if (inTran) Pg("ROLLBACK TO SAVEPOINT tds_stmt");
                 results.Clear();
                 if (attempt < 60 && pe.SqlState == "42804" && Mend(cmd.CommandText, pe, numCase, isNullArg)) continue;
+                if (pe.SqlState is "42P18" or "42P08" && !textParams) { textParams = true; continue; }
                 throw;
             }
         }

@@ -13,7 +13,11 @@ PGPASS="${SQLSTANDIN_PGPASSWORD:-esdb}"
 
 stop() {
   if [ -f "$PIDFILE" ] && kill -0 "$(cat "$PIDFILE")" 2>/dev/null; then
-    kill "$(cat "$PIDFILE")"; sleep 1
+    local pid; pid="$(cat "$PIDFILE")"
+    kill "$pid"
+    for i in $(seq 1 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.1; done
+    kill -0 "$pid" 2>/dev/null && kill -9 "$pid"
+    while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done
   fi
   rm -f "$PIDFILE"
 }
@@ -39,7 +43,7 @@ mkdir -p "$HERE/bin"
 nohup dotnet "$DLL" "${ARGS[@]}" >"$LOG" 2>&1 &
 echo $! >"$PIDFILE"
 for i in $(seq 1 120); do
-  if (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then echo "SQL Server stand-in up on 127.0.0.1:1433 (log: $LOG)"; exit 0; fi
+  if grep -q "listening on" "$LOG" 2>/dev/null && (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null; then echo "SQL Server stand-in up on 127.0.0.1:1433 (log: $LOG)"; exit 0; fi
   if ! kill -0 "$(cat "$PIDFILE")" 2>/dev/null; then echo "SQL Server stand-in failed to start:"; cat "$LOG"; exit 1; fi
   sleep 1
 done

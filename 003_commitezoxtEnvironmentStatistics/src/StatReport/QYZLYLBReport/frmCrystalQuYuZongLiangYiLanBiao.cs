@@ -38,11 +38,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
             try
             {
                 string path = System.Windows.Forms.Application.StartupPath;
-                if (path.EndsWith("Debug"))
-                {
-                    string[] arrPath = System.Windows.Forms.Application.StartupPath.Split('\\');
-                    path = path.Substring(0, path.Length - arrPath[arrPath.Length - 1].Length - arrPath[arrPath.Length - 2].Length - 2);
-                }
                 this.reportDocument.Load(path + @"\StatReport\QYZLYLBReport\" + strPptName);
                 this.reportDocument.SetDataSource(dt);
                 if (strPptName.Equals("QYZLYLBReport.rpt"))

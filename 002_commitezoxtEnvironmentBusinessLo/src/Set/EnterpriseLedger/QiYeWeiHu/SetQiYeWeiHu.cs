@@ -270,6 +270,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.EnterpriseLedger.QiYeWeiHu
             cmm.Parameters.AddWithValue("@CYM", CommonComponent.getlxzh(collectionBiz.strCYM));
             cmm.Parameters.AddWithValue("@QYFRDM", CommonComponent.getlxzh(collectionBiz.strQYFRDM));
             cmm.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh(collectionBiz.strTYSHXYDM));
+            cmm.Parameters.AddWithValue("@XZQDM", CommonComponent.getlxzh(collectionBiz.strXZQDM));
             cmm.Parameters.AddWithValue("@ZXJD_DU", CommonComponent.getlxzh(collectionBiz.strZXJD_DU));
             cmm.Parameters.AddWithValue("@ZXJD_FEN", CommonComponent.getlxzh(collectionBiz.strZXJD_FEN));
             cmm.Parameters.AddWithValue("@ZXJD_MIAO", CommonComponent.getlxzh(collectionBiz.strZXJD_MIAO));
