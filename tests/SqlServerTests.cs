@@ -6,7 +6,10 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Fullness;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Logic;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using Xunit;
 
@@ -141,6 +144,20 @@ namespace Tests
             dt = new DataTable();
             Assert.Equal("1", biz.getBJXzqDt(2016m, "370102", 2015m, ref dt));
             Assert.Equal("370102", Assert.Single(dt.Rows.Cast<DataRow>())["xzqdm"]);
+        }
+
+        [Fact]
+        public void UnionListsAndLikeOnYearRun()
+        {
+            // UNION ALL whose first branches hold only NULL in a column, UNION ordered by A.XZQDM, and LIKE on the year (a number)
+            DataTable dt = new DataTable();
+            Assert.Equal("1", new BizCodeFullness().getTALL("2016", "", ref dt));
+            Assert.True(dt.Columns.Contains("WXFW_JCSJ"));
+            dt = new DataTable();
+            Assert.Equal("1", new BizDatacollectionCenterSewage().getWSCLCJBQK("2016", "", "", "", "", ref dt, ""));
+            Assert.True(dt.Columns.Contains("NF_CX"));
+            dt = new DataTable();
+            Assert.Equal("1", new BizDataManage_BatchDataChange().getGYYQYXX("T_BAS_GYQY", "2016", "", "", "", "", ref dt));
         }
 
         [Fact]

@@ -16,6 +16,7 @@ using com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Industry
 using com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger;
 using com.mitezo.xt.EnvironmentStatistics.StatReport;
 using com.mitezo.xt.EnvironmentStatistics.StatReport.Mid;
+using com.mitezo.xt.EnvironmentStatistics.Summary;
 using com.mitezo.xt.EnvironmentStatistics.SystemSet;
 
 namespace com.mitezo.xt.EnvironmentStatistics
@@ -95,8 +96,9 @@ namespace com.mitezo.xt.EnvironmentStatistics
             addForm(mnu, "历年数据审核", () => new frmLJSJSH());
             addForm(mnu, "其他审核", () => new frmOtherCheck());
 
-            // 数据汇总（src\Summary 暂不在编译中）
+            // 数据汇总（综表汇总、专项汇总（旧版）暂不在编译中）
             mnu = addGroup("数据汇总");
+            addForm(mnu, "专项汇总2016", () => new frmSpecialSummary2016());
 
             mnu = addGroup("报表输出");
             addForm(mnu, "基表输出", () => new frmStatReportBasic());

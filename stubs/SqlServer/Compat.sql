@@ -89,3 +89,8 @@ CREATE FUNCTION tds_num(text) RETURNS numeric LANGUAGE sql IMMUTABLE AS $$ SELEC
 -- unary + on a string does nothing
 CREATE FUNCTION tds_pos(text) RETURNS text LANGUAGE sql IMMUTABLE STRICT AS $$ SELECT $1 $$;
 CREATE OPERATOR + (RIGHTARG = text, FUNCTION = tds_pos);
+-- LIKE on a number compares its digits (SQL Server converts it to a string)
+CREATE FUNCTION tds_numlike(numeric, text) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS $$ SELECT $1::text LIKE $2 $$;
+CREATE FUNCTION tds_numnotlike(numeric, text) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS $$ SELECT $1::text NOT LIKE $2 $$;
+CREATE OPERATOR ~~ (LEFTARG = numeric, RIGHTARG = text, FUNCTION = tds_numlike);
+CREATE OPERATOR !~~ (LEFTARG = numeric, RIGHTARG = text, FUNCTION = tds_numnotlike);

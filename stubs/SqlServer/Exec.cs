@@ -297,7 +297,7 @@ sealed partial class Session
         return v is DBNull ? null : v;
     }
 
-    NpgsqlCommand Command(List<Tok> toks, Dictionary<string, object> vars, HashSet<int> numCase = null, Dictionary<int, char> isNullArg = null, bool textParams = false)
+    NpgsqlCommand Command(List<Tok> toks, Dictionary<string, object> vars, HashSet<int> numCase = null, Dictionary<int, char> isNullArg = null, bool textParams = false, Dictionary<int, string> nullType = null)
     {
         var order = new List<string>();
         var tr = new Translator(toks, n =>
@@ -308,6 +308,7 @@ sealed partial class Session
         });
         if (numCase != null) tr.NumCase = numCase;
         if (isNullArg != null) tr.IsNullArg = isNullArg;
+        if (nullType != null) tr.NullType = nullType;
         string sql = tr.Translate();
         var cmd = new NpgsqlCommand(sql, pg);
         foreach (var n in order)
@@ -351,10 +352,11 @@ sealed partial class Session
         long affected = -1;
         var numCase = new HashSet<int>();
         var isNullArg = new Dictionary<int, char>();
+        var nullType = new Dictionary<int, string>();
         bool textParams = false;
         for (int attempt = 0; ; attempt++)
         {
-            using var cmd = Command(st, vars, numCase, isNullArg, textParams);
+            using var cmd = Command(st, vars, numCase, isNullArg, textParams, nullType);
             if (inTran) Pg("SAVEPOINT tds_stmt");
             try
             {
@@ -373,7 +375,7 @@ sealed partial class Session
             {
                 if (inTran) Pg("ROLLBACK TO SAVEPOINT tds_stmt");
                 results.Clear();
-                if (attempt < 60 && pe.SqlState == "42804" && Mend(cmd.CommandText, pe, numCase, isNullArg)) continue;
+                if (attempt < 60 && pe.SqlState == "42804" && Mend(cmd.CommandText, pe, numCase, isNullArg, nullType)) continue;
                 if (pe.SqlState is "42P18" or "42P08" && !textParams) { textParams = true; continue; }
                 throw;
             }
@@ -432,9 +434,16 @@ sealed partial class Session
     static readonly System.Text.RegularExpressions.Regex Marker = new(@"/\*([cenm])(\d+)\*/");
 
     /// <summary>After "CASE/COALESCE types X and Y cannot be matched": converts the branches of the CASE (to a number)
-    /// or the second argument of the ISNULL (to the first one's kind) that the error position falls in.</summary>
-    static bool Mend(string sql, PostgresException pe, HashSet<int> numCase, Dictionary<int, char> isNullArg)
+    /// or the second argument of the ISNULL (to the first one's kind) that the error position falls in.
+    /// After "UNION types text and X": the bare NULLs of that UNION column (text when only NULLs meet) become X.</summary>
+    static bool Mend(string sql, PostgresException pe, HashSet<int> numCase, Dictionary<int, char> isNullArg, Dictionary<int, string> nullType)
     {
+        var u = System.Text.RegularExpressions.Regex.Match(pe.MessageText, "^UNION types (.+) and (.+) cannot be matched$");
+        if (u.Success && pe.Position > 0 && (u.Groups[1].Value == "text") != (u.Groups[2].Value == "text"))
+        {
+            var item = System.Text.RegularExpressions.Regex.Matches(sql[..Math.Min(sql.Length, pe.Position - 1)], @"/\*i(\d+)\*/").LastOrDefault();
+            return item != null && nullType.TryAdd(int.Parse(item.Groups[1].Value), u.Groups[1].Value == "text" ? u.Groups[2].Value : u.Groups[1].Value);
+        }
         bool isCase = pe.MessageText.StartsWith("CASE types"), isCoalesce = pe.MessageText.StartsWith("COALESCE types");
         if (!isCase && !isCoalesce || pe.Position <= 0) return false;
         int pos = pe.Position - 1;

@@ -31,6 +31,11 @@ sealed class Translator
     public Dictionary<int, char> IsNullArg = new();
     readonly Dictionary<int, int> opens = new(), closes = new();
     readonly Dictionary<int, string> tail = new();
+    // UNION at statement level: select items numbered (bare NULLs typed by number after "UNION types text and X
+    // cannot be matched", see Session.Mend), and ORDER BY names taken unqualified, as the UNION's columns
+    public Dictionary<int, string> NullType = new();
+    readonly Dictionary<int, int> unionItem = new();
+    int unionOrderBy = int.MaxValue;
 
     public Translator(List<Tok> toks, Func<string, int> param)
     {
@@ -44,6 +49,24 @@ sealed class Translator
             if (t[i].IsOp("(")) st.Push(i);
             else if (t[i].IsOp(")") && st.Count > 0) { int o = st.Pop(); match[o] = i; match[i] = o; }
         }
+        bool union = false, inList = false;
+        int item = 0;
+        for (int i = 0; i < t.Count; i++)
+        {
+            if (t[i].IsOp("(") && match[i] > 0) { i = match[i]; continue; }
+            if (t[i].K == TK.Space) continue;
+            if (t[i].Is("union")) union = true;
+            else if (t[i].Is("order") && union) unionOrderBy = i;
+            else if (t[i].Is("from") || t[i].Is("into")) inList = false;
+            else if (t[i].Is("select") || (inList && t[i].IsOp(",")))
+            {
+                if (t[i].Is("select")) { inList = true; item = 0; }
+                int f = Next(i);
+                if (f < t.Count && (t[f].Is("distinct") || t[f].Is("all"))) f = Next(f);
+                if (f < t.Count) unionItem[f] = item++;
+            }
+        }
+        if (!union) unionItem.Clear();
     }
 
     // ---------- tokenizer ----------
@@ -259,6 +282,18 @@ sealed class Translator
             var k = t[i];
             if (xmlFrom >= 0 && i == xmlFrom) break;
             if (closes.TryGetValue(i, out int nc)) sb.Append(')', nc);
+            if (unionItem.TryGetValue(i, out int ui))
+            {
+                sb.Append("/*i").Append(ui).Append("*/");
+                int nn = Next(i);
+                if (k.Is("null") && NullType.TryGetValue(ui, out var nt) && (nn >= b || t[nn].K == TK.Ident || t[nn].K == TK.QIdent || t[nn].IsOp(",")))
+                {
+                    sb.Append("CAST(NULL AS ").Append(nt).Append(')');
+                    continue;
+                }
+            }
+            // ORDER BY of a UNION: A.XZQDM is the UNION's column XZQDM
+            if (i > unionOrderBy && k.K == TK.Ident && i + 2 < b && t[i + 1].IsOp(".") && (t[i + 2].K == TK.Ident || t[i + 2].K == TK.QIdent)) { i++; continue; }
             if (k.Is("case") && CaseEnd(i) is int ce && ce > 0)
             {
                 sb.Append("/*c").Append(i).Append("*/");

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
+using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
 {
@@ -49,6 +51,55 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             catch (Exception)
             {
                 MessageBox.Show("初始化失败");
+            }
+        }
+
+        /// <summary>
+        /// 保存：校验后新增或修改垃圾处理厂记录（同一年份组织机构代码/统一社会信用代码不能重复）
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!isValidator("0") || !isBCOK()) return;
+                DataTable dt = new DataTable();
+                string strSFCF = string.Empty;
+                if (checkCZ(ref dt, ref strSFCF) != "1")
+                {
+                    lblMessage.Text = "记录保存失败";
+                    lblMessage.ForeColor = Color.Red;
+                    return;
+                }
+                bool blnUpdate = strID != string.Empty && allLRZT != "未录入";
+                if ((blnUpdate && strSFCF == "0") || (!blnUpdate && dt.Rows.Count > 0))
+                {
+                    MessageBox.Show(nudNF.Text + "年该组织机构代码或统一社会信用代码的记录已经存在，不能重复输入，不能进行保存！", "提示");
+                    return;
+                }
+                if (!blnUpdate)
+                {
+                    strID = CommonComponent.getID();
+                }
+                BizDatacollectionCenterWaste collectionWasteBiz = setHM_To_DB();
+                string strResult = blnUpdate ? updateCZ(collectionWasteBiz) : insertCZ(collectionWasteBiz);
+                if (strResult == "1")
+                {
+                    allLRZT = "已录入";
+                    lblMessage.Text = "记录保存成功";
+                    lblMessage.ForeColor = Color.Black;
+                    selectCZ();
+                }
+                else
+                {
+                    if (!blnUpdate) strID = string.Empty;
+                    lblMessage.Text = "记录保存失败";
+                    lblMessage.ForeColor = Color.Red;
+                }
+            }
+            catch (Exception)
+            {
+                lblMessage.Text = "记录保存失败";
+                lblMessage.ForeColor = Color.Red;
             }
         }
 

@@ -748,6 +748,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.tabControl.TabPages.Add(this.tabPage1);
             this.tabControl.TabPages.Add(this.tabPage2);
             this.tabControl.TabPages.Add(this.tabPage3);
+            this.btnSave.Text = "保存";
+            this.btnSC.Text = "删除";
+            this.btnSYT.Text = "上一条";
+            this.btnXYT.Text = "下一条";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             System.Windows.Forms.FlowLayoutPanel flpMain = new System.Windows.Forms.FlowLayoutPanel();
             flpMain.Dock = System.Windows.Forms.DockStyle.Fill;
             flpMain.AutoScroll = true;

@@ -204,6 +204,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.tabControl.TabPages.Add(this.tabPage1);
             this.tabControl.TabPages.Add(this.tabPage2);
             this.tabControl.TabPages.Add(this.tabPage3);
+            this.btnCX.Text = "查询";
+            this.btnClearNotIn.Text = "清空未录入";
+            this.btnClose.Text = "关闭";
+            this.btnDZWJDR.Text = "电子文件导入";
+            this.btnLYDM.Text = "......";
+            this.btnSC.Text = "删除";
+            this.btnSNSTDM.Text = "......";
+            this.btnSYT.Text = "上一条";
+            this.btnSave.Text = "保存";
+            this.btnXYT.Text = "下一条";
+            this.btnZJ.Text = "增加";
             System.Windows.Forms.FlowLayoutPanel flpMain = new System.Windows.Forms.FlowLayoutPanel();
             flpMain.Dock = System.Windows.Forms.DockStyle.Fill;
             flpMain.AutoScroll = true;
