@@ -2,6 +2,7 @@
 // project's own DBAccess. They need the stand-in started (stubs/SqlServer/start.sh) and the
 // connection string com.mitezo.xt.EnvironmentStatistics.Properties.Settings.sConn in the tests' config.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
@@ -10,6 +11,7 @@ using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Fullness;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.Logic;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.EnterpriseLedger.QiYeDaoRu;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using Xunit;
 
@@ -158,6 +160,29 @@ namespace Tests
             Assert.True(dt.Columns.Contains("NF_CX"));
             dt = new DataTable();
             Assert.Equal("1", new BizDataManage_BatchDataChange().getGYYQYXX("T_BAS_GYQY", "2016", "", "", "", "", ref dt));
+        }
+
+        [Fact]
+        public void LedgerImportCopiesEnterpriseWithSelectNameEqualsValue()
+        {
+            // 企业台账导入: INSERT INTO T_BAS_GYQY_TEMP (...) SELECT ID = @ID, NF = @NF, ... FROM T_BAS_GYQY WHERE ID=@OLDID
+            SqlCommand cmd = new SqlCommand("INSERT INTO T_BAS_GYQY (ID, NF, XZQDM, QYFRDM, TBDWXXMC, LRZT, SFQY) VALUES (@ID, 2015, '370102', @QYFRDM, N'台账测试企业', '1', '1')");
+            cmd.Parameters.AddWithValue("@ID", "TEST-QYDR-1");
+            cmd.Parameters.AddWithValue("@QYFRDM", "TESTQYDR1");
+            try
+            {
+                Assert.Equal("1", db.InsertParam(cmd));
+                Assert.Equal("1", new BizQiYeDaoRu().setInsertCZ(new ArrayList { "TEST-QYDR-1" }, new ArrayList { "T_BAS_GYQY" }, "2016", null, null, new ArrayList { "370102" }, null));
+                DataRow dr = Assert.Single(Select("SELECT ID, NF, XZQDM, LRZT, TBDWXXMC FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'TESTQYDR1'").Rows.Cast<DataRow>());
+                Assert.NotEqual("TEST-QYDR-1", dr["ID"]);
+                Assert.Equal(2016m, dr["NF"]);
+                Assert.Equal("0", dr["LRZT"]);
+                Assert.Equal("台账测试企业", dr["TBDWXXMC"]);
+            }
+            finally
+            {
+                db.dbQuery("DELETE FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'TESTQYDR1' DELETE FROM T_BAS_GYQY WHERE ID = 'TEST-QYDR-1'");
+            }
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -7,13 +9,363 @@ using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Shared;
 using com.mitezo.xt.EnvironmentStatistics.StatReport;
+using com.mitezo.xt.EnvironmentStatistics.StatReport.Mid;
 using com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport;
 using Xunit;
 
 namespace Tests
 {
-    public class StatReportTests
+    public partial class StatReportTests
     {
+        private const string strConn = "Data Source=127.0.0.1;Initial Catalog=ESDB;User ID=sa;Password=esdb";
+
+        private static void Exec(string strSql, params object[] args)
+        {
+            using (SqlConnection conn = new SqlConnection(strConn))
+            using (SqlCommand cmd = new SqlCommand(strSql, conn))
+            {
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static TreeNode FindNode(TreeNodeCollection nodes, string strTag)
+        {
+            foreach (TreeNode tn in nodes)
+            {
+                if (tn.Tag != null && tn.Tag.ToString() == strTag)
+                    return tn;
+                TreeNode found = FindNode(tn.Nodes, strTag);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Calls a form's preview handler as its button would and returns what the report windows it
+        /// opened show in the Crystal stand-in's viewer: the report name, "name = value" lines and
+        /// each table's rows. A modal chooser (page or part of a report) is answered with its 确定
+        /// (btnOK) as it stands; modal report windows are read and closed while they are up.
+        /// </summary>
+        private static string Preview(FormHarness h, Form frm, string strHandler)
+        {
+            return Preview(h, () => h.Call(frm, strHandler, null, EventArgs.Empty));
+        }
+
+        /// <summary>The same, for a user's action (e.g. ticking a box that opens a chooser).</summary>
+        private static string Preview(FormHarness h, Action act)
+        {
+            List<string> lst = new List<string>();
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+            System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer { Interval = 300 };
+            tmr.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !before.Contains(f)).ToArray())
+                {
+                    if (f.GetType().Name.Contains("MessageBox")) continue;
+                    before.Add(f);
+                    MethodInfo mi = null;
+                    for (Type t = f.GetType(); mi == null && t != null; t = t.BaseType)
+                        mi = t.GetMethod("btnOK_Click", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                    if (mi != null)
+                    {
+                        mi.Invoke(f, new object[] { null, EventArgs.Empty });
+                        for (int i = 0; i < 30; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+                        foreach (Form fp in Application.OpenForms.Cast<Form>().Where(x => !before.Contains(x)).ToArray())
+                        {
+                            Collect(fp, lst);
+                            fp.Close();
+                        }
+                    }
+                    Collect(f, lst);
+                    f.Close();
+                }
+            };
+            tmr.Start();
+            act();
+            h.Pump(300);
+            tmr.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !before.Contains(f)).ToArray())
+            {
+                Collect(f, lst);
+                f.Close();
+            }
+            return string.Join("\n", lst);
+        }
+
+        private static void Collect(Control ctl, List<string> lst)
+        {
+            if (ctl.GetType().Name == "CrystalReportViewer")
+            {
+                lst.Add("[" + ctl.FindForm().Name + "]");
+                foreach (ListBox lb in ctl.Controls.OfType<ListBox>())
+                    foreach (object o in lb.Items) lst.Add(o.ToString());
+                foreach (TabControl tc in ctl.Controls.OfType<TabControl>())
+                    foreach (TabPage tp in tc.TabPages)
+                    {
+                        DataTable dt = (DataTable)tp.Controls.OfType<DataGridView>().First().DataSource;
+                        lst.Add("table " + dt.TableName + " rows " + dt.Rows.Count);
+                        foreach (DataRow dr in dt.Rows)
+                            lst.Add(string.Join("|", dr.ItemArray.Select(Convert.ToString)));
+                    }
+            }
+            foreach (Control c in ctl.Controls) Collect(c, lst);
+        }
+
+
+        /// <summary>
+        /// M18: 基表输出135: a 2016 enterprise found under its city is previewed; the viewer shows the
+        /// enterprise's base record (the figures given to the report).
+        /// </summary>
+        [Fact]
+        public void BasicTablePreviewShowsTheEnterpriseRecord()
+        {
+            string strID = Guid.NewGuid().ToString();
+            Exec("INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, TBDWXXMC, QYFRDM, SFQY, GYZCZ) VALUES (@p0, 2016, '370102', N'基表测试企业', 'JB0001', '1', 1234.5)", strID);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmStatReportBasic135 frm = h.Open<frmStatReportBasic135>("报表输出", "基表输出135");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370100");
+                    FormHarness.Field<TextBox>(frm, "txtTBDWXXMC").Text = "基表测试";
+                    h.Call(frm, "btnSel_Click", null, EventArgs.Empty);
+                    Assert.Equal(1, FormHarness.Field<DataGridView>(frm, "dgvData").Rows.Count);
+                    string strShown = Preview(h, frm, "btnYL_Click");
+                    Assert.Contains("CrystalBasicGYQY135.rpt", strShown);
+                    Assert.Contains("基表测试企业", strShown);
+                    Assert.Contains("1234.5", strShown);
+                    Assert.Empty(h.Errors);
+                    Assert.Empty(h.Messages);
+                }
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Bas_GYQY WHERE ID = @p0", strID);
+            }
+        }
+
+        /// <summary>
+        /// M18: 基表输出 lists the years before 十三五 and selects the first one while its list is bound;
+        /// that year has region codes, so the form opens without "no region codes for the year".
+        /// </summary>
+        [Fact]
+        public void BasicTableFormFindsRegionCodesForItsFirstYear()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                frmStatReportBasic frm = h.Open<frmStatReportBasic>("报表输出", "基表输出");
+                Assert.DoesNotContain("系统中不存在当前年份的行政区代码", h.Messages);
+                Assert.True(FormHarness.Field<Button>(frm, "btnSel").Enabled);
+                Assert.NotEmpty(FormHarness.Field<TreeView>(frm, "trvXZQDM").Nodes);
+            }
+        }
+
+        /// <summary>
+        /// M19: the summary table preview shows the summary rows it is given for the chosen table
+        /// (QYLX "1": T_Mid_GYQY), read from ESDB.
+        /// </summary>
+        [Fact]
+        public void SummaryTablePreviewShowsTheSummaryRows()
+        {
+            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, FS_PFL) VALUES (NEWID(), 2016, '370100', N'综表测试', '1', '01', 55.5)");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    h.Open<frmCrystalMidPreview>("报表输出", "综表输出");
+                    DataSet ds = new DataSet();
+                    using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM T_Mid_GYQY WHERE XZDQMC = N'综表测试'", strConn))
+                        da.Fill(ds, "T_Mid_GYQY");
+                    frmCrystalMidPreview frm = new frmCrystalMidPreview { QYLX = "1", DS = ds, NF = "2016", XZQDM = "370100" };
+                    frm.Show();
+                    h.Pump(300);
+                    List<string> lst = new List<string>();
+                    Collect(frm, lst);
+                    frm.Close();
+                    string strShown = string.Join("\n", lst);
+                    Assert.Contains("CrystalMidGYQY.rpt", strShown);
+                    Assert.Contains("55.5", strShown);
+                }
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'综表测试'");
+            }
+        }
+
+        /// <summary>
+        /// M20: 区域总量一览表135 previews the region's totals (V_0th_FX_ZLFX over T_Mid_GYQY) for the
+        /// chosen year, region and summary kind, with the year and region as parameters.
+        /// </summary>
+        [Fact]
+        public void RegionTotalsTableShowsTheRegionsSummary()
+        {
+            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, FS_PFL) VALUES (NEWID(), 2016, '370100', N'总量测试', '1', '01', 321.5)");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    Form frm = h.Open<Form>("报表输出", "区域总量一览表135");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370100");
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("GDQWRWPFZLQK135.rpt", strShown);
+                    Assert.Contains("NF = 2016年", strShown);
+                    Assert.Contains("总量测试", strShown);
+                    Assert.Contains("321.5", strShown);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'总量测试'");
+            }
+        }
+
+        /// <summary>
+        /// M21: 工业三废处理率 (by economic type) shows the region's summary rows in both of its
+        /// report windows.
+        /// </summary>
+        [Fact]
+        public void TreatmentRateTablesShowTheSummaryRows()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", "工业三废处理率");
+                string strXzq = FormHarness.Field<ComboBox>(frm, "cmbXzq").Text.Split('|')[0].Trim();
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC, GYZCZ) VALUES (NEWID(), 2016, @p0, '2', '01', N'处理率测试', 777.5)", strXzq);
+                try
+                {
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("ReportZD1.rpt", strShown);
+                    Assert.Contains("ReportZD2.rpt", strShown);
+                    Assert.Contains("处理率测试|", strShown);
+                    Assert.Contains("777.5", strShown);
+                }
+                finally
+                {
+                    Exec("DELETE FROM T_Mid_ZD WHERE JHFSMC = N'处理率测试'");
+                }
+            }
+        }
+
+        /// <summary>
+        /// M21: 处理率表 hands its rows to the treatment-rate report window under the report names
+        /// that window knows (ReportZD1/2), so they reach the viewer.
+        /// </summary>
+        [Fact]
+        public void RateTableReachesTheTreatmentRateReports()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", "处理率表");
+                string strXzq = FormHarness.Field<ComboBox>(frm, "cmbXzq").Text.Split('|')[0].Trim();
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC, GYZCZ) VALUES (NEWID(), 2016, @p0, '2', '01', N'处理率表测试', 88.5)", strXzq);
+                try
+                {
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("ReportZD2.rpt", strShown);
+                    Assert.Contains("处理率表测试|", strShown);
+                }
+                finally
+                {
+                    Exec("DELETE FROM T_Mid_ZD WHERE JHFSMC = N'处理率表测试'");
+                }
+            }
+        }
+
+        /// <summary>
+        /// M22: 其他综表 (by registration type) previews the region's summary rows with the year,
+        /// region and the table's filing parameters.
+        /// </summary>
+        [Fact]
+        public void OtherSummaryTableShowsTheSummaryRows()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", "其他综表");
+                string strXzq = FormHarness.Field<ComboBox>(frm, "cmbXzq").Text.Split('|')[0].Trim();
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC, GYZCZ) VALUES (NEWID(), 2016, @p0, '2', '01', N'其他综表测试', 66.5)", strXzq);
+                try
+                {
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("ReportQitaZD1.rpt", strShown);
+                    Assert.Contains("NF = 2016年", strShown);
+                    Assert.Contains("其他综表测试|", strShown);
+                    Assert.Contains("66.5", strShown);
+                    Assert.Empty(h.Errors);
+                }
+                finally
+                {
+                    Exec("DELETE FROM T_Mid_ZD WHERE JHFSMC = N'其他综表测试'");
+                }
+            }
+        }
+
+        /// <summary>
+        /// M22: 统计数据分析表135 sets this year's, last year's and the change (in percent) of each
+        /// industry total as report parameters: 100 last year and 150 this year give +50.
+        /// </summary>
+        [Fact]
+        public void AnalysisTableGivesThisYearLastYearAndTheChange()
+        {
+            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2015, '370100', N'分析测试', '1', '1', 100)");
+            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2016, '370100', N'分析测试', '1', '1', 150)");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    Form frm = h.Open<Form>("报表输出", "统计数据分析表135");
+                    ComboBox cmb = FormHarness.Field<ComboBox>(frm, "cmbXzq");
+                    cmb.SelectedIndex = cmb.FindString("370100");
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("ReportDataAnalysis135_1.rpt", strShown);
+                    Assert.Contains("\nGYZCZ = 150", strShown);
+                    Assert.Contains("\nSN_GYZCZ = 100", strShown);
+                    Assert.Contains("\nGYZCZ_b1 = 50", strShown);
+                }
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'分析测试'");
+            }
+        }
+
+        /// <summary>
+        /// M20: 综表一览表: choosing 工业企业 asks for the pages (all, as the chooser stands); the preview
+        /// then shows the region's industry totals for the chosen summing way on every page.
+        /// </summary>
+        [Fact]
+        public void OverviewTableShowsTheIndustryTotalsOnEachPage()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", "综表一览表");
+                ComboBox cmb = FormHarness.Field<ComboBox>(frm, "cmbXzq");
+                cmb.SelectedIndex = cmb.FindString("370100");
+                FormHarness.Field<ComboBox>(frm, "cmbJHFS").SelectedIndex = 0;
+                Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2016, '370100', N'一览测试', '1', '1', 42.5)");
+                try
+                {
+                    Preview(h, () => FormHarness.Field<RadioButton>(frm, "chkgyqy").Checked = true);
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("GYQYWRPFJCLLYQG_1.rpt", strShown);
+                    Assert.Contains("GYQYWRPFJCLLYQG_7.rpt", strShown);
+                    Assert.Contains("42.5", strShown);
+                    Assert.Empty(h.Errors);
+                }
+                finally
+                {
+                    Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'一览测试'");
+                }
+            }
+        }
+
         /// <summary>
         /// M20: the steel page chooser that frmZhongJiYiLanBiao opens hands back "true"/"false" page flags.
         /// </summary>

@@ -1,45 +1,28 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Threading;
-using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
 
 namespace Tests
 {
-    // The updater's job from its start: Form1 loads UpdateFile\UpdateList.xml beside the program,
-    // copies the listed files into the install folder and records the new version.
+    // The updater's job from its start: `mono UpdateHJTJ.exe` reads UpdateFile\UpdateList.xml beside
+    // itself, copies the listed files into the install folder and records the new version.
     [Collection("registry")]
     public class UpdaterTests
     {
         [Fact]
         public void NewerUpdateListCopiesTheFileAndRecordsTheVersion()
         {
-            // Run as a program, its folder ends with a separator; the test host's does not, so the
-            // updater runs in a domain whose base is the same folder written as a program sees it.
-            string appBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\') + Path.DirectorySeparatorChar;
-            AppDomain domain = AppDomain.CreateDomain("updater", null, new AppDomainSetup { ApplicationBase = appBase });
-            try
-            {
-                var run = (UpdaterRun)domain.CreateInstanceAndUnwrap(typeof(UpdaterRun).Assembly.FullName, typeof(UpdaterRun).FullName);
-                string[] result = run.Update();
-                Assert.Equal(new[] { "new file", "False", "1.8.0" }, result);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
-        }
-    }
-
-    public class UpdaterRun : MarshalByRefObject
-    {
-        public string[] Update()
-        {
-            string updateDir = AppDomain.CurrentDomain.BaseDirectory + "UpdateFile";
+            string appDir = Path.Combine(Path.GetTempPath(), "hjtj-updater-" + Guid.NewGuid().ToString("N"));
             string installDir = Path.Combine(Path.GetTempPath(), "hjtj-install-" + Guid.NewGuid().ToString("N"));
+            string updateDir = Path.Combine(appDir, "UpdateFile");
             Directory.CreateDirectory(updateDir);
             Directory.CreateDirectory(installDir);
+            string exe = Path.Combine(appDir, "UpdateHJTJ.exe");
+            File.Copy(typeof(UpdateHJTJ.Form1).Assembly.Location, exe);
+            Process proc = null;
             try
             {
                 File.WriteAllText(Path.Combine(updateDir, "UpdateList.xml"),
@@ -52,24 +35,21 @@ namespace Tests
                     key.SetValue("Version", "1.7.4");
                 }
 
-                using (var form = new UpdateHJTJ.Form1())
-                {
-                    form.Show();
-                    DateTime until = DateTime.Now.AddSeconds(30);
-                    while (DateTime.Now < until && !"1.8.0".Equals(Version()))
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(20);
-                    }
-                }
-                string copied = Path.Combine(installDir, "readme.txt");
-                return new[] { File.Exists(copied) ? File.ReadAllText(copied) : null,
-                    File.Exists(Path.Combine(installDir, "old.txt")).ToString(), (string)Version() };
+                proc = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false });
+                DateTime until = DateTime.Now.AddSeconds(60);
+                while (DateTime.Now < until && !"1.8.0".Equals(Version()))
+                    Thread.Sleep(200);
+
+                Assert.Equal("1.8.0", Version());
+                Assert.Equal("new file", File.ReadAllText(Path.Combine(installDir, "readme.txt")));
+                Assert.False(File.Exists(Path.Combine(installDir, "old.txt")));
             }
             finally
             {
+                if (proc != null && !proc.HasExited)
+                    proc.Kill();
                 Registry.LocalMachine.DeleteSubKeyTree(@"Software\HJTJSYSTEM", false);
-                Directory.Delete(updateDir, true);
+                Directory.Delete(appDir, true);
                 Directory.Delete(installDir, true);
             }
         }

@@ -96,8 +96,10 @@ namespace com.mitezo.xt.EnvironmentStatistics
             addForm(mnu, "历年数据审核", () => new frmLJSJSH());
             addForm(mnu, "其他审核", () => new frmOtherCheck());
 
-            // 数据汇总（综表汇总、专项汇总（旧版）暂不在编译中）
             mnu = addGroup("数据汇总");
+            addForm(mnu, "综表汇总", () => new frmComprehensiveSummary());
+            addForm(mnu, "综表汇总2016", () => new frmComprehensiveSummary2016());
+            addForm(mnu, "专项汇总", () => new frmSpecialSummary());
             addForm(mnu, "专项汇总2016", () => new frmSpecialSummary2016());
 
             mnu = addGroup("报表输出");

@@ -50,24 +50,33 @@ sealed class Translator
             else if (t[i].IsOp(")") && st.Count > 0) { int o = st.Pop(); match[o] = i; match[i] = o; }
         }
         bool union = false, inList = false;
-        int item = 0;
+        int item = 0, alias = -1;
+        void EndItem(int e) { if (alias >= 0) aliasEnd[alias] = e; alias = -1; }
         for (int i = 0; i < t.Count; i++)
         {
             if (t[i].IsOp("(") && match[i] > 0) { i = match[i]; continue; }
             if (t[i].K == TK.Space) continue;
-            if (t[i].Is("union")) union = true;
+            if (t[i].Is("union")) { union = true; EndItem(i); inList = false; }
             else if (t[i].Is("order") && union) unionOrderBy = i;
-            else if (t[i].Is("from") || t[i].Is("into")) inList = false;
+            else if (t[i].Is("from") || t[i].Is("into")) { EndItem(i); inList = false; }
             else if (t[i].Is("select") || (inList && t[i].IsOp(",")))
             {
                 if (t[i].Is("select")) { inList = true; item = 0; }
+                EndItem(i);
                 int f = Next(i);
                 if (f < t.Count && (t[f].Is("distinct") || t[f].Is("all"))) f = Next(f);
+                if (f < t.Count && t[f].Is("top")) { f = Next(f); f = Next(f < t.Count && t[f].IsOp("(") && match[f] > 0 ? match[f] : f); }
                 if (f < t.Count) unionItem[f] = item++;
+                // SELECT name = expr: the column name first, as T-SQL allows
+                if (f < t.Count && (t[f].K == TK.Ident || t[f].K == TK.QIdent) && Next(f) < t.Count && t[Next(f)].IsOp("=")) alias = f;
             }
         }
+        EndItem(t.Count);
         if (!union) unionItem.Clear();
     }
+
+    readonly Dictionary<int, int> aliasEnd = new();
+    readonly Dictionary<int, string> aliasAt = new();
 
     // ---------- tokenizer ----------
     public static List<Tok> Tokenize(string s)
@@ -292,6 +301,8 @@ sealed class Translator
                     continue;
                 }
             }
+            if (aliasAt.Remove(i, out var an)) sb.Append(" AS ").Append(an).Append(' ');
+            if (aliasEnd.TryGetValue(i, out int ae) && b >= ae) { aliasAt[ae] = k.K == TK.QIdent ? QuoteName(k.V) : k.T; i = Next(i); continue; }
             // ORDER BY of a UNION: A.XZQDM is the UNION's column XZQDM
             if (i > unionOrderBy && k.K == TK.Ident && i + 2 < b && t[i + 1].IsOp(".") && (t[i + 2].K == TK.Ident || t[i + 2].K == TK.QIdent)) { i++; continue; }
             if (k.Is("case") && CaseEnd(i) is int ce && ce > 0)
@@ -402,6 +413,7 @@ sealed class Translator
             }
             i = close;
         }
+        if (aliasAt.Remove(b, out var al)) sb.Append(" AS ").Append(al);
         if (limit != null) sb.Append(" LIMIT ").Append(limit);
         return sb.ToString();
     }

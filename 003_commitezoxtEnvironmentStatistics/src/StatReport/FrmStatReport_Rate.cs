@@ -203,10 +203,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     // The region is passed as the full combo text, while the query above used only
                     // the part before '|'.
-                    com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv cFCSFCL = new com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv(statyear, cmbXzq.Text, dataTableZBHZQT, "ReportQitaZD1.rpt");
+                    com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv cFCSFCL = new com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv(statyear, cmbXzq.Text, dataTableZBHZQT, "ReportZD1.rpt");
                     cFCSFCL.WindowState = FormWindowState.Maximized;
                     cFCSFCL.ShowDialog();
-                    com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv cFCSFCL2 = new com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv(statyear, cmbXzq.Text, dataTableZBHZQT, "ReportQitaZD2.rpt");
+                    com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv cFCSFCL2 = new com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalSanFeiChuLiLv(statyear, cmbXzq.Text, dataTableZBHZQT, "ReportZD2.rpt");
                     cFCSFCL2.WindowState = FormWindowState.Maximized;
                     cFCSFCL2.ShowDialog();
                 }

@@ -157,6 +157,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                 // can read the code without a lookup.
                 chkLJCLFS.Tag = dtLJCLFS.Rows[i]["DM"].ToString().Trim();
                 chkLJCLFS.Location = new System.Drawing.Point(nWidth, nHeigth);
+                chkLJCLFS.CheckedChanged += new EventHandler(chkLJCLFS_CheckedChanged);
                 
                 this.groupBox5.Controls.Add(chkLJCLFS);
             }

@@ -85,9 +85,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                 if (strResult == "1")
                 {
                     allLRZT = "已录入";
+                    selectCZ();
                     lblMessage.Text = "记录保存成功";
                     lblMessage.ForeColor = Color.Black;
-                    selectCZ();
                 }
                 else
                 {

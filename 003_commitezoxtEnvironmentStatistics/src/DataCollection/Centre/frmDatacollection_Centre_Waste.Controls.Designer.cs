@@ -2,7 +2,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
 {
     partial class frmDatacollection_Centre_Waste
     {
+        private System.Windows.Forms.Button btnCX;
         private System.Windows.Forms.Button btnSC;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn dvCheckBox;
         private System.Windows.Forms.Button btnSYT;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnXYT;
@@ -363,7 +365,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
         private System.Windows.Forms.TextBox txtSNSTMC;
         private System.Windows.Forms.TextBox txtTBDWXXMC;
         private System.Windows.Forms.TextBox txtTBDWXXMC_CXTJ;
-        private System.Windows.Forms.TextBox txtTYSHXYDM;
+        private MyControls.NeuMaskedTextBoxEx txtTYSHXYDM;
         private System.Windows.Forms.TextBox txtTYSHXYDM_CXTJ;
         private System.Windows.Forms.TextBox txtXZ;
         private System.Windows.Forms.TextBox txtYear_CX;
@@ -378,7 +380,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
         /// </summary>
         private void InitializeComponent()
         {
+            this.btnCX = new System.Windows.Forms.Button();
             this.btnSC = new System.Windows.Forms.Button();
+            this.dvCheckBox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.btnSYT = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnXYT = new System.Windows.Forms.Button();
@@ -738,7 +742,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.txtSNSTMC = new System.Windows.Forms.TextBox();
             this.txtTBDWXXMC = new System.Windows.Forms.TextBox();
             this.txtTBDWXXMC_CXTJ = new System.Windows.Forms.TextBox();
-            this.txtTYSHXYDM = new System.Windows.Forms.TextBox();
+            this.txtTYSHXYDM = new MyControls.NeuMaskedTextBoxEx();
+            this.txtTYSHXYDM.Mask = ">AAAAAAAAAAAAAAAAAA(AA)";
+            this.txtTYSHXYDM.PromptChar = ' ';
+            this.txtTYSHXYDM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             this.txtTYSHXYDM_CXTJ = new System.Windows.Forms.TextBox();
             this.txtXZ = new System.Windows.Forms.TextBox();
             this.txtYear_CX = new System.Windows.Forms.TextBox();
@@ -752,10 +759,22 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.btnSC.Text = "删除";
             this.btnSYT.Text = "上一条";
             this.btnXYT.Text = "下一条";
+            this.btnCX.Text = "查询";
+            this.dvCheckBox.Name = "dvCheckBox";
+            this.dvCheckBox.HeaderText = "删除";
+            this.dgvQYMCLB.Columns.Add(this.dvCheckBox);
+            this.dgvQYMCLB.AllowUserToAddRows = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnCX.Click += new System.EventHandler(this.btnCX_Click);
+            this.btnSC.Click += new System.EventHandler(this.btnSC_Click);
+            this.btnSYT.Click += new System.EventHandler(this.btnSYT_Click);
+            this.btnXYT.Click += new System.EventHandler(this.btnXYT_Click);
+            this.cmbSJ_CXTJ.SelectedIndexChanged += new System.EventHandler(this.cmbSJ_CXTJ_SelectedIndexChanged);
+            this.cmbDS_CXTJ.SelectedIndexChanged += new System.EventHandler(this.cmbDS_CXTJ_SelectedIndexChanged);
             System.Windows.Forms.FlowLayoutPanel flpMain = new System.Windows.Forms.FlowLayoutPanel();
             flpMain.Dock = System.Windows.Forms.DockStyle.Fill;
             flpMain.AutoScroll = true;
+            flpMain.Controls.Add(this.btnCX);
             flpMain.Controls.Add(this.btnSC);
             flpMain.Controls.Add(this.btnSYT);
             flpMain.Controls.Add(this.btnSave);

@@ -110,6 +110,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC.TabIndex = 12;
             this.btnSC.Text = "删除";
             this.btnSC.UseVisualStyleBackColor = true;
+            this.btnSC.Click += new System.EventHandler(this.btnSC_Click);
 
             // btnZJ
             this.btnZJ.Location = new System.Drawing.Point(60, 247);
@@ -118,6 +119,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnZJ.TabIndex = 11;
             this.btnZJ.Text = "增加";
             this.btnZJ.UseVisualStyleBackColor = true;
+            this.btnZJ.Click += new System.EventHandler(this.btnZJ_Click);
 
             // btnCX
             this.btnCX.Location = new System.Drawing.Point(5, 247);
@@ -126,6 +128,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCX.TabIndex = 10;
             this.btnCX.Text = "查询";
             this.btnCX.UseVisualStyleBackColor = true;
+            this.btnCX.Click += new System.EventHandler(this.btnCX_Click);
 
             // groupBox4
             groupBox4.Controls.Add(this.txtBZ);
@@ -196,6 +199,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnClearNotIn.TabIndex = 14;
             this.btnClearNotIn.Text = "清空未录入";
             this.btnClearNotIn.UseVisualStyleBackColor = true;
+            this.btnClearNotIn.Click += new System.EventHandler(this.btnClearNotIn_Click);
 
             // txtNF_CX
             this.txtNF_CX.Enabled = false;
@@ -211,6 +215,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnHYLB_CX.TabIndex = 6;
             this.btnHYLB_CX.Text = "......";
             this.btnHYLB_CX.UseVisualStyleBackColor = true;
+            this.btnHYLB_CX.Click += new System.EventHandler(this.btnHYLB_CX_Click);
 
             // txtHYLB_CX
             this.txtHYLB_CX.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Integer;
@@ -244,6 +249,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             cmbdishi.Name = "cmbdishi";
             cmbdishi.Size = new System.Drawing.Size(121, 20);
             cmbdishi.TabIndex = 8;
+            cmbdishi.SelectedIndexChanged += new System.EventHandler(this.cmbdishi_SelectedIndexChanged);
 
             // label195
             label195.AutoSize = true;
@@ -260,6 +266,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             cmbsheng.Name = "cmbsheng";
             cmbsheng.Size = new System.Drawing.Size(121, 20);
             cmbsheng.TabIndex = 7;
+            cmbsheng.SelectedIndexChanged += new System.EventHandler(this.cmbsheng_SelectedIndexChanged);
 
             // label75
             label75.AutoSize = true;
@@ -367,6 +374,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(817, 490);
             this.tabControl.TabIndex = 2;
+            this.tabControl.Click += new System.EventHandler(this.tabControl_SelectedIndexChanged);
 
             // tabGYQY1
             this.tabGYQY1.Controls.Add(this.panel2);
@@ -526,6 +534,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSZLYDM.TabIndex = 8;
             this.btnSZLYDM.Text = "......";
             this.btnSZLYDM.UseVisualStyleBackColor = true;
+            this.btnSZLYDM.Click += new System.EventHandler(this.btnSZLYDM_Click);
 
             // btnSNSTDM
             this.btnSNSTDM.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSNSTDM.BackgroundImage")));
@@ -536,6 +545,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSNSTDM.TabIndex = 12;
             this.btnSNSTDM.Text = "......";
             this.btnSNSTDM.UseVisualStyleBackColor = true;
+            this.btnSNSTDM.Click += new System.EventHandler(this.btnSNSTDM_Click);
 
             // txtPRDWSCLCDM
             this.txtPRDWSCLCDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -554,6 +564,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnHYLBDM.TabIndex = 5;
             this.btnHYLBDM.Text = "......";
             this.btnHYLBDM.UseVisualStyleBackColor = true;
+            this.btnHYLBDM.Click += new System.EventHandler(this.btnXZLBDM_Click);
 
             // label1243
             label1243.AutoSize = true;
@@ -630,6 +641,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbPSQXMC.Name = "cmbPSQXMC";
             this.cmbPSQXMC.Size = new System.Drawing.Size(221, 20);
             this.cmbPSQXMC.TabIndex = 9;
+            this.cmbPSQXMC.SelectedIndexChanged += new System.EventHandler(this.cmbpsqxlx_SelectedIndexChanged);
 
             // label1239
             label1239.AutoSize = true;
@@ -688,6 +700,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtKYSJ_Y.numLength = 3;
             this.txtKYSJ_Y.Size = new System.Drawing.Size(57, 21);
             this.txtKYSJ_Y.TabIndex = 7;
+            this.txtKYSJ_Y.Leave += new System.EventHandler(this.txtKYSJ_Y_Leave);
 
             // txtKYSJ_N
             this.txtKYSJ_N.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -698,6 +711,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtKYSJ_N.numLength = 3;
             this.txtKYSJ_N.Size = new System.Drawing.Size(91, 21);
             this.txtKYSJ_N.TabIndex = 6;
+            this.txtKYSJ_N.Leave += new System.EventHandler(this.txtKYSJ_N_Leave);
 
             // cmbPRDWSCLCMC
             this.cmbPRDWSCLCMC.FormattingEnabled = true;
@@ -709,6 +723,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbPRDWSCLCMC.Name = "cmbPRDWSCLCMC";
             this.cmbPRDWSCLCMC.Size = new System.Drawing.Size(180, 20);
             this.cmbPRDWSCLCMC.TabIndex = 10;
+            this.cmbPRDWSCLCMC.SelectedIndexChanged += new System.EventHandler(this.cmbPRDWSCLCMC_SelectedIndexChanged);
 
             // lblSewagePlantName
             this.lblSewagePlantName.AutoSize = true;
@@ -926,6 +941,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtFR_XM.Name = "txtFR_XM";
             this.txtFR_XM.Size = new System.Drawing.Size(319, 21);
             this.txtFR_XM.TabIndex = 1;
+            this.txtFR_XM.Leave += new System.EventHandler(this.txtFR_XM_Leave);
 
             // label208
             this.label208.AutoSize = true;
@@ -961,6 +977,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbXZQDM.Name = "cmbXZQDM";
             this.cmbXZQDM.Size = new System.Drawing.Size(128, 20);
             this.cmbXZQDM.TabIndex = 2;
+            this.cmbXZQDM.SelectedIndexChanged += new System.EventHandler(this.cmbxzqdm_SelectedIndexChanged);
 
             // label199
             this.label199.AutoSize = true;
@@ -995,6 +1012,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtLXFS_DH.Name = "txtLXFS_DH";
             this.txtLXFS_DH.Size = new System.Drawing.Size(246, 21);
             this.txtLXFS_DH.TabIndex = 1;
+            this.txtLXFS_DH.Leave += new System.EventHandler(this.txtLXFS_DH_Leave);
+            this.txtLXFS_DH.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLXFS_DH_KeyPress);
 
             // txtLXFS_LXR
             this.txtLXFS_LXR.Location = new System.Drawing.Point(549,14);
@@ -1050,6 +1069,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtLXFS_CZ.Name = "txtLXFS_CZ";
             this.txtLXFS_CZ.Size = new System.Drawing.Size(246, 21);
             this.txtLXFS_CZ.TabIndex = 2;
+            this.txtLXFS_CZ.Leave += new System.EventHandler(this.txtLXFS_DH_Leave);
+            this.txtLXFS_CZ.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLXFS_DH_KeyPress);
 
             // txtLXFS_YB
             this.txtLXFS_YB.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1091,6 +1112,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZXWD_MIAO.numLength = 3;
             this.txtZXWD_MIAO.Size = new System.Drawing.Size(40, 21);
             this.txtZXWD_MIAO.TabIndex = 6;
+            this.txtZXWD_MIAO.Leave += new System.EventHandler(this.txtZXWD_DU_Leave);
 
             // txtZXWD_DU
             this.txtZXWD_DU.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Integer;
@@ -1100,6 +1122,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZXWD_DU.numLength = 3;
             this.txtZXWD_DU.Size = new System.Drawing.Size(40, 21);
             this.txtZXWD_DU.TabIndex = 4;
+            this.txtZXWD_DU.Leave += new System.EventHandler(this.txtZXWD_DU_Leave);
 
             // txtZXJD_MIAO
             this.txtZXJD_MIAO.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Integer;
@@ -1109,6 +1132,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZXJD_MIAO.numLength = 3;
             this.txtZXJD_MIAO.Size = new System.Drawing.Size(40, 21);
             this.txtZXJD_MIAO.TabIndex = 3;
+            this.txtZXJD_MIAO.Leave += new System.EventHandler(this.txtZXJD_DU_Leave);
 
             // txtZXWD_FEN
             this.txtZXWD_FEN.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Integer;
@@ -1118,6 +1142,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZXWD_FEN.numLength = 3;
             this.txtZXWD_FEN.Size = new System.Drawing.Size(40, 21);
             this.txtZXWD_FEN.TabIndex = 5;
+            this.txtZXWD_FEN.Leave += new System.EventHandler(this.txtZXWD_DU_Leave);
 
             // txtZXJD_FEN
             this.txtZXJD_FEN.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Integer;
@@ -1127,6 +1152,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZXJD_FEN.numLength = 3;
             this.txtZXJD_FEN.Size = new System.Drawing.Size(40, 21);
             this.txtZXJD_FEN.TabIndex = 2;
+            this.txtZXJD_FEN.Leave += new System.EventHandler(this.txtZXJD_DU_Leave);
 
             // txtZXJD_DU
             this.txtZXJD_DU.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Integer;
@@ -1136,6 +1162,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZXJD_DU.numLength = 3;
             this.txtZXJD_DU.Size = new System.Drawing.Size(40, 21);
             this.txtZXJD_DU.TabIndex = 1;
+            this.txtZXJD_DU.Leave += new System.EventHandler(this.txtZXJD_DU_Leave);
 
             // lblLongitude
             this.lblLongitude.AutoSize = true;

@@ -165,6 +165,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CLL.numLength = 3;
             this.mtbFS_CLL.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CLL.TabIndex = 50;
+            this.mtbFS_CLL.Leave += new System.EventHandler(this.mtbFS_CLL_Leave);
             // 
             // label314
             // 
@@ -496,6 +497,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_HXXYL.numLength = 4;
             this.mtbFS_CSL_HXXYL.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_HXXYL.TabIndex = 51;
+            this.mtbFS_CSL_HXXYL.Leave += new System.EventHandler(this.mtbFS_CSL_HXXYL_Leave);
             // 
             // mtbFS_PFL_HXXYL
             // 
@@ -506,6 +508,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_HXXYL.numLength = 4;
             this.mtbFS_PFL_HXXYL.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_HXXYL.TabIndex = 52;
+            this.mtbFS_PFL_HXXYL.Leave += new System.EventHandler(this.mtbFS_CSL_HXXYL_Leave);
             // 
             // label106
             // 
@@ -556,6 +559,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_AD.numLength = 4;
             this.mtbFS_CSL_AD.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_AD.TabIndex = 53;
+            this.mtbFS_CSL_AD.Leave += new System.EventHandler(this.mtbFS_CSL_AD_Leave);
             // 
             // mtbFS_PFL_AD
             // 
@@ -566,6 +570,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_AD.numLength = 4;
             this.mtbFS_PFL_AD.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_AD.TabIndex = 56;
+            this.mtbFS_PFL_AD.Leave += new System.EventHandler(this.mtbFS_CSL_AD_Leave);
             // 
             // label1423
             // 
@@ -617,6 +622,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_ZD.numLength = 4;
             this.mtbFS_CSL_ZD.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_ZD.TabIndex = 57;
+            this.mtbFS_CSL_ZD.Leave += new System.EventHandler(this.mtbFS_CSL_ZD_Leave);
             // 
             // mtbFS_PFL_ZD
             // 
@@ -627,6 +633,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_ZD.numLength = 4;
             this.mtbFS_PFL_ZD.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_ZD.TabIndex = 58;
+            this.mtbFS_PFL_ZD.Leave += new System.EventHandler(this.mtbFS_CSL_ZD_Leave);
             // 
             // label1425
             // 
@@ -677,6 +684,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_ZL_GY.numLength = 4;
             this.mtbFS_CSL_ZL_GY.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_ZL_GY.TabIndex = 59;
+            this.mtbFS_CSL_ZL_GY.Leave += new System.EventHandler(this.mtbFS_CSL_ZL_GY_Leave);
             // 
             // mtbFS_PFL_ZL_GY
             // 
@@ -687,6 +695,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_ZL_GY.numLength = 4;
             this.mtbFS_PFL_ZL_GY.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_ZL_GY.TabIndex = 60;
+            this.mtbFS_PFL_ZL_GY.Leave += new System.EventHandler(this.mtbFS_CSL_ZL_GY_Leave);
             // 
             // label135
             // 
@@ -737,6 +746,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_SYL.numLength = 4;
             this.mtbFS_CSL_SYL.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_SYL.TabIndex = 61;
+            this.mtbFS_CSL_SYL.Leave += new System.EventHandler(this.mtbFS_CSL_SYL_Leave);
             // 
             // mtbFS_PFL_SYL
             // 
@@ -747,6 +757,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_SYL.numLength = 4;
             this.mtbFS_PFL_SYL.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_SYL.TabIndex = 62;
+            this.mtbFS_PFL_SYL.Leave += new System.EventHandler(this.mtbFS_CSL_SYL_Leave);
             // 
             // label138
             // 
@@ -797,6 +808,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_HFF.numLength = 4;
             this.mtbFS_CSL_HFF.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_HFF.TabIndex = 63;
+            this.mtbFS_CSL_HFF.Leave += new System.EventHandler(this.mtbFS_CSL_HFF_Leave);
             // 
             // mtbFS_PFL_HFF
             // 
@@ -807,6 +819,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_HFF.numLength = 4;
             this.mtbFS_PFL_HFF.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_HFF.TabIndex = 64;
+            this.mtbFS_PFL_HFF.Leave += new System.EventHandler(this.mtbFS_CSL_HFF_Leave);
             // 
             // label141
             // 
@@ -857,6 +870,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_QHW.numLength = 4;
             this.mtbFS_CSL_QHW.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_QHW.TabIndex = 65;
+            this.mtbFS_CSL_QHW.Leave += new System.EventHandler(this.mtbFS_CSL_QHW_Leave);
             // 
             // mtbFS_PFL_QHW
             // 
@@ -868,6 +882,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_QHW.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_QHW.TabIndex = 66;
             this.mtbFS_PFL_QHW.TabStop = false;
+            this.mtbFS_PFL_QHW.Leave += new System.EventHandler(this.mtbFS_CSL_QHW_Leave);
             // 
             // label145
             // 
@@ -918,6 +933,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_S.numLength = 4;
             this.mtbFS_CSL_S.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_S.TabIndex = 67;
+            this.mtbFS_CSL_S.Leave += new System.EventHandler(this.mtbFS_CSL_S_Leave);
             // 
             // mtbFS_PFL_S
             // 
@@ -928,6 +944,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_S.numLength = 4;
             this.mtbFS_PFL_S.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_S.TabIndex = 68;
+            this.mtbFS_PFL_S.Leave += new System.EventHandler(this.mtbFS_CSL_S_Leave);
             // 
             // label149
             // 
@@ -978,6 +995,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_Q.numLength = 4;
             this.mtbFS_CSL_Q.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_Q.TabIndex = 69;
+            this.mtbFS_CSL_Q.Leave += new System.EventHandler(this.mtbFS_CSL_Q_Leave);
             // 
             // mtbFS_PFL_Q
             // 
@@ -988,6 +1006,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_Q.numLength = 4;
             this.mtbFS_PFL_Q.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_Q.TabIndex = 70;
+            this.mtbFS_PFL_Q.Leave += new System.EventHandler(this.mtbFS_CSL_Q_Leave);
             // 
             // label262
             // 
@@ -1038,6 +1057,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_GE.numLength = 4;
             this.mtbFS_CSL_GE.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_GE.TabIndex = 71;
+            this.mtbFS_CSL_GE.Leave += new System.EventHandler(this.mtbFS_CSL_GE_Leave);
             // 
             // mtbFS_PFL_GE
             // 
@@ -1048,6 +1068,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_GE.numLength = 4;
             this.mtbFS_PFL_GE.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_GE.TabIndex = 72;
+            this.mtbFS_PFL_GE.Leave += new System.EventHandler(this.mtbFS_CSL_GE_Leave);
             // 
             // label261
             // 
@@ -1098,6 +1119,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_G.numLength = 4;
             this.mtbFS_CSL_G.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_G.TabIndex = 73;
+            this.mtbFS_CSL_G.Leave += new System.EventHandler(this.mtbFS_CSL_G_Leave);
             // 
             // mtbFS_PFL_G
             // 
@@ -1108,6 +1130,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_G.numLength = 4;
             this.mtbFS_PFL_G.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_G.TabIndex = 74;
+            this.mtbFS_PFL_G.Leave += new System.EventHandler(this.mtbFS_CSL_G_Leave);
             // 
             // label151
             // 
@@ -1158,6 +1181,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_ZL.numLength = 4;
             this.mtbFS_CSL_ZL.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_ZL.TabIndex = 75;
+            this.mtbFS_CSL_ZL.Leave += new System.EventHandler(this.mtbFS_CSL_LJG_Leave);
             // 
             // mtbFS_PFL_ZL
             // 
@@ -1168,6 +1192,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_ZL.numLength = 4;
             this.mtbFS_PFL_ZL.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_ZL.TabIndex = 76;
+            this.mtbFS_PFL_ZL.Leave += new System.EventHandler(this.mtbFS_PFL_LJG_Leave);
             // 
             // label263
             // 
@@ -1218,6 +1243,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_CSL_LJG.numLength = 4;
             this.mtbFS_CSL_LJG.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_CSL_LJG.TabIndex = 77;
+            this.mtbFS_CSL_LJG.Leave += new System.EventHandler(this.mtbFS_CSL_LJG_Leave);
             // 
             // mtbFS_PFL_LJG
             // 
@@ -1228,6 +1254,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_LJG.numLength = 4;
             this.mtbFS_PFL_LJG.Size = new System.Drawing.Size(108, 21);
             this.mtbFS_PFL_LJG.TabIndex = 78;
+            this.mtbFS_PFL_LJG.Leave += new System.EventHandler(this.mtbFS_PFL_LJG_Leave);
             // 
             // label39
             // 
@@ -1258,6 +1285,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYMTXFL.numLength = 3;
             this.mtbGYMTXFL.Size = new System.Drawing.Size(104, 21);
             this.mtbGYMTXFL.TabIndex = 6;
+            this.mtbGYMTXFL.Leave += new System.EventHandler(this.mtbGYMTXFL_RLMXHL_Leave);
             // 
             // mtbGYMTXFL_RLMXHL
             // 
@@ -1268,6 +1296,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYMTXFL_RLMXHL.numLength = 3;
             this.mtbGYMTXFL_RLMXHL.Size = new System.Drawing.Size(104, 21);
             this.mtbGYMTXFL_RLMXHL.TabIndex = 7;
+            this.mtbGYMTXFL_RLMXHL.Leave += new System.EventHandler(this.mtbGYMTXFL_RLMXHL_Leave);
             // 
             // label18
             // 
@@ -1308,6 +1337,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLMPJLF.numLength = 2;
             this.mtbRLMPJLF.Size = new System.Drawing.Size(104, 21);
             this.mtbRLMPJLF.TabIndex = 8;
+            this.mtbRLMPJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label67
             // 
@@ -1338,6 +1368,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLMPJHF.numLength = 2;
             this.mtbRLMPJHF.Size = new System.Drawing.Size(104, 21);
             this.mtbRLMPJHF.TabIndex = 9;
+            this.mtbRLMPJHF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label47
             // 
@@ -1378,6 +1409,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLMPJHFF.numLength = 2;
             this.mtbRLMPJHFF.Size = new System.Drawing.Size(104, 21);
             this.mtbRLMPJHFF.TabIndex = 10;
+            this.mtbRLMPJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label48
             // 
@@ -1428,6 +1460,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLYPJLF.numLength = 2;
             this.mtbRLYPJLF.Size = new System.Drawing.Size(104, 21);
             this.mtbRLYPJLF.TabIndex = 12;
+            this.mtbRLYPJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label120
             // 

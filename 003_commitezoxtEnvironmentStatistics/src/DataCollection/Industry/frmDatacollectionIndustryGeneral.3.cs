@@ -28,6 +28,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtTYSHXYDM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // txtQYFRDM
+            this.txtTYSHXYDM.Leave += new EventHandler(txtTYSHXYDM_Leave);
             // 
             this.txtQYFRDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtQYFRDM.Location = new System.Drawing.Point(557, 14);
@@ -39,6 +40,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtQYFRDM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // label197
+            this.txtQYFRDM.Leave += new EventHandler(txtQYFRDM_Leave);
             // 
             this.label197.AutoSize = true;
             this.label197.ForeColor = System.Drawing.Color.Red;
@@ -552,6 +554,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_YC.TabIndex = 84;
             // 
             // label473
+            this.mtbFQ_CSL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             this.label473.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label473.AutoSize = true;
@@ -592,6 +595,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_YC.TabIndex = 85;
             // 
             // label474
+            this.mtbFQ_PFL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             this.label474.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label474.AutoSize = true;
@@ -632,6 +636,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_DYHW.TabIndex = 83;
             // 
             // label472
+            this.mtbFQ_PFL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             this.label472.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label472.AutoSize = true;
@@ -662,6 +667,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_DYHW.TabIndex = 82;
             // 
             // label471
+            this.mtbFQ_CSL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             this.label471.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label471.AutoSize = true;
@@ -692,6 +698,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_EYHL.TabIndex = 81;
             // 
             // label470
+            this.mtbFQ_PFL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             this.label470.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label470.AutoSize = true;
@@ -722,6 +729,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_EYHL.TabIndex = 80;
             // 
             // label469
+            this.mtbFQ_CSL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             this.label469.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label469.AutoSize = true;
@@ -960,6 +968,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbZCSCSJ.TabIndex = 2;
             // 
             // mtbGYZCZ
+            this.mtbZCSCSJ.Leave += new System.EventHandler(this.mtbNZCSCSJ_Leave);
             // 
             this.mtbGYZCZ.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Float;
             this.mtbGYZCZ.Location = new System.Drawing.Point(316, 88);

@@ -157,6 +157,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_ZLSSYXFY.numLength = 1;
             this.mtbFS_ZLSSYXFY.Size = new System.Drawing.Size(114, 21);
             this.mtbFS_ZLSSYXFY.TabIndex = 17;
+            this.mtbFS_ZLSSYXFY.Leave += new System.EventHandler(this.mtbFS_ZLSSS_Leave);
             // 
             // label107
             // 
@@ -198,6 +199,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_ZLSSCLNL.ReadOnly = true;
             this.mtbFS_ZLSSCLNL.Size = new System.Drawing.Size(114, 21);
             this.mtbFS_ZLSSCLNL.TabIndex = 16;
+            this.mtbFS_ZLSSCLNL.Leave += new System.EventHandler(this.mtbFS_ZLSSS_Leave);
             // 
             // label124
             // 
@@ -249,6 +251,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_ZLSSS.ReadOnly = true;
             this.mtbFS_ZLSSS.Size = new System.Drawing.Size(114, 21);
             this.mtbFS_ZLSSS.TabIndex = 15;
+            this.mtbFS_ZLSSS.Leave += new System.EventHandler(this.mtbFS_ZLSSS_Leave);
             // 
             // mtbFQ_ZLSS_CLNL
             // 
@@ -259,6 +262,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_ZLSS_CLNL.numLength = 3;
             this.mtbFQ_ZLSS_CLNL.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_ZLSS_CLNL.TabIndex = 19;
+            this.mtbFQ_ZLSS_CLNL.Leave += new System.EventHandler(this.mtbFQ_ZLSS_CLNL_Leave);
             // 
             // label433
             // 
@@ -579,6 +583,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_S.numLength = 3;
             this.mtbFQ_CSL_S.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_S.TabIndex = 3;
+            this.mtbFQ_CSL_S.Leave += new System.EventHandler(this.mtbFQ_CSL_S_Leave);
             // 
             // mtbFQ_PFL_S
             // 
@@ -590,6 +595,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_S.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_S.TabIndex = 4;
             this.mtbFQ_PFL_S.TabStop = false;
+            this.mtbFQ_PFL_S.Leave += new System.EventHandler(this.mtbFQ_CSL_S_Leave);
             // 
             // label440
             // 
@@ -621,6 +627,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_Q.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_Q.TabIndex = 5;
             this.mtbFQ_CSL_Q.TabStop = false;
+            this.mtbFQ_CSL_Q.Leave += new System.EventHandler(this.mtbFQ_CSL_Q_Leave);
             // 
             // mtbFQ_PFL_Q
             // 
@@ -631,6 +638,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_Q.numLength = 3;
             this.mtbFQ_PFL_Q.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_Q.TabIndex = 6;
+            this.mtbFQ_PFL_Q.Leave += new System.EventHandler(this.mtbFQ_CSL_Q_Leave);
             // 
             // label1212
             // 
@@ -681,6 +689,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_QE.numLength = 3;
             this.mtbFQ_CSL_QE.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_QE.TabIndex = 7;
+            this.mtbFQ_CSL_QE.Leave += new System.EventHandler(this.mtbFQ_CSL_QE_Leave);
             // 
             // label451
             // 
@@ -711,6 +720,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_QE.numLength = 3;
             this.mtbFQ_PFL_QE.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_QE.TabIndex = 8;
+            this.mtbFQ_PFL_QE.Leave += new System.EventHandler(this.mtbFQ_CSL_QE_Leave);
             // 
             // label465
             // 
@@ -741,6 +751,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_G.numLength = 3;
             this.mtbFQ_CSL_G.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_G.TabIndex = 9;
+            this.mtbFQ_CSL_G.Leave += new System.EventHandler(this.mtbFQ_CSL_G_Leave);
             // 
             // label449
             // 
@@ -771,6 +782,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_G.numLength = 3;
             this.mtbFQ_PFL_G.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_G.TabIndex = 10;
+            this.mtbFQ_PFL_G.Leave += new System.EventHandler(this.mtbFQ_CSL_G_Leave);
             // 
             // label1218
             // 
@@ -801,6 +813,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_ZJ.numLength = 3;
             this.mtbFQ_CSL_ZJ.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_ZJ.TabIndex = 11;
+            this.mtbFQ_CSL_ZJ.Leave += new System.EventHandler(this.mtbFQ_CSL_LJG_Leave);
             // 
             // label1219
             // 
@@ -831,6 +844,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_ZJ.numLength = 3;
             this.mtbFQ_PFL_ZJ.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_ZJ.TabIndex = 12;
+            this.mtbFQ_PFL_ZJ.Leave += new System.EventHandler(this.mtbFQ_PFL_LJG_Leave);
             // 
             // label1216
             // 
@@ -861,6 +875,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_LJG.numLength = 3;
             this.mtbFQ_CSL_LJG.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_CSL_LJG.TabIndex = 13;
+            this.mtbFQ_CSL_LJG.Leave += new System.EventHandler(this.mtbFQ_CSL_LJG_Leave);
             // 
             // mtbFQ_PFL_LJG
             // 
@@ -871,6 +886,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_LJG.numLength = 3;
             this.mtbFQ_PFL_LJG.Size = new System.Drawing.Size(114, 21);
             this.mtbFQ_PFL_LJG.TabIndex = 14;
+            this.mtbFQ_PFL_LJG.Leave += new System.EventHandler(this.mtbFQ_PFL_LJG_Leave);
             // 
             // label476
             // 
@@ -1410,6 +1426,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbHFXYJWCSL.numLength = 3;
             this.mtbHFXYJWCSL.Size = new System.Drawing.Size(114, 21);
             this.mtbHFXYJWCSL.TabIndex = 1;
+            this.mtbHFXYJWCSL.Leave += new System.EventHandler(this.mtbHFXYJWCSL_Leave);
             // 
             // mtbHFXYJWPFL
             // 
@@ -1420,6 +1437,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbHFXYJWPFL.numLength = 3;
             this.mtbHFXYJWPFL.Size = new System.Drawing.Size(114, 21);
             this.mtbHFXYJWPFL.TabIndex = 2;
+            this.mtbHFXYJWPFL.Leave += new System.EventHandler(this.mtbHFXYJWCSL_Leave);
             // 
             // label1199
             // 

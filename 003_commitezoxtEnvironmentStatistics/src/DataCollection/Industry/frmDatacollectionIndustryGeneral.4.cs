@@ -19,6 +19,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTHLL.TabIndex = 14;
             this.label27.Anchor = AnchorStyles.Left;
             this.label27.AutoSize = true;
+            this.mtbJTHLL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label27.ForeColor = Color.Black;
             this.label27.Location = new Point(5, 411);
             this.label27.Name = "label27";
@@ -56,6 +57,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTPJHF.TabIndex = 15;
             this.label21.Anchor = AnchorStyles.Left;
             this.label21.AutoSize = true;
+            this.mtbJTPJHF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label21.Location = new Point(5, 469);
             this.label21.Name = "label21";
             this.label21.Size = new Size(0x4d, 12);
@@ -98,6 +100,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS_ZDS.TabIndex = 2;
             this.mtbGYGLS_YS.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_YS.Location = new Point(1, 1);
+            this.mtbGYGLS_YS_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_YS.MaxLength = 8;
             this.mtbGYGLS_YS.Name = "mtbGYGLS_YS";
             this.mtbGYGLS_YS.numLength = 3;
@@ -105,6 +108,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS.TabIndex = 1;
             this.label1191.AutoSize = true;
             this.label1191.Location = new Point(0x2f, 4);
+            this.mtbGYGLS_YS.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1191.Name = "label1191";
             this.label1191.Size = new Size(11, 12);
             this.label1191.TabIndex = 0x47;
@@ -125,6 +129,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_ZDS.TabIndex = 2;
             this.mtbGYGLS.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS.Location = new Point(2, 0);
+            this.mtbGYGLS_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS.MaxLength = 8;
             this.mtbGYGLS.Name = "mtbGYGLS";
             this.mtbGYGLS.numLength = 3;
@@ -132,6 +137,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS.TabIndex = 1;
             this.label1048.AutoSize = true;
             this.label1048.Location = new Point(0x2e, 4);
+            this.mtbGYGLS.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1048.Name = "label1048";
             this.label1048.Size = new Size(11, 12);
             this.label1048.TabIndex = 0x47;
@@ -232,6 +238,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS_AZTLSS_ZDS.TabIndex = 2;
             this.mtbGYGLS_YS_AZTLSS.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_YS_AZTLSS.Location = new Point(2, 0);
+            this.mtbGYGLS_YS_AZTLSS_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_YS_AZTLSS.MaxLength = 8;
             this.mtbGYGLS_YS_AZTLSS.Name = "mtbGYGLS_YS_AZTLSS";
             this.mtbGYGLS_YS_AZTLSS.numLength = 3;
@@ -239,6 +246,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YS_AZTLSS.TabIndex = 1;
             this.label1192.AutoSize = true;
             this.label1192.Location = new Point(0x2f, 4);
+            this.mtbGYGLS_YS_AZTLSS.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1192.Name = "label1192";
             this.label1192.Size = new Size(11, 12);
             this.label1192.TabIndex = 0x47;
@@ -259,6 +267,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_ZJ_ZDS.TabIndex = 2;
             this.mtbGYGLS_ZJ.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_ZJ.Location = new Point(2, 0);
+            this.mtbGYGLS_ZJ_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_ZJ.MaxLength = 8;
             this.mtbGYGLS_ZJ.Name = "mtbGYGLS_ZJ";
             this.mtbGYGLS_ZJ.numLength = 3;
@@ -266,6 +275,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_ZJ.TabIndex = 1;
             this.label1193.AutoSize = true;
             this.label1193.Location = new Point(0x2f, 4);
+            this.mtbGYGLS_ZJ.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label1193.Name = "label1193";
             this.label1193.Size = new Size(11, 12);
             this.label1193.TabIndex = 0x47;
@@ -286,6 +296,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YX_ZDS.TabIndex = 2;
             this.mtbGYGLS_YX.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.整数;
             this.mtbGYGLS_YX.Location = new Point(2, 0);
+            this.mtbGYGLS_YX_ZDS.Leave += new System.EventHandler(this.mtbGYGLS_ZDS_Leave);
             this.mtbGYGLS_YX.MaxLength = 8;
             this.mtbGYGLS_YX.Name = "mtbGYGLS_YX";
             this.mtbGYGLS_YX.numLength = 3;
@@ -293,6 +304,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGYGLS_YX.TabIndex = 1;
             this.label45.AutoSize = true;
             this.label45.Location = new Point(0x2f, 4);
+            this.mtbGYGLS_YX.Leave += new System.EventHandler(this.mtbGYGLS_Leave);
             this.label45.Name = "label45";
             this.label45.Size = new Size(11, 12);
             this.label45.TabIndex = 0x47;
@@ -609,6 +621,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL.TabIndex = 0x2f;
             this.label306.Anchor = AnchorStyles.Left;
             this.label306.AutoSize = true;
+            this.mtbFS_PFL.Leave += new System.EventHandler(this.mtbFS_PFL_Leave);
             this.label306.ForeColor = SystemColors.ControlText;
             this.label306.Location = new Point(5, 0x3fc);
             this.label306.Name = "label306";
@@ -646,6 +659,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_PRHJ.TabIndex = 0x30;
             this.mtbFS_PFL_PRWSCLC.InputType = NeuInputTypeTextBoxEx.NumTextBoxType.犀利;
             this.mtbFS_PFL_PRWSCLC.Location = new Point(0x13c, 0x415);
+            this.mtbFS_PFL_PRHJ.Leave += new System.EventHandler(this.mtbFS_PFL_Leave);
             this.mtbFS_PFL_PRWSCLC.MaxLength = 14;
             this.mtbFS_PFL_PRWSCLC.Name = "mtbFS_PFL_PRWSCLC";
             this.mtbFS_PFL_PRWSCLC.numLength = 3;
@@ -653,6 +667,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFS_PFL_PRWSCLC.TabIndex = 0x31;
             this.label223.Anchor = AnchorStyles.None;
             this.label223.AutoSize = true;
+            this.mtbFS_PFL_PRWSCLC.Leave += new System.EventHandler(this.mtbFS_PFL_Leave);
             this.label223.Location = new Point(290, 0x3fc);
             this.label223.Name = "label223";
             this.label223.Size = new Size(0x11, 12);

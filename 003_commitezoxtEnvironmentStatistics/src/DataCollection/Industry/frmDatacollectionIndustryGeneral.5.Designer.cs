@@ -29,6 +29,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WF_SCZDW.numLength = 3;
             this.mtbGF_ZHLYL_WF_SCZDW.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_ZHLYL_WF_SCZDW.TabIndex = 15;
+            this.mtbGF_ZHLYL_WF_SCZDW.Leave += new System.EventHandler(this.mtbGF_ZHLYL_WF_SWDW_Leave);
             // 
             // mtbGF_CZL_WF
             // 
@@ -39,6 +40,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WF.numLength = 3;
             this.mtbGF_CZL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CZL_WF.TabIndex = 16;
+            this.mtbGF_CZL_WF.Leave += new System.EventHandler(this.mtbGF_CZL_WF_Leave);
             // 
             // mtbGF_CZL_WF_WNXC
             // 
@@ -49,6 +51,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WF_WNXC.numLength = 3;
             this.mtbGF_CZL_WF_WNXC.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CZL_WF_WNXC.TabIndex = 17;
+            this.mtbGF_CZL_WF_WNXC.Leave += new System.EventHandler(this.mtbGF_CZL_WF_Leave);
             // 
             // txtGF_MC
             // 
@@ -149,6 +152,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CSL.numLength = 3;
             this.mtbGF_CSL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_CSL.TabIndex = 3;
+            this.mtbGF_CSL.Leave += new System.EventHandler(this.mtbGF_CSL_Leave);
             // 
             // label1039
             // 
@@ -192,6 +196,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WF_SCZDW.numLength = 3;
             this.mtbGF_CZL_WF_SCZDW.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CZL_WF_SCZDW.TabIndex = 19;
+            this.mtbGF_CZL_WF_SCZDW.Leave += new System.EventHandler(this.mtbGF_CZL_WF_SWDW_Leave);
             // 
             // label1063
             // 
@@ -222,6 +227,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_XCL_WF.numLength = 3;
             this.mtbGF_XCL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_XCL_WF.TabIndex = 20;
+            this.mtbGF_XCL_WF.Leave += new System.EventHandler(this.mtbWF_CSL_Leave);
             // 
             // label1274
             // 
@@ -252,6 +258,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_LJXCL_WF.numLength = 3;
             this.mtbGF_LJXCL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_LJXCL_WF.TabIndex = 20;
+            this.mtbGF_LJXCL_WF.Leave += new System.EventHandler(this.mtbGF_LJXCL_WF_Leave);
             // 
             // label1064
             // 
@@ -282,6 +289,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_QDDQL_WF.numLength = 3;
             this.mtbGF_QDDQL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_QDDQL_WF.TabIndex = 21;
+            this.mtbGF_QDDQL_WF.Leave += new System.EventHandler(this.mtbWF_CSL_Leave);
             // 
             // label1220
             // 
@@ -311,6 +319,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbGF_NBZHLYCZFS.Name = "cmbGF_NBZHLYCZFS";
             this.cmbGF_NBZHLYCZFS.Size = new System.Drawing.Size(123, 20);
             this.cmbGF_NBZHLYCZFS.TabIndex = 22;
+            this.cmbGF_NBZHLYCZFS.Leave += new System.EventHandler(this.mtbGF_NBNZHLYCZNL_Leave);
             // 
             // label1221
             // 
@@ -361,6 +370,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WF_WNXC.numLength = 3;
             this.mtbGF_ZHLYL_WF_WNXC.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_ZHLYL_WF_WNXC.TabIndex = 13;
+            this.mtbGF_ZHLYL_WF_WNXC.Leave += new System.EventHandler(this.mtbGF_ZHLYL_WF_Leave);
             // 
             // mtbGF_ZHLYL_WF
             // 
@@ -371,6 +381,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WF.numLength = 3;
             this.mtbGF_ZHLYL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_ZHLYL_WF.TabIndex = 12;
+            this.mtbGF_ZHLYL_WF.Leave += new System.EventHandler(this.mtbGF_ZHLYL_WF_Leave);
             // 
             // label1062
             // 
@@ -631,6 +642,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_NBNZHLYCZNL.numLength = 3;
             this.mtbGF_NBNZHLYCZNL.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_NBNZHLYCZNL.TabIndex = 23;
+            this.mtbGF_NBNZHLYCZNL.Leave += new System.EventHandler(this.mtbGF_NBNZHLYCZNL_Leave);
             //
             // tabHDQY
             // 
@@ -1092,6 +1104,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFC_WPFL.numLength = 3;
             this.mtbYFC_WPFL.Size = new System.Drawing.Size(124, 21);
             this.mtbYFC_WPFL.TabIndex = 52;
+            this.mtbYFC_WPFL.Leave += new System.EventHandler(this.mtbYFC_WCSL_Leave);
             // 
             // label1112
             // 

@@ -121,6 +121,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTVOCSSQCXL_ZLSS.numLength = 2;
             this.mtbTVOCSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbTVOCSSQCXL_ZLSS.TabIndex = 36;
+            this.mtbTVOCSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // cmbTVOCGYMC_ZLSS
             // 
@@ -192,6 +193,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSQCXL_ZLSS.numLength = 2;
             this.mtbCCSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbCCSSQCXL_ZLSS.TabIndex = 33;
+            this.mtbCCSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // cmbCCGYMC_ZLSS
             // 
@@ -263,6 +265,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSQCXL_ZLSS.numLength = 2;
             this.mtbTXSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbTXSSQCXL_ZLSS.TabIndex = 30;
+            this.mtbTXSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label1449
             // 
@@ -428,6 +431,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSQCXL_ZLSS.numLength = 2;
             this.mtbTLSSQCXL_ZLSS.Size = new System.Drawing.Size(114, 21);
             this.mtbTLSSQCXL_ZLSS.TabIndex = 27;
+            this.mtbTLSSQCXL_ZLSS.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // cmbTLGYMC_ZLSS
             // 
@@ -780,6 +784,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CSL_WF.numLength = 3;
             this.mtbGF_CSL_WF.Size = new System.Drawing.Size(123, 21);
             this.mtbGF_CSL_WF.TabIndex = 11;
+            this.mtbGF_CSL_WF.Leave += new System.EventHandler(this.mtbWF_CSL_Leave);
             // 
             // label1052
             // 
@@ -959,6 +964,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL.numLength = 3;
             this.mtbGF_ZHLYL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_ZHLYL.TabIndex = 4;
+            this.mtbGF_ZHLYL.Leave += new System.EventHandler(this.mtbGF_ZHLYL_Leave);
             // 
             // mtbGF_ZHLYL_WNXC
             // 
@@ -969,6 +975,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZHLYL_WNXC.numLength = 3;
             this.mtbGF_ZHLYL_WNXC.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_ZHLYL_WNXC.TabIndex = 5;
+            this.mtbGF_ZHLYL_WNXC.Leave += new System.EventHandler(this.mtbGF_ZHLYL_Leave);
             // 
             // mtbGF_CZL
             // 
@@ -979,6 +986,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL.numLength = 3;
             this.mtbGF_CZL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_CZL.TabIndex = 6;
+            this.mtbGF_CZL.Leave += new System.EventHandler(this.mtbGF_CZL_Leave);
             // 
             // mtbGF_CZL_WNXC
             // 
@@ -989,6 +997,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_CZL_WNXC.numLength = 3;
             this.mtbGF_CZL_WNXC.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_CZL_WNXC.TabIndex = 7;
+            this.mtbGF_CZL_WNXC.Leave += new System.EventHandler(this.mtbGF_CZL_Leave);
             // 
             // mtbGF_ZCL
             // 
@@ -999,6 +1008,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_ZCL.numLength = 3;
             this.mtbGF_ZCL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_ZCL.TabIndex = 8;
+            this.mtbGF_ZCL.Leave += new System.EventHandler(this.mtbGF_CSL_Leave);
             // 
             // mtbGF_QDDQL
             // 
@@ -1009,6 +1019,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGF_QDDQL.numLength = 3;
             this.mtbGF_QDDQL.Size = new System.Drawing.Size(114, 21);
             this.mtbGF_QDDQL.TabIndex = 9;
+            this.mtbGF_QDDQL.Leave += new System.EventHandler(this.mtbGF_CSL_Leave);
             // 
             // label1028
             // 

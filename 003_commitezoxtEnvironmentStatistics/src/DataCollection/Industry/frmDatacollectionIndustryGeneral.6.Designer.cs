@@ -75,6 +75,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMGS_PJHF.numLength = 2;
             this.mtbMGS_PJHF.Size = new System.Drawing.Size(127, 21);
             this.mtbMGS_PJHF.TabIndex = 25;
+            this.mtbMGS_PJHF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label256
             // 
@@ -656,6 +657,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_XHL.numLength = 3;
             this.mtbRLM_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_XHL.TabIndex = 10;
+            this.mtbRLM_XHL.Leave += new System.EventHandler(this.mtbRLM_XHL_Leave);
             // 
             // label352
             // 
@@ -688,6 +690,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_XHL_FDXHL.numLength = 3;
             this.mtbRLM_XHL_FDXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_XHL_FDXHL.TabIndex = 11;
+            this.mtbRLM_XHL_FDXHL.Leave += new System.EventHandler(this.mtbRLM_XHL_Leave);
             // 
             // mtbRLM_XHL_GRXHL
             // 
@@ -698,6 +701,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_XHL_GRXHL.numLength = 3;
             this.mtbRLM_XHL_GRXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_XHL_GRXHL.TabIndex = 12;
+            this.mtbRLM_XHL_GRXHL.Leave += new System.EventHandler(this.mtbRLM_XHL_Leave);
             // 
             // label293
             // 
@@ -748,6 +752,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_PJLF.numLength = 2;
             this.mtbRLM_PJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_PJLF.TabIndex = 13;
+            this.mtbRLM_PJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // mtbRLM_PJHF
             // 
@@ -758,6 +763,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_PJHF.numLength = 2;
             this.mtbRLM_PJHF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_PJHF.TabIndex = 14;
+            this.mtbRLM_PJHF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label336
             // 
@@ -808,6 +814,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLM_PJHFF.numLength = 2;
             this.mtbRLM_PJHFF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLM_PJHFF.TabIndex = 15;
+            this.mtbRLM_PJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label371
             // 
@@ -849,6 +856,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLY_PJLF.numLength = 2;
             this.mtbRLY_PJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbRLY_PJLF.TabIndex = 17;
+            this.mtbRLY_PJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label235
             // 
@@ -1014,6 +1022,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMGS_PJLF.numLength = 2;
             this.mtbMGS_PJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbMGS_PJLF.TabIndex = 24;
+            this.mtbMGS_PJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label381
             // 
@@ -1136,6 +1145,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSTLXL.numLength = 2;
             this.mtbTLSSTLXL.Size = new System.Drawing.Size(124, 21);
             this.mtbTLSSTLXL.TabIndex = 32;
+            this.mtbTLSSTLXL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label345
             // 
@@ -1311,6 +1321,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSTXXL.numLength = 2;
             this.mtbTXSSTXXL.Size = new System.Drawing.Size(124, 21);
             this.mtbTXSSTXXL.TabIndex = 41;
+            this.mtbTXSSTXXL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label363
             // 
@@ -1394,6 +1405,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSCCXL_HD.numLength = 2;
             this.mtbCCSSCCXL_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbCCSSCCXL_HD.TabIndex = 44;
+            this.mtbCCSSCCXL_HD.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label382
             // 
@@ -1457,6 +1469,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbEYHL_CSL.numLength = 3;
             this.mtbEYHL_CSL.Size = new System.Drawing.Size(124, 21);
             this.mtbEYHL_CSL.TabIndex = 47;
+            this.mtbEYHL_CSL.Leave += new System.EventHandler(this.mtbEYHL_CSL_Leave);
             // 
             // label1106
             // 

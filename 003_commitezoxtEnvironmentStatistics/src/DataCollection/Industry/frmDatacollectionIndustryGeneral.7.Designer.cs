@@ -28,6 +28,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTXJMC_SN.MaxLength = 50;
             this.txtZYTXJMC_SN.Name = "txtZYTXJMC_SN";
             this.txtZYTXJMC_SN.Size = new System.Drawing.Size(124, 21);
+            this.mtbMTPJGZWHJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.txtZYTXJMC_SN.TabIndex = 26;
             // 
             // mtbTXJ_XHL
@@ -56,6 +57,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label391.AutoSize = true;
             this.label391.ForeColor = System.Drawing.Color.Black;
             this.label391.Location = new System.Drawing.Point(393, 219);
+            this.mtbTXSS_XL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label391.Name = "label391";
             this.label391.Size = new System.Drawing.Size(101, 12);
             this.label391.TabIndex = 34;
@@ -99,6 +101,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label402.AutoSize = true;
             this.label402.ForeColor = System.Drawing.Color.Black;
             this.label402.Location = new System.Drawing.Point(393, 300);
+            this.mtbCCSSCCXL_SN.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label402.Name = "label402";
             this.label402.Size = new System.Drawing.Size(101, 12);
             this.label402.TabIndex = 42;
@@ -360,6 +363,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_SN.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnSC_SN.Location = new System.Drawing.Point(159, 1);
             this.btnSC_SN.Name = "btnSC_SN";
+            this.mtbDY_CSL.Leave += new System.EventHandler(this.mtbDY_CSL_Leave);
             this.btnSC_SN.Size = new System.Drawing.Size(110, 23);
             this.btnSC_SN.TabIndex = 76;
             this.btnSC_SN.Text = "删除水泥窑信息";
@@ -809,6 +813,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label774.AutoSize = true;
             this.label774.Location = new System.Drawing.Point(202, 121);
             this.label774.Name = "label774";
+            this.mtbLJMXHL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             this.label774.Size = new System.Drawing.Size(29, 12);
             this.label774.TabIndex = 4;
             this.label774.Text = "万吨";
@@ -969,6 +974,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label808.AutoSize = true;
             this.label808.Location = new System.Drawing.Point(413, 179);
             this.label808.Name = "label808";
+            this.mtbJTCL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             this.label808.Size = new System.Drawing.Size(53, 12);
             this.label808.TabIndex = 42;
             this.label808.Text = "钢材产量";

@@ -63,6 +63,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFCPFL.numLength = 3;
             this.mtbYFCPFL.Size = new System.Drawing.Size(122, 21);
             this.mtbYFCPFL.TabIndex = 47;
+            this.mtbYFCPFL.Leave += new System.EventHandler(this.mtbYFCCSL_Leave);
             // 
             // label1177
             // 
@@ -113,6 +114,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFCCSL.numLength = 3;
             this.mtbYFCCSL.Size = new System.Drawing.Size(122, 21);
             this.mtbYFCCSL.TabIndex = 46;
+            this.mtbYFCCSL.Leave += new System.EventHandler(this.mtbYFCCSL_Leave);
             // 
             // mtbDYHWPFL_GT2
             // 
@@ -123,6 +125,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYHWPFL_GT2.numLength = 3;
             this.mtbDYHWPFL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbDYHWPFL_GT2.TabIndex = 45;
+            this.mtbDYHWPFL_GT2.Leave += new System.EventHandler(this.mtbDYHWCSL_GT2_Leave);
             // 
             // label1175
             // 
@@ -231,6 +234,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYHWCSL_GT2.numLength = 3;
             this.mtbDYHWCSL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbDYHWCSL_GT2.TabIndex = 44;
+            this.mtbDYHWCSL_GT2.Leave += new System.EventHandler(this.mtbDYHWCSL_GT2_Leave);
             // 
             // mtbERYHLPFL
             // 
@@ -241,6 +245,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbERYHLPFL.numLength = 3;
             this.mtbERYHLPFL.Size = new System.Drawing.Size(122, 21);
             this.mtbERYHLPFL.TabIndex = 43;
+            this.mtbERYHLPFL.Leave += new System.EventHandler(this.mtbERYHLCSL_Leave);
             // 
             // label1173
             // 
@@ -349,6 +354,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbERYHLCSL.numLength = 3;
             this.mtbERYHLCSL.Size = new System.Drawing.Size(122, 21);
             this.mtbERYHLCSL.TabIndex = 42;
+            this.mtbERYHLCSL.Leave += new System.EventHandler(this.mtbERYHLCSL_Leave);
             // 
             // label1172
             // 
@@ -841,6 +847,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSS_CCXL_GT2.numLength = 2;
             this.mtbCCSS_CCXL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbCCSS_CCXL_GT2.TabIndex = 36;
+            this.mtbCCSS_CCXL_GT2.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label1163
             // 
@@ -936,6 +943,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSS_TXXL.numLength = 2;
             this.mtbTXSS_TXXL.Size = new System.Drawing.Size(122, 21);
             this.mtbTXSS_TXXL.TabIndex = 33;
+            this.mtbTXSS_TXXL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label712
             // 
@@ -1077,6 +1085,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSTLXL_GT2.numLength = 2;
             this.mtbTLSSTLXL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbTLSSTLXL_GT2.TabIndex = 28;
+            this.mtbTLSSTLXL_GT2.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label699
             // 
@@ -1249,6 +1258,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTJKPJLF.numLength = 2;
             this.mtbTJKPJLF.Size = new System.Drawing.Size(114, 21);
             this.mtbTJKPJLF.TabIndex = 19;
+            this.mtbTJKPJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label621
             // 

@@ -61,6 +61,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.dgvGYQYWR.RowTemplate.Height = 23;
             this.dgvGYQYWR.Size = new System.Drawing.Size(802, 192);
             this.dgvGYQYWR.TabIndex = 7;
+            this.dgvGYQYWR.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvGYQYWR_RowPostPaint);
+            this.dgvGYQYWR.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvGYQYWR_CellClick);
             // 
             // ID_ZL
             // 
@@ -231,6 +233,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.rdoSTS.TabIndex = 32;
             this.rdoSTS.Text = "“三同时”";
             this.rdoSTS.UseVisualStyleBackColor = true;
+            this.rdoSTS.CheckedChanged += new System.EventHandler(this.rdoLGY_CheckedChanged);
             // 
             // rdoLGY
             // 
@@ -243,6 +246,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.rdoLGY.TabStop = true;
             this.rdoLGY.Text = "老工业";
             this.rdoLGY.UseVisualStyleBackColor = true;
+            this.rdoLGY.CheckedChanged += new System.EventHandler(this.rdoLGY_CheckedChanged);
             // 
             // cmbXMLX
             // 
@@ -374,6 +378,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.dgvQYMCLB.RowTemplate.Height = 23;
             this.dgvQYMCLB.Size = new System.Drawing.Size(169, 202);
             this.dgvQYMCLB.TabIndex = 71;
+            this.dgvQYMCLB.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvGYQYWR_RowPostPaint);
+            this.dgvQYMCLB.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvQYMCLB_CellClick);
             // 
             // dgvCheckBox
             // 
@@ -529,6 +535,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "frmDatacollection_Industry_General";
             this.WindowState = System.Windows.Forms.FormWindowState.Normal;
+            this.Load += new System.EventHandler(this.frmDatacollection_Industry_General_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmDatacollectionIndustryGeneral_KeyPress);
             this.panel3.ResumeLayout(false);
             this.panel3.PerformLayout();
             this.groupBox4.ResumeLayout(false);

@@ -594,6 +594,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSave.TabIndex = 3;
             this.btnSave.Text = "保存";
             this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // btnSCXM
             // 
@@ -605,6 +606,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSCXM.TabIndex = 3;
             this.btnSCXM.Text = "删除项目";
             this.btnSCXM.UseVisualStyleBackColor = true;
+            this.btnSCXM.Click += new System.EventHandler(this.btnSCXM_Click);
             // 
             // btnClose
             // 
@@ -616,6 +618,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnClose.TabIndex = 4;
             this.btnClose.Text = "关闭";
             this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnChange
             // 
@@ -627,6 +630,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnChange.TabIndex = 2;
             this.btnChange.Text = "修改项目";
             this.btnChange.UseVisualStyleBackColor = true;
+            this.btnChange.Click += new System.EventHandler(this.btnChange_Click);
             // 
             // btnTJXM
             // 
@@ -638,6 +642,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnTJXM.TabIndex = 1;
             this.btnTJXM.Text = "添加项目";
             this.btnTJXM.UseVisualStyleBackColor = true;
+            this.btnTJXM.Click += new System.EventHandler(this.btnTJXM_Click);
             // 
             // lblMessage
             // 
@@ -666,6 +671,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnXYT.TabIndex = 7;
             this.btnXYT.Text = "下一条";
             this.btnXYT.UseVisualStyleBackColor = true;
+            this.btnXYT.Click += new System.EventHandler(this.btnXYT_Click);
             // 
             // btnSYT
             // 
@@ -675,6 +681,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSYT.TabIndex = 7;
             this.btnSYT.Text = "上一条";
             this.btnSYT.UseVisualStyleBackColor = true;
+            this.btnSYT.Click += new System.EventHandler(this.btnSYT_Click);
             // 
             // label1146
             // 

@@ -151,6 +151,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         {
             try
             {
+                // 从菜单直接打开时（未传入企业）：统计年份取系统设置，按新增项目打开
+                if (NF == null) { NF = CommonComponent.getXTSZNB().Rows[0]["NF"].ToString(); btnFlg = "0"; }
                 init();
 
                 #region // 常规插入编号为""的记录

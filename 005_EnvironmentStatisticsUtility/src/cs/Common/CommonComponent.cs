@@ -61,13 +61,13 @@ namespace com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common
 
         #region 代码表 getXZQDM getXTSZNF getWSCLC getXHYLB getZLLX
         /// <summary>
-        /// 取得代码表（代码列、名称列，名称另作VALUE列）
+        /// 取得代码表（代码列、"代码 | 名称"列，名称另作VALUE列）
         /// strWhere：追加条件（以" AND ..."开头）
         /// </summary>
         public static DataTable getXZQDM(string strDM, string strMC, string strTable, string strWhere)
         {
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "SELECT " + strDM + "," + strMC + "," + strMC + " AS VALUE FROM " + strTable
+            cmd.CommandText = "SELECT " + strDM + "," + strDM + " + ' | ' + " + strMC + " AS " + strMC + "," + strMC + " AS VALUE FROM " + strTable
                             + " WHERE 1 = 1 " + strWhere + " ORDER BY " + strDM;
             return selTable(cmd);
         }
@@ -81,12 +81,12 @@ namespace com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common
         }
 
         /// <summary>
-        /// 取得指定年度的代码表
+        /// 取得指定年度的代码表（代码列、"代码 | 名称"列，名称另作VALUE列）
         /// </summary>
         public static DataTable getXTSZNF(string strDM, string strMC, string strTable, string strNF)
         {
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "SELECT " + strDM + "," + strMC + "," + strMC + " AS VALUE FROM " + strTable
+            cmd.CommandText = "SELECT " + strDM + "," + strDM + " + ' | ' + " + strMC + " AS " + strMC + "," + strMC + " AS VALUE FROM " + strTable
                             + " WHERE NF = @NF ORDER BY " + strDM;
             cmd.Parameters.AddWithValue("@NF", strNF);
             return selTable(cmd);

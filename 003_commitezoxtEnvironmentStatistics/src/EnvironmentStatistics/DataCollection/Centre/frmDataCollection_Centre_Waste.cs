@@ -22,6 +22,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbJCSJ_Y.numLength = 3;
             this.mtbJCSJ_Y.Size = new System.Drawing.Size(64, 21);
             this.mtbJCSJ_Y.TabIndex = 24;
+            this.mtbJCSJ_Y.Leave += new System.EventHandler(this.mtbJCSJ_Y_Leave);
             
             // mtbZXWD_MIAO
             //
@@ -33,6 +34,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbZXWD_MIAO.TabIndex = 18;
             this.mtbZXWD_MIAO.TextMaskFormat =
                 System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.mtbZXWD_MIAO.Leave += new System.EventHandler(this.mtbZXWD_MIAO_Leave);
+            this.mtbZXWD_MIAO.Click += new System.EventHandler(this.mtbZXJD_DU_Click);
 
             //label92
             //
@@ -50,6 +53,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.txtLXFS_CZ.Name = "txtLXFS_CZ";
             this.txtLXFS_CZ.Size = new System.Drawing.Size(154, 21);
             this.txtLXFS_CZ.TabIndex = 21;
+            this.txtLXFS_CZ.Leave +=new EventHandler(txtLXFS_DHHM_Leave);
+            this.txtLXFS_CZ.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLXFS_DHHM_KeyPress);
             
             //
             // label106
@@ -80,6 +85,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbJCSJ_N.numLength = 3;
             this.mtbJCSJ_N.Size = new System.Drawing.Size(61, 21);
             this.mtbJCSJ_N.TabIndex = 23;
+            this.mtbJCSJ_N.Leave +=new EventHandler(mtbJCSJ_N_Leave);
             //
             // txtLXR
             //
@@ -99,6 +105,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbZXWD_FEN.TabIndex = 17;
             this.mtbZXWD_FEN.TextMaskFormat =
                 System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.mtbZXWD_FEN.Leave += new System.EventHandler(mtbZXWD_FEN_Leave);
+            this.mtbZXWD_FEN.Click += new System.EventHandler(this.mtbZXJD_DU_Click);
             //
             // label5
             //
@@ -116,6 +124,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.txtLXFS_DHHM.Name = "txtLXFS_DHHM";
             this.txtLXFS_DHHM.Size = new System.Drawing.Size(153, 21);
             this.txtLXFS_DHHM.TabIndex = 19;
+            this.txtLXFS_DHHM.Leave += new EventHandler(txtLXFS_DHHM_Leave);
+            this.txtLXFS_DHHM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtLXFS_DHHM_KeyPress);
             //
             // label21
             //
@@ -157,6 +167,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbZXWD_DU.TextMaskFormat =
                 System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             this.mtbZXWD_DU.Leave += new System.EventHandler(mtbZXWD_DU_Leave);
+            this.mtbZXWD_DU.Click += new System.EventHandler(this.mtbZXJD_DU_Click);
             //
             // label15
             //
@@ -215,6 +226,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbZXJD_MIAO.TextMaskFormat =
                 System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             this.mtbZXJD_MIAO.Leave += new System.EventHandler(this.mtbZXJD_MIAO_Leave);
+            this.mtbZXJD_MIAO.Click += new System.EventHandler(this.mtbZXJD_DU_Click);
             //
             // label104
             //
@@ -237,6 +249,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbZXJD_FEN.TextMaskFormat =
                 System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             this.mtbZXJD_FEN.Leave += new System.EventHandler(this.mtbZXJD_FEN_Leave);
+            this.mtbZXJD_FEN.Click += new System.EventHandler(this.mtbZXJD_DU_Click);
             //
             // label84
             //
@@ -258,6 +271,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbZXJD_DU.TextMaskFormat =
                 System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             this.mtbZXJD_DU.Leave += new System.EventHandler(this.mtbZXJD_DU_Leave);
+            this.mtbZXJD_DU.Click += new System.EventHandler(this.mtbZXJD_DU_Click);
             //
             // lblDimSecond
             //
@@ -820,6 +834,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbFSFHZHLYL.numLength = 3;
             this.mtbFSFHZHLYL.Size = new System.Drawing.Size(104, 21);
             this.mtbFSFHZHLYL.TabIndex = 30;
+            this.mtbFSFHZHLYL.Leave += new System.EventHandler(this.mtbFSFHCSL_Leave);
             //
             // label69
             //
@@ -976,6 +991,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbBNSJFSCLL.numLength = 3;
             this.mtbBNSJFSCLL.Size = new System.Drawing.Size(104, 21);
             this.mtbBNSJFSCLL.TabIndex = 14;
+            this.mtbBNSJFSCLL.Leave += new System.EventHandler(this.mtbSJCLL_Leave);
             //
             // label43
             //
@@ -1056,6 +1072,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbBNSJTFL.numLength = 3;
             this.mtbBNSJTFL.Size = new System.Drawing.Size(104, 21);
             this.mtbBNSJTFL.TabIndex = 11;
+            this.mtbBNSJTFL.Leave += new System.EventHandler(this.mtbSJCLL_Leave);
             //
             // label129
             //
@@ -1171,6 +1188,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbSJCLL.numLength = 3;
             this.mtbSJCLL.Size = new System.Drawing.Size(104, 21);
             this.mtbSJCLL.TabIndex = 5;
+            this.mtbSJCLL.Leave += new System.EventHandler(this.mtbSJCLL_Leave);
             //
             // label8
             //
@@ -1245,6 +1263,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbNYXTS.numLength = 3;
             this.mtbNYXTS.Size = new System.Drawing.Size(104, 21);
             this.mtbNYXTS.TabIndex = 1;
+            this.mtbNYXTS.Leave += new System.EventHandler(this.mtbNYXTS_Leave);
             //
             // label9
             //

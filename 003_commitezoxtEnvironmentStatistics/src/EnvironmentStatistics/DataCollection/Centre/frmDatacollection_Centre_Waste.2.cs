@@ -144,6 +144,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbBNSJTML.numLength = 3;
             mtbBNSJTML.Size = new System.Drawing.Size(104, 21);
             mtbBNSJTML.TabIndex = 9;
+            this.mtbBNSJTML.Leave += new System.EventHandler(this.mtbSJCLL_Leave);
             //
             // label123
             //
@@ -626,6 +627,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbSLYBNSJCLL.numLength = 3;
             this.mtbSLYBNSJCLL.Size = new System.Drawing.Size(104, 21);
             this.mtbSLYBNSJCLL.TabIndex = 36;
+            this.mtbSLYBNSJCLL.Leave += new System.EventHandler(this.mtbSLYBNSJCLL_Leave);
             //
             // mtbSLYCSL
             //
@@ -636,6 +638,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbSLYCSL.numLength = 3;
             this.mtbSLYCSL.Size = new System.Drawing.Size(104, 21);
             this.mtbSLYCSL.TabIndex = 37;
+            this.mtbSLYCSL.Leave += new System.EventHandler(this.mtbSLYCSL_Leave);
             //
             // mtbSLYPFL
             //
@@ -646,6 +649,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.mtbSLYPFL.numLength = 3;
             this.mtbSLYPFL.Size = new System.Drawing.Size(104, 21);
             this.mtbSLYPFL.TabIndex = 38;
+            this.mtbSLYPFL.Leave += new System.EventHandler(this.mtbSLYPFL_Leave);
             //
             // label29
             //
@@ -1013,6 +1017,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbFSCZCSL.numLength = 3;
             mtbFSCZCSL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZCSL.TabIndex = 23;
+            this.mtbFSCZCSL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSCZCZL
             //
@@ -1023,6 +1028,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbFSCZCZL.numLength = 3;
             mtbFSCZCZL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZCZL.TabIndex = 25;
+            this.mtbFSCZCZL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSCZZHLYL
             //
@@ -1033,6 +1039,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbFSCZZHLYL.numLength = 3;
             mtbFSCZZHLYL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZZHLYL.TabIndex = 26;
+            this.mtbFSCZZHLYL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSCZQDDQL
             //
@@ -1043,6 +1050,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbFSCZQDDQL.numLength = 3;
             mtbFSCZQDDQL.Size = new System.Drawing.Size(104, 21);
             mtbFSCZQDDQL.TabIndex = 27;
+            this.mtbFSCZQDDQL.Leave += new System.EventHandler(this.mtbFSCZCSL_Leave);
             //
             // mtbFSFHCSL
             //
@@ -1053,6 +1061,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbFSFHCSL.numLength = 3;
             mtbFSFHCSL.Size = new System.Drawing.Size(104, 21);
             mtbFSFHCSL.TabIndex = 28;
+            this.mtbFSFHCSL.Leave += new System.EventHandler(this.mtbFSFHCSL_Leave);
             //
             // mtbFSFHAQTMCZL
             //
@@ -1063,6 +1072,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbFSFHAQTMCZL.numLength = 3;
             mtbFSFHAQTMCZL.Size = new System.Drawing.Size(104, 21);
             mtbFSFHAQTMCZL.TabIndex = 29;
+            this.mtbFSFHAQTMCZL.Leave += new System.EventHandler(this.mtbFSFHCSL_Leave);
             //
             // label52
             //
@@ -1123,6 +1133,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbBNSJCZL.numLength = 3;
             mtbBNSJCZL.Size = new System.Drawing.Size(104, 21);
             mtbBNSJCZL.TabIndex = 32;
+            this.mtbBNSJCZL.Leave += new System.EventHandler(this.mtbSJCLL_Leave);
             //
             // tabPage3
             //

@@ -465,6 +465,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbLY_CSL_LJG.numLength = 3;
             mtbLY_CSL_LJG.Size = new System.Drawing.Size(196, 21);
             mtbLY_CSL_LJG.TabIndex = 15;
+            mtbLY_CSL_LJG.Leave += new System.EventHandler(this.mtbLY_CSL_LJG_Leave);
             mtbLY_PFL_LJG.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Numeric;
             mtbLY_PFL_LJG.Location = new System.Drawing.Point(535, 270);
             mtbLY_PFL_LJG.MaxLength = 16;
@@ -472,6 +473,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbLY_PFL_LJG.numLength = 3;
             mtbLY_PFL_LJG.Size = new System.Drawing.Size(196, 21);
             mtbLY_PFL_LJG.TabIndex = 16;
+            mtbLY_PFL_LJG.Leave += new System.EventHandler(this.mtbLY_PFL_LJG_Leave);
             label171.Anchor = System.Windows.Forms.AnchorStyles.Left;
             label171.AutoSize = true;
             label171.Location = new System.Drawing.Point(5, 300);
@@ -486,6 +488,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbLY_CSL_ZG.numLength = 3;
             mtbLY_CSL_ZG.Size = new System.Drawing.Size(196, 21);
             mtbLY_CSL_ZG.TabIndex = 17;
+            mtbLY_CSL_ZG.Leave += new System.EventHandler(this.mtbLY_CSL_LJG_Leave);
             mtbLY_PFL_ZG.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Numeric;
             mtbLY_PFL_ZG.Location = new System.Drawing.Point(535, 297);
             mtbLY_PFL_ZG.MaxLength = 16;
@@ -493,6 +496,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbLY_PFL_ZG.numLength = 3;
             mtbLY_PFL_ZG.Size = new System.Drawing.Size(196, 21);
             mtbLY_PFL_ZG.TabIndex = 18;
+            mtbLY_PFL_ZG.Leave += new System.EventHandler(this.mtbLY_PFL_LJG_Leave);
             label100.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.tableLayoutPanel10.SetColumnSpan(label100, 5);
             label100.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -611,6 +615,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbLY_CSL_ZD.numLength = 3;
             mtbLY_CSL_ZD.Size = new System.Drawing.Size(196, 21);
             mtbLY_CSL_ZD.TabIndex = 3;
+            mtbLY_CSL_ZD.Leave += new System.EventHandler(this.mtbLY_CSL_ZD_Leave);
             mtbLY_PFL_ZD.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Numeric;
             mtbLY_PFL_ZD.Location = new System.Drawing.Point(535, 108);
             mtbLY_PFL_ZD.MaxLength = 16;
@@ -618,6 +623,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             mtbLY_PFL_ZD.numLength = 3;
             mtbLY_PFL_ZD.Size = new System.Drawing.Size(196, 21);
             mtbLY_PFL_ZD.TabIndex = 4;
+            mtbLY_PFL_ZD.Leave += new System.EventHandler(this.mtbLY_CSL_ZD_Leave);
             label76.Anchor = System.Windows.Forms.AnchorStyles.Left;
             label76.AutoSize = true;
             label76.ForeColor = System.Drawing.SystemColors.ControlText;

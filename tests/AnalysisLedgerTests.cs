@@ -1,0 +1,471 @@
+// Tests of the jobs M23 数据分析, M24 数据查询, M29 企业台账 and M30 系统设置, each opened from
+// MainForm's menu on ESDB (SQL Server stand-in). Rows they need are written by SQL here and removed after.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentStatistics.DataAnalysis;
+using com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank;
+using com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Industry;
+using com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger;
+using com.mitezo.xt.EnvironmentStatistics.SystemSet;
+using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
+using Xunit;
+
+namespace Tests
+{
+    public class AnalysisLedgerTests
+    {
+        private readonly DBAccess db = new DBAccess();
+
+        private void exec(string strSql, params object[] args)
+        {
+            SqlCommand cmd = new SqlCommand(strSql);
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            Assert.Equal("1", db.InsertParam(cmd));
+        }
+
+        private DataTable select(string strSql, params object[] args)
+        {
+            SqlCommand cmd = new SqlCommand(strSql);
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            DataTable dt = new DataTable();
+            Assert.Equal("1", db.SelectParam(cmd, ref dt));
+            return dt;
+        }
+
+        /// <summary>济南市(2016) 的工业企业汇总表: 市本级与两个区的原表汇总行.</summary>
+        private void addGyqySummary()
+        {
+            string strSql = "INSERT INTO T_MID_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, JHFSMC, HZGYQYS, FS_PFL, FS_CLL)"
+                + " VALUES (@p0, 2016, @p1, @p2, '1', '1', '原表', @p3, @p4, @p5)";
+            exec(strSql, "w6t_370100", "370100", "济南市", 8m, 30m, 12m);
+            exec(strSql, "w6t_370102", "370102", "历下区", 3m, 10m, 4m);
+            exec(strSql, "w6t_370103", "370103", "市中区", 5m, 20m, 8m);
+        }
+
+        private void delGyqySummary()
+        {
+            exec("DELETE FROM T_MID_GYQY WHERE ID LIKE 'w6t_%'");
+        }
+
+        /// <summary>
+        /// M23 辖区分析: the user picks the table and an indicator, the city 济南市 and presses 查询;
+        /// the grid lists the city's districts (not the city's own row) with the indicator's values.
+        /// </summary>
+        [Fact]
+        public void JurisdictionAnalysisListsDistrictsOfTheCity()
+        {
+            addGyqySummary();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDataAnalysis_RespectiveJurisdictions>("数据分析", "辖区分析");
+                    Assert.Empty(h.Errors);
+                    FormHarness.Field<ComboBox>(frm, "cmbBM").SelectedValue = "T_MID_GYQY";
+                    ListBox lst = FormHarness.Field<ListBox>(frm, "listZPX");
+                    lst.ClearSelected();
+                    lst.SelectedValue = "HZGYQYS";
+                    FormHarness.Field<ComboBox>(frm, "cmbXZDQ").SelectedValue = "370100";
+                    h.Call(frm, "bntCx_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    DataTable dt = (DataTable)FormHarness.Field<DataGridView>(frm, "dataTimd").DataSource;
+                    Assert.Equal(new[] { "370102", "370103" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区代码"].ToString()).ToArray());
+                    Assert.Equal(new[] { 3m, 5m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["汇总工业企业数"])).ToArray());
+                }
+            }
+            finally
+            {
+                delGyqySummary();
+            }
+        }
+
+        /// <summary>
+        /// M23 效率分析 at a city office: the region is fixed to the office's city, so a query lists
+        /// the city's districts from the configured view and leaves the city's own row out.
+        /// </summary>
+        [Fact]
+        public void EfficiencyAnalysisAtCityOfficeListsItsDistricts()
+        {
+            addGyqySummary();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDataAnalysisEfficiency>("数据分析", "效率分析");
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("370100 | 济南市", FormHarness.Field<ComboBox>(frm, "cmbdishi").Text);
+                    Assert.False(FormHarness.Field<ComboBox>(frm, "cmbdishi").Enabled);
+                    FormHarness.Field<ComboBox>(frm, "cmbdatetable").SelectedValue = "V_OTH_FX_XLZBFX_GYQY";
+                    h.Call(frm, "btnSelect_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    DataTable dt = (DataTable)FormHarness.Field<DataGridView>(frm, "gwdata").DataSource;
+                    Assert.Equal(new[] { "370102", "370103" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区代码"].ToString()).ToArray());
+                    Assert.Equal(10m, Convert.ToDecimal(dt.Rows[0]["工业废水排放量"]));
+                }
+            }
+            finally
+            {
+                delGyqySummary();
+            }
+        }
+
+        /// <summary>
+        /// M23 按方式排名: districts ranked by an indicator within each industry of the 行业大类 summary,
+        /// with each one's share of the total and the running share (25 and 75 give 75%, then 25%; 75, 100).
+        /// </summary>
+        [Fact]
+        public void RankByWayGivesSharesAndRunningShares()
+        {
+            string strSql = "INSERT INTO T_MID_ZD (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, JHFSMC, FS_PFL) VALUES (@p0, 2016, @p1, @p2, '51', '26', '化学原料和化学制品制造业', @p3)";
+            exec(strSql, "w6t_zd1", "370102", "历下区", 25m);
+            exec(strSql, "w6t_zd2", "370103", "市中区", 75m);
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDataAnalysisTypeRankWay>("数据分析", "按方式排名");
+                    Assert.Empty(h.Messages);
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370100");
+                    h.Pump(200);
+                    FormHarness.Field<CheckBox>(frm, "chbDS").Checked = false;
+                    FormHarness.Field<CheckBox>(frm, "chbQY").Checked = true;
+                    FormHarness.Field<ComboBox>(frm, "cmbHYLX").SelectedIndex = 1;
+                    FormHarness.Field<ListBox>(frm, "listSjpz").SelectedValue = "A.FS_PFL";
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    DataTable dt = (DataTable)FormHarness.Field<DataGridView>(frm, "dataGridSJPZ").DataSource;
+                    Assert.Equal(new[] { "370103", "370102" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区划代码"].ToString()).ToArray());
+                    Assert.Equal(new[] { 75m, 25m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["百分比(%)"])).ToArray());
+                    Assert.Equal(new[] { 75m, 100m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["累计百分比(%)"])).ToArray());
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_MID_ZD WHERE ID LIKE 'w6t_%'");
+            }
+        }
+
+        /// <summary>
+        /// M23 按地区排名: the 原表 summary rows of 济南市's districts ranked by the chosen indicator,
+        /// largest first, with shares of the total.
+        /// </summary>
+        [Fact]
+        public void RankByAreaOrdersDistrictsLargestFirst()
+        {
+            string strSql = "INSERT INTO T_MID_ZD (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, JHFSMC, FQ_PFL_EYHL) VALUES (@p0, 2016, @p1, @p2, '1', '1', '原表', @p3)";
+            exec(strSql, "w6t_zd3", "370102", "历下区", 20m);
+            exec(strSql, "w6t_zd4", "370103", "市中区", 60m);
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDataAnalysisTypeRankArea>("数据分析", "按地区排名");
+                    Assert.Empty(h.Messages);
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370100");
+                    h.Pump(200);
+                    FormHarness.Field<CheckBox>(frm, "chbDS").Checked = false;
+                    FormHarness.Field<CheckBox>(frm, "chbQY").Checked = true;
+                    FormHarness.Field<ComboBox>(frm, "cmbtable").SelectedValue = "zbcx_zddcqy";
+                    h.Pump(200);
+                    FormHarness.Field<ListBox>(frm, "lstDatatable").SelectedValue = "A.FQ_PFL_EYHL";
+                    h.Call(frm, "btnSelect_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    DataTable dt = (DataTable)FormHarness.Field<DataGridView>(frm, "gwdata").DataSource;
+                    Assert.Equal(new[] { "370103", "370102" }, dt.Rows.Cast<DataRow>().Select(r => r["XZQDM"].ToString()).ToArray());
+                    Assert.Equal(new[] { 75m, 25m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["BFB"])).ToArray());
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_MID_ZD WHERE ID LIKE 'w6t_%'");
+            }
+        }
+
+        /// <summary>
+        /// M23 按企业排名: the office city's enterprises ranked by the chosen indicator, largest first, kept
+        /// while their running share stays within the limit (80%: 900 of 1200 is 75%, the next makes 100%).
+        /// </summary>
+        [Fact]
+        public void RankByCorporationKeepsEnterprisesWithinRunningShare()
+        {
+            string strSql = "INSERT INTO T_BAS_GYQY (ID, NF, XZQDM, QYFRDM, TBDWXXMC, HYLBDM, FS_PFL, SFQY) VALUES (@p0, 2016, '370103', @p1, @p2, '2614', @p3, '1')";
+            exec(strSql, "w6t_qy2", "W6T000004", "市中测试化工一厂", 300m);
+            exec(strSql, "w6t_qy3", "W6T000005", "市中测试化工二厂", 900m);
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDataAnalysisTypeRankCorporation>("数据分析", "按企业排名");
+                    Assert.Empty(h.Messages);
+                    FormHarness.Field<ComboBox>(frm, "cmbtable").SelectedValue = "jbcx_ybqy";
+                    h.Pump(200);
+                    FormHarness.Field<ListBox>(frm, "listSjpz").SelectedValue = "FS_PFL";
+                    NumericUpDown num = FormHarness.Field<NumericUpDown>(frm, "numZdlj");
+                    num.Value = 100;
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    DataTable dt = (DataTable)FormHarness.Field<DataGridView>(frm, "dataGridSJPZ").DataSource;
+                    Assert.Equal(new[] { "W6T000005", "W6T000004" }, ours(dt).Select(r => r["组织机构代码"].ToString()).ToArray());
+                    Assert.Equal(75d, Convert.ToDouble(ours(dt)[0]["百分比(%)"]));
+                    num.Value = 80;
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    dt = (DataTable)FormHarness.Field<DataGridView>(frm, "dataGridSJPZ").DataSource;
+                    Assert.Equal(new[] { "W6T000005" }, ours(dt).Select(r => r["组织机构代码"].ToString()).ToArray());
+                    Assert.Empty(h.Messages);
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_GYQY WHERE ID LIKE 'w6t_%'");
+            }
+        }
+
+        /// <summary>
+        /// M29 企业筛选: with a running-share condition (工业废水排放量 cumulative &lt;= 80%) set for 济南市 2016,
+        /// 筛选 picks the largest enterprises while their running share stays within 80% (900 of 1200),
+        /// keeps the result (T_Oth_QYSXTZ) and lists it.
+        /// </summary>
+        [Fact]
+        public void LedgerScreeningPicksLargestEnterprisesWithinShare()
+        {
+            string strSql = "INSERT INTO T_BAS_GYQY (ID, NF, XZQDM, QYFRDM, TBDWXXMC, HYLBDM, FS_PFL, SFQY) VALUES (@p0, 2016, @p1, @p2, @p3, '2614', @p4, '1')";
+            exec(strSql, "w6t_qy4", "370102", "W6T000006", "历下测试化工厂", 300m);
+            exec(strSql, "w6t_qy5", "370103", "W6T000007", "市中测试化工厂", 900m);
+            exec("INSERT INTO T_Cod_ZDDCQYSXTJCS (ID, NF, XZQDM, DMLB, LBMC, DMMC, DMHY, SZ, QYBZ, SX, SXTJ, SXGXFH)"
+                + " VALUES ('w6t_cs1', 2016, '370100', '1', '累计百分比筛选', 'FS_PFL', '工业废水排放量', '0.8', '1', 0, '累计百分比_工业废水排放量 <= 80%', '<=')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQiYeShaiXuan>("企业台账", "企业筛选");
+                    Assert.Empty(h.Messages);
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZDQ");
+                    trv.SelectedNode = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370100");
+                    h.Call(frm, "btnTJ_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "筛选成功。" }, h.Messages.ToArray());
+                    DataTable dt = select("SELECT QYFRDM FROM T_Oth_QYSXTZ WHERE NF = 2016 AND QYFRDM LIKE 'W6T%'");
+                    Assert.Equal(new[] { "W6T000007" }, dt.Rows.Cast<DataRow>().Select(r => r["QYFRDM"].ToString()).ToArray());
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_GYQY WHERE ID LIKE 'w6t_%'");
+                exec("DELETE FROM T_Cod_ZDDCQYSXTJCS WHERE ID LIKE 'w6t_%'");
+                exec("DELETE FROM T_Oth_QYSXTZ WHERE QYFRDM LIKE 'W6T%'");
+            }
+        }
+
+        /// <summary>
+        /// M30 受纳水体设置: the user picks a basin, then a first-level tributary and presses 增加;
+        /// the tributary and its basin become this office's receiving waters (T_Cod_BDSNST).
+        /// </summary>
+        [Fact]
+        public void ReceivingWaterAddsTributaryWithItsBasin()
+        {
+            DataTable dtOld = select("SELECT DM, MC, NF, SFQY FROM T_Cod_BDSNST WHERE DM IN ('05', '0501010000')");
+            exec("DELETE FROM T_Cod_BDSNST WHERE DM IN ('05', '0501010000')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmReceivingWater>("系统设置", "受纳水体设置");
+                    Assert.Empty(h.Messages);
+                    FormHarness.Field<ListBox>(frm, "lstLY").SelectedValue = "05";
+                    h.Pump(200);
+                    ListBox lstYJZL = FormHarness.Field<ListBox>(frm, "lstYJZL");
+                    Assert.Contains("0501010000| 黄河山东段", lstYJZL.Items.Cast<object>().Select(o => o.ToString()));
+                    lstYJZL.SelectedItem = "0501010000| 黄河山东段";
+                    FormHarness.Field<RadioButton>(frm, "rdoBJSNST").Checked = true;
+                    h.Call(frm, "btnInsert_Click", null, EventArgs.Empty);
+                    Assert.Contains("本地受纳水体设置完毕！", h.Messages);
+                    DataTable dt = select("SELECT DM, MC FROM T_Cod_BDSNST WHERE DM IN ('05', '0501010000') ORDER BY DM");
+                    Assert.Equal(new[] { "05", "0501010000" }, dt.Rows.Cast<DataRow>().Select(r => r["DM"].ToString()).ToArray());
+                    Assert.Equal("黄河山东段", dt.Rows[1]["MC"].ToString());
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_Cod_BDSNST WHERE DM IN ('05', '0501010000')");
+                foreach (DataRow dr in dtOld.Rows)
+                    exec("INSERT INTO T_Cod_BDSNST (DM, MC, NF, SFQY) VALUES (@p0, @p1, @p2, @p3)", dr["DM"], dr["MC"], dr["NF"], dr["SFQY"]);
+            }
+        }
+        /// <summary>
+        /// M24 工业综合查询2016: the user picks 济南市 in the region tree, the city and district levels,
+        /// and presses 查询; the 原表 page lists the city and its districts with the chosen indicators.
+        /// </summary>
+        [Fact]
+        public void IndustryQueryListsCityAndDistricts()
+        {
+            addGyqySummary();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveTableIndustry2016>("数据查询", "工业综合查询2016");
+                    Assert.Empty(h.Messages);
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZDQ");
+                    TreeNode node = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370100");
+                    trv.SelectedNode = node;
+                    h.Pump(200);
+                    FormHarness.Field<CheckBox>(frm, "chbDS").Checked = true;
+                    FormHarness.Field<CheckBox>(frm, "chbQY").Checked = true;
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    TabControl tab = FormHarness.Field<TabControl>(frm, "tabControl1");
+                    TabPage page = tab.TabPages.Cast<TabPage>().Single(p => p.Text == "原表");
+                    DataTable dt = (DataTable)page.Controls.OfType<DataGridView>().Single().DataSource;
+                    Assert.Equal(new[] { "370100", "370102", "370103" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区划代码"].ToString()).ToArray());
+                    Assert.Equal(20m, Convert.ToDecimal(dt.Rows[2]["工业废水排放量（万吨）"]));
+                }
+            }
+            finally
+            {
+                delGyqySummary();
+            }
+        }
+
+        /// <summary>
+        /// M29 企业台账: 企业导入 finds last year's (2015) enterprise of 济南市, moves it to this year
+        /// and confirms; it lands in this year's ledger (T_BAS_GYQY_TEMP, 2016) under its region.
+        /// </summary>
+        [Fact]
+        public void LedgerImportsLastYearsEnterprise()
+        {
+            exec("INSERT INTO T_BAS_GYQY (ID, NF, XZQDM, QYFRDM, TBDWXXMC, HYLBDM, FR_XM) VALUES ('w6t_qy1', 2015, '370102', 'W6T000001', '济南测试化工有限公司', '2614', '张三')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQiYeDaoRu>("企业台账", "企业导入");
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("2015", FormHarness.Field<ComboBox>(frm, "cmbyear").Text);
+                    FormHarness.Field<CheckBox>(frm, "chkGYQY").Checked = true;
+                    h.Call(frm, "btnSearch_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    ListBox lboxwn = FormHarness.Field<ListBox>(frm, "lboxwn");
+                    int i = lboxwn.Items.Cast<object>().ToList().FindIndex(o => lboxwn.GetItemText(o).Contains("济南测试化工有限公司"));
+                    Assert.True(i >= 0);
+                    lboxwn.SetSelected(i, true);
+                    h.Call(frm, "btnyy_Click", null, EventArgs.Empty);
+                    h.Call(frm, "btnOk_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "往年企业基本信息导入成功。" }, h.Messages.ToArray());
+                    DataTable dt = select("SELECT NF, XZQDM, TBDWXXMC FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'W6T000001'");
+                    Assert.Single(dt.Rows);
+                    Assert.Equal(2016m, Convert.ToDecimal(dt.Rows[0]["NF"]));
+                    Assert.Equal("370102", dt.Rows[0]["XZQDM"].ToString());
+
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_GYQY WHERE ID = 'w6t_qy1'");
+                exec("DELETE FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'W6T000001'");
+            }
+        }
+
+        /// <summary>
+        /// M29 企业维护: querying 济南市 for 2016 lists the ledger's industrial enterprises of all its
+        /// districts; a power plant (HYLBDM 4411) is a 火电企业 and is not listed under 工业企业.
+        /// </summary>
+        [Fact]
+        public void LedgerMaintenanceListsCityEnterprisesOfTheChosenKind()
+        {
+            string strSql = "INSERT INTO T_BAS_GYQY_TEMP (ID, NF, XZQDM, QYFRDM, TBDWXXMC, HYLBDM, SFQY, LRZT) VALUES (@p0, 2016, @p1, @p2, @p3, @p4, '1', '0')";
+            exec(strSql, "w6t_t1", "370102", "W6T000002", "历下测试化工厂", "2614");
+            exec(strSql, "w6t_t2", "370103", "W6T000003", "市中测试热电厂", "4411");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQiYeWeiHu>("企业台账", "企业维护");
+                    Assert.Empty(h.Messages);
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZDQ");
+                    trv.SelectedNode = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370100");
+                    FormHarness.Field<ComboBox>(frm, "cmbQYZLX").SelectedValue = "1";
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    var names = FormHarness.Field<DataGridView>(frm, "gwdata").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[4].Value)).ToList();
+                    Assert.Contains("历下测试化工厂", names);
+                    Assert.DoesNotContain("市中测试热电厂", names);
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_GYQY_TEMP WHERE ID LIKE 'w6t_%'");
+            }
+        }
+
+        /// <summary>
+        /// M30 机动车系数 导入: a coefficient file for this province (IMPHEAD.SJXZQDM 370000) in JDCXSFile
+        /// beside the program replaces the province's rows of T_Cod_JDC_XS with the file's rows.
+        /// </summary>
+        [Fact]
+        public void VehicleCoefficientImportReplacesProvinceRows()
+        {
+            DataTable dtOld = select("SELECT * FROM T_COD_JDC_XS WHERE REGION_CODE LIKE '37%'");
+            string strDir = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "JDCXSFile");
+            System.IO.Directory.CreateDirectory(strDir);
+            DataSet ds = new DataSet("JDCXS");
+            DataTable dtHead = ds.Tables.Add("IMPHEAD");
+            dtHead.Columns.Add("SJXZQDM");
+            dtHead.Rows.Add("370000");
+            DataTable dtXS = ds.Tables.Add("T_BAS_COEFFICIENTS_CAR");
+            foreach (string strCol in new[] { "YEARVER", "REGION_CODE", "CARKIND_CODE", "IND_CODE", "CARTYPE_CODE", "USETYPE", "CARFUELTYPE", "REGISTERYEAR", "CARCOEFF", "ISVALIDATE" })
+                dtXS.Columns.Add(strCol);
+            dtXS.Rows.Add("2016", "370100", "CZ0001", "ZB0263", "CX0001", "XZ0001", "RL0001", "G0004", "1.2345", "Y");
+            dtXS.Rows.Add("2016", "320100", "CZ0001", "ZB0263", "CX0001", "XZ0001", "RL0001", "G0004", "9.8765", "Y");
+            ds.WriteXml(System.IO.Path.Combine(strDir, "jdcxs_370000.xml"), XmlWriteMode.WriteSchema);
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmJDCXS>("系统设置", "机动车系数");
+                    Assert.Empty(h.Messages);
+                    h.Call(frm, "neuButtonEx1_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "机动车系数导入完成。" }, h.Messages.ToArray());
+                    DataTable dt = select("SELECT REGION_CODE, CARCOEFF, YEARVER FROM T_COD_JDC_XS WHERE REGION_CODE LIKE '37%' OR REGION_CODE = '320100'");
+                    Assert.Single(dt.Rows);
+                    Assert.Equal("370100", dt.Rows[0]["REGION_CODE"].ToString());
+                    Assert.Equal(1.2345m, Convert.ToDecimal(dt.Rows[0]["CARCOEFF"]));
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(strDir, true);
+                exec("DELETE FROM T_COD_JDC_XS WHERE REGION_CODE LIKE '37%' OR REGION_CODE = '320100'");
+                foreach (DataRow dr in dtOld.Rows)
+                {
+                    SqlCommand cmd = new SqlCommand("INSERT INTO T_COD_JDC_XS (" + string.Join(", ", dtOld.Columns.Cast<DataColumn>().Select(c => c.ColumnName))
+                        + ") VALUES (" + string.Join(", ", dtOld.Columns.Cast<DataColumn>().Select(c => "@" + c.ColumnName)) + ")");
+                    foreach (DataColumn dc in dtOld.Columns)
+                        cmd.Parameters.AddWithValue("@" + dc.ColumnName, dr[dc]);
+                    Assert.Equal("1", db.InsertParam(cmd));
+                }
+            }
+        }
+
+        /// <summary>The rows of the enterprises this class writes (codes W6T...), in the grid's order.</summary>
+        private static List<DataRow> ours(DataTable dt)
+        {
+            return dt.Rows.Cast<DataRow>().Where(r => r["组织机构代码"].ToString().StartsWith("W6T")).ToList();
+        }
+
+        private static IEnumerable<TreeNode> allNodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in allNodes(node.Nodes))
+                    yield return child;
+            }
+        }
+    }
+}

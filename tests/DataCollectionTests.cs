@@ -1,0 +1,330 @@
+// Tests of the data-collection jobs (M03-M09) and the business classes no form calls (L01): each
+// job from MainForm's 数据采集 menu, on ESDB through the SQL Server stand-in.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre;
+using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
+using com.mitezo.xt.EnvironmentStatistics.DataCollection.Live;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet;
+using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
+using Xunit;
+
+namespace Tests
+{
+    public class DataCollectionTests
+    {
+        private readonly DBAccess db = new DBAccess();
+
+        private DataTable select(string strSql, string strValue)
+        {
+            SqlCommand cmd = new SqlCommand(strSql);
+            cmd.Parameters.AddWithValue("@V", strValue);
+            DataTable dt = new DataTable();
+            Assert.Equal("1", db.SelectParam(cmd, ref dt));
+            return dt;
+        }
+
+        private void execute(string strSql, string strValue)
+        {
+            SqlCommand cmd = new SqlCommand(strSql);
+            cmd.Parameters.AddWithValue("@V", strValue);
+            Assert.Equal("1", db.InsertParam(cmd));
+        }
+
+        private static T F<T>(object frm, string strName)
+        {
+            return FormHarness.Field<T>(frm, strName);
+        }
+
+        /// <summary>
+        /// 垃圾处理厂的一条记录：单位名称、代码、历下区、“填埋”、受纳水体等
+        /// </summary>
+        private static void fillWaste(frmDatacollection_Centre_Waste frm, string strMC)
+        {
+            F<TextBox>(frm, "txtTBDWXXMC").Text = strMC;
+            F<MaskedTextBox>(frm, "txtTYSHXYDM").Text = "91370102W2TEST001X";
+            F<MaskedTextBox>(frm, "txtQYFRDM").Text = "W2TEST00-1";
+            F<ComboBox>(frm, "cmbXZQDM").SelectedValue = "370102";
+            F<GroupBox>(frm, "groupBox5").Controls.OfType<CheckBox>().Single(c => (string)c.Tag == "1").Checked = true;
+            F<TextBox>(frm, "mtbNYXTS").Text = "300";
+            F<TextBox>(frm, "mtbZTZ").Text = "1000";
+            F<TextBox>(frm, "mtbSJCLL").Text = "80";
+            F<TextBox>(frm, "mtbBNSJTML").Text = "80";
+            F<ComboBox>(frm, "cmbPRDWSCLCDM").SelectedValue = "B";
+            F<TextBox>(frm, "txtSNSTDM").Text = "0601000000";
+            F<TextBox>(frm, "txtSNSTMC").Text = "小清河";
+        }
+
+        /// <summary>
+        /// M07: 垃圾处理厂 opens without 初始化失败; a record entered and saved lands in T_Bas_SHLJ,
+        /// is found again by 查询 in a newly opened form and loads on click; 删除 removes it.
+        /// </summary>
+        [Fact]
+        public void WastePlantRecordIsSavedFoundAgainAndDeleted()
+        {
+            string strMC = "垃圾处理厂" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollection_Centre_Waste frm = h.Open<frmDatacollection_Centre_Waste>("数据采集", "垃圾处理厂");
+                    Assert.DoesNotContain("初始化失败", h.Messages);
+                    fillWaste(frm, strMC);
+                    // 选“填埋”后填埋的输入项可用
+                    Assert.True(F<Control>(frm, "mtbBNSJTML").Enabled);
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                }
+                DataTable dt = select("SELECT XZQDM, LJCLFS, ZTZ, LRZT FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC);
+                Assert.Single(dt.Rows);
+                Assert.Equal("370102", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal("1", dt.Rows[0]["LJCLFS"].ToString());
+
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollection_Centre_Waste frm = h.Open<frmDatacollection_Centre_Waste>("数据采集", "垃圾处理厂");
+                    F<TextBox>(frm, "txtTBDWXXMC_CXTJ").Text = strMC;
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView dgv = F<DataGridView>(frm, "dgvQYMCLB");
+                    Assert.Equal(1, dgv.Rows.Count);
+                    h.Call(frm, "dgvQYMCLB_CellClick", dgv, new DataGridViewCellEventArgs(1, 0));
+                    Assert.Equal(strMC, F<TextBox>(frm, "txtTBDWXXMC").Text);
+                    Assert.Equal(1000m, Convert.ToDecimal(F<TextBox>(frm, "mtbZTZ").Text));
+
+                    dgv.Rows[0].Cells["dvCheckBox"].Value = true;
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录删除成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Empty(select("SELECT ID FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC).Rows);
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC);
+            }
+        }
+
+        /// <summary>
+        /// M07 rule: 本年实际处理量 may not exceed 填埋+堆肥+焚烧+处置; such a record is not saved.
+        /// </summary>
+        [Fact]
+        public void WastePlantTreatedAmountAboveItsPartsIsNotSaved()
+        {
+            string strMC = "垃圾处理厂" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollection_Centre_Waste frm = h.Open<frmDatacollection_Centre_Waste>("数据采集", "垃圾处理厂");
+                    fillWaste(frm, strMC);
+                    F<TextBox>(frm, "mtbSJCLL").Text = "100";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains(h.Messages, m => m.Contains("【本年实际处理量】应该 <=") && m.Contains("不能保存！"));
+                }
+                Assert.Empty(select("SELECT ID FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC).Rows);
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC);
+            }
+        }
+
+
+        private static System.Collections.Generic.IEnumerable<Control> controls(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(controls(x)));
+        }
+        /// <summary>The tree node of a region (Tag = region code), searched through all levels.</summary>
+        private static TreeNode node(TreeView trv, string strXZQDM)
+        {
+            return trv.Nodes.Cast<TreeNode>().SelectMany(all).First(n => (string)n.Tag == strXZQDM);
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> all(TreeNode n)
+        {
+            return new[] { n }.Concat(n.Nodes.Cast<TreeNode>().SelectMany(all));
+        }
+
+        /// <summary>
+        /// M06: 农村污水处理 for 历下区: a plant entered in row 1 and saved lands in T_Mid_NCWSCLC,
+        /// shows again when the region is chosen anew, and 删除 removes it.
+        /// </summary>
+        [Fact]
+        public void RuralSewagePlantIsSavedShownAgainAndDeleted()
+        {
+            execute("DELETE FROM T_Mid_NCWSCLC WHERE NF = 2016 AND XZQDM = @V", "370102");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollection_Center_CountrySewage frm = h.Open<frmDatacollection_Center_CountrySewage>("数据采集", "农村污水处理");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370102");
+                    h.Pump(200);
+                    F<TextBox>(frm, "txtNCWSCLCMC_1").Text = "测试污水站";
+                    F<ComboBox>(frm, "cmbWSCLFFDM_1").SelectedIndex = 1;
+                    F<TextBox>(frm, "mtbWSSJCLNL_1").Text = "50";
+                    F<TextBox>(frm, "mtbWSSJCLL_1").Text = "30";
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+
+                    DataTable dt = select("SELECT NCWSCLCMC, WSSJCLL FROM T_Mid_NCWSCLC WHERE NF = 2016 AND XZQDM = @V", "370102");
+                    Assert.Equal("测试污水站", dt.Rows.Cast<DataRow>().Single(r => r["NCWSCLCMC"].ToString() != string.Empty)["NCWSCLCMC"].ToString());
+
+                    trv.SelectedNode = node(trv, "370103");
+                    h.Pump(200);
+                    trv.SelectedNode = node(trv, "370102");
+                    h.Pump(200);
+                    Assert.Equal("测试污水站", F<TextBox>(frm, "txtNCWSCLCMC_1").Text);
+                    Assert.Equal(30m, Convert.ToDecimal(F<TextBox>(frm, "mtbWSSJCLL_1").Text));
+
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录删除成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Empty(select("SELECT ID FROM T_Mid_NCWSCLC WHERE NF = 2016 AND XZQDM = @V", "370102").Rows);
+            }
+            finally
+            {
+                execute("DELETE FROM T_Mid_NCWSCLC WHERE NF = 2016 AND XZQDM = @V", "370102");
+            }
+        }
+
+        /// <summary>
+        /// M03: 城市生活 for 济南市: the figures entered and saved land in T_Bas_CZJMSH and show
+        /// again when the region is chosen anew; 删除 removes the record.
+        /// </summary>
+        [Fact]
+        public void UrbanLivingRecordIsSavedShownAgainAndDeleted()
+        {
+            execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionLiveCity frm = h.Open<frmDatacollectionLiveCity>("数据采集", "城市生活");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    F<TextBox>(frm, "numCZRK").Text = "80";
+                    F<TextBox>(frm, "numSHWS_PFL_ZL").Text = "0.1";
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.True(F<Label>(frm, "lblCw").Text == "记录插入成功", string.Join("|", h.Messages) + string.Join("|", h.Errors));
+                    DataTable dt = select("SELECT CZRK FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+                    Assert.Equal(80m, Convert.ToDecimal(dt.Rows[0]["CZRK"]));
+
+                    trv.SelectedNode = trv.Nodes[0];
+                    h.Pump(200);
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    Assert.Equal(80m, Convert.ToDecimal(F<TextBox>(frm, "numCZRK").Text));
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录删除成功", F<Label>(frm, "lblCw").Text);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Empty(select("SELECT ID FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100").Rows);
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
+
+        /// <summary>
+        /// L01: BizCodeSearch (the code-table maintenance query) reads a code table by its
+        /// parameters and shows SFQY as 启用/禁用; BizVariableSet reads this office's settings row.
+        /// </summary>
+        [Fact]
+        public void CodeSearchAndVariableSetReadTheirTables()
+        {
+            DataTable dt = new DataTable();
+            Assert.Equal("1", new BizCodeSearch().getDMB("1", "%", "T_Cod_LJCLFS", "DM, MC, SFQY",
+                "DM = @DM AND MC LIKE @MC", "DM", "MC", ref dt));
+            Assert.Single(dt.Rows);
+            Assert.Equal("填埋", dt.Rows[0]["MC"].ToString());
+            Assert.Equal("启用", dt.Rows[0]["SFQY"].ToString());
+
+            DataTable dtXTSZB = new DataTable();
+            Assert.Equal("1", new BizVariableSet().getXTSZB(ref dtXTSZB));
+            Assert.Equal("1", dtXTSZB.Rows[0]["JWDXY"].ToString());
+        }
+
+        /// <summary>
+        /// M09: a check opens 垃圾处理厂 with the record's ID (Context) and read-only flag: the form
+        /// shows that record and offers no saving.
+        /// </summary>
+        [Fact]
+        public void WastePlantOpenedFromACheckShowsItsRecordReadOnly()
+        {
+            string strID = Guid.NewGuid().ToString();
+            execute("INSERT INTO T_Bas_SHLJ (ID, NF, XZQDM, TBDWXXMC, LJCLFS, LRZT, SFQY) VALUES (@V, 2016, '370102', '审核打开的处理厂', '3', '1', '1')", strID);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollection_Centre_Waste frm = new frmDatacollection_Centre_Waste();
+                    frm.Context = strID;
+                    frm.Transferflg = "1";
+                    frm.MdiParent = h.Main;
+                    frm.Show();
+                    h.Pump(300);
+                    Assert.Equal("审核打开的处理厂", F<TextBox>(frm, "txtTBDWXXMC").Text);
+                    Assert.Equal("370102", F<ComboBox>(frm, "cmbXZQDM").SelectedValue);
+                    Assert.False(F<Button>(frm, "btnSave").Enabled);
+                    // 焚烧 chosen: the incineration inputs are open to read
+                    Assert.True(F<Control>(frm, "mtbBNSJFSCLL").Enabled);
+                    Assert.Empty(h.Messages);
+                }
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_SHLJ WHERE ID = @V", strID);
+            }
+        }
+
+        /// <summary>
+        /// M05: 机动车 for 济南市: the figures entered and saved land in T_BAS_JDCWR and show again
+        /// when the region is chosen anew; 删除 removes the record.
+        /// </summary>
+        [Fact]
+        public void MotorVehicleRecordIsSavedShownAgainAndDeleted()
+        {
+            execute("DELETE FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionLiveMotor2016 frm = h.Open<frmDatacollectionLiveMotor2016>("数据采集", "机动车");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    foreach (TextBox txt in controls(frm).OfType<TextBox>().Where(t => t.Name.StartsWith("mtb")))
+                    {
+                        txt.Text = "1";
+                    }
+                    F<TextBox>(frm, "mtbZKQC_BYL").Text = "12.5";
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.True(F<Label>(frm, "lblMessage").Text == "记录保存成功", string.Join("|", h.Messages) + F<Label>(frm, "lblMessage").Text);
+                    DataTable dt = select("SELECT ZKQC_BYL FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+                    Assert.Equal(12.5m, Convert.ToDecimal(dt.Rows[0]["ZKQC_BYL"]));
+
+                    trv.SelectedNode = null;
+                    h.Pump(200);
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    Assert.Equal(12.5m, Convert.ToDecimal(F<TextBox>(frm, "mtbZKQC_BYL").Text));
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Empty(select("SELECT ID FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100").Rows);
+            }
+            finally
+            {
+                execute("DELETE FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
+    }
+}

@@ -1,0 +1,360 @@
+// Tests of the data management jobs (M25-M28, menu 数据管理) through MainForm's menu, on ESDB
+// through the SQL Server stand-in.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentStatistics.DataManage;
+using Xunit;
+
+namespace Tests
+{
+    public class DataManageTests
+    {
+        private const string strConn = "Data Source=127.0.0.1;Initial Catalog=ESDB;User ID=sa;Password=esdb";
+
+        private static object Scalar(string strSql, params object[] args)
+        {
+            using (SqlConnection conn = new SqlConnection(strConn))
+            using (SqlCommand cmd = new SqlCommand(strSql, conn))
+            {
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>Answers the modal dialog T, once it is shown, as the user would.</summary>
+        private static Timer AnswerDialog<T>(Action<T> answer) where T : Form
+        {
+            Timer tmr = new Timer { Interval = 200 };
+            tmr.Tick += delegate
+            {
+                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dlg != null && dlg.Visible)
+                {
+                    tmr.Stop();
+                    answer(dlg);
+                }
+            };
+            tmr.Start();
+            return tmr;
+        }
+
+        private static TreeNode FindNode(TreeNodeCollection nodes, string strTag)
+        {
+            foreach (TreeNode tn in nodes)
+            {
+                if (tn.Tag != null && tn.Tag.ToString() == strTag)
+                    return tn;
+                TreeNode found = FindNode(tn.Nodes, strTag);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// M26: 数据清空 removes the chosen county's rows of the chosen year and leaves other years alone.
+        /// </summary>
+        [Fact]
+        public void ClearRemovesTheRegionsRowsOfTheYear()
+        {
+            string strID = "T26" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM) VALUES (@p0, 2016, '370112')", strID + "a");
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM) VALUES (@p0, 2015, '370112')", strID + "b");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDataManage_Clear_2016 frm = h.Open<frmDataManage_Clear_2016>("数据管理", "数据清空2016");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370112");
+                    Assert.NotNull(trv.SelectedNode);
+                    h.Call(frm, "btnClear_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.DoesNotContain("清空数据失败！", h.Messages);
+                    Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_BAS_HJGL_STS WHERE ID = @p0", strID + "a")));
+                    Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_BAS_HJGL_STS WHERE ID = @p0", strID + "b")));
+                    frmCZJG frmJG = h.Main.MdiChildren.OfType<frmCZJG>().Last();
+                    Assert.Contains(frmJG.DT.Rows.Cast<DataRow>(), r => r["报表名称"].ToString() == "各地区“三同时”项目竣工验收和环保能力建设情况" && r["结果信息"].ToString() == "清空成功");
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE ID LIKE @p0", strID + "%");
+            }
+        }
+            /// <summary>
+        /// M27: 数据传输（导出）2016 writes this office's rows of the year (its own counties only) to an xml
+        /// transfer file, and 数据传输（导入）2016 reads them back into ESDB.
+        /// </summary>
+        [Fact]
+        public void TransferFileWrittenAndImportedBack()
+        {
+            string strID = "T27" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            string strDir = Path.Combine(Path.GetTempPath(), strID);
+            Directory.CreateDirectory(strDir);
+            string strFile = Path.Combine(strDir, "2016.xml");
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM, XZDQMC, DNWCSTSHBYSXMZTZ) VALUES (@p0, 2016, '370103', @p0, 12.5)", strID);
+            // a county of another city: not this office's data
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM, XZDQMC) VALUES (@p0, 2016, '370202', @p0)", strID + "q");
+            DataTable dtSettings = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT ID FROM T_OTH_SJGLGZSZ", strConn))
+                da.Fill(dtSettings);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDataManage_Transfer_2016 frm = h.Open<frmDataManage_Transfer_2016>("数据管理", "数据传输（导出）2016");
+                    FormHarness.Field<TextBox>(frm, "txtExportPath").Text = strFile;
+                    FormHarness.Field<CheckBox>(frm, "chkHJGLQK").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "radBXY").Checked = true;
+                    h.Call(frm, "btnExport_Click", null, EventArgs.Empty);
+                    Button btnExport = FormHarness.Field<Button>(frm, "btnExport");
+                    for (int i = 0; i < 100 && !btnExport.Enabled; i++)
+                        h.Pump(200);
+                    Assert.Empty(h.Errors);
+                    Assert.Contains("数据导出成功！", h.Messages);
+                    string strText = File.ReadAllText(strFile);
+                    Assert.Contains(strID, strText);
+                    Assert.DoesNotContain(strID + "q", strText);
+                    Assert.Contains("<MD5>", strText);
+                }
+                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE ID = @p0", strID);
+                // the second run finds the region's row of the year (the key of the field map: NF, XZQDM)
+                // and, in 反馈 mode, updates it instead of adding another
+                for (int iRun = 0; iRun < 2; iRun++)
+                using (FormHarness h = new FormHarness())
+                {
+                    if (iRun == 1)
+                        Scalar("UPDATE T_BAS_HJGL_STS SET DNWCSTSHBYSXMZTZ = 1 WHERE XZDQMC = @p0", strID);
+                    frmDataManage_TransferImport_2016 frm = h.Open<frmDataManage_TransferImport_2016>("数据管理", "数据传输（导入）2016");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370100");
+                    FormHarness.Field<TextBox>(frm, "txtImportPath").Text = strFile;
+                    // 导入参数设置: 数据替换模式 with 反馈, the result shown in detail
+                    using (Timer tmr = AnswerDialog<frmDRCSSZ>(d =>
+                    {
+                        FormHarness.Field<RadioButton>(d, "radXY").Checked = true;
+                        FormHarness.Field<RadioButton>(d, "radSJTHMS").Checked = true;
+                        FormHarness.Field<RadioButton>(d, "radFK").Checked = true;
+                        FormHarness.Field<Button>(d, "btnOK").PerformClick();
+                    }))
+                        h.Call(frm, "btnDRCS_Click", null, EventArgs.Empty);
+                    FormHarness.Field<CheckBox>(frm, "chkHJGLQK").Checked = true;
+                    h.Call(frm, "btnImport_Click", null, EventArgs.Empty);
+                    Button btnImport = FormHarness.Field<Button>(frm, "btnImport");
+                    for (int i = 0; i < 100 && !btnImport.Enabled; i++)
+                        h.Pump(200);
+                    Assert.Empty(h.Errors);
+                    frmCZJG frmJG = h.Main.MdiChildren.OfType<frmCZJG>().Last();
+                    Assert.Equal("导入成功", frmJG.DT.Rows[0]["结果信息"]);
+                    Assert.Equal(iRun.ToString(), frmJG.DT.Rows[0]["重复数量"]);
+                    Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_BAS_HJGL_STS WHERE XZDQMC = @p0", strID)));
+                    Assert.Equal(12.5m, Convert.ToDecimal(Scalar("SELECT DNWCSTSHBYSXMZTZ FROM T_BAS_HJGL_STS WHERE NF = 2016 AND XZQDM = '370103' AND XZDQMC = @p0", strID)));
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE XZDQMC LIKE @p0", strID + "%");
+                // the import settings saved by this test
+                string strKept = string.Join(",", dtSettings.Rows.Cast<DataRow>().Select(r => "'" + r[0] + "'"));
+                Scalar("DELETE FROM T_OTH_SJGLGZSZ" + (strKept == string.Empty ? string.Empty : " WHERE ID NOT IN (" + strKept + ")"));
+                Directory.Delete(strDir, true);
+            }
+        }
+            /// <summary>
+        /// M26: 数据删除2016 deletes the chosen table's rows of the ticked county and year only.
+        /// </summary>
+        [Fact]
+        public void DeleteRemovesTheTickedRegionsRows()
+        {
+            string strID = "T26D" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM) VALUES (@p0, 2016, '370104')", strID + "a");
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM) VALUES (@p0, 2016, '370102')", strID + "b");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDataManage_Delete_2016 frm = h.Open<frmDataManage_Delete_2016>("数据管理", "数据删除2016");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    FindNode(trv.Nodes, "370104").Checked = true;
+                    FormHarness.Field<CheckBox>(frm, "chkHJGLQK").Checked = true;
+                    h.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
+                    Button btnDelete = FormHarness.Field<Button>(frm, "btnDelete");
+                    for (int i = 0; i < 100 && !btnDelete.Enabled; i++)
+                        h.Pump(200);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(0L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_BAS_HJGL_STS WHERE ID = @p0", strID + "a")));
+                    Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_BAS_HJGL_STS WHERE ID = @p0", strID + "b")));
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE ID LIKE @p0", strID + "%");
+            }
+        }
+
+        /// <summary>
+        /// M27: 数据传输（导出）1 2016 packs the transfer file into the zip the user names.
+        /// </summary>
+        [Fact]
+        public void TransferZipWritten()
+        {
+            string strID = "T27Z" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            string strDir = Path.Combine(Path.GetTempPath(), strID);
+            Directory.CreateDirectory(strDir);
+            string strFile = Path.Combine(strDir, "2016.zip");
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM, XZDQMC) VALUES (@p0, 2016, '370103', @p0)", strID);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDataManage_Transfer1_2016 frm = h.Open<frmDataManage_Transfer1_2016>("数据管理", "数据传输（导出）1 2016");
+                    FormHarness.Field<TextBox>(frm, "txtExportPath").Text = strFile;
+                    FormHarness.Field<CheckBox>(frm, "chkHJGLQK").Checked = true;
+                    h.Call(frm, "btnExport_Click", null, EventArgs.Empty);
+                    Button btnExport = FormHarness.Field<Button>(frm, "btnExport");
+                    for (int i = 0; i < 100 && !btnExport.Enabled; i++)
+                        h.Pump(200);
+                    Assert.Empty(h.Errors);
+                    Assert.DoesNotContain("数据导出失败！", h.Messages);
+                }
+                using (ICSharpCode.SharpZipLib.Zip.ZipFile zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(strFile))
+                {
+                    Assert.Equal(1L, zip.Count);
+                    Assert.True(zip[0].IsCrypted);
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE ID = @p0", strID);
+                Directory.Delete(strDir, true);
+            }
+        }
+
+        /// <summary>
+        /// M28: 系数导入 replaces the province's domestic coefficients with those of the xml file.
+        /// </summary>
+        [Fact]
+        public void CoefficientFileImported()
+        {
+            string strDir = Path.Combine(Path.GetTempPath(), "T28" + Guid.NewGuid().ToString("N").Substring(0, 10));
+            Directory.CreateDirectory(strDir);
+            string strFile = Path.Combine(strDir, "xs.xml");
+            DataSet ds = new DataSet();
+            DataTable dtHead = ds.Tables.Add("IMPHEAD");
+            dtHead.Columns.Add("SJXZQDM");
+            dtHead.Rows.Add("370000");
+            DataTable dtXS = ds.Tables.Add("T_BAS_COEFFICIENTS_LIFE");
+            foreach (string strCol in new[] { "IND_CODE", "AVGCOEFF", "REGION_CODE", "LIFECATE_CODE", "ISVALIDATE", "YEARVER" })
+                dtXS.Columns.Add(strCol);
+            dtXS.Rows.Add("ZB0256", "11.25", "370000", "11", "Y", "2016");
+            ds.WriteXml(strFile, XmlWriteMode.WriteSchema);
+            DataTable dtOld = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM T_Cod_XS_SHYXS WHERE REGION_CODE LIKE '37%'", strConn))
+                da.Fill(dtOld);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDataManage_XS frm = h.Open<frmDataManage_XS>("数据管理", "系数导入");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370100");
+                    FormHarness.Field<TextBox>(frm, "txtImportPath").Text = strFile;
+                    FormHarness.Field<CheckBox>(frm, "chkSHY").Checked = true;
+                    h.Call(frm, "btnImport_Click", null, EventArgs.Empty);
+                    Button btnImport = FormHarness.Field<Button>(frm, "btnImport");
+                    for (int i = 0; i < 100 && !btnImport.Enabled; i++)
+                        h.Pump(200);
+                    Assert.Empty(h.Errors);
+                    Assert.Empty(h.Messages);
+                    frmCZJG frmJG = h.Main.MdiChildren.OfType<frmCZJG>().Last();
+                    Assert.Equal("导入成功", frmJG.DT.Rows[0]["结果信息"]);
+                    Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_Cod_XS_SHYXS WHERE REGION_CODE LIKE '37%'")));
+                    Assert.Equal(11.25m, Convert.ToDecimal(Scalar("SELECT AVGCOEFF FROM T_Cod_XS_SHYXS WHERE IND_CODE = 'ZB0256' AND REGION_CODE = '370000'")));
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_Cod_XS_SHYXS WHERE REGION_CODE LIKE '37%'");
+                foreach (DataRow dr in dtOld.Rows)
+                    Scalar("INSERT INTO T_Cod_XS_SHYXS (IND_CODE, AVGCOEFF, REGION_CODE, LIFECATE_CODE, ISVALIDATE) VALUES (@p0, @p1, @p2, @p3, @p4)",
+                        dr["IND_CODE"], dr["AVGCOEFF"], dr["REGION_CODE"], dr["LIFECATE_CODE"], dr["ISVALIDATE"]);
+                Directory.Delete(strDir, true);
+            }
+        }
+            /// <summary>
+        /// M28: 行政区划代码修改 edits one record: from the bare menu it has no record and says so
+        /// (页面传值出现错误！); given the record its caller names, it moves the record to the chosen region.
+        /// </summary>
+        [Fact]
+        public void ModifyRegionCodeMovesTheNamedRecord()
+        {
+            string strID = "T28M" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM, XZDQMC) VALUES (@p0, 2016, '370102', '历下区')", strID);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    h.Open<frmDataManage_ModifyXZQH>("数据管理", "行政区划代码修改");
+                    Assert.Contains("页面传值出现错误！", h.Messages);
+                    frmDataManage_ModifyXZQH frm = new frmDataManage_ModifyXZQH();
+                    frm.Context = strID;
+                    frm.TableName = "T_Bas_HJGL_STS";
+                    frm.Year = "2016";
+                    frm.MdiParent = h.Main;
+                    frm.Show();
+                    h.Pump(300);
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370114");
+                    string strMC = trv.SelectedNode.Text;
+                    h.Call(frm, "btnQD_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Contains("更新企业信息成功！", h.Messages);
+                    Assert.Equal("370114", Scalar("SELECT XZQDM FROM T_BAS_HJGL_STS WHERE ID = @p0", strID));
+                    Assert.Equal(strMC, Scalar("SELECT XZDQMC FROM T_BAS_HJGL_STS WHERE ID = @p0", strID));
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE ID = @p0", strID);
+            }
+        }
+
+        /// <summary>
+        /// M25: DB2数据导入 takes the import settings of 导入参数设置 and starts the import of the chosen
+        /// file; reading the .mdb/.xls needs Windows' Jet/ACE OLE DB providers, so here the run ends
+        /// with the form given back to the user.
+        /// </summary>
+        [Fact]
+        public void ImportTakesTheChosenSettingsAndRuns()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                frmDataManage_DB2 frm = h.Open<frmDataManage_DB2>("数据管理", "DB2数据导入");
+                h.Call(frm, "btnImport_Click", null, EventArgs.Empty);
+                Assert.Contains(h.Messages, m => m.Contains("请设置导入参数！"));
+                using (Timer tmr = AnswerDialog<frmDRCSSZ1>(d => FormHarness.Field<Button>(d, "btnOK").PerformClick()))
+                    h.Call(frm, "btnDRCS_Click", null, EventArgs.Empty);
+                Assert.True(FormHarness.Field<bool>(frm, "jl_xy") || FormHarness.Field<bool>(frm, "jl_bxy"));
+                TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                FindNode(trv.Nodes, "370102").Checked = true;
+                FormHarness.Field<CheckBox>(frm, "chkWSCLC").Checked = true;
+                FormHarness.Field<TextBox>(frm, "txtImportPath").Text = Path.Combine(Path.GetTempPath(), "none.mdb");
+                h.Messages.Clear();
+                h.Call(frm, "btnImport_Click", null, EventArgs.Empty);
+                Button btnImport = FormHarness.Field<Button>(frm, "btnImport");
+                for (int i = 0; i < 100 && !btnImport.Enabled; i++)
+                    h.Pump(200);
+                Assert.Empty(h.Errors);
+                Assert.True(btnImport.Enabled);
+                Assert.DoesNotContain(h.Messages, m => m.Contains("请设置导入参数！"));
+            }
+        }
+    }
+}

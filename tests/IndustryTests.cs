@@ -1,0 +1,210 @@
+// Tests of the job M02 工业企业 (数据采集 → 工业企业 / 工业企业污染防治投资), opened from MainForm's menu
+// on ESDB (SQL Server stand-in). Each test removes the enterprise rows it saved.
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
+using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
+using Xunit;
+
+namespace Tests
+{
+    public class IndustryTests
+    {
+        private const string QYFRDM = "12345678-8";
+        private readonly DBAccess db = new DBAccess();
+
+        private DataTable select(string strSql, params object[] args)
+        {
+            SqlCommand cmd = new SqlCommand(strSql);
+            for (int i = 0; i < args.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            DataTable dt = new DataTable();
+            Assert.Equal("1", db.SelectParam(cmd, ref dt));
+            return dt;
+        }
+
+        private void cleanUp()
+        {
+            SqlCommand cmd = new SqlCommand("DELETE FROM T_BAS_GYQY WHERE QYFRDM = @p0");
+            cmd.Parameters.AddWithValue("@p0", QYFRDM);
+            Assert.Equal("1", db.InsertParam(cmd));
+        }
+
+        private static T F<T>(Form frm, string strName) { return FormHarness.Field<T>(frm, strName); }
+
+        /// <summary>The figures a user enters for one ordinary enterprise of 历下区.</summary>
+        private static void enterEnterprise(Form frm, string strName)
+        {
+            F<TextBoxBase>(frm, "txtTBDWXXMC").Text = strName;
+            F<TextBoxBase>(frm, "txtQYFRDM").Text = QYFRDM;
+            F<ComboBox>(frm, "cmbXZQDM").SelectedValue = "370102";
+            F<TextBoxBase>(frm, "txtFR_XM").Text = "张三";
+            F<TextBoxBase>(frm, "txtHYLBDM").Text = "2611";
+            F<TextBoxBase>(frm, "txtHYLBMC").Text = "无机酸制造";
+            F<TextBoxBase>(frm, "txtSZLYDM").Text = "0600000000";
+            F<TextBoxBase>(frm, "txtSZLYMC").Text = "淮河";
+            F<TextBoxBase>(frm, "txtSNSTDM").Text = "0601000000";
+            F<TextBoxBase>(frm, "txtSNSTMC").Text = "小清河";
+            F<ComboBox>(frm, "cmbDJZCLXDM").SelectedValue = "110";
+            F<ComboBox>(frm, "cmbQYGMDM").SelectedValue = "2";
+            F<ComboBox>(frm, "cmbGYQYLX").SelectedValue = "1";
+            F<ComboBox>(frm, "cmbPSQXMC").SelectedValue = "B";
+            F<TextBoxBase>(frm, "txtKYSJ_N").Text = "2001";
+            F<TextBoxBase>(frm, "txtKYSJ_Y").Text = "5";
+            F<TextBoxBase>(frm, "mtbFS_PFL").Text = "120";
+            F<TextBoxBase>(frm, "mtbFS_PFL_PRHJ").Text = "80";
+            F<TextBoxBase>(frm, "mtbFS_PFL_PRWSCLC").Text = "40";
+            F<TextBoxBase>(frm, "mtbFS_CSL_HXXYL").Text = "30";
+            F<TextBoxBase>(frm, "mtbFS_PFL_HXXYL").Text = "12.5";
+        }
+
+        /// <summary>
+        /// M02: a user enters an enterprise's figures and saves; the row is in T_BAS_GYQY, the
+        /// enterprise list shows it, and opening it again from the list shows what was entered.
+        /// </summary>
+        [Fact]
+        public void EnterpriseEnteredAndSavedShowsAgainWhenReopened()
+        {
+            cleanUp();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    Assert.Empty(h.Errors);
+                    Assert.Equal("2016", F<TextBox>(frm, "txtNF").Text);
+                    enterEnterprise(frm, "测试化工有限公司");
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+
+                    DataTable dt = select("SELECT * FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM);
+                    Assert.Single(dt.Rows);
+                    Assert.Equal("测试化工有限公司", dt.Rows[0]["TBDWXXMC"].ToString());
+                    Assert.Equal("370102", dt.Rows[0]["XZQDM"].ToString());
+                    Assert.Equal(12.5m, Convert.ToDecimal(dt.Rows[0]["FS_PFL_HXXYL"]));
+                    Assert.Equal("1", dt.Rows[0]["LRZT"].ToString().Trim());
+
+                    // 清空画面后，从企业列表再次打开
+                    h.Call(frm, "btnZJ_Click", null, EventArgs.Empty);
+                    Assert.Equal(string.Empty, F<TextBoxBase>(frm, "txtTBDWXXMC").Text);
+                    h.Messages.Clear();
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView dgv = F<DataGridView>(frm, "dgvQYMCLB");
+                    DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["QYFRDM_CX"].Value.ToString() == QYFRDM);
+                    Assert.Equal("已录入", row.Cells["LRZT"].Value);
+                    dgv.CurrentCell = row.Cells[1];
+                    h.Call(frm, "dgvQYMCLB_CellClick", dgv, new DataGridViewCellEventArgs(1, row.Index));
+                    Assert.Empty(h.Errors);
+                    Assert.Equal("测试化工有限公司", F<TextBoxBase>(frm, "txtTBDWXXMC").Text);
+                    Assert.Equal("370102", F<ComboBox>(frm, "cmbXZQDM").SelectedValue);
+                    Assert.Equal("12.5", F<TextBoxBase>(frm, "mtbFS_PFL_HXXYL").Text.TrimEnd('0').TrimEnd('.'));
+                    Assert.Equal("历下区", F<TextBoxBase>(frm, "txtXXDZ_XIA").Text);
+
+                    // 修改后保存：更新同一条记录
+                    F<TextBoxBase>(frm, "txtTBDWXXMC").Text = "测试化工股份公司";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    dt = select("SELECT TBDWXXMC FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM);
+                    Assert.Equal("测试化工股份公司", dt.Rows.Cast<DataRow>().Single()["TBDWXXMC"].ToString());
+                }
+            }
+            finally
+            {
+                cleanUp();
+            }
+        }
+
+        /// <summary>
+        /// A second enterprise with the same year, region and organisation code is refused, and
+        /// deleting the saved one from the list removes it from T_BAS_GYQY.
+        /// </summary>
+        [Fact]
+        public void DuplicateIsRefusedAndDeleteRemovesTheRow()
+        {
+            cleanUp();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    enterEnterprise(frm, "测试化工有限公司");
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+
+                    h.Call(frm, "btnZJ_Click", null, EventArgs.Empty);
+                    enterEnterprise(frm, "另一家公司");
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains(h.Messages, m => m.Contains("已经存在"));
+                    Assert.Single(select("SELECT ID FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM).Rows);
+
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView dgv = F<DataGridView>(frm, "dgvQYMCLB");
+                    DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["QYFRDM_CX"].Value.ToString() == QYFRDM);
+                    row.Cells["dgvCheckBox"].Value = true;
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Empty(select("SELECT ID FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM).Rows);
+                }
+            }
+            finally
+            {
+                cleanUp();
+            }
+        }
+
+        /// <summary>
+        /// The save check collects the rules the figures break: discharge split and generated
+        /// below discharged block the save, and nothing reaches ESDB.
+        /// </summary>
+        [Fact]
+        public void BrokenBalanceBlocksTheSave()
+        {
+            cleanUp();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    enterEnterprise(frm, "测试化工有限公司");
+                    F<TextBoxBase>(frm, "mtbFS_PFL_PRWSCLC").Text = "30";
+                    F<TextBoxBase>(frm, "mtbFS_CSL_HXXYL").Text = "10";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    string strMsg = Assert.Single(h.Messages);
+                    Assert.Contains("【工业废水排放量】应该 = 【直排入环境的】 + 【排入污水处理厂的】", strMsg);
+                    Assert.Contains("【化学需氧量产生量】应该 >= 【化学需氧量排放量】", strMsg);
+                    Assert.Empty(select("SELECT ID FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM).Rows);
+
+                    // 失去焦点时同一规则即时提示
+                    h.Call(frm, "mtbFS_CSL_HXXYL_Leave", null, EventArgs.Empty);
+                    Assert.Equal("【化学需氧量产生量】应该 >= 【化学需氧量排放量】", F<Label>(frm, "lblMessage").Text);
+                }
+            }
+            finally
+            {
+                cleanUp();
+            }
+        }
+
+        /// <summary>
+        /// 工业企业污染防治投资 opens with one input row per treatment type of the year (治理类型 list),
+        /// without 治理项目不存在 / 初始化失败.
+        /// </summary>
+        [Fact]
+        public void PollutionInvestmentFormOpensWithTreatmentTypes()
+        {
+            using (var h = new FormHarness())
+            {
+                var frm = h.Open<frmDatacollectionIndustryZLXMSTS>("数据采集", "工业企业污染防治投资");
+                Assert.Empty(h.Errors);
+                Assert.DoesNotContain(h.Messages, m => m.Contains("治理项目不存在") || m.Contains("初始化失败"));
+                Assert.Equal(5, FormHarness.Field<int>(frm, "n"));
+            }
+        }
+    }
+}

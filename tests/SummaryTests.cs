@@ -1,0 +1,171 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentStatistics.Summary;
+using Xunit;
+
+namespace Tests
+{
+    public class SummaryTests
+    {
+        private const string strConn = "Data Source=127.0.0.1;Initial Catalog=ESDB;User ID=sa;Password=esdb";
+
+        private static void Exec(string strSql, params object[] args)
+        {
+            using (SqlConnection conn = new SqlConnection(strConn))
+            using (SqlCommand cmd = new SqlCommand(strSql, conn))
+            {
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        private static DataTable Query(string strSql, params object[] args)
+        {
+            using (SqlConnection conn = new SqlConnection(strConn))
+            using (SqlCommand cmd = new SqlCommand(strSql, conn))
+            {
+                for (int i = 0; i < args.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                DataTable dt = new DataTable();
+                new SqlDataAdapter(cmd).Fill(dt);
+                return dt;
+            }
+        }
+
+        // 两座污水处理厂（济南市历下区、市中区），汇总到本级 370100
+        private static void AddWsclc()
+        {
+            Exec("DELETE FROM T_Bas_WSCLC WHERE ID IN ('SUMT1','SUMT2')");
+            Exec("INSERT INTO T_Bas_WSCLC (ID, NF, XZQDM, QYFRDM, WSCLSSLX, HDL, WSSJCLL) VALUES ('SUMT1', '2016', '370102', 'SUMT-A', '1', 100, 3000)");
+            Exec("INSERT INTO T_Bas_WSCLC (ID, NF, XZQDM, QYFRDM, WSCLSSLX, HDL, WSSJCLL) VALUES ('SUMT2', '2016', '370103', 'SUMT-B', '2', 50, 2000)");
+        }
+
+        // 从菜单打开综表汇总，按原表汇总污水处理厂
+        private static void RunComprehensive(FormHarness h)
+        {
+            var frm = h.Open<frmComprehensiveSummary>("数据汇总", "综表汇总");
+            FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true;
+            FormHarness.Field<RadioButton>(frm, "chkyb").Checked = true;
+            h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+        }
+
+        private static void Clean()
+        {
+            Exec("DELETE FROM T_Bas_WSCLC WHERE ID IN ('SUMT1','SUMT2')");
+            Exec("DELETE FROM T_Mid_WSCLC WHERE NF = 2016");
+        }
+
+        [Fact]
+        public void ComprehensiveSummary_SumsWastewaterPlantsIntoMidTable()
+        {
+            AddWsclc();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    RunComprehensive(h);
+                    Assert.Empty(h.Errors);
+                    Assert.Contains("数据汇总完毕", h.Messages);
+                }
+                // 本级（370100）合计两厂，各县区各一行
+                DataTable dt = Query("SELECT XZQDM, XZDQMC, HZWSCLCS, HDL, WSSJCLL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = '1' ORDER BY XZQDM");
+                Assert.Equal(3, dt.Rows.Count);
+                Assert.Equal("370100", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["HZWSCLCS"]));
+                Assert.Equal(150m, Convert.ToDecimal(dt.Rows[0]["HDL"]));
+                Assert.Equal(5000m, Convert.ToDecimal(dt.Rows[0]["WSSJCLL"]));
+                Assert.Equal("370102", dt.Rows[1]["XZQDM"].ToString());
+                Assert.Equal(100m, Convert.ToDecimal(dt.Rows[1]["HDL"]));
+            }
+            finally
+            {
+                Clean();
+            }
+        }
+
+        [Fact]
+        public void SpecialSummary2016_KeyCitySumsWastewaterPlants()
+        {
+            AddWsclc();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    // 专项汇总取综表原表汇总结果
+                    RunComprehensive(h);
+                    h.Messages.Clear();
+                    var frm = h.Open<frmSpecialSummary2016>("数据汇总", "专项汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "radzhongdian").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.DoesNotContain("非重点城市，不能进行汇总！", h.Messages);
+                    Assert.True(h.Messages.Contains("数据汇总完毕"), string.Join("|", h.Messages));
+                }
+                // 重点城市（C）按县区汇总综表原表结果
+                DataTable dt = Query("SELECT HZWSCLCS, HDL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' AND XZQDM = '370102'");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(1m, Convert.ToDecimal(dt.Rows[0]["HZWSCLCS"]));
+                Assert.Equal(100m, Convert.ToDecimal(dt.Rows[0]["HDL"]));
+            }
+            finally
+            {
+                Clean();
+            }
+        }
+
+        [Fact]
+        public void SpecialSummary2016_WithoutComprehensiveSummaryStops()
+        {
+            AddWsclc();
+            try
+            {
+                Exec("DELETE FROM T_Mid_WSCLC WHERE NF = 2016");
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmSpecialSummary2016>("数据汇总", "专项汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "radzhongdian").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.DoesNotContain("数据汇总完毕", h.Messages);
+                    Assert.Contains(h.Messages, m => m.Contains("无法汇总"));
+                }
+                Assert.Equal(0, Query("SELECT ID FROM T_Mid_WSCLC WHERE NF = 2016").Rows.Count);
+            }
+            finally
+            {
+                Clean();
+            }
+        }
+
+        [Fact]
+        public void ComprehensiveSummary2016_WritesRegionAndCountyRows()
+        {
+            AddWsclc();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Contains("数据汇总完毕", h.Messages);
+                }
+                DataTable dt = Query("SELECT XZQDM, HDL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = '1' ORDER BY XZQDM");
+                Assert.Equal(3, dt.Rows.Count);
+                Assert.Equal(150m, Convert.ToDecimal(dt.Rows[0]["HDL"]));
+                Assert.Equal(50m, Convert.ToDecimal(dt.Rows[2]["HDL"]));
+            }
+            finally
+            {
+                Clean();
+            }
+        }
+    }
+}
