@@ -51,6 +51,18 @@ namespace Tests
         }
 
         [Fact]
+        public void ComparisonIgnoresTrailingSpacesButStoredValuesKeepThem()
+        {
+            // the basic-table tree builds XZQDM = '370102 ' for a county, as SQL Server takes it
+            Assert.Equal("1", db.InsertParamMulti(new List<SqlCommand> { Insert("A", "370102", "企业一", 1m) }));
+            Assert.Equal("1", db.dbQuery("UPDATE T_TEST_SQLSERVER SET LSH = 'X ' WHERE XZQDM = '370102 '"));
+
+            DataTable dt = Select("SELECT LSH FROM T_TEST_SQLSERVER WHERE XZQDM = '370102 ' AND LSH <> 'Y '");
+            Assert.Single(dt.Rows);
+            Assert.Equal("X ", dt.Rows[0]["LSH"]);
+        }
+
+        [Fact]
         public void SelectParamFillsTypedColumns()
         {
             Assert.Equal("1", db.InsertParamMulti(new List<SqlCommand> { Insert("A", "110101", "企业一", 1234.5m), Insert("B", "110102", null, DBNull.Value) }));

@@ -208,6 +208,16 @@ sealed class Translator
 
     int Next(int i) { i++; while (i < t.Count && t[i].K == TK.Space) i++; return i; }
     int Prev(int i) { i--; while (i >= 0 && t[i].K == TK.Space) i--; return i; }
+    // a comparison (WHERE, ON, AND, OR, WHEN, HAVING), not an assignment (SET, SELECT name = ...)
+    bool InCondition(int i)
+    {
+        for (int j = i - 1; j >= 0; j--)
+        {
+            if (t[j].Is("where") || t[j].Is("on") || t[j].Is("and") || t[j].Is("or") || t[j].Is("when") || t[j].Is("having")) return true;
+            if (t[j].Is("set") || t[j].Is("select") || t[j].Is("values") || t[j].IsOp(",")) return false;
+        }
+        return false;
+    }
 
     static readonly HashSet<string> Keywords = new(StringComparer.OrdinalIgnoreCase)
     { "then", "else", "when", "case", "end", "and", "or", "not", "in", "exists", "as", "on", "where", "from", "select", "values", "like", "is",
@@ -320,6 +330,8 @@ sealed class Translator
                     {
                         int p = Prev(i);
                         if (p >= a && t[p].Is("as")) sb.Append(QuoteName(k.V));
+                        // SQL Server ignores trailing spaces when it compares strings
+                        else if (p >= a && (t[p].IsOp("=") || t[p].IsOp("<>") || t[p].IsOp("!=")) && InCondition(p)) sb.Append(StrLit(k.V.TrimEnd(' ')));
                         else sb.Append(StrLit(k.V));
                         continue;
                     }
