@@ -263,6 +263,48 @@ namespace Tests
         }
 
         /// <summary>
+        /// M29 企业筛选 → 筛选条件 (frmShaiXuanTiaoJian): the user adds 工业废水排放量 as a running-share
+        /// condition of 80% for 济南市 2016 and saves; it is kept (T_Cod_ZDDCQYSXTJCS) as the fraction 0.8.
+        /// </summary>
+        [Fact]
+        public void LedgerScreeningConditionSaved()
+        {
+            DataTable dtOld = select("SELECT * FROM T_Cod_ZDDCQYSXTJCS WHERE NF = 2016 AND XZQDM = '370100'");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQiYeShaiXuan>("企业台账", "企业筛选");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZDQ");
+                    trv.SelectedNode = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370100");
+                    h.Call(frm, "btnSXYW_Click", null, EventArgs.Empty);
+                    var frmTJ = h.Main.MdiChildren.OfType<frmShaiXuanTiaoJian>().Single();
+                    DataGridView grdZB = FormHarness.Field<DataGridView>(frmTJ, "grdZB");
+                    grdZB.Rows.Cast<DataGridViewRow>().First(r => r.Cells["DMMC"].Value.ToString() == "FS_PFL").Cells["check"].Value = true;
+                    h.Call(frmTJ, "btnAddPercent_Click", null, EventArgs.Empty);
+                    DataGridView grdPercent = FormHarness.Field<DataGridView>(frmTJ, "grdPercent");
+                    grdPercent.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["DMMC"].Value.ToString() == "FS_PFL").Cells["SZ"].Value = 80;
+                    h.Call(frmTJ, "btnBC_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "筛选参数保存成功" }, h.Messages.ToArray());
+                    DataTable dt = select("SELECT SZ FROM T_Cod_ZDDCQYSXTJCS WHERE NF = 2016 AND XZQDM = '370100' AND DMMC = 'FS_PFL'");
+                    Assert.Equal(0.8m, Convert.ToDecimal(dt.Rows.Cast<DataRow>().Single()["SZ"]));
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_Cod_ZDDCQYSXTJCS WHERE NF = 2016 AND XZQDM = '370100'");
+                foreach (DataRow dr in dtOld.Rows)
+                {
+                    SqlCommand cmd = new SqlCommand("INSERT INTO T_Cod_ZDDCQYSXTJCS (" + string.Join(", ", dtOld.Columns.Cast<DataColumn>().Select(c => c.ColumnName))
+                        + ") VALUES (" + string.Join(", ", dtOld.Columns.Cast<DataColumn>().Select(c => "@" + c.ColumnName)) + ")");
+                    foreach (DataColumn dc in dtOld.Columns)
+                        cmd.Parameters.AddWithValue("@" + dc.ColumnName, dr[dc]);
+                    Assert.Equal("1", db.InsertParam(cmd));
+                }
+            }
+        }
+
+        /// <summary>
         /// M30 受纳水体设置: the user picks a basin, then a first-level tributary and presses 增加;
         /// the tributary and its basin become this office's receiving waters (T_Cod_BDSNST).
         /// </summary>
@@ -400,6 +442,42 @@ namespace Tests
             finally
             {
                 exec("DELETE FROM T_BAS_GYQY_TEMP WHERE ID LIKE 'w6t_%'");
+            }
+        }
+
+        /// <summary>
+        /// M29 企业维护 → 修改: the listed enterprise opens in 企业信息 (frmQiYeXinXi); the user renames it and
+        /// saves; the ledger row (T_BAS_GYQY_TEMP) carries the new name.
+        /// </summary>
+        [Fact]
+        public void LedgerMaintenanceSavesTheEditedEnterprise()
+        {
+            exec("INSERT INTO T_BAS_GYQY_TEMP (ID, NF, XZQDM, QYFRDM, TYSHXYDM, TBDWXXMC, HYLBDM, HYLBMC, DJZCLXDM, QYGMDM, SZLYDM, SZLYMC, SNSTDM, SNSTMC, PSQXDM, SFQY, LRZT)"
+                + " VALUES ('w5t_t1', 2016, '370102', 'W5T00001-2', '91370102W5T0000127', '历下测试改名前', '2611', '无机酸制造', '110', '3', '0601000000', '小清河', '0601000000', '小清河', 'B', '1', '0')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQiYeWeiHu>("企业台账", "企业维护");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZDQ");
+                    trv.SelectedNode = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370102");
+                    FormHarness.Field<ComboBox>(frm, "cmbQYZLX").SelectedValue = "1";
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView gwdata = FormHarness.Field<DataGridView>(frm, "gwdata");
+                    DataGridViewRow row = gwdata.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(r.Cells["ID"].Value) == "w5t_t1");
+                    h.Call(frm, "gwdata_CellContentClick", gwdata, new DataGridViewCellEventArgs(gwdata.Columns["MODIFY"].Index, row.Index));
+                    var frmXX = h.Main.MdiChildren.OfType<frmQiYeXinXi>().Single();
+                    Assert.Equal("历下测试改名前", FormHarness.Field<TextBox>(frmXX, "txtTBDWXXMC").Text);
+                    FormHarness.Field<TextBox>(frmXX, "txtTBDWXXMC").Text = "历下测试改名后";
+                    h.Call(frmXX, "btnsave_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("记录保存成功", FormHarness.Field<Label>(frmXX, "lblMessage").Text);
+                    Assert.Equal("历下测试改名后", select("SELECT TBDWXXMC FROM T_BAS_GYQY_TEMP WHERE ID = 'w5t_t1'").Rows[0][0].ToString());
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_GYQY_TEMP WHERE ID = 'w5t_t1'");
             }
         }
 

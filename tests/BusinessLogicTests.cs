@@ -1,11 +1,20 @@
 // Tests of the business logic (002) through the utility library's DBAccess (005), one per kind of
-// DBAccess call, each on a real Biz method against ESDB. They need the SQL Server stand-in running
+// DBAccess call, each on a real Biz method against ESDB; then one per group of Biz classes that no
+// form calls (L01: agriculture, environment, sewage plant, qggycpcl, DataAnalysis_gross). They need the SQL Server stand-in running
 // (stubs/SqlServer/start.sh) and the connection string
 // com.mitezo.xt.EnvironmentStatistics.Properties.Settings.sConn in the tests' config.
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataAnalysis;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Agriculture;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Entironment;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet;
+using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using Xunit;
@@ -128,6 +137,204 @@ namespace Tests
             DataTable dt = new DataTable();
             Assert.Equal("1", bizMotor.getJDCJY(strNF, "379905", ref dt));
             Assert.Empty(dt.Rows);
+        }
+
+        private void execute(string strSql, string strValue)
+        {
+            SqlCommand cmd = new SqlCommand(strSql);
+            cmd.Parameters.AddWithValue("@V", strValue);
+            Assert.Equal("1", db.InsertParam(cmd));
+        }
+
+        /// <summary>
+        /// L01 农业: 农业污染（2012）一条记录添加、按年份区县和ID读取、修改、删除；老的畜禽养殖场记录
+        /// 添加后由审核打开的编辑窗体（frmDatacollectionAgricultureNorreVio）读出并保存修改。
+        /// </summary>
+        [Fact]
+        public void AgricultureRecordsAreSavedReadUpdatedAndDeleted()
+        {
+            BizDatacollectionAgricultureAgriculture2012 biz = new BizDatacollectionAgricultureAgriculture2012();
+            Assert.Equal("1", biz.setDeleteCZ(strNF, "379911"));
+            BizDatacollectionAgricultureAgriculture2012 model = new BizDatacollectionAgricultureAgriculture2012();
+            model.strID = Guid.NewGuid().ToString();
+            model.strNF = 2016m;
+            model.strXZQDM = "379911";
+            model.strQXMC = "测试县";
+            model.strYZC_Z_NCHLL = "10";
+            Assert.Equal("1", biz.setInsertCZ(model));
+            DataTable dt = new DataTable();
+            Assert.Equal("1", biz.getNYYWR(strNF, "379911", ref dt));
+            Assert.Equal(10m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["YZC_Z_NCHLL"]));
+            model.strYZC_Z_NCHLL = "20";
+            Assert.Equal("1", biz.setUpdateCZ(model));
+            dt = new DataTable();
+            Assert.Equal("1", biz.getNYYWR1(model.strID, ref dt));
+            Assert.Equal(20m, Convert.ToDecimal(dt.Rows[0]["YZC_Z_NCHLL"]));
+            Assert.Equal("1", biz.setDeleteCZ(strNF, "379911"));
+            dt = new DataTable();
+            Assert.Equal("1", biz.getNYYWRJY(strNF, "379911", ref dt));
+            Assert.Empty(dt.Rows);
+
+            BizDatacollectionAgricultureLivestockAndPoultry bizCQ = new BizDatacollectionAgricultureLivestockAndPoultry();
+            BizDatacollectionAgricultureLivestockAndPoultry cq = new BizDatacollectionAgricultureLivestockAndPoultry();
+            cq.strID = Guid.NewGuid().ToString();
+            cq.strNF = 2016m;
+            cq.strXZQDM = "379912";
+            cq.strYZCMC = "审核打开的养殖场";
+            cq.strLRZT = "1";
+            Assert.Equal("1", bizCQ.setInsertCZ(cq));
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionAgricultureNorreVio frm = new frmDatacollectionAgricultureNorreVio();
+                    frm.Context = cq.strID;
+                    frm.MdiParent = h.Main;
+                    frm.Show();
+                    h.Pump(300);
+                    BizDatacollectionAgricultureLivestockAndPoultry shown = (BizDatacollectionAgricultureLivestockAndPoultry)frm.Controls.OfType<PropertyGrid>().Single().SelectedObject;
+                    Assert.Equal("379912", shown.strXZQDM);
+                    shown.strYZCMC = "改名的养殖场";
+                    frm.Controls.OfType<Button>().Single(b => b.Text == "保存").PerformClick();
+                    h.Pump(300);
+                    Assert.Contains("保存成功！", h.Messages);
+                }
+                dt = new DataTable();
+                Assert.Equal("1", bizCQ.getCQYZYCZ(strNF, " AND XZQDM = '379912'", string.Empty, string.Empty, string.Empty, ref dt));
+                Assert.Equal("改名的养殖场", Assert.Single(dt.Rows.Cast<DataRow>())["YZCMC"].ToString());
+            }
+            finally
+            {
+                Assert.Equal("1", bizCQ.setDeleteCZ(cq.strID));
+            }
+        }
+
+        /// <summary>
+        /// L01 环境管理: 一条记录添加、按年份区县读取、按读出的ID修改、删除（2016与旧表各一）。
+        /// </summary>
+        [Fact]
+        public void EnvironmentRecordsAreSavedReadUpdatedAndDeleted()
+        {
+            BizDatacollectionEntironment biz = new BizDatacollectionEntironment();
+            Assert.Equal("1", biz.setDelHJGL(strNF, "379921"));
+            BizDatacollectionEntironment model = new BizDatacollectionEntironment();
+            model.NF = strNF;
+            model.XZQDM = "379921";
+            model.XZDQMC = "测试县";
+            model.HBJG_JCZJG_RS = "3";
+            Assert.Equal("1", biz.setInsHJGL(model));
+            DataTable dt = new DataTable();
+            Assert.Equal("1", biz.getHJGL(strNF, "379921", string.Empty, ref dt));
+            Assert.Equal(3m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["HBJG_JCZJG_RS"]));
+            model.ID = dt.Rows[0]["ID"].ToString();
+            model.HBJG_JCZJG_RS = "5";
+            Assert.Equal("1", biz.setUpdHJGL(model));
+            dt = new DataTable();
+            Assert.Equal("1", biz.getHJGL(string.Empty, string.Empty, model.ID, ref dt));
+            Assert.Equal(5m, Convert.ToDecimal(dt.Rows[0]["HBJG_JCZJG_RS"]));
+            Assert.Equal("1", biz.setDelHJGL(strNF, "379921"));
+            dt = new DataTable();
+            Assert.Equal("1", biz.getHJGL(strNF, "379921", string.Empty, ref dt));
+            Assert.Empty(dt.Rows);
+
+            BizDatacollectionEntironment2016 biz2016 = new BizDatacollectionEntironment2016();
+            BizDatacollectionEntironment2016 model2016 = new BizDatacollectionEntironment2016();
+            model2016.NF = strNF;
+            model2016.XZQDM = "379922";
+            model2016.DNWCSTSHBYSXMZTZ = "12";
+            Assert.Equal("1", biz2016.setInsHJGL(model2016));
+            dt = new DataTable();
+            Assert.Equal("1", biz2016.getHJGL(strNF, "379922", string.Empty, ref dt));
+            Assert.Equal(12m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["DNWCSTSHBYSXMZTZ"]));
+            Assert.Equal("1", biz2016.setDelHJGL(strNF, "379922"));
+            dt = new DataTable();
+            Assert.Equal("1", biz2016.getHJGL(strNF, "379922", string.Empty, ref dt));
+            Assert.Empty(dt.Rows);
+        }
+
+        /// <summary>
+        /// L01 污水处理厂: 一条记录添加、查重（按统一社会信用代码）、按ID读取、修改、删除。
+        /// </summary>
+        [Fact]
+        public void SewagePlantRecordIsSavedCheckedUpdatedAndDeleted()
+        {
+            BizDatacollectionCenterSewage biz = new BizDatacollectionCenterSewage();
+            BizDatacollectionCenterSewage model = new BizDatacollectionCenterSewage();
+            model.strID = Guid.NewGuid().ToString();
+            model.strNF = 2016m;
+            model.strXZQDM = "370102";
+            model.strTBDWXXMC = "测试污水处理厂";
+            model.strTYSHXYDM = "91370102MA3C08W219";
+            model.strLRZT = "1";
+            Assert.Equal("1", biz.setCenterInsert(model));
+            try
+            {
+                DataTable dt = new DataTable();
+                Assert.Equal("1", biz.getWSCLCJBQKCZ(strNF, string.Empty, "370102", ref dt, "91370102MA3C08W219"));
+                Assert.Equal(model.strID, Assert.Single(dt.Rows.Cast<DataRow>())["ID"].ToString());
+                model.strTBDWXXMC = "改名的污水处理厂";
+                Assert.Equal("1", biz.setCenterUpdate(model));
+                dt = new DataTable();
+                Assert.Equal("1", biz.getWSCLCJBQKXXXX(model.strID, "已录入", ref dt));
+                Assert.Equal("改名的污水处理厂", dt.Rows[0]["TBDWXXMC"].ToString());
+            }
+            finally
+            {
+                Assert.Equal("1", biz.setCenterDelete(model.strID));
+            }
+            DataTable dtAfter = new DataTable();
+            Assert.Equal("1", biz.getWSCLCJBQKXXXX(model.strID, "已录入", ref dtAfter));
+            Assert.Empty(dtAfter.Rows);
+        }
+
+        /// <summary>
+        /// L01 Bizqggycpcl: 全国工业产品产量表按地区码排序读出。
+        /// </summary>
+        [Fact]
+        public void NationalProductOutputIsReadInRegionOrder()
+        {
+            execute("INSERT INTO T_COD_QGGYCPCL (XZDQM, XZDQ, CPMC, CPDW, CL) VALUES (@V, '测试省', '水泥', '万吨', 2)", "999902");
+            execute("INSERT INTO T_COD_QGGYCPCL (XZDQM, XZDQ, CPMC, CPDW, CL) VALUES (@V, '测试省', '水泥', '万吨', 1)", "999901");
+            try
+            {
+                DataTable dt = new DataTable();
+                Assert.Equal("1", new Bizqggycpcl().getsqlqggycpcl(ref dt));
+                DataRow[] drs = dt.Rows.Cast<DataRow>().Where(r => r["XZDQM"].ToString().StartsWith("99990")).ToArray();
+                Assert.Equal(new[] { "999901", "999902" }, drs.Select(r => r["XZDQM"].ToString()));
+                Assert.Equal(1m, Convert.ToDecimal(drs[0]["CL"]));
+            }
+            finally
+            {
+                execute("DELETE FROM T_COD_QGGYCPCL WHERE XZDQM LIKE @V", "99990%");
+            }
+        }
+
+        /// <summary>
+        /// L01 BizDataAnalysis_Gross: 代码表读成“代码|名称”，区域总量视图按条件读出中文列名的数据。
+        /// </summary>
+        [Fact]
+        public void GrossAnalysisReadsCodesAndRegionTotals()
+        {
+            BizDataAnalysis_Gross biz = new BizDataAnalysis_Gross();
+            DataTable dt = new DataTable();
+            Assert.Equal("1", biz.getCode("T_Cod_LRZT", ref dt));
+            DataRow dr = dt.Rows.Cast<DataRow>().Single(r => r["DM"].ToString() == "1");
+            Assert.Equal("1|已录入", dr["MC"].ToString());
+            Assert.Equal("已录入", dr["VALUE"].ToString());
+
+            string strID = Guid.NewGuid().ToString();
+            execute("INSERT INTO T_MID_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, FS_PFL) VALUES (@V, 2016, '379931', '测试县', '1', '1', 12.5)", strID);
+            try
+            {
+                dt = new DataTable();
+                Assert.Equal("1", biz.getView("V_0TH_FX_ZLFX_2015", "NF = 2016 AND XZQDM = '379931'", ref dt));
+                Assert.Equal(12.5m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["工业源废水排放量(万吨)"]));
+                Assert.Equal("测试县", dt.Rows[0]["行政区划名称"].ToString());
+            }
+            finally
+            {
+                execute("DELETE FROM T_MID_GYQY WHERE ID = @V", strID);
+            }
         }
     }
 }

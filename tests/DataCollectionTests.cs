@@ -326,5 +326,131 @@ namespace Tests
                 execute("DELETE FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
             }
         }
+
+        /// <summary>
+        /// M08: 畜禽养殖 for 历下区: a farm entered and saved lands in T_BAS_DXCQYZY, is found again
+        /// by 查询 and loads on click; 删除 removes it.
+        /// </summary>
+        [Fact]
+        public void LivestockFarmIsSavedFoundAgainAndDeleted()
+        {
+            string strMC = "养殖场" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionAgricultureNorreVio2016 frm = h.Open<frmDatacollectionAgricultureNorreVio2016>("数据采集", "农业");
+                    Assert.DoesNotContain("初始化失败", h.Messages);
+                    F<MaskedTextBox>(frm, "txtTYSHXYDM").Text = "91370102MA3C08W219";
+                    F<TextBox>(frm, "txtYZCMC").Text = strMC;
+                    F<ComboBox>(frm, "cmbXZQDM").SelectedValue = "370102";
+                    F<ComboBox>(frm, "cmbXQLXBM").SelectedValue = "1";
+                    F<TextBox>(frm, "mtbSYL").Text = "800";
+                    F<TextBox>(frm, "txtLYDM").Text = "0600000000";
+                    F<TextBox>(frm, "txtLYMC").Text = "淮河";
+                    F<TextBox>(frm, "txtSNSTDM").Text = "0601000000";
+                    F<TextBox>(frm, "txtSNSTMC").Text = "小清河";
+                    F<TextBox>(frm, "mtbGFCSL").Text = "100";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.True(F<Label>(frm, "lblMessage").Text == "记录保存成功", string.Join("|", h.Messages) + F<Label>(frm, "lblMessage").Text + string.Join("|", h.Errors));
+                }
+                DataTable dt = select("SELECT XZQDM, XQLXBM, SYL, COD_CSL FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC);
+                Assert.Single(dt.Rows);
+                Assert.Equal("370102", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal(800m, Convert.ToDecimal(dt.Rows[0]["SYL"]));
+                // 生猪800头的化学需氧量产生量 = 800 × 36484.01 / 1000（保存时计算）
+                Assert.Equal(29187.208m, Convert.ToDecimal(dt.Rows[0]["COD_CSL"]));
+
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionAgricultureNorreVio2016 frm = h.Open<frmDatacollectionAgricultureNorreVio2016>("数据采集", "农业");
+                    F<TextBox>(frm, "txtYZCMC_CXTJ").Text = strMC;
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView dgv = F<DataGridView>(frm, "dgvQXMCLB");
+                    Assert.Equal(1, dgv.Rows.Count);
+                    dgv.CurrentCell = dgv.Rows[0].Cells[1];
+                    h.Call(frm, "dgvQYMCLB_CellClick", dgv, new DataGridViewCellEventArgs(1, 0));
+                    Assert.Equal(strMC, F<TextBox>(frm, "txtYZCMC").Text);
+                    Assert.Equal(800m, Convert.ToDecimal(F<TextBox>(frm, "mtbSYL").Text));
+                    // 修改后保存：改的是这条记录
+                    F<TextBox>(frm, "mtbSYL").Text = "900";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Equal(900m, Convert.ToDecimal(Assert.Single(select("SELECT SYL FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC).Rows.Cast<DataRow>())["SYL"]));
+
+                    dgv.Rows[0].Cells["dvCheckBox"].Value = true;
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    // 删除后重新查询：列表已空
+                    Assert.Equal("养殖场或养殖小区信息不存在", F<Label>(frm, "lblQYMCLBMessage").Text);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Empty(select("SELECT ID FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC).Rows);
+            }
+            finally
+            {
+                execute("DELETE FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC);
+            }
+        }
+
+        /// <summary>
+        /// M04: 城镇生活 for 济南市 (its 综301 city record present): the figures typed in the rows of
+        /// its districts are saved into T_BAS_CZSH, shown again when the region is chosen anew,
+        /// and 删除 removes them.
+        /// </summary>
+        [Fact]
+        public void TownLivingRowsAreSavedShownAgainAndDeleted()
+        {
+            execute("DELETE FROM T_BAS_CZSH WHERE NF = 2016 AND XZQDM LIKE @V", "3701%");
+            execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            execute("INSERT INTO T_Bas_CZJMSH (ID, NF, XZQDM, DQMC, CZRK) VALUES (@V, 2016, '370100', '济南市', 300)", Guid.NewGuid().ToString());
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionLiveTown frm = h.Open<frmDatacollectionLiveTown>("数据采集", "城镇生活");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    Panel pnl1 = F<Panel>(frm, "panel1");
+                    Panel pnl2 = F<Panel>(frm, "panel2");
+                    Assert.Equal("370102", pnl1.Controls["txtXZQDM_0"].Text);
+                    pnl1.Controls["numCZRK_0"].Text = "100";
+                    pnl1.Controls["numCZRK_1"].Text = "200";
+                    pnl2.Controls["numWS_CSL_HXXYL0"].Text = "1.5";
+                    Assert.Equal("300", F<TextBox>(frm, "numHJ_CZRK").Text);
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.True(F<Label>(frm, "lblCw").Text == "记录保存成功", string.Join("|", h.Messages) + F<Label>(frm, "lblCw").Text);
+                    DataTable dt = select("SELECT XZQDM, XZQHDM, CZRK, WS_CSL_HXXYL FROM T_BAS_CZSH WHERE NF = 2016 AND XZQDM LIKE @V ORDER BY XZQDM", "3701%");
+                    Assert.Equal(5, dt.Rows.Count);
+                    Assert.Equal("370102", dt.Rows[0]["XZQDM"].ToString());
+                    Assert.Equal(100m, Convert.ToDecimal(dt.Rows[0]["CZRK"]));
+                    Assert.Equal(1.5m, Convert.ToDecimal(dt.Rows[0]["WS_CSL_HXXYL"]));
+
+                    trv.SelectedNode = null;
+                    h.Pump(200);
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    Assert.Equal(200m, Convert.ToDecimal(pnl1.Controls["numCZRK_1"].Text));
+                    Assert.Equal(1.5m, Convert.ToDecimal(pnl2.Controls["numWS_CSL_HXXYL0"].Text));
+                    Assert.Equal("历下区", pnl2.Controls["txtXZDQ_0"].Text);
+                    // 再次保存：已有的记录被修改
+                    pnl1.Controls["numCZRK_1"].Text = "250";
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    dt = select("SELECT XZQMC, CZRK FROM T_BAS_CZSH WHERE NF = 2016 AND XZQDM = @V", "370103");
+                    Assert.Single(dt.Rows);
+                    Assert.Equal("市中区", dt.Rows[0]["XZQMC"].ToString());
+                    Assert.Equal(250m, Convert.ToDecimal(dt.Rows[0]["CZRK"]));
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录删除成功", F<Label>(frm, "lblCw").Text);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Empty(select("SELECT ID FROM T_BAS_CZSH WHERE NF = 2016 AND XZQDM LIKE @V", "3701%").Rows);
+            }
+            finally
+            {
+                execute("DELETE FROM T_BAS_CZSH WHERE NF = 2016 AND XZQDM LIKE @V", "3701%");
+                execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
     }
 }

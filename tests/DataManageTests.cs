@@ -288,41 +288,52 @@ namespace Tests
                 Directory.Delete(strDir, true);
             }
         }
-            /// <summary>
-        /// M28: 行政区划代码修改 edits one record: from the bare menu it has no record and says so
-        /// (页面传值出现错误！); given the record its caller names, it moves the record to the chosen region.
+        /// <summary>
+        /// M28: 行政区划代码修改 from the menu: the user picks the survey object, year and enterprise, then the
+        /// new county in the tree; the enterprise and its rows in the sub-tables move there.
         /// </summary>
         [Fact]
-        public void ModifyRegionCodeMovesTheNamedRecord()
+        public void ModifyRegionCodeMovesTheChosenEnterprise()
         {
             string strID = "T28M" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM, XZDQMC) VALUES (@p0, 2016, '370102', '历下区')", strID);
+            Scalar("INSERT INTO T_BAS_GYQY (ID, NF, XZQDM, QYFRDM, TBDWXXMC) VALUES (@p0, 2016, '370102', @p0, @p0)", strID);
+            Scalar("INSERT INTO T_BAS_GYQY_HD (ID, NF, XZQDM, QYFRDM, GLID) VALUES (@p0, 2016, '370102', @p0, @p0)", strID);
             try
             {
                 using (FormHarness h = new FormHarness())
                 {
-                    h.Open<frmDataManage_ModifyXZQH>("数据管理", "行政区划代码修改");
-                    Assert.Contains("页面传值出现错误！", h.Messages);
-                    frmDataManage_ModifyXZQH frm = new frmDataManage_ModifyXZQH();
-                    frm.Context = strID;
-                    frm.TableName = "T_Bas_HJGL_STS";
-                    frm.Year = "2016";
-                    frm.MdiParent = h.Main;
-                    frm.Show();
-                    h.Pump(300);
+                    frmDataManage_ModifyXZQH frm;
+                    using (Timer tmr = AnswerDialog<frmDCDXChoose>(d =>
+                    {
+                        FormHarness.Field<ComboBox>(d, "cmbWRYLX").SelectedValue = "GYY";
+                        FormHarness.Field<ComboBox>(d, "cmbDCDX").SelectedValue = "T_BAS_GYQY";
+                        ComboBox cmbYear = FormHarness.Field<ComboBox>(d, "cmbYear");
+                        cmbYear.SelectedIndex = cmbYear.FindStringExact("2016");
+                        FormHarness.Field<Button>(d, "btnCX").PerformClick();
+                        DataGridView dgv = FormHarness.Field<DataGridView>(d, "dgvQYXX");
+                        dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ID"].Value.ToString() == strID).Cells["ID"];
+                        FormHarness.Field<Button>(d, "btnQD").PerformClick();
+                    }))
+                        frm = h.Open<frmDataManage_ModifyXZQH>("数据管理", "行政区划代码修改");
+                    Assert.Equal(strID, FormHarness.Field<TextBox>(frm, "txtDCDXMC").Text);
                     TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
-                    trv.SelectedNode = FindNode(trv.Nodes, "370114");
-                    string strMC = trv.SelectedNode.Text;
+                    // an enterprise belongs to a county: a city's code is refused
+                    trv.SelectedNode = FindNode(trv.Nodes, "370100");
+                    h.Call(frm, "btnQD_Click", null, EventArgs.Empty);
+                    Assert.Contains(h.Messages, m => m.Contains("【行政区划代码】不能为地市"));
+                    Assert.Equal("370102", Scalar("SELECT XZQDM FROM T_BAS_GYQY WHERE ID = @p0", strID));
+                    trv.SelectedNode = FindNode(trv.Nodes, "370112");
                     h.Call(frm, "btnQD_Click", null, EventArgs.Empty);
                     Assert.Empty(h.Errors);
                     Assert.Contains("更新企业信息成功！", h.Messages);
-                    Assert.Equal("370114", Scalar("SELECT XZQDM FROM T_BAS_HJGL_STS WHERE ID = @p0", strID));
-                    Assert.Equal(strMC, Scalar("SELECT XZDQMC FROM T_BAS_HJGL_STS WHERE ID = @p0", strID));
+                    Assert.Equal("370112", Scalar("SELECT XZQDM FROM T_BAS_GYQY WHERE ID = @p0", strID));
+                    Assert.Equal("370112", Scalar("SELECT XZQDM FROM T_BAS_GYQY_HD WHERE GLID = @p0", strID));
                 }
             }
             finally
             {
-                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE ID = @p0", strID);
+                Scalar("DELETE FROM T_BAS_GYQY_HD WHERE GLID = @p0", strID);
+                Scalar("DELETE FROM T_BAS_GYQY WHERE ID = @p0", strID);
             }
         }
 

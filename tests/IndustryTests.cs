@@ -28,9 +28,12 @@ namespace Tests
 
         private void cleanUp()
         {
-            SqlCommand cmd = new SqlCommand("DELETE FROM T_BAS_GYQY WHERE QYFRDM = @p0");
-            cmd.Parameters.AddWithValue("@p0", QYFRDM);
-            Assert.Equal("1", db.InsertParam(cmd));
+            foreach (string strTable in new[] { "T_BAS_GYQY_GTFW", "T_BAS_GYQY" })
+            {
+                SqlCommand cmd = new SqlCommand("DELETE FROM " + strTable + " WHERE QYFRDM = @p0");
+                cmd.Parameters.AddWithValue("@p0", QYFRDM);
+                Assert.Equal("1", db.InsertParam(cmd));
+            }
         }
 
         private static T F<T>(Form frm, string strName) { return FormHarness.Field<T>(frm, strName); }
@@ -188,6 +191,85 @@ namespace Tests
             finally
             {
                 cleanUp();
+            }
+        }
+
+        /// <summary>
+        /// 基101表续表（三）: a solid-waste entry typed under its number is saved with the enterprise
+        /// by 保存, comes back when its number is chosen again, and 删除固体废物信息 removes it.
+        /// </summary>
+        [Fact]
+        public void SolidWasteEntrySavedReadBackByNumberAndDeleted()
+        {
+            cleanUp();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    enterEnterprise(frm, "测试化工有限公司");
+                    ComboBox cmbGF_BH = F<ComboBox>(frm, "cmbGF_BH");
+                    cmbGF_BH.SelectedValue = "01";
+                    F<TextBoxBase>(frm, "txtGF_DM").Text = "SW01";
+                    F<TextBoxBase>(frm, "txtGF_MC").Text = "冶炼废渣";
+                    F<TextBoxBase>(frm, "mtbGF_CSL").Text = "100";
+                    F<TextBoxBase>(frm, "mtbGF_ZHLYL").Text = "60";
+                    F<TextBoxBase>(frm, "mtbGF_CZL").Text = "30";
+                    F<TextBoxBase>(frm, "mtbGF_ZCL").Text = "10";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+
+                    DataRow row = select("SELECT F.* FROM T_BAS_GYQY_GTFW F, T_BAS_GYQY G WHERE F.GLID = G.ID AND G.QYFRDM = @p0", QYFRDM).Rows.Cast<DataRow>().Single();
+                    Assert.Equal("01", row["GF_BH"].ToString());
+                    Assert.Equal("SW01", row["GF_DM"].ToString());
+                    Assert.Equal(100m, Convert.ToDecimal(row["GF_CSL"]));
+
+                    // 换编号清空画面，再选回该编号读出记录
+                    cmbGF_BH.SelectedIndex = 0;
+                    Assert.Equal(string.Empty, F<TextBoxBase>(frm, "mtbGF_CSL").Text);
+                    cmbGF_BH.SelectedValue = "01";
+                    Assert.Equal("冶炼废渣", F<TextBoxBase>(frm, "txtGF_MC").Text);
+                    Assert.Equal(60m, Convert.ToDecimal(F<TextBoxBase>(frm, "mtbGF_ZHLYL").Text));
+
+                    h.Call(frm, "btnSC_GTFW_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal("固体废物信息删除成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Equal(0, cmbGF_BH.SelectedIndex);
+                    Assert.Equal(string.Empty, F<TextBoxBase>(frm, "txtGF_MC").Text);
+                    Assert.Empty(select("SELECT ID FROM T_BAS_GYQY_GTFW WHERE QYFRDM = @p0", QYFRDM).Rows);
+                    Assert.Single(select("SELECT ID FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM).Rows);
+                }
+            }
+            finally
+            {
+                cleanUp();
+            }
+        }
+
+        /// <summary>
+        /// 基102～105表 【编号】: the limit is 20 bytes in GB2312, so 10 Chinese characters pass and
+        /// 11 do not, while 20 Latin characters pass.
+        /// </summary>
+        [Fact]
+        public void UnitNumberLimitCountsGb2312Bytes()
+        {
+            using (var h = new FormHarness())
+            {
+                var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                TextBoxBase txtBH_HD = F<TextBoxBase>(frm, "txtBH_HD");
+                Label lblMessage = F<Label>(frm, "lblMessage");
+                txtBH_HD.Text = "一二三四五六七八九十";
+                h.Call(frm, "txtBH_HD_Leave", txtBH_HD, EventArgs.Empty);
+                Assert.Equal(string.Empty, lblMessage.Text);
+                txtBH_HD.Text = "一二三四五六七八九十1";
+                h.Call(frm, "txtBH_HD_Leave", txtBH_HD, EventArgs.Empty);
+                Assert.Equal("【编号】字符长度超过20位", lblMessage.Text);
+                txtBH_HD.Text = "ABCDEFGHIJ0123456789";
+                h.Call(frm, "txtBH_HD_Leave", txtBH_HD, EventArgs.Empty);
+                Assert.Equal(string.Empty, lblMessage.Text);
+                Assert.Empty(h.Errors);
             }
         }
 

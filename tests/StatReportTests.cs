@@ -166,35 +166,33 @@ namespace Tests
         }
 
         /// <summary>
-        /// M19: the summary table preview shows the summary rows it is given for the chosen table
-        /// (QYLX "1": T_Mid_GYQY), read from ESDB.
+        /// M19: 综表输出: the user chooses year, region and table (QYLX "14": T_Mid_WSCLC); the preview
+        /// shows that region's summary row, read from ESDB.
         /// </summary>
         [Fact]
-        public void SummaryTablePreviewShowsTheSummaryRows()
+        public void SummaryTablePreviewShowsTheChosenSummaryRows()
         {
-            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, FS_PFL) VALUES (NEWID(), 2016, '370100', N'综表测试', '1', '01', 55.5)");
+            string strID = Guid.NewGuid().ToString();
+            Exec("INSERT INTO T_Mid_WSCLC (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, HDL) VALUES (@p0, 2016, '370100', N'济南市', '1', '1', 77.5)", strID);
             try
             {
                 using (FormHarness h = new FormHarness())
                 {
-                    h.Open<frmCrystalMidPreview>("报表输出", "综表输出");
-                    DataSet ds = new DataSet();
-                    using (SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM T_Mid_GYQY WHERE XZDQMC = N'综表测试'", strConn))
-                        da.Fill(ds, "T_Mid_GYQY");
-                    frmCrystalMidPreview frm = new frmCrystalMidPreview { QYLX = "1", DS = ds, NF = "2016", XZQDM = "370100" };
-                    frm.Show();
-                    h.Pump(300);
-                    List<string> lst = new List<string>();
-                    Collect(frm, lst);
-                    frm.Close();
-                    string strShown = string.Join("\n", lst);
-                    Assert.Contains("CrystalMidGYQY.rpt", strShown);
-                    Assert.Contains("55.5", strShown);
+                    frmStatReportMid frm = h.Open<frmStatReportMid>("报表输出", "综表输出");
+                    FormHarness.Field<NumericUpDown>(frm, "numNF").Value = 2016;
+                    FormHarness.Field<ComboBox>(frm, "cmbXzq").SelectedValue = "370100";
+                    FormHarness.Field<ComboBox>(frm, "cmbZB").SelectedValue = "14";
+                    string strShown = Preview(h, frm, "btnYL_Click");
+                    Assert.Contains("CrystalMidWSCLC.rpt", strShown);
+                    Assert.Contains("table T_Mid_WSCLC rows 1", strShown);
+                    Assert.Contains("77.5", strShown);
+                    Assert.Empty(h.Errors);
+                    Assert.Empty(h.Messages);
                 }
             }
             finally
             {
-                Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'综表测试'");
+                Exec("DELETE FROM T_Mid_WSCLC WHERE ID = @p0", strID);
             }
         }
 

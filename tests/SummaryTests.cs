@@ -111,6 +111,10 @@ namespace Tests
                 Assert.Equal(1, dt.Rows.Count);
                 Assert.Equal(1m, Convert.ToDecimal(dt.Rows[0]["HZWSCLCS"]));
                 Assert.Equal(100m, Convert.ToDecimal(dt.Rows[0]["HDL"]));
+                // 市级一行，只合计县区（不重复计入综表的市级行）
+                dt = Query("SELECT HDL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' AND XZQDM = '370100'");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(150m, Convert.ToDecimal(dt.Rows[0]["HDL"]));
             }
             finally
             {

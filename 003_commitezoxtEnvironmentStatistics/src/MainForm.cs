@@ -105,8 +105,8 @@ namespace com.mitezo.xt.EnvironmentStatistics
             mnu = addGroup("报表输出");
             addForm(mnu, "基表输出", () => new frmStatReportBasic());
             addForm(mnu, "基表输出135", () => new frmStatReportBasic135());
-            addForm(mnu, "综表输出", () => new frmCrystalMidPreview());
-            addForm(mnu, "综表输出135", () => new frmCrystalMidPreview135());
+            addForm(mnu, "综表输出", () => new frmStatReportMid(false));
+            addForm(mnu, "综表输出135", () => new frmStatReportMid(true));
             addForm(mnu, "综表一览表", () => new frmZhongJiYiLanBiao());
             addForm(mnu, "汇总一览表", () => new frmStatReport_SumList());
             addForm(mnu, "区域总量一览表", () => new frmQuYuZongLiangYiLanBiao());

@@ -223,6 +223,8 @@ sealed class Translator
     { "then", "else", "when", "case", "end", "and", "or", "not", "in", "exists", "as", "on", "where", "from", "select", "values", "like", "is",
       "union", "all", "distinct", "by", "having", "into", "join", "set", "any", "some", "return", "if", "over" };
 
+    static readonly HashSet<string> NeedAs = new(StringComparer.OrdinalIgnoreCase) { "year", "month", "day", "hour", "minute", "second" };
+
     static string QuoteName(string v) => "\"" + v.ToLowerInvariant().Replace("\"", "\"\"") + "\"";
     static string StrLit(string v) => "'" + v.Replace("'", "''") + "'";
 
@@ -372,6 +374,9 @@ sealed class Translator
             if (i > a && t[i - 1].K == TK.Num) sb.Append(' ');   // 1AND is 1 AND
             if (!call)
             {
+                // MAX(A.NF) Year: PostgreSQL takes these words as a column alias only after AS
+                int pv = Prev(i);
+                if (NeedAs.Contains(w) && pv >= a && (t[pv].IsOp(")") || t[pv].K == TK.Num || t[pv].K == TK.Str || (t[pv].K == TK.Ident && !Keywords.Contains(t[pv].V)))) sb.Append("AS ");
                 // T-SQL writes unquoted names case-insensitively: PostgreSQL folds them the same way.
                 sb.Append(k.T);
                 if (tail.TryGetValue(i, out var tl)) sb.Append(tl);

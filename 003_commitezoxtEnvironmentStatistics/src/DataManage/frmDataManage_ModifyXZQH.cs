@@ -60,6 +60,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // The tree is bound before the record is read, so a failed record load still
                 // leaves the tree usable.
                 BindTree();
+                //未传值（菜单打开）时，由用户选择调查对象及记录
+                if (string.IsNullOrEmpty(Context))
+                {
+                    frmDCDXChoose frmChoose = new frmDCDXChoose();
+                    if (frmChoose.ShowDialog() == DialogResult.OK)
+                    {
+                        Context = frmChoose.Context;
+                        TableName = frmChoose.TableName;
+                        Year = frmChoose.Year;
+                    }
+                }
                 strLHZJ = Context;
                 strTableName = TableName;
                 strYear = Year;

@@ -293,8 +293,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     arrgroupby.Add(sqlgroupby.ToString());
 
                     arrfiled.Add(" A.XZQDM , ");
-                    arrwhere.Add(" AND A.XZQDM LIKE '" + strsheng4 + "%' ");
-                    sqlwhere.Append("  and right(A.XZQDM, 2) <> '00' ");
+                    arrwhere.Add(" AND A.XZQDM LIKE '" + strsheng4 + "%' " + "  and right(A.XZQDM, 2) <> '00' ");
                     arrgroupby.Add(" GROUP BY A.XZQDM ");
                 }
                 else

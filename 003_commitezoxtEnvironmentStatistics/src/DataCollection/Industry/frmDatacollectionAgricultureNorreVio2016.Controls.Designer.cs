@@ -214,6 +214,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSYT.Text = "上一条";
             this.btnSave.Text = "保存";
             this.btnXYT.Text = "下一条";
+            this.dvCheckBox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.dvCheckBox.Name = "dvCheckBox";
+            this.dvCheckBox.HeaderText = "删除";
+            this.dgvQXMCLB.Columns.Add(this.dvCheckBox);
+            this.dgvQXMCLB.AllowUserToAddRows = false;
+            this.dgvQXMCLB.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvQYMCLB_CellClick);
             this.btnZJ.Text = "增加";
             System.Windows.Forms.FlowLayoutPanel flpMain = new System.Windows.Forms.FlowLayoutPanel();
             flpMain.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -169,19 +169,20 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                     //旧记录
                     collectionIndustry.ID = strID;
                     collectionIndustry.GLID = strID;
-                    flgbc = bllCollectionIndustry.setUpdGYQYCZ(collectionIndustry, string.Empty, string.Empty, string.Empty, strQYLX, string.Empty, lstZLSS, lstZLSS_ZZ);
+                    flgbc = bllCollectionIndustry.setUpdGYQYCZ(collectionIndustry, getFBBH(strQYLX), getCode(cmbJZH), getCode(cmbGF_BH), strQYLX, getCode(cmbBH_ZLSS), lstZLSS, lstZLSS_ZZ);
                 }
                 else
                 {
                     //新记录
                     collectionIndustry.ID = CommonComponent.getID();
                     collectionIndustry.GLID = collectionIndustry.ID;
-                    flgbc = bllCollectionIndustry.setInsGYQYCZ(collectionIndustry, lstGTFW, lstHD, lstZLXM, lstZLXMSTS, lstBiz, lstZLSS, lstZLSS_ZZ, string.Empty, string.Empty, string.Empty, strQYLX, string.Empty);
+                    flgbc = bllCollectionIndustry.setInsGYQYCZ(collectionIndustry, lstGTFW, lstHD, lstZLXM, lstZLXMSTS, lstBiz, lstZLSS, lstZLSS_ZZ, getFBBH(strQYLX), getCode(cmbJZH), getCode(cmbGF_BH), strQYLX, getCode(cmbBH_ZLSS));
                 }
 
                 if (flgbc == "1")
                 {
                     strID = collectionIndustry.ID;
+                    lblID.Text = strID;
                     allLRZT = "已录入";
                     QYLX = strQYLX;
                     selectCZ();                                     //查询事件
@@ -388,6 +389,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             cmbXMLX.DisplayMember = "MC";
             cmbXMLX.ValueMember = "DM";
             cmbXMLX.DataSource = CommonComponent.getXTSZNF("DM", "MC", "T_Cod_XMLX", txtNF.Text.Trim()).DefaultView;
+            //子表编号、工艺等
+            setFBCode();
             #endregion
 
             btnSYT.Enabled = false;
@@ -457,6 +460,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             {
                 setDB_To_HM(dt);
                 strID = strLinkID;
+                lblID.Text = strID;
                 allLRZT = strLRZT;
                 lblMessage.Text = string.Empty;
             }
@@ -478,6 +482,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             }
             txtNF.Text = txtNF_CX.Text;
             strID = string.Empty;
+            lblID.Text = string.Empty;
             allLRZT = "未录入";
             lstBiz.Clear(); lstHD.Clear(); lstGTFW.Clear(); lstZLSS.Clear(); lstZLSS_ZZ.Clear(); lstZLXM.Clear(); lstZLXMSTS.Clear();
         }
@@ -651,6 +656,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             collectionIndustry.HFXYJWCSL = this.mtbHFXYJWCSL.Text.Trim();
             collectionIndustry.HFXYJWPFL = this.mtbHFXYJWPFL.Text.Trim();
             collectionIndustry.TYSHXYDM = this.txtTYSHXYDM.Text.Replace(" ", string.Empty).Replace("()", string.Empty);
+            //子表（当前编号的记录）
+            setFB_To_DB(collectionIndustry);
             return collectionIndustry;
         }
 

@@ -56,6 +56,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             cmbSNYH.Name = "cmbSNYH";
             cmbSNYH.Size = new System.Drawing.Size(124, 20);
             cmbSNYH.TabIndex = 5;
+            cmbSNYH.SelectedIndexChanged += new System.EventHandler(this.cmbSNYH_SelectedIndexChanged);
 
             // label538
             label538.Anchor = System.Windows.Forms.AnchorStyles.None;
@@ -102,6 +103,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnDZWJDR.TabIndex = 13;
             this.btnDZWJDR.Text = "电子文件导入";
             this.btnDZWJDR.UseVisualStyleBackColor = true;
+            this.btnDZWJDR.Click += new System.EventHandler(this.btnDZWJDR_Click);
 
             // btnSC
             this.btnSC.Location = new System.Drawing.Point(117, 247);

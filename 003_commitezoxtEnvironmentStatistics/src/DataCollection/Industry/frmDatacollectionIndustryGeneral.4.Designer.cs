@@ -64,6 +64,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbBH_ZLSS.Name = "cmbBH_ZLSS";
             this.cmbBH_ZLSS.Size = new System.Drawing.Size(114, 20);
             this.cmbBH_ZLSS.TabIndex = 21;
+            this.cmbBH_ZLSS.SelectedIndexChanged += new System.EventHandler(this.cmbBH_ZLSS_SelectedIndexChanged);
             // 
             // mtbFSZLSSCLNL_ZLSS
             // 

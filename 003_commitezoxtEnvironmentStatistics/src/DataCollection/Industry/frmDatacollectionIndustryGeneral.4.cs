@@ -703,6 +703,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_ZLSS.TabIndex = 0x27;
             this.btnSC_ZLSS.Text = "删除治理设施信息";
             this.btnSC_ZLSS.UseVisualStyleBackColor = true;
+            this.btnSC_ZLSS.Click += new System.EventHandler(this.btnSC_ZLSS_Click);
             this.btnZLSSCK.BackgroundImage = (Image)resources.GetObject("btnZLSSCK.BackgroundImage");
             this.btnZLSSCK.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnZLSSCK.Location = new Point(12, 4);
@@ -711,6 +712,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnZLSSCK.TabIndex = 0x26;
             this.btnZLSSCK.Text = "治理设施信息查看";
             this.btnZLSSCK.UseVisualStyleBackColor = true;
+            this.btnZLSSCK.Click += new System.EventHandler(this.btnZLSSCK_Click);
             this.tpl2.CellBorderStyle = TableLayoutPanelCellBorderStyle.Inset;
             this.tpl2.ColumnCount = 8;
             this.tpl2.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 170f));

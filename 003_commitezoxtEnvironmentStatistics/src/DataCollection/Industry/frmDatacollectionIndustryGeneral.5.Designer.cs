@@ -97,6 +97,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnGF_DM.TabIndex = 1;
             this.btnGF_DM.Text = "…";
             this.btnGF_DM.UseVisualStyleBackColor = true;
+            this.btnGF_DM.Click += new System.EventHandler(this.btnGF_DM_Click);
             // 
             // tableLayoutPanel8
             // 
@@ -133,6 +134,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnGF_WF_DM.TabIndex = 1;
             this.btnGF_WF_DM.Text = "…";
             this.btnGF_WF_DM.UseVisualStyleBackColor = true;
+            this.btnGF_WF_DM.Click += new System.EventHandler(this.btnGF_WF_DM_Click);
             // 
             // cmbGF_BH
             // 
@@ -142,6 +144,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbGF_BH.Name = "cmbGF_BH";
             this.cmbGF_BH.Size = new System.Drawing.Size(114, 20);
             this.cmbGF_BH.TabIndex = 1;
+            this.cmbGF_BH.SelectedIndexChanged += new System.EventHandler(this.cmbGF_BH_SelectedIndexChanged);
             // 
             // mtbGF_CSL
             // 
@@ -711,6 +714,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_HD.TabIndex = 73;
             this.btnSC_HD.Text = "删除机组信息";
             this.btnSC_HD.UseVisualStyleBackColor = true;
+            this.btnSC_HD.Click += new System.EventHandler(this.btnSC_HD_Click);
             // 
             // btnCK
             // 
@@ -722,6 +726,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCK.TabIndex = 72;
             this.btnCK.Text = "机组录入信息查看";
             this.btnCK.UseVisualStyleBackColor = true;
+            this.btnCK.Click += new System.EventHandler(this.btnCK_Click);
             // 
             // tableLayoutPanel2
             // 
@@ -992,6 +997,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGLSCSJ.numLength = 0;
             this.mtbGLSCSJ.Size = new System.Drawing.Size(114, 21);
             this.mtbGLSCSJ.TabIndex = 6;
+            this.mtbGLSCSJ.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label240
             // 
@@ -1052,6 +1058,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbHDQYLX.Name = "cmbHDQYLX";
             this.cmbHDQYLX.Size = new System.Drawing.Size(114, 20);
             this.cmbHDQYLX.TabIndex = 2;
+            this.cmbHDQYLX.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1110
             // 

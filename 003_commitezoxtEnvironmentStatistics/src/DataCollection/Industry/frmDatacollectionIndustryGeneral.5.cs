@@ -597,6 +597,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_GTFW.TabIndex = 99;
             this.btnSC_GTFW.Text = "删除固体废物信息";
             this.btnSC_GTFW.UseVisualStyleBackColor = true;
+            this.btnSC_GTFW.Click += new System.EventHandler(this.btnSC_GTFW_Click);
             // 
             // btnCK_GTFW
             // 
@@ -608,6 +609,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCK_GTFW.TabIndex = 98;
             this.btnCK_GTFW.Text = "固体废物录入信息查看";
             this.btnCK_GTFW.UseVisualStyleBackColor = true;
+            this.btnCK_GTFW.Click += new System.EventHandler(this.btnCK_GTFW_Click);
             // 
             // tableLayoutPanel6
             // 

@@ -97,6 +97,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbJZH.Name = "cmbJZH";
             this.cmbJZH.Size = new System.Drawing.Size(114, 20);
             this.cmbJZH.TabIndex = 1;
+            this.cmbJZH.SelectedIndexChanged += new System.EventHandler(this.cmbJZH_SelectedIndexChanged);
             // 
             // label1074
             // 
@@ -340,6 +341,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGLDW.numLength = 3;
             this.mtbGLDW.Size = new System.Drawing.Size(114, 21);
             this.mtbGLDW.TabIndex = 5;
+            this.mtbGLDW.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // mtbZJRL
             // 
@@ -351,6 +353,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbZJRL.numLength = 3;
             this.mtbZJRL.Size = new System.Drawing.Size(114, 21);
             this.mtbZJRL.TabIndex = 4;
+            this.mtbZJRL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // txtBH_HD
             // 
@@ -360,6 +363,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtBH_HD.Name = "txtBH_HD";
             this.txtBH_HD.Size = new System.Drawing.Size(114, 21);
             this.txtBH_HD.TabIndex = 3;
+            this.txtBH_HD.Leave += new System.EventHandler(this.txtBH_HD_Leave);
             // 
             // label291
             // 
@@ -564,6 +568,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFDL.numLength = 3;
             this.mtbFDL.Size = new System.Drawing.Size(114, 21);
             this.mtbFDL.TabIndex = 7;
+            this.mtbFDL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label348
             // 
@@ -595,6 +600,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGRL.numLength = 3;
             this.mtbGRL.Size = new System.Drawing.Size(114, 21);
             this.mtbGRL.TabIndex = 8;
+            this.mtbGRL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label350
             // 
@@ -626,6 +632,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFDBZMH.numLength = 3;
             this.mtbFDBZMH.Size = new System.Drawing.Size(114, 21);
             this.mtbFDBZMH.TabIndex = 9;
+            this.mtbFDBZMH.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label351
             // 
@@ -845,6 +852,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRLY_XHL.numLength = 3;
             this.mtbRLY_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRLY_XHL.TabIndex = 16;
+            this.mtbRLY_XHL.Leave += new System.EventHandler(this.mtbRLY_XHL_Leave);
             // 
             // mtbRLY_PJLF
             // 
@@ -908,6 +916,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJJRQ_XHL.numLength = 3;
             this.mtbJJRQ_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbJJRQ_XHL.TabIndex = 18;
+            this.mtbJJRQ_XHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // mtbMQ_XHL
             // 
@@ -919,6 +928,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMQ_XHL.numLength = 3;
             this.mtbMQ_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbMQ_XHL.TabIndex = 21;
+            this.mtbMQ_XHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label78
             // 
@@ -971,6 +981,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMQLHQND.numLength = 3;
             this.mtbMQLHQND.Size = new System.Drawing.Size(114, 21);
             this.mtbMQLHQND.TabIndex = 22;
+            this.mtbMQLHQND.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label377
             // 
@@ -1053,6 +1064,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTLGYMC.Name = "cmbTLGYMC";
             this.cmbTLGYMC.Size = new System.Drawing.Size(124, 20);
             this.cmbTLGYMC.TabIndex = 29;
+            this.cmbTLGYMC.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1091
             // 
@@ -1083,6 +1095,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZTTLJMC_HD.Name = "txtZTTLJMC_HD";
             this.txtZTTLJMC_HD.Size = new System.Drawing.Size(124, 21);
             this.txtZTTLJMC_HD.TabIndex = 30;
+            this.txtZTTLJMC_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label380
             // 
@@ -1114,6 +1127,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLJXHL.numLength = 3;
             this.mtbTLJXHL.Size = new System.Drawing.Size(124, 21);
             this.mtbTLJXHL.TabIndex = 31;
+            this.mtbTLJXHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label379
             // 
@@ -1199,6 +1213,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLFCWCSL_HD.numLength = 3;
             this.mtbTLFCWCSL_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbTLFCWCSL_HD.TabIndex = 34;
+            this.mtbTLFCWCSL_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label400
             // 
@@ -1229,6 +1244,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTXGYMC.Name = "cmbTXGYMC";
             this.cmbTXGYMC.Size = new System.Drawing.Size(124, 20);
             this.cmbTXGYMC.TabIndex = 36;
+            this.cmbTXGYMC.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label367
             // 
@@ -1258,6 +1274,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtTXJMC.Name = "txtTXJMC";
             this.txtTXJMC.Size = new System.Drawing.Size(124, 21);
             this.txtTXJMC.TabIndex = 39;
+            this.txtTXJMC.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label404
             // 
@@ -1289,6 +1306,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXJXHL.numLength = 3;
             this.mtbTXJXHL.Size = new System.Drawing.Size(124, 21);
             this.mtbTXJXHL.TabIndex = 40;
+            this.mtbTXJXHL.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label401
             // 
@@ -1374,6 +1392,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbCCGYMC_HD.Name = "cmbCCGYMC_HD";
             this.cmbCCGYMC_HD.Size = new System.Drawing.Size(124, 20);
             this.cmbCCGYMC_HD.TabIndex = 43;
+            this.cmbCCGYMC_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1100
             // 
@@ -1458,6 +1477,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_HD.numLength = 3;
             this.mtbFQ_PFL_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbFQ_PFL_HD.TabIndex = 46;
+            this.mtbFQ_PFL_HD.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // mtbEYHL_CSL
             // 

@@ -235,6 +235,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMGS_XHL.numLength = 3;
             this.mtbMGS_XHL.Size = new System.Drawing.Size(114, 21);
             this.mtbMGS_XHL.TabIndex = 23;
+            this.mtbMGS_XHL.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);         
             // 
             // label510
             // 
@@ -445,6 +446,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSYXSJ_HD.numLength = 0;
             this.mtbTLSSYXSJ_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbTLSSYXSJ_HD.TabIndex = 33;
+            this.mtbTLSSYXSJ_HD.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);             
             // 
             // mtbTXSSYXSJ_HD
             // 
@@ -455,6 +457,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSYXSJ_HD.numLength = 0;
             this.mtbTXSSYXSJ_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbTXSSYXSJ_HD.TabIndex = 42;
+            this.mtbTXSSYXSJ_HD.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);
             //
             // mtbCCSSYXSJ_HD
             //
@@ -465,6 +468,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSYXSJ_HD.numLength = 0;
             this.mtbCCSSYXSJ_HD.Size = new System.Drawing.Size(124, 21);
             this.mtbCCSSYXSJ_HD.TabIndex = 45;
+            this.mtbCCSSYXSJ_HD.Leave += new EventHandler(this.mtbYFC_WPFL_Leave);
 
 
             // 
@@ -732,6 +736,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSNYSCSJ.numLength = 0;
             this.mtbSNYSCSJ.Size = new System.Drawing.Size(124, 21);
             this.mtbSNYSCSJ.TabIndex = 12;
+            this.mtbSNYSCSJ.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbYC_CSL 烟（粉）尘产生量
             // 
@@ -964,6 +969,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_SN.numLength = 3;
             this.mtbFQ_PFL_SN.Size = new System.Drawing.Size(125, 21);
             this.mtbFQ_PFL_SN.TabIndex = 33;
+            this.mtbFQ_PFL_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbSNCL 水泥
             // 
@@ -1204,6 +1210,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSRCL.numLength = 3;
             this.mtbSRCL.Size = new System.Drawing.Size(124, 21);
             this.mtbSRCL.TabIndex = 14;
+            this.mtbSRCL.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             //
             // txtBH_SN
             //
@@ -1213,6 +1220,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtBH_SN.Name = "txtBH_SN";
             this.txtBH_SN.Size = new System.Drawing.Size(124, 21);
             this.txtBH_SN.TabIndex = 10;
+            this.txtBH_SN.Leave += new EventHandler(this.txtBH_HD_Leave); 
             //
             // mtbDSLBZMH
             //
@@ -1223,6 +1231,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDSLBZMH.numLength = 3;
             this.mtbDSLBZMH.Size = new System.Drawing.Size(124, 21);
             this.mtbDSLBZMH.TabIndex = 15;
+            this.mtbDSLBZMH.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbMTPJLF
             //

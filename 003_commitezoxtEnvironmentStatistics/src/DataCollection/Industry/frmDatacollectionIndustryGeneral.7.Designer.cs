@@ -30,6 +30,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTXJMC_SN.Size = new System.Drawing.Size(124, 21);
             this.mtbMTPJGZWHJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.txtZYTXJMC_SN.TabIndex = 26;
+            this.txtZYTXJMC_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbTXJ_XHL
             // 
@@ -40,6 +41,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXJ_XHL.numLength = 3;
             this.mtbTXJ_XHL.Size = new System.Drawing.Size(125, 21);
             this.mtbTXJ_XHL.TabIndex = 27;
+            this.mtbTXJ_XHL.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbTXSS_XL
             // 
@@ -326,6 +328,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSYXSJ_SN.numLength = 0;
             this.mtbTXSSYXSJ_SN.Size = new System.Drawing.Size(124, 21);
             this.mtbTXSSYXSJ_SN.TabIndex = 29;
+            this.mtbTXSSYXSJ_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbCCSSYXSJ_SN
             // 
@@ -336,6 +339,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSYXSJ_SN.numLength = 0;
             this.mtbCCSSYXSJ_SN.Size = new System.Drawing.Size(124, 21);
             this.mtbCCSSYXSJ_SN.TabIndex = 32;
+            this.mtbCCSSYXSJ_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbMTXHL
             // 
@@ -346,6 +350,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMTXHL.numLength = 3;
             this.mtbMTXHL.Size = new System.Drawing.Size(124, 21);
             this.mtbMTXHL.TabIndex = 16;
+            this.mtbMTXHL.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // mtbDY_CSL
             // 
@@ -368,6 +373,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_SN.TabIndex = 76;
             this.btnSC_SN.Text = "删除水泥窑信息";
             this.btnSC_SN.UseVisualStyleBackColor = true;
+            this.btnSC_SN.Click += new System.EventHandler(this.btnSC_SN_Click);
             // 
             // btnSNYCK
             // 
@@ -379,6 +385,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSNYCK.TabIndex = 75;
             this.btnSNYCK.Text = "水泥窑录入信息查看";
             this.btnSNYCK.UseVisualStyleBackColor = true;
+            this.btnSNYCK.Click += new System.EventHandler(this.btnSNYCK_Click);
             // 
             // tabGT
             // 
@@ -411,6 +418,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_GT.TabIndex = 78;
             this.btnSC_GT.Text = "删除烧结机/球团信息";
             this.btnSC_GT.UseVisualStyleBackColor = true;
+            this.btnSC_GT.Click += new System.EventHandler(this.btnSC_GT_Click);
             // 
             // btnCK_GT
             // 
@@ -422,6 +430,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCK_GT.TabIndex = 77;
             this.btnCK_GT.Text = "烧结机/球团录入信息查看";
             this.btnCK_GT.UseVisualStyleBackColor = true;
+            this.btnCK_GT.Click += new System.EventHandler(this.btnCK_GT_Click);
             // 
             // tableLayoutPanel3
             // 
@@ -705,6 +714,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJJQTSCSJ.numLength = 0;
             this.mtbSJJQTSCSJ.Size = new System.Drawing.Size(114, 21);
             this.mtbSJJQTSCSJ.TabIndex = 15;
+            this.mtbSJJQTSCSJ.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label861
             // 
@@ -907,6 +917,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTXHL_GT.numLength = 3;
             this.mtbJTXHL_GT.Size = new System.Drawing.Size(114, 21);
             this.mtbJTXHL_GT.TabIndex = 3;
+            this.mtbJTXHL_GT.Leave += new System.EventHandler(this.mtbJTXHL_GT_Leave);
             // 
             // mtbCGCL
             // 
@@ -986,6 +997,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTLJMC_GT2.Name = "txtZYTLJMC_GT2";
             this.txtZYTLJMC_GT2.Size = new System.Drawing.Size(114, 21);
             this.txtZYTLJMC_GT2.TabIndex = 26;
+            this.txtZYTLJMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label824
             // 
@@ -1059,6 +1071,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLJXHL_GT2.numLength = 3;
             this.mtbTLJXHL_GT2.Size = new System.Drawing.Size(114, 21);
             this.mtbTLJXHL_GT2.TabIndex = 27;
+            this.mtbTLJXHL_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label705
             // 

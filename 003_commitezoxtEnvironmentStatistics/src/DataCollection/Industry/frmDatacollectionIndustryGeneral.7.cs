@@ -163,6 +163,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMQPJLHQND.numLength = 3;
             this.mtbMQPJLHQND.Size = new System.Drawing.Size(114, 21);
             this.mtbMQPJLHQND.TabIndex = 24;
+            this.mtbMQPJLHQND.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // mtbGTRLPJHLL
             // 
@@ -184,6 +185,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSSYXSJ_GT.numLength = 0;
             this.mtbTXSSYXSJ_GT.Size = new System.Drawing.Size(124, 21);
             this.mtbTXSSYXSJ_GT.TabIndex = 34;
+            this.mtbTXSSYXSJ_GT.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // mtbTLSSYXSJ_GT
             // 
@@ -194,6 +196,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTLSSYXSJ_GT.numLength = 0;
             this.mtbTLSSYXSJ_GT.Size = new System.Drawing.Size(124, 21);
             this.mtbTLSSYXSJ_GT.TabIndex = 29;
+            this.mtbTLSSYXSJ_GT.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // mtbCCSSYXSJ_GT
             // 
@@ -204,6 +207,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSYXSJ_GT.numLength = 0;
             this.mtbCCSSYXSJ_GT.Size = new System.Drawing.Size(124, 21);
             this.mtbCCSSYXSJ_GT.TabIndex = 37;
+            this.mtbCCSSYXSJ_GT.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // tabZZ（基105表）
             // 
@@ -236,6 +240,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_ZLSS_ZZ.TabIndex = 96;
             this.btnSC_ZLSS_ZZ.Text = "删除废水治理设施信息";
             this.btnSC_ZLSS_ZZ.UseVisualStyleBackColor = true;
+            this.btnSC_ZLSS_ZZ.Click += new System.EventHandler(this.btnSC_ZLSS_ZZ_Click);
             // 
             // btnCK_ZLSS_ZZ
             // 
@@ -247,6 +252,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnCK_ZLSS_ZZ.TabIndex = 95;
             this.btnCK_ZLSS_ZZ.Text = "废水治理设施信息查看";
             this.btnCK_ZLSS_ZZ.UseVisualStyleBackColor = true;
+            this.btnCK_ZLSS_ZZ.Click += new System.EventHandler(this.btnCK_ZLSS_ZZ_Click);
             // 
             // tableLayoutPanel5
             // 
@@ -897,6 +903,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJCLNL_ZZ.numLength = 3;
             this.mtbSJCLNL_ZZ.Size = new System.Drawing.Size(134, 21);
             this.mtbSJCLNL_ZZ.TabIndex = 9;
+            this.mtbSJCLNL_ZZ.Leave += new System.EventHandler(this.mtbYXFY_ZZ_Leave);
             // 
             // txtBH_ZZ
             // 
@@ -906,6 +913,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtBH_ZZ.Name = "txtBH_ZZ";
             this.txtBH_ZZ.Size = new System.Drawing.Size(134, 21);
             this.txtBH_ZZ.TabIndex = 8;
+            this.txtBH_ZZ.Leave += new System.EventHandler(this.txtBH_HD_Leave);
             // 
             // label886
             // 
@@ -977,6 +985,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbFSZLSSBH_ZZ.Name = "cmbFSZLSSBH_ZZ";
             this.cmbFSZLSSBH_ZZ.Size = new System.Drawing.Size(134, 20);
             this.cmbFSZLSSBH_ZZ.TabIndex = 7;
+            this.cmbFSZLSSBH_ZZ.SelectedIndexChanged += new System.EventHandler(this.cmbFSZLSSBH_ZZ_SelectedIndexChanged);
             // 
             // label740
             // 
@@ -1243,6 +1252,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJCLL_ZZ.numLength = 3;
             this.mtbSJCLL_ZZ.Size = new System.Drawing.Size(135, 21);
             this.mtbSJCLL_ZZ.TabIndex = 10;
+            this.mtbSJCLL_ZZ.Leave += new System.EventHandler(this.mtbYXFY_ZZ_Leave);
             // 
             // cmbCLGYMC_ZZ
             // 
@@ -1252,6 +1262,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbCLGYMC_ZZ.Name = "cmbCLGYMC_ZZ";
             this.cmbCLGYMC_ZZ.Size = new System.Drawing.Size(135, 20);
             this.cmbCLGYMC_ZZ.TabIndex = 11;
+            this.cmbCLGYMC_ZZ.Leave += new System.EventHandler(this.mtbYXFY_ZZ_Leave);
             // 
             // mtbGXMC_ZZ
             // 

@@ -805,6 +805,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQPFL.numLength = 3;
             this.mtbFQPFL.Size = new System.Drawing.Size(122, 21);
             this.mtbFQPFL.TabIndex = 39;
+            this.mtbFQPFL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label517
             // 
@@ -878,6 +879,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbCCGYMC_GT2.Name = "cmbCCGYMC_GT2";
             this.cmbCCGYMC_GT2.Size = new System.Drawing.Size(122, 20);
             this.cmbCCGYMC_GT2.TabIndex = 35;
+            this.cmbCCGYMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label530
             // 
@@ -974,6 +976,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXJ_XHL_GT2.numLength = 3;
             this.mtbTXJ_XHL_GT2.Size = new System.Drawing.Size(122, 21);
             this.mtbTXJ_XHL_GT2.TabIndex = 32;
+            this.mtbTXJ_XHL_GT2.Leave += new System.EventHandler(this.mtbYFC_WPFL_Leave);
             // 
             // label1169
             // 
@@ -1003,6 +1006,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTXJMC_GT2.Name = "txtZYTXJMC_GT2";
             this.txtZYTXJMC_GT2.Size = new System.Drawing.Size(122, 21);
             this.txtZYTXJMC_GT2.TabIndex = 31;
+            this.txtZYTXJMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label695
             // 
@@ -1032,6 +1036,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTXGYMC_GT2.Name = "cmbTXGYMC_GT2";
             this.cmbTXGYMC_GT2.Size = new System.Drawing.Size(122, 20);
             this.cmbTXGYMC_GT2.TabIndex = 30;
+            this.cmbTXGYMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label535
             // 
@@ -1115,6 +1120,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTLGYMC_GT2.Name = "cmbTLGYMC_GT2";
             this.cmbTLGYMC_GT2.Size = new System.Drawing.Size(114, 20);
             this.cmbTLGYMC_GT2.TabIndex = 25;
+            this.cmbTLGYMC_GT2.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label567
             // 
@@ -1167,6 +1173,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMQXHL.numLength = 3;
             this.mtbMQXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbMQXHL.TabIndex = 23;
+            this.mtbMQXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label572
             // 
@@ -1218,6 +1225,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGTRLXHL.numLength = 3;
             this.mtbGTRLXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbGTRLXHL.TabIndex = 21;
+            this.mtbGTRLXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label672
             // 
@@ -1248,6 +1256,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbRJNJJXHL.numLength = 3;
             this.mtbRJNJJXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbRJNJJXHL.TabIndex = 20;
+            this.mtbRJNJJXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // mtbTJKPJLF
             // 
@@ -1309,6 +1318,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTJKXHL.numLength = 3;
             this.mtbTJKXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbTJKXHL.TabIndex = 18;
+            this.mtbTJKXHL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // mtbQTKCL
             // 
@@ -1319,6 +1329,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbQTKCL.numLength = 3;
             this.mtbQTKCL.Size = new System.Drawing.Size(114, 21);
             this.mtbQTKCL.TabIndex = 17;
+            this.mtbQTKCL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label627
             // 
@@ -1369,6 +1380,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJKCL.numLength = 3;
             this.mtbSJKCL.Size = new System.Drawing.Size(114, 21);
             this.mtbSJKCL.TabIndex = 16;
+            this.mtbSJKCL.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label577
             // 
@@ -1422,6 +1434,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSJJSYMJ.numLength = 3;
             this.mtbSJJSYMJ.Size = new System.Drawing.Size(114, 21);
             this.mtbSJJSYMJ.TabIndex = 14;
+            this.mtbSJJSYMJ.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label648
             // 
@@ -1452,6 +1465,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtBH_GT2.Name = "txtBH_GT2";
             this.txtBH_GT2.Size = new System.Drawing.Size(114, 21);
             this.txtBH_GT2.TabIndex = 13;
+            this.txtBH_GT2.Leave += new System.EventHandler(this.txtBH_HD_Leave);
             // 
             // cmbGTQYLX
             // 
@@ -1461,6 +1475,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbGTQYLX.Name = "cmbGTQYLX";
             this.cmbGTQYLX.Size = new System.Drawing.Size(114, 20);
             this.cmbGTQYLX.TabIndex = 12;
+            this.cmbGTQYLX.Leave += new System.EventHandler(this.mtbYFCPFL_Leave);
             // 
             // label1266
             // 
@@ -1503,6 +1518,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbSJJS.Name = "cmbSJJS";
             this.cmbSJJS.Size = new System.Drawing.Size(114, 20);
             this.cmbSJJS.TabIndex = 11;
+            this.cmbSJJS.SelectedIndexChanged += new System.EventHandler(this.cmbSJJS_SelectedIndexChanged);
             // 
             // label671
             // 

@@ -874,6 +874,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbCCGYMC_SN.Name = "cmbCCGYMC_SN";
             this.cmbCCGYMC_SN.Size = new System.Drawing.Size(125, 20);
             this.cmbCCGYMC_SN.TabIndex = 30;
+            this.cmbCCGYMC_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label1135
             // 
@@ -1069,6 +1070,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbSNQYLX.Name = "cmbSNQYLX";
             this.cmbSNQYLX.Size = new System.Drawing.Size(124, 20);
             this.cmbSNQYLX.TabIndex = 6;
+            this.cmbSNQYLX.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label553
             // 
@@ -1209,6 +1211,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbTX_GYMC.Name = "cmbTX_GYMC";
             this.cmbTX_GYMC.Size = new System.Drawing.Size(124, 20);
             this.cmbTX_GYMC.TabIndex = 20;
+            this.cmbTX_GYMC.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label542
             // 
@@ -1250,6 +1253,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.cmbSNYLX.Name = "cmbSNYLX";
             this.cmbSNYLX.Size = new System.Drawing.Size(124, 20);
             this.cmbSNYLX.TabIndex = 11;
+            this.cmbSNYLX.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
             // label532
             // 

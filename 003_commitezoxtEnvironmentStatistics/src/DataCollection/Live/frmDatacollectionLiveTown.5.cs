@@ -19,6 +19,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
             "WS_PFL_HXXYL", "WS_PFL_AD", "WS_PFL_ZD", "WS_PFL_ZL", "WS_PFL_DZWY", "FQ_PFL_EYHL", "FQ_PFL_DYHW", "FQ_PFL_YC" };
 
         /// <summary>
+        /// 区县列表查询（selCZJMSHQX/selCZJMSHQXS）中与arrCol对应的列名
+        /// </summary>
+        private static readonly string[] arrColQX = { "XZDQ", "XZQDM", "城镇人口", "煤炭消费总量", "生活煤炭消费量", "生活天然气消费量", "生活用水总量",
+            "生活污水排放量", "生活污水处理量", "产生量_化学需氧量", "产生量_氨氮", "产生量_总氮", "产生量_总磷", "产生量_动植物油类",
+            "排放量_化学需氧量", "排放量_氨氮", "污水排放量_总氮", "污水排放量_总磷", "污水排放量_动植物油类", "排放量_二氧化硫", "排放量_氮氧化物", "排放量_烟尘" };
+
+        /// <summary>
         /// 行政区树（省－地市－区县），节点Tag为行政区代码
         /// </summary>
         private void BindTree()
@@ -74,10 +81,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
         {
             for (int k = 0; k < arrCol.Length && i * arrCol.Length + k < list.Count; k++)
             {
-                if (dt.Columns.Contains(arrCol[k]))
+                string strCol = dt.Columns.Contains(arrCol[k]) ? arrCol[k] : arrColQX[k];
+                if (dt.Columns.Contains(strCol))
                 {
-                    ((Control)list[i * arrCol.Length + k]).Text = dt.Rows[i][arrCol[k]].ToString();
+                    ((Control)list[i * arrCol.Length + k]).Text = dt.Rows[i][strCol].ToString();
                 }
+            }
+            // 右侧（panel2）本行的名称和代码
+            if (this.panel2.Controls.ContainsKey("txtXZQDM_" + i))
+            {
+                this.panel2.Controls["txtXZDQ_" + i].Text = ((Control)list[i * arrCol.Length]).Text;
+                this.panel2.Controls["txtXZQDM_" + i].Text = ((Control)list[i * arrCol.Length + 1]).Text;
             }
         }
 
