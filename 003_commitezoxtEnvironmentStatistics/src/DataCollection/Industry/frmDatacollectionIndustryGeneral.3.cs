@@ -26,9 +26,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtTYSHXYDM.Size = new System.Drawing.Size(261, 21);
             this.txtTYSHXYDM.TabIndex = 2;
             this.txtTYSHXYDM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.txtTYSHXYDM.Leave += new EventHandler(txtTYSHXYDM_Leave);
             // 
             // txtQYFRDM
-            this.txtTYSHXYDM.Leave += new EventHandler(txtTYSHXYDM_Leave);
             // 
             this.txtQYFRDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtQYFRDM.Location = new System.Drawing.Point(557, 14);
@@ -38,9 +38,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtQYFRDM.Size = new System.Drawing.Size(192, 21);
             this.txtQYFRDM.TabIndex = 2;
             this.txtQYFRDM.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.txtQYFRDM.Leave += new EventHandler(txtQYFRDM_Leave);
             // 
             // label197
-            this.txtQYFRDM.Leave += new EventHandler(txtQYFRDM_Leave);
             // 
             this.label197.AutoSize = true;
             this.label197.ForeColor = System.Drawing.Color.Red;
@@ -552,9 +552,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_YC.numLength = 3;
             this.mtbFQ_CSL_YC.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_CSL_YC.TabIndex = 84;
+            this.mtbFQ_CSL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             // label473
-            this.mtbFQ_CSL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             this.label473.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label473.AutoSize = true;
@@ -593,9 +593,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_YC.numLength = 3;
             this.mtbFQ_PFL_YC.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_PFL_YC.TabIndex = 85;
+            this.mtbFQ_PFL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             // label474
-            this.mtbFQ_PFL_YC.Leave += new System.EventHandler(this.mtbFQ_CSL_YC_Leave);
             // 
             this.label474.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label474.AutoSize = true;
@@ -634,9 +634,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_DYHW.numLength = 3;
             this.mtbFQ_PFL_DYHW.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_PFL_DYHW.TabIndex = 83;
+            this.mtbFQ_PFL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             // label472
-            this.mtbFQ_PFL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             this.label472.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label472.AutoSize = true;
@@ -665,9 +665,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_DYHW.numLength = 3;
             this.mtbFQ_CSL_DYHW.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_CSL_DYHW.TabIndex = 82;
+            this.mtbFQ_CSL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             // label471
-            this.mtbFQ_CSL_DYHW.Leave += new System.EventHandler(this.mtbFQ_CSL_DYHW_Leave);
             // 
             this.label471.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label471.AutoSize = true;
@@ -696,9 +696,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_PFL_EYHL.numLength = 3;
             this.mtbFQ_PFL_EYHL.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_PFL_EYHL.TabIndex = 81;
+            this.mtbFQ_PFL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             // label470
-            this.mtbFQ_PFL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             this.label470.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label470.AutoSize = true;
@@ -727,9 +727,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbFQ_CSL_EYHL.numLength = 3;
             this.mtbFQ_CSL_EYHL.Size = new System.Drawing.Size(108, 21);
             this.mtbFQ_CSL_EYHL.TabIndex = 80;
+            this.mtbFQ_CSL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             // label469
-            this.mtbFQ_CSL_EYHL.Leave += new System.EventHandler(this.mtbFQ_CSL_EYHL_Leave);
             // 
             this.label469.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.label469.AutoSize = true;
@@ -966,9 +966,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbZCSCSJ.numLength = 3;
             this.mtbZCSCSJ.Size = new System.Drawing.Size(104, 21);
             this.mtbZCSCSJ.TabIndex = 2;
+            this.mtbZCSCSJ.Leave += new System.EventHandler(this.mtbNZCSCSJ_Leave);
             // 
             // mtbGYZCZ
-            this.mtbZCSCSJ.Leave += new System.EventHandler(this.mtbNZCSCSJ_Leave);
             // 
             this.mtbGYZCZ.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.Float;
             this.mtbGYZCZ.Location = new System.Drawing.Point(316, 88);

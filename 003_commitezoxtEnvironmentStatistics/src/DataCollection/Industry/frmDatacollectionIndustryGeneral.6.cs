@@ -80,6 +80,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbEYHLPFL.numLength = 3;
             this.mtbEYHLPFL.Size = new System.Drawing.Size(124, 21);
             this.mtbEYHLPFL.TabIndex = 48;
+            this.mtbEYHLPFL.Leave += new EventHandler(this.mtbEYHL_CSL_Leave);          
             // 
             // mtbDYH_WCSL
             // 
@@ -87,11 +88,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYH_WCSL.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.numDouble;
             this.mtbDYH_WCSL.Location = new System.Drawing.Point(648, 545);
             this.mtbDYH_WCSL.MaxLength = 16;
-            this.mtbEYHLPFL.Leave += new EventHandler(this.mtbEYHL_CSL_Leave);          
             this.mtbDYH_WCSL.Name = "mtbDYH_WCSL";
             this.mtbDYH_WCSL.numLength = 3;
             this.mtbDYH_WCSL.Size = new System.Drawing.Size(124, 21);
             this.mtbDYH_WCSL.TabIndex = 49;
+            this.mtbDYH_WCSL.Leave += new EventHandler(this.mtbDYH_WCSL_Leave);          
             // 
             // label294
             // 
@@ -99,7 +100,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label294.AutoSize = true;
             this.label294.Location = new System.Drawing.Point(578, 548);
             this.label294.Name = "label294";
-            this.mtbDYH_WCSL.Leave += new EventHandler(this.mtbDYH_WCSL_Leave);          
             this.label294.Size = new System.Drawing.Size(17, 12);
             this.label294.TabIndex = 46;
             this.label294.Text = "吨";
@@ -182,6 +182,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDYH_WPFL.numLength = 3;
             this.mtbDYH_WPFL.Size = new System.Drawing.Size(124, 21);
             this.mtbDYH_WPFL.TabIndex = 50;
+            this.mtbDYH_WPFL.Leave += new EventHandler(this.mtbDYH_WCSL_Leave);
             // 
             // mtbYFC_WCSL
             // 
@@ -189,10 +190,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYFC_WCSL.Location = new System.Drawing.Point(648, 599);
             this.mtbYFC_WCSL.MaxLength = 16;
             this.mtbYFC_WCSL.Name = "mtbYFC_WCSL";
-            this.mtbDYH_WPFL.Leave += new EventHandler(this.mtbDYH_WCSL_Leave);
             this.mtbYFC_WCSL.numLength = 3;
             this.mtbYFC_WCSL.Size = new System.Drawing.Size(124, 21);
             this.mtbYFC_WCSL.TabIndex = 51;
+            this.mtbYFC_WCSL.Leave += new EventHandler(this.mtbYFC_WCSL_Leave);           
             // 
             // panel36
             // 
@@ -200,7 +201,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.panel36.Controls.Add(this.label1083);
             this.panel36.Location = new System.Drawing.Point(408, 599);
             this.panel36.Name = "panel36";
-            this.mtbYFC_WCSL.Leave += new EventHandler(this.mtbYFC_WCSL_Leave);           
             this.panel36.Size = new System.Drawing.Size(144, 19);
             this.panel36.TabIndex = 66;
             // 
@@ -694,6 +694,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYC_PFL.numLength = 3;
             this.mtbYC_PFL.Size = new System.Drawing.Size(125, 21);
             this.mtbYC_PFL.TabIndex = 39;
+            this.mtbYC_PFL.Leave += new System.EventHandler(this.mtbYC_CSL_Leave);
             // 
             // panel39 烟（粉）尘排放量
             // 
@@ -701,7 +702,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.panel39.Controls.Add(this.label1127);
             this.panel39.Location = new System.Drawing.Point(393, 486);
             this.panel39.Name = "panel39";
-            this.mtbYC_PFL.Leave += new System.EventHandler(this.mtbYC_CSL_Leave);
             this.panel39.Size = new System.Drawing.Size(124, 19);
             this.panel39.TabIndex = 66;
             // 
@@ -747,6 +747,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbYC_CSL.numLength = 3;
             this.mtbYC_CSL.Size = new System.Drawing.Size(125, 21);
             this.mtbYC_CSL.TabIndex = 38;
+            this.mtbYC_CSL.Leave += new System.EventHandler(this.mtbYC_CSL_Leave);
             // 
             // label613 烟（粉）尘产生量
             // 
@@ -754,7 +755,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label613.AutoSize = true;
             this.label613.Location = new System.Drawing.Point(562, 462);
             this.label613.Name = "label613";
-            this.mtbYC_CSL.Leave += new System.EventHandler(this.mtbYC_CSL_Leave);
             this.label613.Size = new System.Drawing.Size(17, 12);
             this.label613.TabIndex = 66;
             this.label613.Text = "吨";
@@ -837,6 +837,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDY_PFL.numLength = 3;
             this.mtbDY_PFL.Size = new System.Drawing.Size(125, 21);
             this.mtbDY_PFL.TabIndex = 37;
+            this.mtbDY_PFL.Leave += new System.EventHandler(this.mtbDY_CSL_Leave);
             // 
             // label614 氮氧化物产生量
             // 
@@ -844,7 +845,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label614.AutoSize = true;
             this.label614.Location = new System.Drawing.Point(562, 408);
             this.label614.Name = "label614";
-            this.mtbDY_PFL.Leave += new System.EventHandler(this.mtbDY_CSL_Leave);
             this.label614.Size = new System.Drawing.Size(17, 12);
             this.label614.TabIndex = 64;
             this.label614.Text = "吨";
@@ -907,6 +907,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSO2_PFL.numLength = 3;
             this.mtbSO2_PFL.Size = new System.Drawing.Size(125, 21);
             this.mtbSO2_PFL.TabIndex = 35;
+            this.mtbSO2_PFL.Leave += new System.EventHandler(this.mtbSO2_CSL_Leave);
             // 
             // label514 二氧化硫产生量
             // 
@@ -914,7 +915,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label514.AutoSize = true;
             this.label514.Location = new System.Drawing.Point(393, 354);
             this.label514.Name = "label514";
-            this.mtbSO2_PFL.Leave += new System.EventHandler(this.mtbSO2_CSL_Leave);
             this.label514.Size = new System.Drawing.Size(89, 12);
             this.label514.TabIndex = 61;
             this.label514.Text = "二氧化硫产生量";
@@ -938,6 +938,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbSO2_CSL.numLength = 3;
             this.mtbSO2_CSL.Size = new System.Drawing.Size(125, 21);
             this.mtbSO2_CSL.TabIndex = 34;
+            this.mtbSO2_CSL.Leave += new System.EventHandler(this.mtbSO2_CSL_Leave);
             // 
             // label513 废气排放量
             // 
@@ -945,7 +946,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label513.AutoSize = true;
             this.label513.Location = new System.Drawing.Point(393, 327);
             this.label513.Name = "label513";
-            this.mtbSO2_CSL.Leave += new System.EventHandler(this.mtbSO2_CSL_Leave);
             this.label513.Size = new System.Drawing.Size(65, 12);
             this.label513.TabIndex = 61;
             this.label513.Text = "废气排放量";
@@ -1242,6 +1242,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMTPJLF.numLength = 2;
             this.mtbMTPJLF.Size = new System.Drawing.Size(124, 21);
             this.mtbMTPJLF.TabIndex = 17;
+            this.mtbMTPJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // mtbMTPJFF
             //
@@ -1249,10 +1250,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMTPJFF.Location = new System.Drawing.Point(261, 405);
             this.mtbMTPJFF.MaxLength = 5;
             this.mtbMTPJFF.Name = "mtbMTPJFF";
-            this.mtbMTPJLF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.mtbMTPJFF.numLength = 2;
             this.mtbMTPJFF.Size = new System.Drawing.Size(124, 21);
             this.mtbMTPJFF.TabIndex = 18;
+            this.mtbMTPJFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // mtbMTPJGZWHJHFF
             //
@@ -1260,7 +1261,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbMTPJGZWHJHFF.Location = new System.Drawing.Point(261, 432);
             this.mtbMTPJGZWHJHFF.MaxLength = 5;
             this.mtbMTPJGZWHJHFF.Name = "mtbMTPJGZWHJHFF";
-            this.mtbMTPJFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.mtbMTPJGZWHJHFF.numLength = 2;
             this.mtbMTPJGZWHJHFF.Size = new System.Drawing.Size(124, 21);
         }

@@ -21,6 +21,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmDatacollectionIndustryGeneral));
             this.mtbMTPJGZWHJHFF.TabIndex = 19;
+            this.mtbMTPJGZWHJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // txtZYTXJMC_SN
             // 
@@ -28,7 +29,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.txtZYTXJMC_SN.MaxLength = 50;
             this.txtZYTXJMC_SN.Name = "txtZYTXJMC_SN";
             this.txtZYTXJMC_SN.Size = new System.Drawing.Size(124, 21);
-            this.mtbMTPJGZWHJHFF.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.txtZYTXJMC_SN.TabIndex = 26;
             this.txtZYTXJMC_SN.Leave += new System.EventHandler(this.mtbYC_PFL_Leave);
             // 
@@ -52,6 +52,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbTXSS_XL.numLength = 2;
             this.mtbTXSS_XL.Size = new System.Drawing.Size(125, 21);
             this.mtbTXSS_XL.TabIndex = 28;
+            this.mtbTXSS_XL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label391
             // 
@@ -59,7 +60,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label391.AutoSize = true;
             this.label391.ForeColor = System.Drawing.Color.Black;
             this.label391.Location = new System.Drawing.Point(393, 219);
-            this.mtbTXSS_XL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label391.Name = "label391";
             this.label391.Size = new System.Drawing.Size(101, 12);
             this.label391.TabIndex = 34;
@@ -96,6 +96,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbCCSSCCXL_SN.numLength = 2;
             this.mtbCCSSCCXL_SN.Size = new System.Drawing.Size(125, 21);
             this.mtbCCSSCCXL_SN.TabIndex = 31;
+            this.mtbCCSSCCXL_SN.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             // 
             // label402
             // 
@@ -103,7 +104,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label402.AutoSize = true;
             this.label402.ForeColor = System.Drawing.Color.Black;
             this.label402.Location = new System.Drawing.Point(393, 300);
-            this.mtbCCSSCCXL_SN.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
             this.label402.Name = "label402";
             this.label402.Size = new System.Drawing.Size(101, 12);
             this.label402.TabIndex = 42;
@@ -361,6 +361,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbDY_CSL.numLength = 3;
             this.mtbDY_CSL.Size = new System.Drawing.Size(125, 21);
             this.mtbDY_CSL.TabIndex = 36;
+            this.mtbDY_CSL.Leave += new System.EventHandler(this.mtbDY_CSL_Leave);
             // 
             // btnSC_SN
             // 
@@ -368,7 +369,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSC_SN.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnSC_SN.Location = new System.Drawing.Point(159, 1);
             this.btnSC_SN.Name = "btnSC_SN";
-            this.mtbDY_CSL.Leave += new System.EventHandler(this.mtbDY_CSL_Leave);
             this.btnSC_SN.Size = new System.Drawing.Size(110, 23);
             this.btnSC_SN.TabIndex = 76;
             this.btnSC_SN.Text = "删除水泥窑信息";
@@ -816,6 +816,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbLJMXHL.numLength = 3;
             this.mtbLJMXHL.Size = new System.Drawing.Size(114, 21);
             this.mtbLJMXHL.TabIndex = 1;
+            this.mtbLJMXHL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             // 
             // label774
             // 
@@ -823,7 +824,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label774.AutoSize = true;
             this.label774.Location = new System.Drawing.Point(202, 121);
             this.label774.Name = "label774";
-            this.mtbLJMXHL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             this.label774.Size = new System.Drawing.Size(29, 12);
             this.label774.TabIndex = 4;
             this.label774.Text = "万吨";
@@ -978,6 +978,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbJTCL.numLength = 3;
             this.mtbJTCL.Size = new System.Drawing.Size(124, 21);
             this.mtbJTCL.TabIndex = 8;
+            this.mtbJTCL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             // 
             // label808
             // 
@@ -985,7 +986,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.label808.AutoSize = true;
             this.label808.Location = new System.Drawing.Point(413, 179);
             this.label808.Name = "label808";
-            this.mtbJTCL.Leave += new System.EventHandler(this.mtbLJMXHL_Leave);
             this.label808.Size = new System.Drawing.Size(53, 12);
             this.label808.TabIndex = 42;
             this.label808.Text = "钢材产量";

@@ -174,8 +174,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.mtbGTRLPJHLL.numLength = 2;
             this.mtbGTRLPJHLL.Size = new System.Drawing.Size(114, 21);
             this.mtbGTRLPJHLL.TabIndex = 22;
-            // 
             this.mtbGTRLPJHLL.Leave += new System.EventHandler(this.mtbRLM_PJLF_Leave);
+            // 
             // mtbTXSSYXSJ_GT
             // 
             this.mtbTXSSYXSJ_GT.InputType = MyControls.NeuInputTypeTextBoxEx.NumTextBoxType.非负整型;
@@ -1326,8 +1326,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.dgvZLXMSTS.RowTemplate.Height = 23;
             this.dgvZLXMSTS.Size = new System.Drawing.Size(802, 169);
             this.dgvZLXMSTS.TabIndex = 8;
-            // 
             this.dgvZLXMSTS.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvZLXMSTS_CellClick);
+            // 
             // ID_STS
             // 
             this.ID_STS.DataPropertyName = "ID";
