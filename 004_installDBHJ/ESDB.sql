@@ -162,7 +162,7 @@ CREATE TABLE T_BAS_CQYZY_TEMP (
 GO
 CREATE TABLE T_BAS_CZJMSH (
     ID varchar(50) NOT NULL PRIMARY KEY,
-    CZRK decimal(18,4) NULL,
+    CZRK float NULL,
     NF decimal(4,0) NULL,
     XZQDM varchar(20) NULL,
     DQMC nvarchar(500) NULL,

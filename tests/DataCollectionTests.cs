@@ -418,6 +418,9 @@ namespace Tests
                     pnl1.Controls["numCZRK_1"].Text = "200";
                     pnl2.Controls["numWS_CSL_HXXYL0"].Text = "1.5";
                     Assert.Equal("300", F<TextBox>(frm, "numHJ_CZRK").Text);
+                    // 合计与综301表城镇人口相等时才能转到污染物页
+                    F<TabControl>(frm, "tabControl").SelectedIndex = 1;
+                    Assert.Equal(1, F<TabControl>(frm, "tabControl").SelectedIndex);
                     h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
                     Assert.True(F<Label>(frm, "lblCw").Text == "记录保存成功", string.Join("|", h.Messages) + F<Label>(frm, "lblCw").Text);
                     DataTable dt = select("SELECT XZQDM, XZQHDM, CZRK, WS_CSL_HXXYL FROM T_BAS_CZSH WHERE NF = 2016 AND XZQDM LIKE @V ORDER BY XZQDM", "3701%");

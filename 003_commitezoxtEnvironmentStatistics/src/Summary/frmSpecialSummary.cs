@@ -31,7 +31,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// <param name="arrfiled"></param>
         /// <param name="arrwhere"></param>
         /// <param name="arrgroupby"></param>
-        private void getxzqdm(string strxzqdm, ref ArrayList arrfiled, ref ArrayList arrwhere, ref ArrayList arrgroupby)
+        internal static void getxzqdm(string strxzqdm, ref ArrayList arrfiled, ref ArrayList arrwhere, ref ArrayList arrgroupby)
         {
             // A null code, or one shorter than six characters, throws on the Substring calls below
             // before anything is added, and the empty catch then leaves the lists unchanged.
