@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatistics.DataAnalysis;
 using com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank;
+using com.mitezo.xt.EnvironmentStatistics.DataSelect;
 using com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Industry;
 using com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger;
 using com.mitezo.xt.EnvironmentStatistics.SystemSet;
@@ -366,6 +367,58 @@ namespace Tests
                     DataTable dt = (DataTable)page.Controls.OfType<DataGridView>().Single().DataSource;
                     Assert.Equal(new[] { "370100", "370102", "370103" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区划代码"].ToString()).ToArray());
                     Assert.Equal(20m, Convert.ToDecimal(dt.Rows[2]["工业废水排放量（万吨）"]));
+                }
+            }
+            finally
+            {
+                delGyqySummary();
+            }
+        }
+
+        /// <summary>
+        /// M24 工业综合查询2016 → 高级查询 (frmDataSelectGJCX): the user adds 汇总工业企业数 as a condition,
+        /// sets it to "&gt; 4" and confirms; 查询 then lists only the rows that meet it (市中区 5, not 历下区 3).
+        /// </summary>
+        [Fact]
+        public void IndustryQueryAdvancedConditionFiltersRows()
+        {
+            addGyqySummary();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveTableIndustry2016>("数据查询", "工业综合查询2016");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZDQ");
+                    trv.SelectedNode = allNodes(trv.Nodes).First(n => n.Tag.ToString() == "370100");
+                    h.Pump(200);
+                    FormHarness.Field<CheckBox>(frm, "chbDS").Checked = true;
+                    FormHarness.Field<CheckBox>(frm, "chbQY").Checked = true;
+                    Timer tmr = new Timer { Interval = 300 };
+                    tmr.Tick += delegate
+                    {
+                        frmDataSelectGJCX frmGJ = Application.OpenForms.OfType<frmDataSelectGJCX>().FirstOrDefault();
+                        if (frmGJ == null)
+                            return;
+                        tmr.Stop();
+                        ListBox lst = FormHarness.Field<ListBox>(frmGJ, "lstZhibiao");
+                        lst.ClearSelected();
+                        lst.SelectedValue = "HZGYQYS";
+                        h.Call(frmGJ, "btnTJTJ_Click", null, EventArgs.Empty);
+                        DataGridView dgv = FormHarness.Field<DataGridView>(frmGJ, "dgvData");
+                        dgv.Rows[0].Cells["Logic"].Value = ">";
+                        dgv.Rows[0].Cells["Where"].Value = "4";
+                        h.Call(frmGJ, "btnSave_Click", null, EventArgs.Empty);
+                        if (frmGJ.Visible)
+                            frmGJ.Close();
+                    };
+                    tmr.Start();
+                    h.Call(frm, "bntGjcx_Click", null, EventArgs.Empty);
+                    tmr.Stop();
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    TabPage page = FormHarness.Field<TabControl>(frm, "tabControl1").TabPages.Cast<TabPage>().Single(p => p.Text == "原表");
+                    DataTable dt = (DataTable)page.Controls.OfType<DataGridView>().Single().DataSource;
+                    Assert.Equal(new[] { "370100", "370103" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区划代码"].ToString()).ToArray());
                 }
             }
             finally

@@ -5,9 +5,13 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentStatistics.Check;
+using com.mitezo.xt.EnvironmentStatistics.Check.Fullness;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Live;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
+using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Industry;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using Xunit;
@@ -453,6 +457,104 @@ namespace Tests
             {
                 execute("DELETE FROM T_BAS_CZSH WHERE NF = 2016 AND XZQDM LIKE @V", "3701%");
                 execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
+
+        /// <summary>The record editor a check opened (an MDI child) and the Biz record it shows.</summary>
+        private static T editedRecord<T>(FormHarness h, out Form frmEdit)
+        {
+            h.Pump(300);
+            frmEdit = h.Main.MdiChildren.Single(f => f.Controls.OfType<PropertyGrid>().Any(p => p.SelectedObject is T));
+            return (T)frmEdit.Controls.OfType<PropertyGrid>().Single().SelectedObject;
+        }
+
+        private static void saveRecord(FormHarness h, Form frmEdit)
+        {
+            frmEdit.Controls.OfType<Button>().Single(b => b.Text == "保存").PerformClick();
+            Assert.Contains("保存成功！", h.Messages);
+            Assert.Empty(h.Errors);
+        }
+
+        /// <summary>
+        /// M09: 指标完整性 on 污水处理厂 lists a 2016 plant that left its indicators blank; 修改 on its
+        /// row opens the 污水处理厂 record editor on that plant, and a figure changed and saved there
+        /// lands in T_Bas_WSCLC.
+        /// </summary>
+        [Fact]
+        public void SewagePlantOpenedFromZhiBiaoFindingIsEditedAndSaved()
+        {
+            string strID = Guid.NewGuid().ToString();
+            execute("INSERT INTO T_Bas_WSCLC (ID, NF, XZQDM, TBDWXXMC, LRZT, SFQY) VALUES (@V, 2016, '370102', '审核打开的污水处理厂', '1', '1')", strID);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmZhiBiao frm = h.Open<frmZhiBiao>("数据审核", "指标完整性");
+                    F<ComboBox>(frm, "cmbtable").SelectedValue = "T_BAS_WSCLC";
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    DataGridView gw = F<DataGridView>(frm, "gwdata");
+                    DataGridViewRow row = gw.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ID"].Value) == strID);
+                    gw.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                    h.Call(frm, "btnerror_Click", null, EventArgs.Empty);
+                    Form frmEdit;
+                    BizDatacollectionCenterSewage biz = editedRecord<BizDatacollectionCenterSewage>(h, out frmEdit);
+                    Assert.IsType<frmDatacollection_Centre_Sewage>(frmEdit);
+                    Assert.Equal("审核打开的污水处理厂", biz.strTBDWXXMC);
+                    biz.strWSSJCLL = "120";
+                    saveRecord(h, frmEdit);
+                }
+                DataTable dt = select("SELECT TBDWXXMC, WSSJCLL FROM T_Bas_WSCLC WHERE ID = @V", strID);
+                Assert.Equal("审核打开的污水处理厂", dt.Rows[0]["TBDWXXMC"].ToString());
+                Assert.Equal(120m, Convert.ToDecimal(dt.Rows[0]["WSSJCLL"]));
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_WSCLC WHERE ID = @V", strID);
+            }
+        }
+
+        /// <summary>
+        /// M09: 一键审核 with a 非重点 rule (废水排放量 above 工业用水总量, a T_OTH_LJGXJY row put in here)
+        /// lists 历下区's 2016 record; 修改 opens the 非重点 record editor with all its figures, and a
+        /// figure changed and saved there lands in T_Bas_FZDGY while the others stay as they were.
+        /// </summary>
+        [Fact]
+        public void NonkeyRecordOpenedFromOneClickFindingKeepsItsOtherFigures()
+        {
+            string strID = Guid.NewGuid().ToString();
+            execute("INSERT INTO T_Bas_FZDGY (ID, NF, XZQDM, TBDWXXMC, GYYSZL, FS_PFL, GF_CSL) VALUES (@V, 2016, '370102', '历下区', 3, 5, 7)", strID);
+            execute("INSERT INTO T_OTH_LJGXJY (ID, YWB, NF, ZYYSWGSMS, LM, CYBM, TJ, ZDDYGX) VALUES (@V, 'N_T_BAS_FZDGY', 2016, '废水排放量不应大于工业用水总量', "
+                + "'T_BAS_FZDGY.ID AS ID, ''非重点'' AS 类型, T_BAS_FZDGY.NF AS 年份, T_BAS_FZDGY.XZQDM AS 行政区划代码, T_BAS_FZDGY.TBDWXXMC AS 地区名称', "
+                + "'T_BAS_FZDGY', 'T_BAS_FZDGY.FS_PFL > T_BAS_FZDGY.GYYSZL', 'T_BAS_FZDGY')", "TSFZDG901");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmYJSH frm = h.Open<frmYJSH>("数据审核", "一键审核");
+                    ListBox lib = F<ListBox>(frm, "libZhiBiao");
+                    lib.ClearSelected();
+                    lib.SetSelected(Enumerable.Range(0, lib.Items.Count).First(i => lib.GetItemText(lib.Items[i]).Contains("废水排放量不应大于工业用水总量")), true);
+                    h.Call(frm, "btnjc_Click", null, EventArgs.Empty);
+                    h.Pump(3000);
+                    DataGridView dgv = F<DataGridView>(frm, "dgvData");
+                    DataGridViewRow row = dgv.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[1].Value) == strID);
+                    dgv.CurrentCell = row.Cells[0];
+                    h.Call(frm, "dgvData_CellClick", dgv, new DataGridViewCellEventArgs(0, row.Index));
+                    Form frmEdit;
+                    BizDatacollectionIndustryNonkey biz = editedRecord<BizDatacollectionIndustryNonkey>(h, out frmEdit);
+                    Assert.Equal(strID, biz.ID);
+                    Assert.Equal(5m, Convert.ToDecimal(biz.FS_PFL));
+                    biz.FS_PFL = "2";
+                    saveRecord(h, frmEdit);
+                }
+                DataTable dt = select("SELECT FS_PFL, GF_CSL FROM T_Bas_FZDGY WHERE ID = @V", strID);
+                Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["FS_PFL"]));
+                Assert.Equal(7m, Convert.ToDecimal(dt.Rows[0]["GF_CSL"]));
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_FZDGY WHERE ID = @V", strID);
+                execute("DELETE FROM T_OTH_LJGXJY WHERE ID = @V", "TSFZDG901");
             }
         }
     }

@@ -150,6 +150,50 @@ namespace Tests
         }
 
         /// <summary>
+        /// M18: 基表输出135 for the other kinds of record, each through its own report window: the
+        /// steel, power and treatment-project choosers (frmCrystalBasicGT135/HD135/ZL135, first
+        /// page), the paper-mill window (frmCrystalBasicZZ) and the plain preview (污水处理厂);
+        /// the viewer shows the record's figures.
+        /// </summary>
+        [Theory]
+        [InlineData("rdoGYQY_GT", "INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, TBDWXXMC, QYFRDM, TYSHXYDM, SFQY, HYLBDM) VALUES ('w8x_1', 2016, '370102', N'W8钢铁厂', 'W8GT', '91370102W8GT', '1', '3110')", "CrystalBasicGT135_1.rpt", "TYSHXYDM = 91370102W8GT")]
+        [InlineData("rdoGYQY_HD", "INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, TBDWXXMC, QYFRDM, SFQY, HYLBDM) VALUES ('w8x_1', 2016, '370102', N'W8火电厂', 'W8HD', '1', '4411');"
+            + "INSERT INTO T_Bas_GYQY_HD (ID, GLID, NF, XZQDM, TBDWXXMC, QYFRDM, JZH, ZJRL) VALUES ('w8x_2', 'w8x_1', 2016, '370102', N'W8火电厂', 'W8HD', '1', 600.5)", "CrystalBasicHD135_1.rpt", "ZJRL_1 = 600.5")]
+        [InlineData("rdoGYQY_ZL", "INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, TBDWXXMC, QYFRDM, SFQY, HYLBDM) VALUES ('w8x_1', 2016, '370102', N'W8治理厂', 'W8ZL', '1', '2614');"
+            + "INSERT INTO T_Bas_GYQY_ZLXM (ID, GLID, NF, XZQDM, QYFRDM, WRZLXMMC, JHZTZ, ZLLX, XMLX) VALUES ('w8x_2', 'w8x_1', 2016, '370102', 'W8ZL', N'W8治理项目', 222.5, '1', '1')", "CrystalBasicGYQYZL135.rpt", "|W8治理项目|1|新建|1|工业废水治理|||222.50|")]
+        [InlineData("rdoGYQY_ZZ", "INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, TBDWXXMC, QYFRDM, SFQY, HYLBDM) VALUES ('w8x_1', 2016, '370102', N'W8造纸厂', 'W8ZZ', '1', '2221')", "CrystalBasicZZ135.rpt", "W8ZZ|W8造纸厂||2016|")]
+        [InlineData("rdoWSCL", "INSERT INTO T_Bas_WSCLC (ID, NF, XZQDM, TBDWXXMC, QYFRDM, SFQY, HDL) VALUES ('w8x_1', 2016, '370102', N'W8污水厂', 'W8WS', '1', 111.5)", "CrystalBasicWSCLC135.rpt", "111.5")]
+        public void BasicTablePreviewShowsEachKindOfRecord(string strKind, string strSql, string strReport, string strFigure)
+        {
+            string[] arrTables = { "T_Bas_GYQY", "T_Bas_GYQY_HD", "T_Bas_GYQY_ZLXM", "T_Bas_WSCLC" };
+            foreach (string strInsert in strSql.Split(';'))
+                Exec(strInsert);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmStatReportBasic135 frm = h.Open<frmStatReportBasic135>("报表输出", "基表输出135");
+                    FormHarness.Field<RadioButton>(frm, strKind).Checked = true;
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370100");
+                    FormHarness.Field<TextBox>(frm, "txtTBDWXXMC").Text = "W8";
+                    h.Call(frm, "btnSel_Click", null, EventArgs.Empty);
+                    Assert.Equal(1, FormHarness.Field<DataGridView>(frm, "dgvData").Rows.Count);
+                    string strShown = Preview(h, frm, "btnYL_Click");
+                    Assert.Contains(strReport, strShown);
+                    Assert.Contains(strFigure, strShown);
+                    Assert.Empty(h.Errors);
+                    Assert.Empty(h.Messages);
+                }
+            }
+            finally
+            {
+                foreach (string strTable in arrTables)
+                    Exec("DELETE FROM " + strTable + " WHERE ID LIKE 'w8x_%'");
+            }
+        }
+
+        /// <summary>
         /// M18: 基表输出 lists the years before 十三五 and selects the first one while its list is bound;
         /// that year has region codes, so the form opens without "no region codes for the year".
         /// </summary>
@@ -307,13 +351,16 @@ namespace Tests
 
         /// <summary>
         /// M22: 统计数据分析表135 sets this year's, last year's and the change (in percent) of each
-        /// industry total as report parameters: 100 last year and 150 this year give +50.
+        /// industry total as report parameters: 100 last year and 150 this year give +50; its second report
+        /// takes the region's urban living summary (T_Mid_CZJM) of both years.
         /// </summary>
         [Fact]
         public void AnalysisTableGivesThisYearLastYearAndTheChange()
         {
             Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2015, '370100', N'分析测试', '1', '1', 100)");
             Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2016, '370100', N'分析测试', '1', '1', 150)");
+            Exec("INSERT INTO T_Mid_CZJM (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, RKZS) VALUES (NEWID(), 2015, '370100', N'分析测试', '1', '1', 610.5)");
+            Exec("INSERT INTO T_Mid_CZJM (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, RKZS) VALUES (NEWID(), 2016, '370100', N'分析测试', '1', '1', 620.5)");
             try
             {
                 using (FormHarness h = new FormHarness())
@@ -326,11 +373,15 @@ namespace Tests
                     Assert.Contains("\nGYZCZ = 150", strShown);
                     Assert.Contains("\nSN_GYZCZ = 100", strShown);
                     Assert.Contains("\nGYZCZ_b1 = 50", strShown);
+                    Assert.Contains("ReportDataAnalysis135_2.rpt", strShown);
+                    Assert.Contains("620.5", strShown);
+                    Assert.Contains("610.5", strShown);
                 }
             }
             finally
             {
                 Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'分析测试'");
+                Exec("DELETE FROM T_Mid_CZJM WHERE XZDQMC = N'分析测试'");
             }
         }
 

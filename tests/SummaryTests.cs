@@ -122,6 +122,37 @@ namespace Tests
             }
         }
 
+        /// <summary>专项汇总（旧窗体）：重点城市按县区汇总综表原表结果，市级一行只合计县区</summary>
+        [Fact]
+        public void SpecialSummary_KeyCitySumsWastewaterPlants()
+        {
+            AddWsclc();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    RunComprehensive(h);
+                    h.Messages.Clear();
+                    var frm = h.Open<frmSpecialSummary>("数据汇总", "专项汇总");
+                    FormHarness.Field<RadioButton>(frm, "radzhongdian").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT XZQDM, HZWSCLCS, HDL, WSSJCLL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' ORDER BY XZQDM");
+                Assert.Equal(3, dt.Rows.Count);
+                Assert.Equal("370100", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["HZWSCLCS"]));
+                Assert.Equal(5000m, Convert.ToDecimal(dt.Rows[0]["WSSJCLL"]));
+                Assert.Equal(50m, Convert.ToDecimal(dt.Rows[2]["HDL"]));
+            }
+            finally
+            {
+                Clean();
+            }
+        }
+
         [Fact]
         public void SpecialSummary2016_WithoutComprehensiveSummaryStops()
         {

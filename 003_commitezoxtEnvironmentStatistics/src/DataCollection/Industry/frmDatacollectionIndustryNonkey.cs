@@ -29,7 +29,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
 
         protected override string selectRecord(ref DataTable dt)
         {
-            return biz.getFZDGY(TransferYear, TransferXZQDM, ref dt);
+            return biz.getFZDGYXX(TransferYear, TransferXZQDM, ref dt);
         }
 
         protected override string updateRecord()

@@ -154,7 +154,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                 reportDocument.ParameterFields["TBDWXXMC"].CurrentValues.AddValue(dt.Rows[0]["TBDWXXMC"].ToString().Trim());
                 reportDocument.ParameterFields["CYM"].CurrentValues.AddValue(dt.Rows[0]["CYM"].ToString().Trim());
                 reportDocument.ParameterFields["NF"].CurrentValues.AddValue(dt.Rows[0]["NF"].ToString().Trim());
-                reportDocument.ParameterFields["TYSHXYDM"].CurrentValues.AddValue(dt.Rows[0]["NF"].ToString().Trim());
+                reportDocument.ParameterFields["TYSHXYDM"].CurrentValues.AddValue(dt.Rows[0]["TYSHXYDM"].ToString().Trim());
                 // Each row is matched to its parameters by its SJJH code. Rows whose code is not
                 // in the chosen group are passed over without being written.
                 for (int j = 0; j < dt.Rows.Count; j++)

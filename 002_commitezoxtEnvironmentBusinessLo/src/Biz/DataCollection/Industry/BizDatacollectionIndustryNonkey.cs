@@ -409,6 +409,14 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Industry
             return setNonkey.selFZDGY(strNF, strXZQDM, ref dt);
         }
         /// <summary>
+        /// 读取非重点工业源(分散)的全部指标
+        /// </summary>
+        public string getFZDGYXX(string strNF, string strXZQDM, ref DataTable dt)
+        {
+            SetDatacollectionIndustryNonkey setNonkey = new SetDatacollectionIndustryNonkey();
+            return setNonkey.selFZDGYXX(strNF, strXZQDM, ref dt);
+        }
+        /// <summary>
         /// 插入数据
         /// </summary>
         public string setInsFZDGY(BizDatacollectionIndustryNonkey collectionNonkeyBiz)

@@ -164,6 +164,31 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
         }
         #endregion 工业数据统计非重点企业--区县
 
+        #region 工业数据统计非重点企业（全部指标）--区县
+        /// <summary>
+        /// 工业数据统计非重点企业（全部指标）--区县
+        /// </summary>
+        public string selFZDGYXX(string strNF, string strXZQDM, ref DataTable dt)
+        {
+            StringBuilder _sbCmd = new StringBuilder();
+
+            SqlCommand _sqlCmd = new SqlCommand();
+            //组织SQL命令语句
+            _sbCmd.Append(" SELECT * ");
+            _sbCmd.Append(" FROM T_Bas_FZDGY ");
+            _sbCmd.Append(" WHERE NF = @NF ");
+            _sbCmd.Append(" AND XZQDM = @XZQDM");
+
+            _sqlCmd.CommandText = _sbCmd.ToString();
+            _sqlCmd.Parameters.AddWithValue("@NF", strNF);
+            _sqlCmd.Parameters.AddWithValue("@XZQDM", strXZQDM);
+
+            //创建数据库存取对象
+            DBAccess db = new DBAccess();
+            return db.SelectParam(_sqlCmd, ref dt);
+        }
+        #endregion 工业数据统计非重点企业（全部指标）--区县
+
         #region 插入工业数据统计非重点企业
         /// <summary>
         /// 插入工业数据统计非重点企业
