@@ -514,7 +514,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// M09: 一键审核 with a 非重点 rule (废水排放量 above 工业用水总量, a T_OTH_LJGXJY row put in here)
+        /// M09: 一键审核 with the shipped 非重点 rule (废水排放量 above 工业用水总量, T_OTH_LJGXJY FZD16001)
         /// lists 历下区's 2016 record; 修改 opens the 非重点 record editor with all its figures, and a
         /// figure changed and saved there lands in T_Bas_FZDGY while the others stay as they were.
         /// </summary>
@@ -523,9 +523,6 @@ namespace Tests
         {
             string strID = Guid.NewGuid().ToString();
             execute("INSERT INTO T_Bas_FZDGY (ID, NF, XZQDM, TBDWXXMC, GYYSZL, FS_PFL, GF_CSL) VALUES (@V, 2016, '370102', '历下区', 3, 5, 7)", strID);
-            execute("INSERT INTO T_OTH_LJGXJY (ID, YWB, NF, ZYYSWGSMS, LM, CYBM, TJ, ZDDYGX) VALUES (@V, 'N_T_BAS_FZDGY', 2016, '废水排放量不应大于工业用水总量', "
-                + "'T_BAS_FZDGY.ID AS ID, ''非重点'' AS 类型, T_BAS_FZDGY.NF AS 年份, T_BAS_FZDGY.XZQDM AS 行政区划代码, T_BAS_FZDGY.TBDWXXMC AS 地区名称', "
-                + "'T_BAS_FZDGY', 'T_BAS_FZDGY.FS_PFL > T_BAS_FZDGY.GYYSZL', 'T_BAS_FZDGY')", "TSFZDG901");
             try
             {
                 using (FormHarness h = new FormHarness())
@@ -554,7 +551,6 @@ namespace Tests
             finally
             {
                 execute("DELETE FROM T_Bas_FZDGY WHERE ID = @V", strID);
-                execute("DELETE FROM T_OTH_LJGXJY WHERE ID = @V", "TSFZDG901");
             }
         }
     }
