@@ -5,6 +5,7 @@ using System.Text;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre;
+using com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry;
 
 namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
 {
@@ -14,52 +15,13 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
     public class SetDatacollectionCenterCountrySewage
     {
         #region 行政区树
-        /// <summary>
-        /// 查询全国数据
-        /// </summary>
-        public DataTable GetTreeData(decimal strYear)
-        {
-            SqlCommand sq = new SqlCommand();
-            sq.CommandText = "SELECT XZQDM,XZDQ FROM T_Cod_BDXZQDM WHERE XZQDM = '100000' AND NF = @NF";
-            sq.Parameters.AddWithValue("@NF", strYear.ToString());
-            return selTable(sq);
-        }
+        //行政区树与城市生活的相同
+        private SetDatacollectionLiveCity setLiveCity = new SetDatacollectionLiveCity();
 
-        /// <summary>
-        /// 查询省级数据
-        /// </summary>
-        public DataTable GetDataZj(decimal strYear)
-        {
-            SqlCommand sq = new SqlCommand();
-            sq.CommandText = "SELECT XZQDM,XZDQ,SUBSTRING(XZQDM,1,2) AS XZQDMSH FROM T_Cod_BDXZQDM"
-                           + " WHERE XZQDM LIKE '%0000' AND XZQDM <> '100000' AND NF = @NF ORDER BY XZQDM";
-            sq.Parameters.AddWithValue("@NF", strYear.ToString());
-            return selTable(sq);
-        }
-
-        /// <summary>
-        /// 查询市级数据
-        /// </summary>
-        public DataTable GetDataZjq(decimal strYear)
-        {
-            SqlCommand sq = new SqlCommand();
-            sq.CommandText = "SELECT XZQDM,XZDQ,SUBSTRING(XZQDM,1,2) AS XZQDMES,SUBSTRING(XZQDM,1,4) AS XZQDMESS FROM T_Cod_BDXZQDM"
-                           + " WHERE SUBSTRING(XZQDM,5,2) = '00' AND XZQDM <> '100000' AND SUBSTRING(XZQDM,3,4) <> '0000' AND NF = @NF ORDER BY XZQDM";
-            sq.Parameters.AddWithValue("@NF", strYear.ToString());
-            return selTable(sq);
-        }
-
-        /// <summary>
-        /// 查询区县数据
-        /// </summary>
-        public DataTable GetDataZjZj(decimal strYear)
-        {
-            SqlCommand sq = new SqlCommand();
-            sq.CommandText = "SELECT XZQDM,XZDQ,SUBSTRING(XZQDM,1,4) AS XZQDMS FROM T_Cod_BDXZQDM"
-                           + " WHERE SUBSTRING(XZQDM,3,4) <> '0000' AND SUBSTRING(XZQDM,5,2) <> '00' AND NF = @NF ORDER BY XZQDM";
-            sq.Parameters.AddWithValue("@NF", strYear.ToString());
-            return selTable(sq);
-        }
+        public DataTable GetTreeData(decimal strYear) { return setLiveCity.GetTreeData(strYear); }
+        public DataTable GetDataZj(decimal strYear) { return setLiveCity.GetDataZj(strYear); }
+        public DataTable GetDataZjq(decimal strYear) { return setLiveCity.GetDataZjq(strYear); }
+        public DataTable GetDataZjZj(decimal strYear) { return setLiveCity.GetDataZjZj(strYear); }
         #endregion
 
         #region 农村污水处理厂
@@ -135,13 +97,5 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
             return cmd;
         }
         #endregion
-
-        private DataTable selTable(SqlCommand cmd)
-        {
-            DataTable dt = new DataTable();
-            DBAccess dba = new DBAccess();
-            dba.SelectParam(cmd, ref dt);
-            return dt;
-        }
     }
 }
