@@ -12,6 +12,8 @@ using com.mitezo.xt.EnvironmentStatistics.Check.Fullness;
 using com.mitezo.xt.EnvironmentStatistics.Check.Logic;
 using com.mitezo.xt.EnvironmentStatistics.Check.Mutation;
 using com.mitezo.xt.EnvironmentStatistics.Check.Standard;
+using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
+using com.mitezo.xt.EnvironmentStatisticsUtility.cs.CommonSY;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using Xunit;
 
@@ -108,14 +110,6 @@ namespace Tests
         private static string percent(string strValue)
         {
             return strValue == null ? null : strValue.TrimEnd('0').TrimEnd('.');
-        }
-
-        /// <summary>Makes the given year the current year of the system settings (T_Cod_XTSZNB.NFFLG).</summary>
-        private void setCurrentYear(int iNF)
-        {
-            SqlCommand cmd = new SqlCommand("UPDATE T_Cod_XTSZNB SET NFFLG = CASE WHEN NF = @NF THEN '1' ELSE NULL END");
-            cmd.Parameters.AddWithValue("@NF", iNF);
-            Assert.Equal("1", db.InsertParam(cmd));
         }
 
         private static string gridText(DataGridView dgv)
@@ -260,6 +254,62 @@ namespace Tests
                 Assert.DoesNotContain("取得区县失败", h.Messages);
                 Assert.Empty(h.Errors);
             }
+        }
+
+        /// <summary>
+        /// M11 逻辑关系, 逻辑关系（扩展） and 逻辑审核2013 in the reporting year 2016, through ESDB's rules
+        /// (T_OTH_LJGXJY LJG16001, K002, HJG16001): the enterprise whose 工业废水排放量 exceeds its 工业用水总量
+        /// and whose 二氧化硫排放量 exceeds its 产生量 is listed by the first two, the sound one is not; the
+        /// 环境管理 record with more standards this year than in all is listed by 逻辑审核2013, and 修改
+        /// opens it in the 环境管理 editor.
+        /// </summary>
+        [Fact]
+        public void LogicChecksListBreakersOfShippedRules()
+        {
+            string strBad = addGYQY(2016, "370102", "W3LJ0001-1", 10m);
+            string strGood = addGYQY(2016, "370102", "W3LJ0002-1", 10m);
+            string strHJGL = addRow("INSERT INTO T_BAS_HJGL (ID, NF, XZQDM, XZDQMC, FZQK_BBHJBZS, FZQK_LJBBHJBZS) VALUES (@ID, 2016, '370102', '历下区', 5, 3)");
+            try
+            {
+                foreach (string strID in new[] { strBad, strGood })
+                {
+                    setGYQY(strID, "GYYSL", 100m);
+                    setGYQY(strID, "FQ_CSL_EYHL", 20m);
+                }
+                setGYQY(strBad, "FS_PFL", 150m);
+                setGYQY(strBad, "FQ_PFL_EYHL", 30m);
+                setGYQY(strGood, "FS_PFL", 50m);
+                setGYQY(strGood, "FQ_PFL_EYHL", 10m);
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmLuoJiGuanXi>("数据审核", "逻辑关系");
+                    FormHarness.Field<ComboBox>(frm, "cmbtable").SelectedValue = "T_BAS_GYQY";
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    DataGridView gw = FormHarness.Field<DataGridView>(frm, "gwdata");
+                    Assert.Equal("工业废水排放量大于工业用水总量；", cell(gw, "QYFRDM", "W3LJ0001-1", "ccxx"));
+                    Assert.Null(cell(gw, "QYFRDM", "W3LJ0002-1", "ccxx"));
+
+                    var frmKZ = h.Open<frmLuoJiGuanXiKuoZhan>("数据审核", "逻辑关系（扩展）");
+                    FormHarness.Field<ListBox>(frmKZ, "lstzhibiao").SelectedValue = "K002";
+                    h.Call(frmKZ, "btncheck_Click", null, EventArgs.Empty);
+                    string strAll = gridText(FormHarness.Field<DataGridView>(frmKZ, "gwdata"));
+                    Assert.Contains("W3LJ0001-1", strAll);
+                    Assert.DoesNotContain("W3LJ0002-1", strAll);
+
+                    var frm2013 = h.Open<frmLogic2013>("数据审核", "逻辑审核2013");
+                    FormHarness.Field<ComboBox>(frm2013, "cmbtable").SelectedValue = "N_T_BAS_HJGL";
+                    ListBox lib = FormHarness.Field<ListBox>(frm2013, "libZhiBiao");
+                    lib.SelectedIndex = Enumerable.Range(0, lib.Items.Count).First(i => lib.GetItemText(lib.Items[i]).StartsWith("本年颁布环境标准数"));
+                    h.Call(frm2013, "btnjc_Click", null, EventArgs.Empty);
+                    gw = FormHarness.Field<TabControl>(frm2013, "tabControl1").TabPages[0].Controls.OfType<DataGridView>().Single();
+                    DataGridViewRow row = gw.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ID"].Value) == strHJGL);
+                    gw.CurrentCell = row.Cells["ID"];
+                    h.Call(frm2013, "btnChange_Click", null, EventArgs.Empty);
+                    Assert.NotNull(h.Main.MdiChildren.OfType<frmDatacollectionEntironment>().SingleOrDefault());
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { delGYQY(strBad, strGood); delRows("T_BAS_HJGL", strHJGL); }
         }
 
         /// <summary>
@@ -415,16 +465,16 @@ namespace Tests
 
         /// <summary>
         /// M14 数据填报 (rule 2: 排入污水处理厂 without the plant's code) and 重要代码 (行业代码, 工业企业
-        /// table): an enterprise that discharges into a sewage plant (排水去向 E) and names it without
-        /// its code is listed, one with the code is not; the first, filed under 行业代码 5110 (trade, not
-        /// industry), is listed by 重要代码, the second (1311) not. Both forms' year boxes end at 2015,
-        /// so 2015 is made the current year meanwhile.
+        /// table) in the reporting year 2016: an enterprise that discharges into a sewage plant (排水去向
+        /// E) and names it without its code is listed, one with the code is not; the first, filed under
+        /// 行业代码 5110 (trade, not industry), is listed by 重要代码, the second (1311) not. 数据填报's
+        /// saved finding is listed by 查看审核结果.
         /// </summary>
         [Fact]
         public void ShuJuAndZhongYaoDaiMaListFaultyCodes()
         {
-            string strNoCode = addGYQY(2015, "370102", "W3SJ0001-1", 10m);
-            string strCode = addGYQY(2015, "370102", "W3SJ0002-1", 10m);
+            string strNoCode = addGYQY(2016, "370102", "W3SJ0001-1", 10m);
+            string strCode = addGYQY(2016, "370102", "W3SJ0002-1", 10m);
             try
             {
                 foreach (string strID in new[] { strNoCode, strCode })
@@ -434,18 +484,33 @@ namespace Tests
                 }
                 setGYQY(strCode, "PRDWSCLCDM", "370102001");
                 setGYQY(strNoCode, "HYLBDM", "5110");
-                setCurrentYear(2015);
                 using (var h = new FormHarness())
                 {
                     var frm = h.Open<frmShuJu>("数据审核", "数据填报");
-                    var frmDM = h.Open<frmZhongYaoDaiMa>("数据审核", "重要代码");
-                    setCurrentYear(2016);
                     FormHarness.Field<ComboBox>(frm, "cmbcondition").SelectedIndex = 1;
                     h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
                     DataGridView gw = FormHarness.Field<DataGridView>(frm, "gwdata");
                     Assert.Equal("审核测试污水处理厂", cell(gw, "组织机构代码", "W3SJ0001-1", "排入的污水处理厂名称"));
                     Assert.Null(cell(gw, "组织机构代码", "W3SJ0002-1", "排入的污水处理厂名称"));
 
+                    h.Call(frm, "btnsave_Click", null, EventArgs.Empty);
+                    string strSaved = null;
+                    Timer tmr = new Timer { Interval = 200 };
+                    tmr.Tick += delegate
+                    {
+                        var dlg = Application.OpenForms.OfType<frmSelSHJG>().FirstOrDefault();
+                        if (dlg == null) return;
+                        tmr.Stop();
+                        h.Pump(300);
+                        strSaved = gridText(dlg.Controls.OfType<DataGridView>().Single());
+                        dlg.Close();
+                    };
+                    tmr.Start();
+                    h.Call(frm, "btnCKSHJG_Click", null, EventArgs.Empty);
+                    tmr.Dispose();
+                    Assert.Contains("W3SJ0001-1", strSaved);
+
+                    var frmDM = h.Open<frmZhongYaoDaiMa>("数据审核", "重要代码");
                     FormHarness.Field<ComboBox>(frmDM, "cmbyshddm").SelectedItem = "行业代码";
                     FormHarness.Field<ComboBox>(frmDM, "cmbyshdjb").SelectedItem = frmZhongYaoDaiMa.T_BAS_GYQY;
                     h.Call(frmDM, "btnjc_Click", null, EventArgs.Empty);
@@ -455,7 +520,11 @@ namespace Tests
                     Assert.Empty(h.Errors);
                 }
             }
-            finally { setCurrentYear(2016); delGYQY(strNoCode, strCode); }
+            finally
+            {
+                delGYQY(strNoCode, strCode);
+                db.InsertParam(new SqlCommand("DELETE FROM T_Oth_SJGFXSHJG WHERE QYFRDM LIKE 'W3SJ%'"));
+            }
         }
 
         /// <summary>

@@ -178,7 +178,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             this.numudyear.Enabled = false;
             this.numudyear.Location = new System.Drawing.Point(77, 18);
             this.numudyear.Maximum = new decimal(new int[] {
-            2015,
+            2020,
             0,
             0,
             0});

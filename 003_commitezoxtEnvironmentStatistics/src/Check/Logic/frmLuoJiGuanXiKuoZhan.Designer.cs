@@ -76,7 +76,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             // 
             this.numudyear.Enabled = false;
             this.numudyear.Location = new System.Drawing.Point(69, 17);
-            this.numudyear.Maximum = new decimal(new int[] { 2015, 0, 0, 0 });
+            this.numudyear.Maximum = new decimal(new int[] { 2020, 0, 0, 0 });
             this.numudyear.Minimum = new decimal(new int[] { 2006, 0, 0, 0 });
             this.numudyear.Name = "numudyear";
             this.numudyear.Size = new System.Drawing.Size(133, 21);

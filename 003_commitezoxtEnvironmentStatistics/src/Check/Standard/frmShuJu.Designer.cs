@@ -257,7 +257,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Standard
             this.numudyear.Enabled = false;
             this.numudyear.Location = new System.Drawing.Point(77, 20);
             this.numudyear.Maximum = new decimal(new int[] {
-            2015,
+            2020,
             0,
             0,
             0});

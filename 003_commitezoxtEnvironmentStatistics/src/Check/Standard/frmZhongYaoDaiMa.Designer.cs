@@ -264,7 +264,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Standard
             this.numudyear.Enabled = false;
             this.numudyear.Location = new System.Drawing.Point(67, 14);
             this.numudyear.Maximum = new decimal(new int[] {
-            2015,
+            2020,
             0,
             0,
             0});
