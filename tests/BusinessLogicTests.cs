@@ -288,7 +288,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// L01 Bizqggycpcl: 全国工业产品产量表按地区码排序读出。
+        /// L01 Bizqggycpcl: 全国工业产品产量表（含 ESDB 所带的行）按地区码排序读出。
         /// </summary>
         [Fact]
         public void NationalProductOutputIsReadInRegionOrder()
@@ -299,6 +299,7 @@ namespace Tests
             {
                 DataTable dt = new DataTable();
                 Assert.Equal("1", new Bizqggycpcl().getsqlqggycpcl(ref dt));
+                Assert.Contains(dt.Rows.Cast<DataRow>(), r => r["XZDQM"].ToString() == "370000" && r["CPMC"].ToString() == "水泥");
                 DataRow[] drs = dt.Rows.Cast<DataRow>().Where(r => r["XZDQM"].ToString().StartsWith("99990")).ToArray();
                 Assert.Equal(new[] { "999901", "999902" }, drs.Select(r => r["XZDQM"].ToString()));
                 Assert.Equal(1m, Convert.ToDecimal(drs[0]["CL"]));
@@ -310,7 +311,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// L01 BizDataAnalysis_Gross: 代码表读成“代码|名称”，区域总量视图按条件读出中文列名的数据。
+        /// L01 BizDataAnalysis_Gross: 代码表读成“代码|名称”，总量分析配置（T_Oth_SJPZ）所列的区域总量视图按条件读出中文列名的数据。
         /// </summary>
         [Fact]
         public void GrossAnalysisReadsCodesAndRegionTotals()
@@ -327,7 +328,10 @@ namespace Tests
             try
             {
                 dt = new DataTable();
-                Assert.Equal("1", biz.getView("V_0TH_FX_ZLFX_2015", "NF = 2016 AND XZQDM = '379931'", ref dt));
+                Assert.Equal("1", biz.getSJPZ(ref dt));
+                string strView = dt.Rows.Cast<DataRow>().Select(r => r["SJLX"].ToString()).Single(v => v == "V_0TH_FX_ZLFX_2015");
+                dt = new DataTable();
+                Assert.Equal("1", biz.getView(strView, "NF = 2016 AND XZQDM = '379931'", ref dt));
                 Assert.Equal(12.5m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["工业源废水排放量(万吨)"]));
                 Assert.Equal("测试县", dt.Rows[0]["行政区划名称"].ToString());
             }

@@ -241,13 +241,21 @@ namespace Tests
         }
 
         /// <summary>
-        /// M20: 区域总量一览表135 previews the region's totals (V_0th_FX_ZLFX over T_Mid_GYQY) for the
-        /// chosen year, region and summary kind, with the year and region as parameters.
+        /// M20: 区域总量一览表135 previews the region's totals (V_0th_FX_ZLFX over the summary tables)
+        /// for the chosen year, region and summary kind, with the year and region as parameters: each
+        /// source's figures from its own summary table (工业 T_Mid_GYQY, 农业 T_Mid_NYYWR's rows added
+        /// up, 城镇生活 T_Mid_CZJM, 集中式 T_Mid_SHLJ and T_Mid_WXFW) and each total as their sum.
         /// </summary>
         [Fact]
         public void RegionTotalsTableShowsTheRegionsSummary()
         {
-            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, FS_PFL) VALUES (NEWID(), 2016, '370100', N'总量测试', '1', '01', 321.5)");
+            const string strKey = "NEWID(), 2016, '370100', N'总量测试', '1', '01'";
+            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, FS_PFL, FS_PFL_HXXYL) VALUES (" + strKey + ", 321.5, 10)");
+            Exec("INSERT INTO T_Mid_NYYWR (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, COD_PFL) VALUES (" + strKey + ", 1)");
+            Exec("INSERT INTO T_Mid_NYYWR (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, COD_PFL) VALUES (" + strKey + ", 2)");
+            Exec("INSERT INTO T_Mid_CZJM (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, SHWS_PFL, SHWS_PFL_COD) VALUES (" + strKey + ", 20, 4)");
+            Exec("INSERT INTO T_Mid_SHLJ (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, SLYPFL, LY_PFL_HXXYL) VALUES (" + strKey + ", 0.5, 5)");
+            Exec("INSERT INTO T_Mid_WXFW (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, SLYPFL, HXXYL_PFL) VALUES (" + strKey + ", 40, 6)");
             try
             {
                 using (FormHarness h = new FormHarness())
@@ -258,14 +266,15 @@ namespace Tests
                     string strShown = Preview(h, frm, "btnPreview_Click");
                     Assert.Contains("GDQWRWPFZLQK135.rpt", strShown);
                     Assert.Contains("NF = 2016年", strShown);
-                    Assert.Contains("总量测试", strShown);
-                    Assert.Contains("321.5", strShown);
+                    // 废水: 工业|农业|城镇生活|集中式|总量, then COD the same way
+                    Assert.Contains("2016|370100|总量测试|1|01|321.5000||20.0000|40.5000|382.0000|10.0000|3.0000|4.0000|11.0000|28.0000|", strShown);
                     Assert.Empty(h.Errors);
                 }
             }
             finally
             {
-                Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'总量测试'");
+                foreach (string strTable in new[] { "T_Mid_GYQY", "T_Mid_NYYWR", "T_Mid_CZJM", "T_Mid_SHLJ", "T_Mid_WXFW" })
+                    Exec("DELETE FROM " + strTable + " WHERE XZDQMC = N'总量测试'");
             }
         }
 
