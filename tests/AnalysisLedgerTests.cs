@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatistics.DataAnalysis;
@@ -13,6 +14,8 @@ using com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Industry
 using com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger;
 using com.mitezo.xt.EnvironmentStatistics.SystemSet;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using Xunit;
 
 namespace Tests
@@ -155,7 +158,7 @@ namespace Tests
 
         /// <summary>
         /// M23 按地区排名: the 原表 summary rows of 济南市's districts ranked by the chosen indicator,
-        /// largest first, with shares of the total.
+        /// largest first, with shares of the total; the grid has only the columns of the last query.
         /// </summary>
         [Fact]
         public void RankByAreaOrdersDistrictsLargestFirst()
@@ -176,10 +179,15 @@ namespace Tests
                     FormHarness.Field<CheckBox>(frm, "chbQY").Checked = true;
                     FormHarness.Field<ComboBox>(frm, "cmbtable").SelectedValue = "zbcx_zddcqy";
                     h.Pump(200);
+                    FormHarness.Field<ListBox>(frm, "lstDatatable").SelectedValue = "A.FS_PFL";
+                    h.Call(frm, "btnSelect_Click", null, EventArgs.Empty);
                     FormHarness.Field<ListBox>(frm, "lstDatatable").SelectedValue = "A.FQ_PFL_EYHL";
                     h.Call(frm, "btnSelect_Click", null, EventArgs.Empty);
                     Assert.Empty(h.Messages);
-                    DataTable dt = (DataTable)FormHarness.Field<DataGridView>(frm, "gwdata").DataSource;
+                    DataGridView gwdata = FormHarness.Field<DataGridView>(frm, "gwdata");
+                    Assert.Equal(new[] { "行政区代码", "行政区名称", "二氧化硫排放量(吨)", "百分比(%)", "累计百分比(%)" },
+                        gwdata.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray());
+                    DataTable dt = (DataTable)gwdata.DataSource;
                     Assert.Equal(new[] { "370103", "370102" }, dt.Rows.Cast<DataRow>().Select(r => r["XZQDM"].ToString()).ToArray());
                     Assert.Equal(new[] { 75m, 25m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["BFB"])).ToArray());
                 }
@@ -231,7 +239,7 @@ namespace Tests
         /// <summary>
         /// M29 企业筛选: with a running-share condition (工业废水排放量 cumulative &lt;= 80%) set for 济南市 2016,
         /// 筛选 picks the largest enterprises while their running share stays within 80% (900 of 1200),
-        /// keeps the result (T_Oth_QYSXTZ) and lists it.
+        /// keeps the result (T_Oth_QYSXTZ) and lists it; 导出 writes the listed enterprises to the sheet.
         /// </summary>
         [Fact]
         public void LedgerScreeningPicksLargestEnterprisesWithinShare()
@@ -241,6 +249,7 @@ namespace Tests
             exec(strSql, "w6t_qy5", "370103", "W6T000007", "市中测试化工厂", 900m);
             exec("INSERT INTO T_Cod_ZDDCQYSXTJCS (ID, NF, XZQDM, DMLB, LBMC, DMMC, DMHY, SZ, QYBZ, SX, SXTJ, SXGXFH)"
                 + " VALUES ('w6t_cs1', 2016, '370100', '1', '累计百分比筛选', 'FS_PFL', '工业废水排放量', '0.8', '1', 0, '累计百分比_工业废水排放量 <= 80%', '<=')");
+            string strFile = Path.Combine(Path.GetTempPath(), "qysx_" + Guid.NewGuid().ToString("N") + ".xls");
             try
             {
                 using (var h = new FormHarness())
@@ -253,10 +262,25 @@ namespace Tests
                     Assert.Equal(new[] { "筛选成功。" }, h.Messages.ToArray());
                     DataTable dt = select("SELECT QYFRDM FROM T_Oth_QYSXTZ WHERE NF = 2016 AND QYFRDM LIKE 'W6T%'");
                     Assert.Equal(new[] { "W6T000007" }, dt.Rows.Cast<DataRow>().Select(r => r["QYFRDM"].ToString()).ToArray());
+                    ControlsAndExcelTests.SaveAs(strFile, () => h.Call(frm, "btnDC_Click", null, EventArgs.Empty));
                 }
+                ISheet sheet;
+                using (FileStream fs = File.OpenRead(strFile))
+                {
+                    sheet = new HSSFWorkbook(fs).GetSheetAt(0);
+                }
+                List<string> lstRows = new List<string>();
+                for (int i = 0; i <= sheet.LastRowNum; i++)
+                {
+                    IRow row = sheet.GetRow(i);
+                    lstRows.Add(row == null ? "" : string.Join("|", row.Cells.Select(c => c.ToString())));
+                }
+                Assert.Contains("组织机构代码|填报单位详细名称|筛选结果", lstRows);
+                Assert.Contains("W6T000007|市中测试化工厂|累计百分比_工业废水排放量 <= 80%", lstRows);
             }
             finally
             {
+                File.Delete(strFile);
                 exec("DELETE FROM T_BAS_GYQY WHERE ID LIKE 'w6t_%'");
                 exec("DELETE FROM T_Cod_ZDDCQYSXTJCS WHERE ID LIKE 'w6t_%'");
                 exec("DELETE FROM T_Oth_QYSXTZ WHERE QYFRDM LIKE 'W6T%'");

@@ -74,24 +74,8 @@ namespace Tests
                 gwdata.Columns.Add("PFL", "排放量");
                 gwdata.Rows.Add("甲县", 12.345m);
                 gwdata.Rows.Add("乙县", 7m);
-                // 另存为对话框打开后填入文件路径并按保存；若还开着就关掉（测试失败而不挂起）
-                Timer timer = new Timer { Interval = 200 };
-                bool bClicked = false;
-                timer.Tick += delegate
-                {
-                    if (Application.OpenForms.Count == 0) return;
-                    Form dlg = Application.OpenForms[0];
-                    if (bClicked) { dlg.Close(); return; }
-                    bClicked = true;
-                    foreach (ComboBox cmb in FindAll<ComboBox>(dlg))
-                    {
-                        if (cmb.Text.EndsWith(".xls")) cmb.Text = strFile;
-                    }
-                    ((Button)dlg.AcceptButton).PerformClick();
-                };
-                timer.Start();
-                string strResult = CommonExcel.outPutExcel("测试市", "排放汇总", gwdata, new int[0]);
-                timer.Stop();
+                string strResult = null;
+                SaveAs(strFile, () => strResult = CommonExcel.outPutExcel("测试市", "排放汇总", gwdata, new int[0]));
                 Assert.Equal(string.Empty, strResult);
             }
             Assert.True(File.Exists(strFile));
@@ -108,6 +92,41 @@ namespace Tests
             Assert.Equal("甲县", sheet.GetRow(2).GetCell(0).StringCellValue);
             Assert.Equal(12.345, sheet.GetRow(2).GetCell(1).NumericCellValue);
             Assert.Equal(7.0, sheet.GetRow(3).GetCell(1).NumericCellValue);
+        }
+
+        /// <summary>
+        /// 执行 act（其中打开另存为对话框）：对话框打开后填入文件路径并按保存；若还开着就关掉（测试失败而不挂起）
+        /// </summary>
+        internal static void SaveAs(string strFile, Action act)
+        {
+            Timer timer = new Timer { Interval = 200 };
+            Form dlgDone = null;
+            timer.Tick += delegate
+            {
+                Form dlg = null;
+                foreach (Form frm in Application.OpenForms)
+                {
+                    if (frm.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog")) dlg = frm;
+                }
+                if (dlg == null) return;
+                if (dlg == dlgDone) { dlg.Close(); return; }
+                dlgDone = dlg;
+                // 文件名框（另一个是文件类型框，其文字含“(*.”）
+                foreach (ComboBox cmb in FindAll<ComboBox>(dlg))
+                {
+                    if (cmb.GetType() == typeof(ComboBox) && !cmb.Text.Contains("(*.")) cmb.Text = strFile;
+                }
+                ((Button)dlg.AcceptButton).PerformClick();
+            };
+            timer.Start();
+            try
+            {
+                act();
+            }
+            finally
+            {
+                timer.Stop();
+            }
         }
 
         private static System.Collections.Generic.IEnumerable<T> FindAll<T>(Control parent) where T : Control

@@ -350,6 +350,45 @@ namespace Tests
         }
 
         /// <summary>
+        /// M22: 其他综表's 导出 writes the report its window shows: the summary rows and the parameters.
+        /// </summary>
+        [Fact]
+        public void OtherSummaryTableExportWritesTheShownReport()
+        {
+            string strFile = Path.Combine(Path.GetTempPath(), "qtzb_" + Guid.NewGuid().ToString("N") + ".doc");
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", "其他综表");
+                string strXzq = FormHarness.Field<ComboBox>(frm, "cmbXzq").Text.Split('|')[0].Trim();
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC, GYZCZ) VALUES (NEWID(), 2016, @p0, '2', '01', N'其他综表测试', 66.5)", strXzq);
+                System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer { Interval = 300 };
+                tmr.Tick += delegate
+                {
+                    Form frmShown = Application.OpenForms.OfType<frmPreview135>().FirstOrDefault();
+                    if (frmShown == null) return;
+                    tmr.Stop();
+                    ControlsAndExcelTests.SaveAs(strFile, () => h.Call(frmShown, "btnExportDoc_Click", null, EventArgs.Empty));
+                    frmShown.Close();
+                };
+                try
+                {
+                    tmr.Start();
+                    h.Call(frm, "btnPreview_Click", null, EventArgs.Empty);
+                    string strText = File.ReadAllText(strFile);
+                    Assert.Contains("ReportQitaZD1.rpt", strText);
+                    Assert.Contains("NF = 2016", strText);
+                    Assert.Contains("66.5", strText);
+                }
+                finally
+                {
+                    tmr.Stop();
+                    Exec("DELETE FROM T_Mid_ZD WHERE JHFSMC = N'其他综表测试'");
+                    File.Delete(strFile);
+                }
+            }
+        }
+
+        /// <summary>
         /// M22: 统计数据分析表135 sets this year's, last year's and the change (in percent) of each
         /// industry total as report parameters: 100 last year and 150 this year give +50; its second report
         /// takes the region's urban living summary (T_Mid_CZJM) of both years.
@@ -386,8 +425,43 @@ namespace Tests
         }
 
         /// <summary>
+        /// M22: 统计数据分析表 (the old form, reporting year 2015) sets the change of each industry total
+        /// from summary rows that leave totals empty: 100 last year and 150 this year give +50, an empty
+        /// total gives 0.
+        /// </summary>
+        [Fact]
+        public void OldAnalysisTableGivesTheChangeWhereTotalsAreEmpty()
+        {
+            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2014, '370100', N'分析测试', '1', '1', 100)");
+            foreach (string strJHFS in new[] { "1", "2", "3" })
+                Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2015, '370100', N'分析测试', '1', @p0, 150)", strJHFS);
+            Exec("UPDATE T_Cod_XTSZNB SET NFFLG = CASE WHEN NF = 2015 THEN '1' ELSE NULL END");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    Form frm = h.Open<Form>("报表输出", "统计数据分析表");
+                    ComboBox cmb = FormHarness.Field<ComboBox>(frm, "cmbXzq");
+                    cmb.SelectedIndex = cmb.FindString("370100");
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("ReportDataAnalysis1.rpt", strShown);
+                    Assert.Contains("\nNF = 2015年", strShown);
+                    Assert.Contains("\nSN_GYZCZ = 100", strShown);
+                    Assert.Contains("\nGYZCZ_b1 = 50", strShown);
+                    Assert.Contains("\nFS_PFL_b1 = 0", strShown);
+                }
+            }
+            finally
+            {
+                Exec("UPDATE T_Cod_XTSZNB SET NFFLG = CASE WHEN NF = 2016 THEN '1' ELSE NULL END");
+                Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'分析测试'");
+            }
+        }
+
+        /// <summary>
         /// M20: 综表一览表: choosing 工业企业 asks for the pages (all, as the chooser stands); the preview
-        /// then shows the region's industry totals for the chosen summing way on every page.
+        /// then shows the region's industry totals for the chosen summing way on every page. Choosing
+        /// 城市污水处理 (another group) afterwards previews that table alone.
         /// </summary>
         [Fact]
         public void OverviewTableShowsTheIndustryTotalsOnEachPage()
@@ -399,6 +473,7 @@ namespace Tests
                 cmb.SelectedIndex = cmb.FindString("370100");
                 FormHarness.Field<ComboBox>(frm, "cmbJHFS").SelectedIndex = 0;
                 Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, GYZCZ) VALUES (NEWID(), 2016, '370100', N'一览测试', '1', '1', 42.5)");
+                Exec("INSERT INTO T_Mid_WSCLC (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, HDL) VALUES (NEWID(), 2016, '370100', N'一览测试', '1', '1', 77.5)");
                 try
                 {
                     Preview(h, () => FormHarness.Field<RadioButton>(frm, "chkgyqy").Checked = true);
@@ -406,11 +481,17 @@ namespace Tests
                     Assert.Contains("GYQYWRPFJCLLYQG_1.rpt", strShown);
                     Assert.Contains("GYQYWRPFJCLLYQG_7.rpt", strShown);
                     Assert.Contains("42.5", strShown);
+                    Preview(h, () => FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true);
+                    strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("GDQCSWSCLQK_1.rpt", strShown);
+                    Assert.DoesNotContain("GYQYWRPFJCLLYQG", strShown);
+                    Assert.Contains("77.5", strShown);
                     Assert.Empty(h.Errors);
                 }
                 finally
                 {
                     Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'一览测试'");
+                    Exec("DELETE FROM T_Mid_WSCLC WHERE XZDQMC = N'一览测试'");
                 }
             }
         }

@@ -408,9 +408,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 Int64 cal = 0;
                 for (int i = 0; i < arrbj.Length; i++)
                 {
-                    if (drsn[arrbase[i]] == null || Convert.ToDouble(drsn[arrbase[i]]) == 0)
+                    if (drsn[arrbase[i]] == null || Convert.IsDBNull(drsn[arrbase[i]]) || Convert.ToDouble(drsn[arrbase[i]]) == 0)
                     {
-                        if (dr[arrbase[i]] == null || Convert.ToDouble(dr[arrbase[i]]) == 0)
+                        if (dr[arrbase[i]] == null || Convert.IsDBNull(dr[arrbase[i]]) || Convert.ToDouble(dr[arrbase[i]]) == 0)
                         {
                             reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(0);
                         }
@@ -421,7 +421,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                     }
                     else
                     {
-                        if (dr[arrbase[i]] == null || Convert.ToDouble(dr[arrbase[i]]) == 0)
+                        if (dr[arrbase[i]] == null || Convert.IsDBNull(dr[arrbase[i]]) || Convert.ToDouble(dr[arrbase[i]]) == 0)
                         {
                             reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(0);
                         }

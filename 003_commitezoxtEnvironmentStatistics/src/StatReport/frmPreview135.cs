@@ -113,7 +113,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                     || strPptName.Equals("ReportQitaZD5.rpt") || strPptName.Equals("ReportQitaZD6.rpt")
                     || strPptName.Equals("ReportQitaZD7.rpt") || strPptName.Equals("ReportQitaZD8.rpt"))
                 {
-                    // These layouts use a local document rather than the reportDocument field.
+                    // These layouts load into a local document, which is then handed to the reportDocument
+                    // field so that the export writes the report shown.
                     CrystalDecisions.CrystalReports.Engine.ReportDocument rd = new CrystalDecisions.CrystalReports.Engine.ReportDocument();
                   
                     //组织报表自有报表路径
@@ -150,6 +151,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                         rd.ParameterFields["YXQ"].CurrentValues.AddValue("");
                     }
                     this.crystalReportViewer1.ReportSource = rd;
+                    this.reportDocument = rd;
                 }
 
                 this.btnExportDoc.Enabled = true;

@@ -246,6 +246,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbasnyywr.TabIndex = 15;
             this.chktbasnyywr.Text = "各地区农业污染排放及处理利用情况(综 201 表)";
             this.chktbasnyywr.UseVisualStyleBackColor = true;
+            this.chktbasnyywr.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             // 
             // groupBox5
             // 
@@ -266,6 +267,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbasjdcwry.TabIndex = 10;
             this.chktbasjdcwry.Text = "各地区机动车污染排放情况(综 402 表)";
             this.chktbasjdcwry.UseVisualStyleBackColor = true;
+            this.chktbasjdcwry.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             // 
             // groupBox3
             // 
@@ -286,6 +288,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbasczjmsh.TabIndex = 8;
             this.chktbasczjmsh.Text = "各地区城镇生活污染排放及处理情况(综 301 表)";
             this.chktbasczjmsh.UseVisualStyleBackColor = true;
+            this.chktbasczjmsh.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             // 
             // groupBox2
             // 
@@ -308,6 +311,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbaswsclc.TabIndex = 13;
             this.chktbaswsclc.Text = "各地区城市污水处理情况(综 501 表)";
             this.chktbaswsclc.UseVisualStyleBackColor = true;
+            this.chktbaswsclc.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chktbaswsclc.CheckedChanged += new System.EventHandler(this.chktbaswsclc_CheckedChanged);
             // 
             // chktbaswxfw
@@ -319,6 +323,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbaswxfw.TabIndex = 15;
             this.chktbaswxfw.Text = "各地区危险废物（医疗废物）集中处置情况(综 503 表)";
             this.chktbaswxfw.UseVisualStyleBackColor = true;
+            this.chktbaswxfw.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chktbaswxfw.CheckedChanged += new System.EventHandler(this.chktbaswxfw_CheckedChanged);
             // 
             // chktbasshlj
@@ -330,6 +335,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbasshlj.TabIndex = 14;
             this.chktbasshlj.Text = "各地区垃圾处理情况(综 502 表)";
             this.chktbasshlj.UseVisualStyleBackColor = true;
+            this.chktbasshlj.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chktbasshlj.CheckedChanged += new System.EventHandler(this.chktbasshlj_CheckedChanged);
             // 
             // groupBox4
@@ -359,6 +365,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chkzd.TabIndex = 0;
             this.chkzd.Text = "各地区重点调查工业污染排放及处理利用情况（综 102 表）";
             this.chkzd.UseVisualStyleBackColor = true;
+            this.chkzd.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             // 
             // chktbashdqy
             // 
@@ -369,6 +376,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbashdqy.TabIndex = 1;
             this.chktbashdqy.Text = "各地区火电行业污染排放及处理利用情况(综 103 表)";
             this.chktbashdqy.UseVisualStyleBackColor = true;
+            this.chktbashdqy.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chktbashdqy.CheckedChanged += new System.EventHandler(this.chktbashdqy_CheckedChanged);
             // 
             // chkgyqy
@@ -380,6 +388,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chkgyqy.TabIndex = 15;
             this.chkgyqy.Text = "各地区工业污染排放及处理利用情况（综 101 表）";
             this.chkgyqy.UseVisualStyleBackColor = true;
+            this.chkgyqy.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chkgyqy.CheckedChanged += new System.EventHandler(this.chkgyqy_CheckedChanged);
             // 
             // chktbassnqy
@@ -391,6 +400,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbassnqy.TabIndex = 2;
             this.chktbassnqy.Text = "各地区水泥行业污染排放及处理利用情况(综 104 表)";
             this.chktbassnqy.UseVisualStyleBackColor = true;
+            this.chktbassnqy.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             // 
             // chktbasgtqy
             // 
@@ -401,6 +411,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbasgtqy.TabIndex = 3;
             this.chktbasgtqy.Text = "各地区钢铁冶炼行业污染排放及处理利用情况(综 105 表)";
             this.chktbasgtqy.UseVisualStyleBackColor = true;
+            this.chktbasgtqy.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chktbasgtqy.CheckedChanged += new System.EventHandler(this.chktbasgtqy_CheckedChanged);
             // 
             // chktbasfzdgy
@@ -412,6 +423,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbasfzdgy.TabIndex = 6;
             this.chktbasfzdgy.Text = "各地区非重点调查工业污染排放及处理利用情况(综 108 表)";
             this.chktbasfzdgy.UseVisualStyleBackColor = true;
+            this.chktbasfzdgy.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chktbasfzdgy.CheckedChanged += new System.EventHandler(this.chktbasfzdgy_CheckedChanged);
             // 
             // chktbasgyqyjs
@@ -423,6 +435,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbasgyqyjs.TabIndex = 5;
             this.chktbasgyqyjs.Text = "各地区工业企业污染防治投资情况(综 107 表)";
             this.chktbasgyqyjs.UseVisualStyleBackColor = true;
+            this.chktbasgyqyjs.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             // 
             // chktbaszzqy
             // 
@@ -433,6 +446,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.chktbaszzqy.TabIndex = 4;
             this.chktbaszzqy.Text = "各地区制浆及造纸行业污染排放及处理利用情况(综 106 表)";
             this.chktbaszzqy.UseVisualStyleBackColor = true;
+            this.chktbaszzqy.CheckedChanged += new System.EventHandler(this.chkTable_CheckedChanged);
             this.chktbaszzqy.CheckedChanged += new System.EventHandler(this.chktbaszzqy_CheckedChanged);
             // 
             // button5

@@ -137,10 +137,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 // The data layer fills this table through the ref argument. The same table then
                 // feeds every report page opened below.
                 DataTable dt = new DataTable();
-                // The table options sit in separate group boxes, so WinForms does not make them
-                // exclusive across boxes. Several can be checked at once, and this else-if chain
-                // then handles only the first checked one in this order: industry, thermal power,
-                // cement, steel, paper, non-key industry, sewage, refuse, hazardous waste.
+                // The table options sit in separate group boxes; chkTable_CheckedChanged clears the
+                // other boxes' options, so only the chosen table is checked here.
                 if (this.chkgyqy.Checked)//工业企业
                 {
                     BizZhongJiYiLanBiao bzhjy = new BizZhongJiYiLanBiao();
@@ -492,6 +490,27 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             }
         }
         /// <summary>
+        /// 选择一张表时清除其他分组中的选择：各分组的单选按钮互不排斥
+        /// </summary>
+        private void chkTable_CheckedChanged(object sender, EventArgs e)
+        {
+            RadioButton rdo = (RadioButton)sender;
+            if (!rdo.Checked)
+            {
+                return;
+            }
+            foreach (Control gb in this.groupBox1.Controls)
+            {
+                foreach (Control c in gb.Controls)
+                {
+                    if (gb != rdo.Parent && c is RadioButton)
+                    {
+                        ((RadioButton)c).Checked = false;
+                    }
+                }
+            }
+        }
+        /// <summary>
         /// These flags carry the page choices from the last picker dialog that ran. They are shared
         /// by every table, and each handler writes only as many flags as its table has pages.
         /// Higher-numbered flags therefore keep whatever an earlier picker left in them.
@@ -508,8 +527,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
         /// <summary>
         /// Opens the page picker for table 101 and copies all seven page flags plus the all-pages
         /// flag back into this form. CheckedChanged also fires when the option is unchecked, so
-        /// moving to another table in the same group box runs this picker too. The picker that runs
-        /// last decides the flags.
+        /// moving to another table runs this picker too. The picker that runs last decides the flags.
         /// </summary>
         private void chkgyqy_CheckedChanged(object sender, EventArgs e)
         {

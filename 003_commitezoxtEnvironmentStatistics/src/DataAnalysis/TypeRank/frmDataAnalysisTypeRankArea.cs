@@ -419,10 +419,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
         /// <param name="strName">中文名，多个中文名用逗号连接</param>
         private void setColumnsName(string strCode, string strName)
         {
-            // Unbinding first lets the columns be rebuilt before the new table is attached.
-            // Columns are added, not cleared, so repeated queries append to the existing column
-            // set.
+            // Unbinding and clearing first lets the columns be rebuilt for the new indicator
+            // before the new table is attached.
             this.gwdata.DataSource = null;
+            this.gwdata.Columns.Clear();
             string[] arrCode = strCode.Trim().ToString().Split(',');
             string[] arrName = strName.Trim().ToString().Split(',');
             for (int i = 0; i < arrCode.Length; i++)

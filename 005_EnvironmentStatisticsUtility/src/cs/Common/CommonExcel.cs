@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using Aspose.Cells;
 
@@ -90,6 +91,33 @@ namespace com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common
                     {
                         intRow++;
                         cells[intRow++, 0].PutValue(gwdata.Tag == null ? gwdata.Name : gwdata.Tag.ToString());
+                    }
+                    // 不在窗体上的表格没有列和行：写其数据源
+                    DataTable dtSource = gwdata.Columns.Count == 0 ? gwdata.DataSource as DataTable : null;
+                    if (dtSource != null)
+                    {
+                        List<DataColumn> lstDataCol = new List<DataColumn>();
+                        foreach (DataColumn col in dtSource.Columns)
+                        {
+                            if (Array.IndexOf(intHide, col.Ordinal) < 0)
+                            {
+                                cells[intRow, lstDataCol.Count].PutValue(col.ColumnName);
+                                lstDataCol.Add(col);
+                            }
+                        }
+                        intRow++;
+                        foreach (DataRow dr in dtSource.Rows)
+                        {
+                            for (int c = 0; c < lstDataCol.Count; c++)
+                            {
+                                if (dr[lstDataCol[c]] != DBNull.Value)
+                                {
+                                    cells[intRow, c].PutValue(dr[lstDataCol[c]]);
+                                }
+                            }
+                            intRow++;
+                        }
+                        continue;
                     }
                     // 列标题
                     List<int> lstCol = new List<int>();
