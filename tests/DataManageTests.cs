@@ -200,39 +200,90 @@ namespace Tests
         }
 
         /// <summary>
-        /// M27: 数据传输（导出）1 2016 packs the transfer file into the zip the user names.
+        /// M27: the zip pairs, 数据传输（导出）1 2016 with （导入）1 2016 and the old 1 with 1: the export packs
+        /// this office's counties (济南市), not another city's, with the enterprises' sub-tables into the zip
+        /// the user names, and the import of that path, as the file dialog gives it, brings them back.
         /// </summary>
-        [Fact]
-        public void TransferZipWritten()
+        [Theory]
+        [InlineData("数据传输（导出）1 2016", "数据传输（导入）1 2016")]
+        [InlineData("数据传输（导出）1", "数据传输（导入）1")]
+        public void TransferZipWrittenAndImportedBack(string strExport, string strImport)
         {
             string strID = "T27Z" + Guid.NewGuid().ToString("N").Substring(0, 10);
             string strDir = Path.Combine(Path.GetTempPath(), strID);
             Directory.CreateDirectory(strDir);
             string strFile = Path.Combine(strDir, "2016.zip");
-            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM, XZDQMC) VALUES (@p0, 2016, '370103', @p0)", strID);
+            // two counties of this office (370100) and one of another city, each a cement works (3011)
+            foreach (string strXZQDM in new[] { "370102", "370112", "370202" })
+            {
+                Scalar("INSERT INTO T_BAS_GYQY (ID, NF, XZQDM, QYFRDM, TBDWXXMC, HYLBDM, SFQY) VALUES (@p0, 2016, @p1, @p0, @p0, '3011', '1')", strID + strXZQDM, strXZQDM);
+                Scalar("INSERT INTO T_Bas_GYQY_SN (ID, GLID, NF, XZQDM, QYFRDM) VALUES (@p0, @p0, 2016, @p1, @p0)", strID + strXZQDM, strXZQDM);
+            }
+            DataTable dtSettings = new DataTable();
+            using (SqlDataAdapter da = new SqlDataAdapter("SELECT ID FROM T_OTH_SJGLGZSZ", strConn))
+                da.Fill(dtSettings);
             try
             {
                 using (FormHarness h = new FormHarness())
                 {
-                    frmDataManage_Transfer1_2016 frm = h.Open<frmDataManage_Transfer1_2016>("数据管理", "数据传输（导出）1 2016");
+                    Form frm = h.Open<Form>("数据管理", strExport);
                     FormHarness.Field<TextBox>(frm, "txtExportPath").Text = strFile;
-                    FormHarness.Field<CheckBox>(frm, "chkHJGLQK").Checked = true;
+                    FormHarness.Field<CheckBox>(frm, "chkYBGYQY").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "radBXY").Checked = true;
                     h.Call(frm, "btnExport_Click", null, EventArgs.Empty);
                     Button btnExport = FormHarness.Field<Button>(frm, "btnExport");
                     for (int i = 0; i < 100 && !btnExport.Enabled; i++)
                         h.Pump(200);
                     Assert.Empty(h.Errors);
-                    Assert.DoesNotContain("数据导出失败！", h.Messages);
+                    Assert.Contains("数据导出成功！", h.Messages);
+                    // the records written of the enterprises and of their cement table: the office's two
+                    DataTable dtCZJG = FormHarness.Field<DataTable>(frm, "dtCZJG");
+                    Assert.Equal(new[] { "2", "2" }, dtCZJG.Rows.Cast<DataRow>()
+                        .Where(r => r["报表名称"].ToString() == "工业企业污染排放及处理利用情况" || r["报表名称"].ToString() == "水泥企业污染排放及处理利用情况")
+                        .Select(r => r["记录数量"].ToString()));
                 }
                 using (ICSharpCode.SharpZipLib.Zip.ZipFile zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(strFile))
                 {
                     Assert.Equal(1L, zip.Count);
+                    Assert.Equal("2016.xml", zip[0].Name);
                     Assert.True(zip[0].IsCrypted);
+                }
+                Scalar("DELETE FROM T_Bas_GYQY_SN WHERE QYFRDM LIKE @p0", strID + "%");
+                Scalar("DELETE FROM T_BAS_GYQY WHERE QYFRDM LIKE @p0", strID + "%");
+                using (FormHarness h = new FormHarness())
+                {
+                    Form frm = h.Open<Form>("数据管理", strImport);
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = FindNode(trv.Nodes, "370100");
+                    FormHarness.Field<TextBox>(frm, "txtImportPath").Text = strFile;
+                    using (Timer tmr = AnswerDialog<frmDRCSSZ>(d =>
+                    {
+                        FormHarness.Field<RadioButton>(d, "radBXY").Checked = true;
+                        FormHarness.Field<RadioButton>(d, "radSJTHMS").Checked = true;
+                        FormHarness.Field<RadioButton>(d, "radFK").Checked = true;
+                        FormHarness.Field<Button>(d, "btnOK").PerformClick();
+                    }))
+                        h.Call(frm, "btnDRCS_Click", null, EventArgs.Empty);
+                    FormHarness.Field<CheckBox>(frm, "chkYBGYQY").Checked = true;
+                    h.Call(frm, "btnImport_Click", null, EventArgs.Empty);
+                    Button btnImport = FormHarness.Field<Button>(frm, "btnImport");
+                    for (int i = 0; i < 100 && !btnImport.Enabled; i++)
+                        h.Pump(200);
+                    Assert.Empty(h.Errors);
+                    Assert.DoesNotContain("数据导入失败！", h.Messages);
+                    foreach (string strTable in new[] { "T_BAS_GYQY", "T_Bas_GYQY_SN" })
+                    {
+                        Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM " + strTable + " WHERE QYFRDM LIKE @p0", strID + "%")));
+                        Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM " + strTable + " WHERE QYFRDM LIKE @p0 AND XZQDM LIKE '3701%'", strID + "%")));
+                    }
                 }
             }
             finally
             {
-                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE ID = @p0", strID);
+                Scalar("DELETE FROM T_Bas_GYQY_SN WHERE QYFRDM LIKE @p0", strID + "%");
+                Scalar("DELETE FROM T_BAS_GYQY WHERE QYFRDM LIKE @p0", strID + "%");
+                string strKept = string.Join(",", dtSettings.Rows.Cast<DataRow>().Select(r => "'" + r[0] + "'"));
+                Scalar("DELETE FROM T_OTH_SJGLGZSZ" + (strKept == string.Empty ? string.Empty : " WHERE ID NOT IN (" + strKept + ")"));
                 Directory.Delete(strDir, true);
             }
         }

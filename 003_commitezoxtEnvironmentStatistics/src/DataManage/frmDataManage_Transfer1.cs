@@ -1269,8 +1269,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
         /// <summary>
         /// args[0] is the file to pack and args[1] is the zip to create. The entry is named after
-        /// the part of args[0] after the last '\'. The source file is deleted once the zip is
-        /// closed.
+        /// the file name of args[0]. The source file is deleted once the zip is closed.
         /// </summary>
         private void ZipFile(string[] args, string password)
         {
@@ -1284,8 +1283,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             // buffer.
             byte[] data = new byte[fs.Length];
             fs.Read(data, 0, data.Length);
-            string[] files = file.Split('\\');
-            string fileExtName = files.GetValue((files.Length - 1)).ToString();
+            string fileExtName = System.IO.Path.GetFileName(file);
             ICSharpCode.SharpZipLib.Zip.ZipEntry entry = new ICSharpCode.SharpZipLib.Zip.ZipEntry(fileExtName);
             entry.DateTime = DateTime.Now;
             entry.Size = fs.Length;

@@ -1432,7 +1432,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                 #endregion
 
-                strXZQDM = string.Empty;
                 string errString = string.Empty;
                 string sqlTableName = string.Empty;
                 string sqlTableName_ZW = string.Empty;
@@ -2160,10 +2159,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             byte[] buffer = new byte[fileOut.Length];
             fileOut.Read(buffer, 0, buffer.Length);
 
-            // The entry name is the part after the last backslash, which keeps folders out of the
-            // archive.
-            Array aa = filename.Split('\\');
-            string bb = aa.GetValue(aa.Length - 1).ToString();
+            // The entry name is the file name, which keeps folders out of the archive.
+            string bb = Path.GetFileName(filename);
 
             ZipEntry entry = new ZipEntry(bb);
             entry.DateTime = DateTime.Now;

@@ -1068,9 +1068,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             try
             {
                 //zip文件解压到指定目录
-                UnZipFile(txtImportPath.Text.Substring(0, txtImportPath.Text.LastIndexOf('\\')),
-                    txtImportPath.Text.Substring(txtImportPath.Text.LastIndexOf('\\') + 1),
-                    "456123");
+                UnZipFile(Path.GetDirectoryName(txtImportPath.Text),
+                    Path.GetFileName(txtImportPath.Text),
+                    "ZIP_PASSWORD_PLACEHOLDER");
 
                 string strNF;
                 string strFileVersion;
@@ -2254,8 +2254,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// <param name="strPassWord">Zip件密码</param>
         private void UnZipFile(string filePath, string fileName, string strPassWord)
         {
-            // filePath and fileName come from splitting the chosen path at its last backslash, so
-            // joining them here gives back the full zip path.
+            // filePath and fileName are the chosen path's folder and file name, so joining them
+            // here gives back the full zip path.
             string Path = filePath + @"\" + fileName;
             // The base folder is normalised with GetFullPath and forced to end in a separator, so
             // the prefix test at the entry check compares whole folder names. Without the

@@ -792,10 +792,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             try
             {
-                // The path is split at the last backslash into folder and file name, and the
-                // archive is extracted into the same folder. For example, "D:\data\x.zip" gives
-                // "D:\data" and "x.zip".
-                UnZipFile(this.txtImportPath.Text.Substring(0,this.txtImportPath.Text.LastIndexOf('\\')), this.txtImportPath.Text.Substring(this.txtImportPath.Text.LastIndexOf('\\') + 1), "ZIP_PASSWORD_PLACEHOLDER");
+                // The path is split into folder and file name, and the archive is extracted into
+                // the same folder. For example, "D:\data\x.zip" gives "D:\data" and "x.zip".
+                UnZipFile(Path.GetDirectoryName(this.txtImportPath.Text), Path.GetFileName(this.txtImportPath.Text), "456123");
 
                 string strNf = nudYear.Text.ToString();
 

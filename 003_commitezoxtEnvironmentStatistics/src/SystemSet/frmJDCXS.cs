@@ -143,7 +143,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.SystemSet
 
                     if (vu_eminfo == "校验通过")
                     {
-                        string destFile = Path.Combine(targetDir, file.Substring(file.LastIndexOf("\\") + 1));
+                        string destFile = Path.Combine(targetDir, Path.GetFileName(file));
 
                         if (File.Exists(destFile))
                         {
@@ -163,7 +163,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.SystemSet
                 }
                 else
                 {
-                    string destFile = Path.Combine(targetDir, file.Substring(file.LastIndexOf("\\") + 1));
+                    string destFile = Path.Combine(targetDir, Path.GetFileName(file));
 
                     if (File.Exists(destFile))
                     {
@@ -188,7 +188,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.SystemSet
                 string[] subDirs = Directory.GetDirectories(sourceDir);
                 foreach (string subDir in subDirs)
                 {
-                    string destSubDir = Path.Combine(targetDir, subDir.Substring(subDir.LastIndexOf("\\") + 1));
+                    string destSubDir = Path.Combine(targetDir, Path.GetFileName(subDir));
                     if (!Directory.Exists(destSubDir)) Directory.CreateDirectory(destSubDir);
                     CopyFiles(subDir, destSubDir, overWrite, true);
                 }
@@ -356,7 +356,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.SystemSet
                         // the year and region are imported. For 100000, every file is imported.
                         if (vu_eminfo == "校验通过")
                         {
-                            string destFile = Path.Combine("", path1.Substring(path1.LastIndexOf("\\") + 1));
+                            string destFile = Path.Combine("", Path.GetFileName(path1));
 
                             // Reduces the shown region to its two-character prefix plus "0000".
                             // For example "320581|..." becomes "320000". This keeps the string at
@@ -368,7 +368,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.SystemSet
                     }
                     else
                     {
-                        string destFile = Path.Combine("", path1.Substring(path1.LastIndexOf("\\") + 1));
+                        string destFile = Path.Combine("", Path.GetFileName(path1));
 
                         string strXZQ = txtXZQH.Text.Trim().Substring(0, 2) + "0000";
                         setinsert(path1, numudyear.Text.ToString(), strXZQ);
