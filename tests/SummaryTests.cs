@@ -107,10 +107,11 @@ namespace Tests
                     Assert.True(h.Messages.Contains("数据汇总完毕"), string.Join("|", h.Messages));
                 }
                 // 重点城市（C）按县区汇总综表原表结果
-                DataTable dt = Query("SELECT HZWSCLCS, HDL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' AND XZQDM = '370102'");
+                DataTable dt = Query("SELECT HZWSCLCS, HDL, XZDQMC FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' AND XZQDM = '370102'");
                 Assert.Equal(1, dt.Rows.Count);
                 Assert.Equal(1m, Convert.ToDecimal(dt.Rows[0]["HZWSCLCS"]));
                 Assert.Equal(100m, Convert.ToDecimal(dt.Rows[0]["HDL"]));
+                Assert.Equal("历下区", dt.Rows[0]["XZDQMC"].ToString());
                 // 市级一行，只合计县区（不重复计入综表的市级行）
                 dt = Query("SELECT HDL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' AND XZQDM = '370100'");
                 Assert.Equal(1, dt.Rows.Count);
@@ -140,9 +141,10 @@ namespace Tests
                     Assert.Empty(h.Errors);
                     Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
                 }
-                DataTable dt = Query("SELECT XZQDM, HZWSCLCS, HDL, WSSJCLL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' ORDER BY XZQDM");
+                DataTable dt = Query("SELECT XZQDM, XZDQMC, HZWSCLCS, HDL, WSSJCLL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'C' ORDER BY XZQDM");
                 Assert.Equal(3, dt.Rows.Count);
                 Assert.Equal("370100", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal("济南市", dt.Rows[0]["XZDQMC"].ToString());
                 Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["HZWSCLCS"]));
                 Assert.Equal(5000m, Convert.ToDecimal(dt.Rows[0]["WSSJCLL"]));
                 Assert.Equal(50m, Convert.ToDecimal(dt.Rows[2]["HDL"]));
@@ -200,6 +202,36 @@ namespace Tests
             finally
             {
                 Clean();
+            }
+        }
+
+        /// <summary>综表汇总2016 汇总综102（重点调查工业）：市级一行为两县区之和</summary>
+        [Fact]
+        public void ComprehensiveSummary2016_SumsKeyIndustryTable()
+        {
+            Exec("DELETE FROM T_Bas_GYQY WHERE ID IN ('SUMZD1','SUMZD2')");
+            Exec("INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, QYFRDM, GYZCZ) VALUES ('SUMZD1', '2016', '370102', 'SUMZD-A', 10000)");
+            Exec("INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, QYFRDM, GYZCZ) VALUES ('SUMZD2', '2016', '370103', 'SUMZD-B', 20000)");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chkzd").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT XZQDM, XZDQMC, GYZCZ FROM T_Mid_ZD WHERE NF = 2016 AND HZFS = '1' ORDER BY XZQDM");
+                Assert.Equal(3, dt.Rows.Count);
+                Assert.Equal("济南市", dt.Rows[0]["XZDQMC"].ToString());
+                Assert.Equal(3m, Convert.ToDecimal(dt.Rows[0]["GYZCZ"]));
+                Assert.Equal(2m, Convert.ToDecimal(dt.Rows[2]["GYZCZ"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Bas_GYQY WHERE ID IN ('SUMZD1','SUMZD2')");
+                Exec("DELETE FROM T_Mid_ZD WHERE NF = 2016");
             }
         }
     }

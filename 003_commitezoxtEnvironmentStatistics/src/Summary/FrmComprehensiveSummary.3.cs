@@ -28,7 +28,7 @@ using System.ComponentModel;
 		/// for a missing column name, and the whole call then stops partway, leaving the records
 		/// already added in listBiz. An empty table adds nothing and leaves listBiz as it was.
 		/// </summary>
-		private void setInsertGTQY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_GT> listBiz) {
+		internal void setInsertGTQY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_GT> listBiz) {
 			string strjhfs = string.Empty;
 			string strjhfsmc = string.Empty;
 			// Holds the keys already seen during this call only; see the notes at the duplicate

@@ -136,7 +136,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// <summary>
         /// 综表汇总插入类_非重点调查工业
         /// </summary>
-        private void setInsertFZDGY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_FZDGY> listBiz)
+        internal void setInsertFZDGY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_FZDGY> listBiz)
         {
             string dm, mc;
             Hashtable htTE2 = new Hashtable();
@@ -184,7 +184,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// <summary>
         /// 综表汇总插入类_城镇居民生活
         /// </summary>
-        private void setInsertCZJMSH(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_CZJM> listBiz)
+        internal void setInsertCZJMSH(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_CZJM> listBiz)
         {
             string jhfs;
             string jhfsmc;
@@ -300,7 +300,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// <summary>
         /// 综表汇总插入类_重点调查工业
         /// </summary>
-        private void setInsertZDQY(DataTable dtTBa,ref List<BizComprehensiveSummary.T_Mid_ZD> listBiz)
+        internal void setInsertZDQY(DataTable dtTBa,ref List<BizComprehensiveSummary.T_Mid_ZD> listBiz)
         {
             string strHZFS = strhzfs;
             string FQPFL ;
@@ -449,7 +449,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// <summary>
         /// 综表汇总插入类_水泥行业
         /// </summary>
-        private void setInsertSNQY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_SN> listBiz) {
+        internal void setInsertSNQY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_SN> listBiz) {
             string jhfsbm,jhfsmc;
             Hashtable ha=new Hashtable();
             for (int i = 0; i < dtTBa.Rows.Count; i++)
@@ -642,478 +642,28 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         }
 
         /// <summary>
-        /// 综表汇总插入类_工业企业
+        /// 只带汇总方式和行政区名称对照的窗体（不建控件），供综表汇总2016调用本窗体的插入类
         /// </summary>
-  private void setInsertGYWR(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY> listBiz)
+        internal frmComprehensiveSummary(string strhzfs, Hashtable hstbqhxzqdm)
         {
-            string gjlx = string.Empty;
-            string dw = string.Empty;
-            Hashtable ht1 = new Hashtable();
- 
-            for (int i6 = 0; i6 < dtTBa.Rows.Count; i6++)
-            {
-                gjlx = string.Empty;
-                dw = string.Empty;
-                BizComprehensiveSummary.T_Mid_GYQY oT_Mid_GYQY = new BizComprehensiveSummary.T_Mid_GYQY();
-                oT_Mid_GYQY.ID = CommonComponent.getID();
-                oT_Mid_GYQY.NF = (decimal)Convert.ToInt32(dtTBa.Rows[i6]["NF"]);
-                oT_Mid_GYQY.XZQDM = Convert.ToString(dtTBa.Rows[i6]["XZQDM"]);
-                oT_Mid_GYQY.XZDQMC = getxzdq(oT_Mid_GYQY.XZQDM);
-                oT_Mid_GYQY.HZFS = strhzfs;
-                oT_Mid_GYQY.JHFS = Convert.ToString(dtTBa.Rows[i6]["DM"]);
-                oT_Mid_GYQY.JHFSMC = Convert.ToString(dtTBa.Rows[i6]["MC"]);
-                oT_Mid_GYQY.HZGYQYS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["HZGYQYS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["HZGYQYS"]);
-                oT_Mid_GYQY.GYZCZ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYZCZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYZCZ"]);
-                oT_Mid_GYQY.GYYSL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYYSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYYSL"]);
-                oT_Mid_GYQY.GYYSL_QSL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYYSL_QSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYYSL_QSL"]);
-                oT_Mid_GYQY.GYYSL_CFYSL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYYSL_CFYSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYYSL_CFYSL"]);
-                oT_Mid_GYQY.GYMTXFL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYMTXFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYMTXFL"]);
-                oT_Mid_GYQY.GYMTXFL_RLMXHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYMTXFL_RLMXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYMTXFL_RLMXHL"]);
-                oT_Mid_GYQY.RLMPJLF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["RLMPJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["RLMPJLF"]);
-                oT_Mid_GYQY.RLMPJHF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["RLMPJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["RLMPJHF"]);
-                oT_Mid_GYQY.RLYXHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["RLYXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["RLYXHL"]);
-                oT_Mid_GYQY.RLYPJLF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["RLYPJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["RLYPJLF"]);
-                oT_Mid_GYQY.MGSXHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["MGSXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["MGSXHL"]);
-                oT_Mid_GYQY.MGSPJLF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["MGSPJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["MGSPJLF"]);
-                oT_Mid_GYQY.MGSPJHF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["MGSPJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["MGSPJHF"]);
-                oT_Mid_GYQY.TRQXHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["TRQXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["TRQXHL"]);
-                oT_Mid_GYQY.QTRLXHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["QTRLXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["QTRLXHL"]);
-                oT_Mid_GYQY.GYGLS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS"]);
-                oT_Mid_GYQY.GYGLS_ZDYS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZDYS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZDYS"]);
-                oT_Mid_GYQY.GYGLS_ZDZJ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZDZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZDZJ"]);
-                oT_Mid_GYQY.GYGLS_ZDYX = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZDYX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZDYX"]);
-                oT_Mid_GYQY.GYGLS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZDS"]);
-                oT_Mid_GYQY.GYGLS_ZDYS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZDYS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZDYS_ZDS"]);
-                oT_Mid_GYQY.GYGLS_ZDZJ_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZDZJ_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZDZJ_ZDS"]);
-                oT_Mid_GYQY.GYGLS_ZDYX_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZDYX_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZDYX_ZDS"]);
-                oT_Mid_GYQY.GYYLS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYYLS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYYLS"]);
-                oT_Mid_GYQY.FS_ZLSSS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_ZLSSS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_ZLSSS"]);
-                oT_Mid_GYQY.FS_ZLSSCLNL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_ZLSSCLNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_ZLSSCLNL"]);
-                oT_Mid_GYQY.FS_ZLSSYXFY = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_ZLSSYXFY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_ZLSSYXFY"]);
-                oT_Mid_GYQY.FS_CLL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CLL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CLL"]);
-                oT_Mid_GYQY.FS_PFL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL"]);
-                oT_Mid_GYQY.FS_PFL_PRHJ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_PRHJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_PRHJ"]);
-                oT_Mid_GYQY.FS_PFL_PRWSCLC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_PRWSCLC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_PRWSCLC"]);
-                oT_Mid_GYQY.FS_CSL_HXXYL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_HXXYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_HXXYL"]);
-                oT_Mid_GYQY.FS_CSL_AD = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_AD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_AD"]);
-                oT_Mid_GYQY.FS_CSL_SYL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_SYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_SYL"]);
-                oT_Mid_GYQY.FS_CSL_HFF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_HFF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_HFF"]);
-                oT_Mid_GYQY.FS_CSL_QHW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_QHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_QHW"]);
-                oT_Mid_GYQY.FS_CSL_S = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_S"]);
-                oT_Mid_GYQY.FS_CSL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_Q"]);
-                oT_Mid_GYQY.FS_CSL_G = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_G"]);
-                oT_Mid_GYQY.FS_CSL_GE = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_GE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_GE"]);
-                oT_Mid_GYQY.FS_CSL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_LJG"]);
-                oT_Mid_GYQY.FS_CSL_ZL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_ZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_ZL"]);
-                oT_Mid_GYQY.FS_PFL_HXXYL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_HXXYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_HXXYL"]);
-                oT_Mid_GYQY.FS_PFL_AD = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_AD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_AD"]);
-                oT_Mid_GYQY.FS_PFL_SYL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_SYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_SYL"]);
-                oT_Mid_GYQY.FS_PFL_HFF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_HFF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_HFF"]);
-                oT_Mid_GYQY.FS_PFL_QHW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_QHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_QHW"]);
-                oT_Mid_GYQY.FS_PFL_S = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_S"]);
-                oT_Mid_GYQY.FS_PFL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_Q"]);
-                oT_Mid_GYQY.FS_PFL_G = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_G"]);
-                oT_Mid_GYQY.FS_PFL_GE = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_GE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_GE"]);
-                oT_Mid_GYQY.FS_PFL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_LJG"]);
-                oT_Mid_GYQY.FS_PFL_ZL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_ZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_ZL"]);
-                oT_Mid_GYQY.FQ_PFL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL"]);
-                oT_Mid_GYQY.FQ_ZLSSS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSSS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSSS"]);
-                oT_Mid_GYQY.FQ_ZLSSS_TL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSSS_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSSS_TL"]);
-                oT_Mid_GYQY.FQ_ZLSSS_TX = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSSS_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSSS_TX"]);
-                oT_Mid_GYQY.FQ_ZLSSS_CC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSSS_CC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSSS_CC"]);
-                oT_Mid_GYQY.FQ_ZLSS_CLNL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_CLNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_CLNL"]);
-                oT_Mid_GYQY.FQ_ZLSS_CLNL_TL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_CLNL_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_CLNL_TL"]);
-                oT_Mid_GYQY.FQ_ZLSS_CLNL_TX = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_CLNL_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_CLNL_TX"]);
-                oT_Mid_GYQY.FQ_ZLSS_YXFY = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_YXFY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_YXFY"]);
-                oT_Mid_GYQY.FQ_ZLSS_YXFY_CC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_YXFY_CC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_YXFY_CC"]);
-                oT_Mid_GYQY.FQ_ZLSS_YXFY_TL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_YXFY_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_YXFY_TL"]);
-                oT_Mid_GYQY.FQ_ZLSS_YXFY_TX = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_YXFY_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_YXFY_TX"]);
-                oT_Mid_GYQY.FQ_CSL_EYHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_EYHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_EYHL"]);
-                oT_Mid_GYQY.FQ_PFL_EYHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_EYHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_EYHL"]);
-                oT_Mid_GYQY.FQ_CSL_DYHW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_DYHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_DYHW"]);
-                oT_Mid_GYQY.FQ_PFL_DYHW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_DYHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_DYHW"]);
-                oT_Mid_GYQY.FQ_PFL_YC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_YC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_YC"]);
-                oT_Mid_GYQY.FQ_CSL_YC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_YC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_YC"]);
-                oT_Mid_GYQY.FQ_CSL_S = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_S"]);
-                oT_Mid_GYQY.FQ_PFL_S = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_S"]);
-                oT_Mid_GYQY.FQ_CSL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_Q"]);
-                oT_Mid_GYQY.FQ_PFL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_Q"]);
-                oT_Mid_GYQY.FQ_CSL_G = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_G"]);
-                oT_Mid_GYQY.FQ_PFL_G = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_G"]);
-                oT_Mid_GYQY.FQ_CSL_QE = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_QE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_QE"]);
-                oT_Mid_GYQY.FQ_PFL_QE = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_QE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_QE"]);
-                oT_Mid_GYQY.FQ_CSL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_LJG"]);
-                oT_Mid_GYQY.FQ_PFL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_LJG"]);
-                oT_Mid_GYQY.FQ_CSL_ZJ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_CSL_ZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_CSL_ZJ"]);
-                oT_Mid_GYQY.FQ_PFL_ZJ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_ZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_ZJ"]);
-                oT_Mid_GYQY.GF_CSL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CSL"]);
-                oT_Mid_GYQY.GF_ZHLYL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_ZHLYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_ZHLYL"]);
-                oT_Mid_GYQY.GF_ZHLYL_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_ZHLYL_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_ZHLYL_WNXC"]);
-                oT_Mid_GYQY.GF_CZL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CZL"]);
-                oT_Mid_GYQY.GF_CZL_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CZL_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CZL_WNXC"]);
-                oT_Mid_GYQY.GF_ZCL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_ZCL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_ZCL"]);
-                oT_Mid_GYQY.GF_QDDQL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_QDDQL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_QDDQL"]);
-                oT_Mid_GYQY.GF_CSL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CSL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CSL_WF"]);
-                oT_Mid_GYQY.GF_ZHLYL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_ZHLYL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_ZHLYL_WF"]);
-                oT_Mid_GYQY.GF_ZHLYL_WF_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_ZHLYL_WF_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_ZHLYL_WF_WNXC"]);
-                oT_Mid_GYQY.GF_ZHLYL_WF_SWDW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_ZHLYL_WF_SWDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_ZHLYL_WF_SWDW"]);
-                oT_Mid_GYQY.GF_CZL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CZL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CZL_WF"]);
-                oT_Mid_GYQY.GF_CZL_WF_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CZL_WF_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CZL_WF_WNXC"]);
-                oT_Mid_GYQY.GF_CZL_WF_SCZDW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CZL_WF_SCZDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CZL_WF_SCZDW"]);
-                oT_Mid_GYQY.GF_XCL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_XCL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_XCL_WF"]);
-                oT_Mid_GYQY.GF_LJXCL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_LJXCL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_LJXCL_WF"]);
-                oT_Mid_GYQY.GF_QDDQL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_QDDQL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_QDDQL_WF"]);
-                oT_Mid_GYQY.RLMPJGZWHJHFF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["RLMPJGZWHJHFF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["RLMPJGZWHJHFF"]);
-                oT_Mid_GYQY.JTXHL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["JTXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["JTXHL"]);
-                oT_Mid_GYQY.JTHLL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["JTHLL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["JTHLL"]);
-                oT_Mid_GYQY.JTPJHF = "".Equals(Convert.ToString(dtTBa.Rows[i6]["JTPJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["JTPJHF"]);
-                oT_Mid_GYQY.YDL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["YDL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["YDL"]);
-                oT_Mid_GYQY.GYGLS_YZDZJ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YZDZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YZDZJ"]);
-                oT_Mid_GYQY.FQ_ZLSS_CLNL_CC = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSS_CLNL_CC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSS_CLNL_CC"]);
-                oT_Mid_GYQY.GF_CZL_WF_SWDW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_CZL_WF_SWDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_CZL_WF_SWDW"]);
-                oT_Mid_GYQY.GYGLS_YZDZJ_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YZDZJ_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YZDZJ_ZDS"]);
-                oT_Mid_GYQY.GF_ZHLYL_WF_SCZDW = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_ZHLYL_WF_SCZDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_ZHLYL_WF_SCZDW"]);
-                oT_Mid_GYQY.GF_NBNZHLYCZNL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GF_NBNZHLYCZNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GF_NBNZHLYCZNL"]);
-                oT_Mid_GYQY.FS_CSL_ZD = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_ZD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_ZD"]);
-                oT_Mid_GYQY.FS_PFL_ZD = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_ZD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_ZD"]);
-                oT_Mid_GYQY.FS_CSL_ZL_GY = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_CSL_ZL_GY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_CSL_ZL_GY"]);
-                oT_Mid_GYQY.FS_PFL_ZL_GY = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FS_PFL_ZL_GY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FS_PFL_ZL_GY"]);
-                oT_Mid_GYQY.FQ_PFL_YC_WZZ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_PFL_YC_WZZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_PFL_YC_WZZ"]);
-                oT_Mid_GYQY.GYGLS_YS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YS"]);
-                oT_Mid_GYQY.GYGLS_YS_AZTLSS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YS_AZTLSS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YS_AZTLSS"]);
-                oT_Mid_GYQY.GYGLS_ZJ = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZJ"]);
-                oT_Mid_GYQY.GYGLS_YX = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YX"]);
-                oT_Mid_GYQY.GYGLS_YS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YS_ZDS"]);
-                oT_Mid_GYQY.GYGLS_YS_AZTLSS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YS_AZTLSS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YS_AZTLSS_ZDS"]);
-                oT_Mid_GYQY.GYGLS_ZJ_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_ZJ_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_ZJ_ZDS"]);
-                oT_Mid_GYQY.GYGLS_YX_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["GYGLS_YX_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["GYGLS_YX_ZDS"]);
-                oT_Mid_GYQY.HFXYJWPFL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["HFXYJWPFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["HFXYJWPFL"]);
-                oT_Mid_GYQY.HFXYJWCSL = "".Equals(Convert.ToString(dtTBa.Rows[i6]["HFXYJWCSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["HFXYJWCSL"]);
-                oT_Mid_GYQY.FQ_ZLSSS_VOCS = "".Equals(Convert.ToString(dtTBa.Rows[i6]["FQ_ZLSSS_VOCS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i6]["FQ_ZLSSS_VOCS"]);
-                if (!ht1.ContainsKey(oT_Mid_GYQY.NF + oT_Mid_GYQY.XZQDM + oT_Mid_GYQY.HZFS + oT_Mid_GYQY.JHFS))
-                {
-                    ht1.Add(oT_Mid_GYQY.NF + oT_Mid_GYQY.XZQDM + oT_Mid_GYQY.HZFS + oT_Mid_GYQY.JHFS, oT_Mid_GYQY.NF + oT_Mid_GYQY.XZQDM + oT_Mid_GYQY.HZFS + oT_Mid_GYQY.JHFS);
-                    listBiz.Add(oT_Mid_GYQY);
-                }
-            }
- 
+            this.strhzfs = strhzfs;
+            this.hstbqhxzqdm = hstbqhxzqdm;
         }
 
         /// <summary>
-        /// 综表汇总插入类_火电行业
+        /// 综表汇总插入类_工业企业、火电行业、污染防治投资：用综表汇总2016的插入类
         /// </summary>
-        private void setInsertHDQY(System.Data.DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_HD> listBiz)
+        private void setInsertGYWR(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY> listBiz)
         {
-            string jhfsmc;
-            string jhfsdm;
-            Hashtable ht = new Hashtable();
-            for (int i = 0; i < dtTBa.Rows.Count; i++)
-            {
-
-                jhfsmc = string.Empty;
-                jhfsdm = string.Empty;
-                getjhfs(dtTBa.Rows[i], ref jhfsmc, ref jhfsdm);
-
-                BizComprehensiveSummary.T_Mid_GYQY_HD f1 = new BizComprehensiveSummary.T_Mid_GYQY_HD();
-                f1.ID = CommonComponent.getID();
-                f1.NF = Convert.ToInt32(dtTBa.Rows[i]["NF"]);
-                f1.XZQDM = Convert.ToString(dtTBa.Rows[i]["XZQDM"]);
-                f1.XZDQMC = getxzdq(f1.XZQDM);
-                f1.HZFS = strhzfs;
-                f1.JHFS = Convert.ToString(dtTBa.Rows[i]["DM"]);
-                f1.JHFSMC = Convert.ToString(dtTBa.Rows[i]["MC"]);
-                f1.HZQYS = "".Equals(Convert.ToString(dtTBa.Rows[i]["HZQYS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HZQYS"]);
-                f1.GY_GYZCZ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYZCZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYZCZ"]);
-                f1.GY_GYYSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYYSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYYSL"]);
-                f1.GY_GYYSL_QSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYYSL_QSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYYSL_QSL"]);
-                f1.GY_GYYSL_CFYSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYYSL_CFYSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYYSL_CFYSL"]);
-                f1.GY_GYMTXFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYMTXFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYMTXFL"]);
-                f1.GY_GYMTXFL_RLMXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYMTXFL_RLMXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYMTXFL_RLMXHL"]);
-                f1.GY_RLMPJLF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_RLMPJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_RLMPJLF"]);
-                f1.GY_RLMPJHF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_RLMPJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_RLMPJHF"]);
-                f1.GY_RLYXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_RLYXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_RLYXHL"]);
-                f1.GY_RLYPJLF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_RLYPJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_RLYPJLF"]);
-                f1.GY_MGSXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_MGSXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_MGSXHL"]);
-                f1.GY_MGSPJLF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_MGSPJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_MGSPJLF"]);
-                f1.GY_MGSPJHF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_MGSPJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_MGSPJHF"]);
-                f1.GY_TRQXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_TRQXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_TRQXHL"]);
-                f1.GY_QTRLXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_QTRLXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_QTRLXHL"]);
-                f1.GY_GYGLS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYGLS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYGLS"]);
-                f1.GY_GYGLS_ZDYS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYGLS_ZDYS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYGLS_ZDYS"]);
-                f1.GY_GYGLS_ZDZJ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYGLS_ZDZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYGLS_ZDZJ"]);
-                f1.GY_GYGLS_ZDYX = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYGLS_ZDYX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYGLS_ZDYX"]);
-                f1.GYGLS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_ZDS"]);
-                f1.GYGLS_ZDYS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_ZDYS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_ZDYS_ZDS"]);
-                f1.GYGLS_ZDZJ_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_ZDZJ_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_ZDZJ_ZDS"]);
-                f1.GYGLS_ZDYX_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_ZDYX_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_ZDYX_ZDS"]);
-                f1.GY_GYYLS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYYLS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYYLS"]);
-                f1.GY_FS_ZLSSS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_ZLSSS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_ZLSSS"]);
-                f1.GY_FS_ZLSSCLNL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_ZLSSCLNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_ZLSSCLNL"]);
-                f1.GY_FS_ZLSSYXFY = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_ZLSSYXFY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_ZLSSYXFY"]);
-                f1.GY_FS_CLL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CLL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CLL"]);
-                f1.GY_FS_PFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL"]);
-                f1.GY_FS_PFL_PRHJ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_PRHJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_PRHJ"]);
-                f1.GY_FS_PFL_PRWSCLC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_PRWSCLC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_PRWSCLC"]);
-                f1.GY_FS_CSL_HXXYL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_HXXYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_HXXYL"]);
-                f1.GY_FS_CSL_AD = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_AD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_AD"]);
-                f1.GY_FS_CSL_SYL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_SYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_SYL"]);
-                f1.GY_FS_CSL_HFF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_HFF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_HFF"]);
-                f1.GY_FS_CSL_QHW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_QHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_QHW"]);
-                f1.GY_FS_CSL_S = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_S"]);
-                f1.GY_FS_CSL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_Q"]);
-                f1.GY_FS_CSL_G = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_G"]);
-                f1.GY_FS_CSL_GE = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_GE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_GE"]);
-                f1.GY_FS_CSL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_LJG"]);
-                f1.GY_FS_CSL_ZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_ZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_ZL"]);
-                f1.GY_FS_PFL_HXXYL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_HXXYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_HXXYL"]);
-                f1.GY_FS_PFL_AD = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_AD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_AD"]);
-                f1.GY_FS_PFL_SYL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_SYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_SYL"]);
-                f1.GY_FS_PFL_HFF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_HFF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_HFF"]);
-                f1.GY_FS_PFL_QHW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_QHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_QHW"]);
-                f1.GY_FS_PFL_S = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_S"]);
-                f1.GY_FS_PFL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_Q"]);
-                f1.GY_FS_PFL_G = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_G"]);
-                f1.GY_FS_PFL_GE = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_GE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_GE"]);
-                f1.GY_FS_PFL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_LJG"]);
-                f1.GY_FS_PFL_ZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_ZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_ZL"]);
-                f1.GY_FQ_PFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL"]);
-                f1.GY_FQ_ZLSSS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSSS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSSS"]);
-                f1.GY_FQ_ZLSSS_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSSS_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSSS_TL"]);
-                f1.GY_FQ_ZLSSS_TX = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSSS_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSSS_TX"]);
-                f1.GY_FQ_ZLSSS_CC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSSS_CC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSSS_CC"]);
-                f1.GY_FQ_ZLSS_CLNL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL"]);
-                f1.GY_FQ_ZLSS_CLNL_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL_TL"]);
-                f1.GY_FQ_ZLSS_CLNL_TX = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL_TX"]);
-                f1.GY_FQ_ZLSS_YXFY = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY"]);
-                f1.GY_FQ_ZLSS_YXFY_CC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY_CC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY_CC"]);
-                f1.GY_FQ_ZLSS_YXFY_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY_TL"]);
-                f1.GY_FQ_ZLSS_YXFY_TX = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_YXFY_TX"]);
-                f1.GY_FQ_CSL_EYHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_EYHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_EYHL"]);
-                f1.GY_FQ_PFL_EYHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_EYHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_EYHL"]);
-                f1.GY_FQ_CSL_DYHW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_DYHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_DYHW"]);
-                f1.GY_FQ_PFL_DYHW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_DYHW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_DYHW"]);
-                f1.GY_FQ_PFL_YC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_YC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_YC"]);
-                f1.GY_FQ_CSL_YC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_YC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_YC"]);
-                f1.GY_FQ_CSL_S = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_S"]);
-                f1.GY_FQ_PFL_S = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_S"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_S"]);
-                f1.GY_FQ_CSL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_Q"]);
-                f1.GY_FQ_PFL_Q = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_Q"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_Q"]);
-                f1.GY_FQ_CSL_G = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_G"]);
-                f1.GY_FQ_PFL_G = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_G"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_G"]);
-                f1.GY_FQ_CSL_QE = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_QE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_QE"]);
-                f1.GY_FQ_PFL_QE = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_QE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_QE"]);
-                f1.GY_FQ_CSL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_LJG"]);
-                f1.GY_FQ_PFL_LJG = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_LJG"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_LJG"]);
-                f1.GY_FQ_CSL_ZJ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_CSL_ZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_CSL_ZJ"]);
-                f1.GY_FQ_PFL_ZJ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_ZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_ZJ"]);
-                f1.GY_GF_CSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CSL"]);
-                f1.GY_GF_ZHLYL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_ZHLYL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_ZHLYL"]);
-                f1.GY_GF_ZHLYL_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_ZHLYL_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_ZHLYL_WNXC"]);
-                f1.GY_GF_CZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CZL"]);
-                f1.GY_GF_CZL_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CZL_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CZL_WNXC"]);
-                f1.GY_GF_ZCL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_ZCL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_ZCL"]);
-                f1.GY_GF_QDDQL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_QDDQL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_QDDQL"]);
-                f1.GY_GF_CSL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CSL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CSL_WF"]);
-                f1.GY_GF_ZHLYL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_ZHLYL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_ZHLYL_WF"]);
-                f1.GY_GF_ZHLYL_WF_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_ZHLYL_WF_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_ZHLYL_WF_WNXC"]);
-                f1.GY_GF_ZHLYL_WF_SWDW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_ZHLYL_WF_SWDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_ZHLYL_WF_SWDW"]);
-                f1.GY_GF_CZL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CZL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CZL_WF"]);
-                f1.GY_GF_CZL_WF_WNXC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CZL_WF_WNXC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CZL_WF_WNXC"]);
-                f1.GY_GF_CZL_WF_SCZDW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CZL_WF_SCZDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CZL_WF_SCZDW"]);
-                f1.GY_GF_XCL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_XCL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_XCL_WF"]);
-                f1.GY_GF_LJXCL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_LJXCL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_LJXCL_WF"]);
-                f1.GY_GF_QDDQL_WF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_QDDQL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_QDDQL_WF"]);
-                f1.HD_ZJRL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_ZJRL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_ZJRL"]);
-                f1.HD_FDL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_FDL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_FDL"]);
-                f1.HD_GRL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_GRL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_GRL"]);
-                f1.HD_RLM_XHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_XHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_XHL"]);
-                f1.HD_RLM_XHL_FDXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_XHL_FDXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_XHL_FDXHL"]);
-                f1.HD_RLM_XHL_GRXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_XHL_GRXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_XHL_GRXHL"]);
-                f1.HD_RLM_PJLF = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_PJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_PJLF"]);
-                f1.HD_RLM_PJHF = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_PJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_PJHF"]);
-                f1.HD_RLY_XHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLY_XHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLY_XHL"]);
-                f1.HD_RLY_PJLF = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLY_PJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLY_PJLF"]);
-                f1.HD_JJRQ_XHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_JJRQ_XHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_JJRQ_XHL"]);
-                f1.HD_MQ_XHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_MQ_XHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_MQ_XHL"]);
-                f1.HD_MQLHQND = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_MQLHQND"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_MQLHQND"]);
-                f1.HD_MGS_XHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_MGS_XHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_MGS_XHL"]);
-                f1.HD_MGS_PJLF = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_MGS_PJLF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_MGS_PJLF"]);
-                f1.HD_MGS_PJHF = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_MGS_PJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_MGS_PJHF"]);
-                f1.HD_QT_XHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_QT_XHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_QT_XHL"]);
-                f1.HD_QT_LF = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_QT_LF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_QT_LF"]);
-                f1.HD_TLFCW_CSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_TLFCW_CSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_TLFCW_CSL"]);
-                f1.HD_FQ_PFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_FQ_PFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_FQ_PFL"]);
-                f1.HD_EYHL_CSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_EYHL_CSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_EYHL_CSL"]);
-                f1.HD_EYHLPFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_EYHLPFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_EYHLPFL"]);
-                f1.HD_DYH_WCSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_DYH_WCSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_DYH_WCSL"]);
-                f1.HD_DYH_WPFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_DYH_WPFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_DYH_WPFL"]);
-                f1.GY_RLMPJGZWHJHFF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_RLMPJGZWHJHFF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_RLMPJGZWHJHFF"]);
-                f1.GY_JTXHL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_JTXHL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_JTXHL"]);
-                f1.GY_JTHLL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_JTHLL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_JTHLL"]);
-                f1.GY_JTPJHF = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_JTPJHF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_JTPJHF"]);
-                f1.GY_YDL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_YDL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_YDL"]);
-                f1.GY_GYGLS_YZDZJ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYGLS_YZDZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYGLS_YZDZJ"]);
-                f1.GY_FQ_ZLSS_CLNL_CC = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL_CC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSS_CLNL_CC"]);
-                f1.GY_GF_CZL_WF_SWDW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_CZL_WF_SWDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_CZL_WF_SWDW"]);
-                f1.HD_JZS = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_JZS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_JZS"]);
-                f1.HD_JZS_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_JZS_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_JZS_TL"]);
-                f1.HD_JZS_TS = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_JZS_TS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_JZS_TS"]);
-                f1.HD_JZS_CC = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_JZS_CC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_JZS_CC"]);
-                f1.HDQYLX_ZC = "".Equals(Convert.ToString(dtTBa.Rows[i]["HDQYLX_ZC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HDQYLX_ZC"]);
-                f1.HDQYLX_GT = "".Equals(Convert.ToString(dtTBa.Rows[i]["HDQYLX_GT"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HDQYLX_GT"]);
-                f1.HDQYLX_BY = "".Equals(Convert.ToString(dtTBa.Rows[i]["HDQYLX_BY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HDQYLX_BY"]);
-                f1.HDQYLX_QT = "".Equals(Convert.ToString(dtTBa.Rows[i]["HDQYLX_QT"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HDQYLX_QT"]);
-                f1.HD_RLM_PJGZWHJHFF = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_PJGZWHJHFF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_PJGZWHJHFF"]);
-                f1.HD_RLM_PJDWFRL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_PJDWFRL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_PJDWFRL"]);
-                f1.HD_RLM_PJHTL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_RLM_PJHTL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_RLM_PJHTL"]);
-                f1.HD_YFC_WCSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_YFC_WCSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_YFC_WCSL"]);
-                f1.HD_YFC_WPFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["HD_YFC_WPFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HD_YFC_WPFL"]);
-                f1.GY_GYGLS_YZDZJ_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYGLS_YZDZJ_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYGLS_YZDZJ_ZDS"]);
-                f1.GY_GF_ZHLYL_WF_SCZDW = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_ZHLYL_WF_SCZDW"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_ZHLYL_WF_SCZDW"]);
-                f1.GY_GF_NBNZHLYCZNL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_NBNZHLYCZNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_NBNZHLYCZNL"]);
-                f1.GY_FS_CSL_ZD = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_ZD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_ZD"]);
-                f1.GY_FS_PFL_ZD = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_ZD"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_ZD"]);
-                f1.GY_FS_CSL_ZL_GY = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_CSL_ZL_GY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_CSL_ZL_GY"]);
-                f1.GY_FS_PFL_ZL_GY = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FS_PFL_ZL_GY"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FS_PFL_ZL_GY"]);
-                f1.GY_FQ_PFL_YC_WZZ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_PFL_YC_WZZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_PFL_YC_WZZ"]);
-                f1.GYGLS_YS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_YS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_YS"]);
-                f1.GYGLS_YS_AZTLSS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_YS_AZTLSS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_YS_AZTLSS"]);
-                f1.GYGLS_ZJ = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_ZJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_ZJ"]);
-                f1.GYGLS_YX = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_YX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_YX"]);
-                f1.GYGLS_YS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_YS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_YS_ZDS"]);
-                f1.GYGLS_YS_AZTLSS_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_YS_AZTLSS_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_YS_AZTLSS_ZDS"]);
-                f1.GYGLS_ZJ_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_ZJ_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_ZJ_ZDS"]);
-                f1.GYGLS_YX_ZDS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GYGLS_YX_ZDS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GYGLS_YX_ZDS"]);
-                f1.GY_HFXYJWCSL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_HFXYJWCSL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_HFXYJWCSL"]);
-                f1.GY_HFXYJWPFL = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_HFXYJWPFL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_HFXYJWPFL"]);
-                f1.GY_FQ_ZLSSS_VOCS = "".Equals(Convert.ToString(dtTBa.Rows[i]["GY_FQ_ZLSSS_VOCS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_FQ_ZLSSS_VOCS"]);
-
-                if (!ht.ContainsKey(f1.NF + f1.XZQDM + f1.HZFS.ToString() + f1.JHFS))
-                {
-                    ht.Add(f1.NF + f1.XZQDM + f1.HZFS.ToString() + f1.JHFS, f1.NF.ToString() + f1.XZQDM.ToString() + f1.HZFS.ToString() + f1.JHFS.ToString());
-                    listBiz.Add(f1);
-                }
-            }
+            using (frmComprehensiveSummary2016 frm = new frmComprehensiveSummary2016(strhzfs, hstbqhxzqdm)) frm.setInsertGYWR(dtTBa, ref listBiz);
         }
-
-        /// <summary>
-        /// 综表汇总插入类_工业企业污染防治投资
-        /// </summary>
+        private void setInsertHDQY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_HD> listBiz)
+        {
+            using (frmComprehensiveSummary2016 frm = new frmComprehensiveSummary2016(strhzfs, hstbqhxzqdm)) frm.setInsertHDQY(dtTBa, ref listBiz);
+        }
         private void setInsertGYQYJS(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_ZLXM> listBiz)
         {
-            string strKJ, strKJMc;
-            Hashtable hashtable = new Hashtable();
-            for (int i = 0; i < dtTBa.Rows.Count; i++)
-            {
-                strKJ = string.Empty; strKJMc = string.Empty;
-                this.getjhfs(dtTBa.Rows[i], ref strKJ, ref strKJMc);
-                BizComprehensiveSummary.T_Mid_GYQY_ZLXM objT = new BizComprehensiveSummary.T_Mid_GYQY_ZLXM();
-                objT.ID = CommonComponent.getID();
-                objT.NF = Convert.ToInt32(dtTBa.Rows[i]["NF"]);
-                objT.XZQDM = Convert.ToString(dtTBa.Rows[i]["XZQDM"]);
-                objT.XZDQMC = this.getxzdq(objT.XZQDM);
-                objT.HZFS = strhzfs;
-                objT.JHFS = Convert.ToString(dtTBa.Rows[i]["DM"]);
-                objT.JHFSMC = Convert.ToString(dtTBa.Rows[i]["MC"]);
-                objT.HZGYQYS = "".Equals(Convert.ToString(dtTBa.Rows[i]["HZGYQYS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HZGYQYS"]);
-                objT.SSXMZS = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXMZS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXMZS"]);
-                objT.SSXM_FS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_FS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_FS_ZLXM"]);
-                objT.SSXM_FQ_ZLXM_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_FQ_ZLXM_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_FQ_ZLXM_TL"]);
-                objT.SSXM_FQ_ZLXM_TX = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_FQ_ZLXM_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_FQ_ZLXM_TX"]);
-                objT.SSXM_FQ_ZLXM_QT = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_FQ_ZLXM_QT"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_FQ_ZLXM_QT"]);
-                objT.SSXM_GF_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_GF_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_GF_ZLXM"]);
-                objT.SSXM_ZS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_ZS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_ZS_ZLXM"]);
-                objT.SSXM_DCFS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_DCFS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_DCFS_ZLXM"]);
-                objT.SSXM_FSX_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_FSX_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_FSX_ZLXM"]);
-                objT.SSXM_WRBQ_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_WRBQ_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_WRBQ_ZLXM"]);
-                objT.SSXM_YQAZXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_YQAZXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_YQAZXM"]);
-                objT.SSXM_QT_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_QT_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_QT_ZLXM"]);
-                objT.JGXMZS = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXMZS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXMZS"]);
-                objT.JGXM_FS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_FS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_FS_ZLXM"]);
-                objT.JGXM_FQ_ZLXM_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_FQ_ZLXM_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_FQ_ZLXM_TL"]);
-                objT.JGXM_FQ_ZLXM_TX = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_FQ_ZLXM_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_FQ_ZLXM_TX"]);
-                objT.JGXM_FQ_ZLXM_QT = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_FQ_ZLXM_QT"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_FQ_ZLXM_QT"]);
-                objT.JGXM_GF_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_GF_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_GF_ZLXM"]);
-                objT.JGXM_ZS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_ZS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_ZS_ZLXM"]);
-                objT.JGXM_DCFS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_DCFS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_DCFS_ZLXM"]);
-                objT.JGXM_FSX_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_FSX_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_FSX_ZLXM"]);
-                objT.JGXM_WRBQ_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_WRBQ_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_WRBQ_ZLXM"]);
-                objT.JGXM_QT_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_QT_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_QT_ZLXM"]);
-                objT.TZLYHJ = "".Equals(Convert.ToString(dtTBa.Rows[i]["TZLYHJ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["TZLYHJ"]);
-                objT.TZLY_PWFBZ = "".Equals(Convert.ToString(dtTBa.Rows[i]["TZLY_PWFBZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["TZLY_PWFBZ"]);
-                objT.TZLY_ZFQTBZ = "".Equals(Convert.ToString(dtTBa.Rows[i]["TZLY_ZFQTBZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["TZLY_ZFQTBZ"]);
-                objT.TZLY_QYZC = "".Equals(Convert.ToString(dtTBa.Rows[i]["TZLY_QYZC"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["TZLY_QYZC"]);
-                objT.TZLY_YHDK = "".Equals(Convert.ToString(dtTBa.Rows[i]["TZLY_YHDK"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["TZLY_YHDK"]);
-                objT.WCTZE = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE"]);
-                objT.WCTZE_FS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_FS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_FS_ZLXM"]);
-                objT.WCTZE_FQ_ZLXM_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_TL"]);
-                objT.WCTZE_FQ_ZLXM_TX = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_TX"]);
-                objT.WCTZE_FQ_ZLXM_QT = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_QT"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_QT"]);
-                objT.WCTZE_GF_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_GF_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_GF_ZLXM"]);
-                objT.WCTZE_FSX_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_FSX_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_FSX_ZLXM"]);
-                objT.WCTZE_WRBQ_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_WRBQ_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_WRBQ_ZLXM"]);
-                objT.WCTZE_YQAZXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_YQAZXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_YQAZXM"]);
-                objT.WCTZE_QT_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_QT_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_QT_ZLXM"]);
-                objT.ZLFS = "".Equals(Convert.ToString(dtTBa.Rows[i]["ZLFS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["ZLFS"]);
-                objT.ZLFQ = "".Equals(Convert.ToString(dtTBa.Rows[i]["ZLFQ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["ZLFQ"]);
-                objT.ZLGF = "".Equals(Convert.ToString(dtTBa.Rows[i]["ZLGF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["ZLGF"]);
-                objT.ZWCTZE_ZS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["ZWCTZE_ZS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["ZWCTZE_ZS_ZLXM"]);
-                objT.WCTZE_DCFS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_DCFS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_DCFS_ZLXM"]);
-                objT.JGXM_YQAZXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_YQAZXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_YQAZXM"]);
-                objT.BNDLJWCTZE = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNDLJWCTZE"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNDLJWCTZE"]);
-                objT.BNLJXM_FS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_FS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_FS_ZLXM"]);
-                objT.BNLJXM_FQ_ZLXM_TL = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_TL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_TL"]);
-                objT.BNLJXM_FQ_ZLXM_TX = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_TX"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_TX"]);
-                objT.BNLJXM_FQ_ZLXM_QT = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_QT"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_QT"]);
-                objT.BNLJXM_GF_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_GF_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_GF_ZLXM"]);
-                objT.BNLJXM_ZS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_ZS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_ZS_ZLXM"]);
-                objT.BNLJXM_DCFS_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_DCFS_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_DCFS_ZLXM"]);
-                objT.BNLJXM_FSX_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_FSX_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_FSX_ZLXM"]);
-                objT.BNLJXM_YQAZXM_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_YQAZXM_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_YQAZXM_ZLXM"]);
-                objT.BNLJXM_WRBQ_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_WRBQ_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_WRBQ_ZLXM"]);
-                objT.BNLJXM_QT_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_QT_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_QT_ZLXM"]);
-                if ("2011".CompareTo(stryear) < 0)
-                {
-                    objT.SSXM_WXFW_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_WXFW_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_WXFW_ZLXM"]);
-                    objT.SSXM_GYTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_GYTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_GYTRWR_ZLXM"]);
-                    objT.SSXM_KSTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_KSTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_KSTRWR_ZLXM"]);
-                    objT.JGXM_WXFW_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_WXFW_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_WXFW_ZLXM"]);
-                    objT.JGXM_GYTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_GYTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_GYTRWR_ZLXM"]);
-                    objT.JGXM_KSTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_KSTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_KSTRWR_ZLXM"]);
-                    objT.BNLJXM_WXFW_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_WXFW_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_WXFW_ZLXM"]);
-                    objT.BNLJXM_GYTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_GYTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_GYTRWR_ZLXM"]);
-                    objT.BNLJXM_KSTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_KSTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_KSTRWR_ZLXM"]);
-                    objT.WCTZE_WXFW_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_WXFW_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_WXFW_ZLXM"]);
-                    objT.WCTZE_GYTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_GYTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_GYTRWR_ZLXM"]);
-                    objT.WCTZE_KSTRWR_ZLXM = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_KSTRWR_ZLXM"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_KSTRWR_ZLXM"]);
-                    objT.STSXMJGYSS = "".Equals(Convert.ToString(dtTBa.Rows[i]["STSXMJGYSS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["STSXMJGYSS"]);
-                    objT.SJZTZ = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJZTZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJZTZ"]);
-                    objT.SJHBTZ = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ"]);
-                    objT.SJHBTZ_FSZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_FSZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_FSZL"]);
-                    objT.SJHBTZ_FQTLZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_FQTLZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_FQTLZL"]);
-                    objT.SJHBTZ_FQTXZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_FQTXZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_FQTXZL"]);
-                    objT.SJHBTZ_QTFQZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_QTFQZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_QTFQZL"]);
-                    objT.SJHBTZ_ZSZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_ZSZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_ZSZL"]);
-                    objT.SJHBTZ_GFZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_GFZL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_GFZL"]);
-                    objT.SJHBTZ_LHJST = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_LHJST"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_LHJST"]);
-                    objT.SJHBTZ_QT = "".Equals(Convert.ToString(dtTBa.Rows[i]["SJHBTZ_QT"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SJHBTZ_QT"]);
-                    objT.XZFSCLSSNL = "".Equals(Convert.ToString(dtTBa.Rows[i]["XZFSCLSSNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["XZFSCLSSNL"]);
-                    objT.XZFQCLNL = "".Equals(Convert.ToString(dtTBa.Rows[i]["XZFQCLNL"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["XZFQCLNL"]);
-                    objT.SSXM_FQ_ZLXM_VOCS = "".Equals(Convert.ToString(dtTBa.Rows[i]["SSXM_FQ_ZLXM_VOCS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["SSXM_FQ_ZLXM_VOCS"]);
-                    objT.JGXM_FQ_ZLXM_VOCS = "".Equals(Convert.ToString(dtTBa.Rows[i]["JGXM_FQ_ZLXM_VOCS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["JGXM_FQ_ZLXM_VOCS"]);
-                    objT.WCTZE_FQ_ZLXM_VOCS = "".Equals(Convert.ToString(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_VOCS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["WCTZE_FQ_ZLXM_VOCS"]);
-                    objT.BNLJXM_FQ_ZLXM_VOCS = "".Equals(Convert.ToString(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_VOCS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["BNLJXM_FQ_ZLXM_VOCS"]);
-                }
-                if (hashtable.ContainsKey(objT.NF + objT.XZQDM + objT.HZFS + objT.JHFS))
-                { }
-                else
-                {
-                    hashtable.Add(objT.NF + objT.XZQDM + objT.HZFS + objT.JHFS, objT.NF + objT.XZQDM + objT.HZFS + objT.JHFS);
-                    listBiz.Add(objT);
-                }
-
-            }
-
+            using (frmComprehensiveSummary2016 frm = new frmComprehensiveSummary2016(strhzfs, hstbqhxzqdm)) frm.setInsertGYQYJS(dtTBa, ref listBiz);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// </summary>
         /// <param name="dtTBa">状态表里的数据table</param>
         /// <param name="listBiz">最终插入的内容</param>
-        private void setInsertGTFW(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_GTFW> listBiz)
+        internal void setInsertGTFW(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_GTFW> listBiz)
         {
             bool isfet = true;
             string dm = string.Empty;
@@ -65,7 +65,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// </summary>
         /// <param name="dtTBa">状态表里的数据table</param>
         /// <param name="listBiz">最终插入的内容</param>
-        private void setInsertWXFW(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_WXFW> listBiz)
+        internal void setInsertWXFW(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_WXFW> listBiz)
         {
             bool isfet = true;
             string dm = string.Empty;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
@@ -67,6 +68,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
             tag_tablelist.T_Mid_JDCWR = "T_Mid_JDCWR";
             tag_tablelist.T_Mid_DXCQYZY = "T_Mid_DXCQYZY";
             tag_tablelist.T_Mid_HJGL_STS = "T_Mid_HJGL_STS";
+        }
+
+        /// <summary>
+        /// 只带汇总方式和行政区名称对照的窗体（不建控件），供综表汇总调用本窗体的插入类
+        /// </summary>
+        internal frmComprehensiveSummary2016(string strhzfs, Hashtable hstbqhxzqdm)
+        {
+            this.strhzfs = strhzfs;
+            this.hstbqhxzqdm = hstbqhxzqdm;
         }
 
         /// <summary>
@@ -239,8 +249,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// </summary>
         private void btnkeysummary_Click(object sender, EventArgs e)
         {
-            string[] arrTable = { tag_tablelist.T_Mid_GYQY, tag_tablelist.T_Mid_GYQY_HD, tag_tablelist.T_Mid_GYQY_ZZ, tag_tablelist.T_Mid_GYQY_ZLXM,
-                tag_tablelist.T_Mid_WSCLC, tag_tablelist.T_Mid_SHLJ, tag_tablelist.T_Mid_WXFW, tag_tablelist.T_Mid_JDCWR };
+            // 综101 由综102、综108 汇总而来，先汇总这两张
+            string[] arrTable = { tag_tablelist.T_Mid_ZD, tag_tablelist.T_Mid_FZDGY, tag_tablelist.T_Mid_GYQY, tag_tablelist.T_Mid_GYQY_HD,
+                tag_tablelist.T_Mid_GYQY_SN, tag_tablelist.T_Mid_GYQY_GT, tag_tablelist.T_Mid_GYQY_ZZ, tag_tablelist.T_Mid_GYQY_ZLXM,
+                tag_tablelist.T_Mid_GYQY_GTFW, tag_tablelist.T_Mid_GYQY_WXFW, tag_tablelist.T_Mid_WSCLC, tag_tablelist.T_Mid_SHLJ,
+                tag_tablelist.T_Mid_WXFW, tag_tablelist.T_Mid_JDCWR, tag_tablelist.T_Mid_CZJM, tag_tablelist.T_Mid_DXCQYZY, tag_tablelist.T_Mid_HJGL_STS };
             strhzfs = "1";
             strhzfsmc = "原表";
             caseType = "原表";
@@ -286,9 +299,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
             {
                 getxzqdmgywr(strxzqdm, ref arrwhere, ref arrgroupby);
             }
-            else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_HD) || strtable.Equals(tag_tablelist.T_Mid_GYQY_ZZ) || strtable.Equals(tag_tablelist.T_Mid_GYQY_ZLXM))
+            else if (strtable.Equals(tag_tablelist.T_Mid_ZD) || strtable.Equals(tag_tablelist.T_Mid_GYQY_HD) ||
+                strtable.Equals(tag_tablelist.T_Mid_GYQY_SN) || strtable.Equals(tag_tablelist.T_Mid_GYQY_GT) ||
+                strtable.Equals(tag_tablelist.T_Mid_GYQY_ZZ) || strtable.Equals(tag_tablelist.T_Mid_GYQY_ZLXM) ||
+                strtable.Equals(tag_tablelist.T_Mid_GYQY_GTFW) || strtable.Equals(tag_tablelist.T_Mid_GYQY_WXFW))
             {
                 getxzqdm(strxzqdm, ref arrfiled, ref arrwhere, ref arrgroupby);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_DXCQYZY))
+            {
+                getxzqdmnyywr(strxzqdm, ref arrfiled, ref arrwhere, ref arrgroupby);
             }
             else
             {
@@ -299,7 +319,20 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
             {
                 return;
             }
-            bizComprehensiveSummary.selectTBasToMid(strtable, stryear, arrfiled, arrwhere, arrgroupby, strappfiled, strappgroupby, ref dt);
+            if (strtable.Equals(tag_tablelist.T_Mid_HJGL_STS))
+            {
+                // 环境管理按级别逐级查询：全国；省（省、市、县）；市（市、县）；县
+                string[] arrflag = "100000".Equals(strxzqdm) ? new[] { "100000" } : "0000".Equals(strxzqdm.Substring(2, 4)) ? new[] { "0000", "00", "" }
+                    : "00".Equals(strxzqdm.Substring(4, 2)) ? new[] { "00", "" } : new[] { "" };
+                foreach (string strflag in arrflag)
+                {
+                    bizComprehensiveSummary.selectTBasToMid(strtable, stryear, ref dt, strxzqdm.Substring(0, 6 - arrflag[0].Length), strflag);
+                }
+            }
+            else
+            {
+                bizComprehensiveSummary.selectTBasToMid(strtable, stryear, arrfiled, arrwhere, arrgroupby, strappfiled, strappgroupby, ref dt);
+            }
             if (dt.Rows.Count == 0)
             {
                 MessageShowAllNull(strtable);
@@ -309,7 +342,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
             {
                 return;
             }
-            string strResult;
+            string strResult = "1";
+            // 本窗体没有的插入类用综表汇总的
+            frmComprehensiveSummary frmzb = new frmComprehensiveSummary(strhzfs, hstbqhxzqdm);
             if (strtable.Equals(tag_tablelist.T_Mid_GYQY))
             {
                 List<BizComprehensiveSummary.T_Mid_GYQY> list = new List<BizComprehensiveSummary.T_Mid_GYQY>();
@@ -358,17 +393,121 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                 setInsertJDCWR(dt, ref list);
                 strResult = bizComprehensiveSummary.setInsertJDCWR(list, stryear);
             }
-            else
+            else if (strtable.Equals(tag_tablelist.T_Mid_ZD))
             {
-                // 本窗体无此综表的汇总
-                blncount = false;
-                MessageBox.Show(GetTableNameZ(strtable, "") + "不能在此汇总", "综表汇总", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
+                List<BizComprehensiveSummary.T_Mid_ZD> list = new List<BizComprehensiveSummary.T_Mid_ZD>();
+                frmzb.setInsertZDQY(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertZDQY(list);
             }
+            else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_SN))
+            {
+                List<BizComprehensiveSummary.T_Mid_GYQY_SN> list = new List<BizComprehensiveSummary.T_Mid_GYQY_SN>();
+                frmzb.setInsertSNQY(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertSNQY(list);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_GT))
+            {
+                List<BizComprehensiveSummary.T_Mid_GYQY_GT> list = new List<BizComprehensiveSummary.T_Mid_GYQY_GT>();
+                frmzb.setInsertGTQY(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertGTQY(list);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_FZDGY))
+            {
+                List<BizComprehensiveSummary.T_Mid_FZDGY> list = new List<BizComprehensiveSummary.T_Mid_FZDGY>();
+                frmzb.setInsertFZDGY(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertFZDGY(list);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_GTFW))
+            {
+                List<BizComprehensiveSummary.T_Mid_GYQY_GTFW> list = new List<BizComprehensiveSummary.T_Mid_GYQY_GTFW>();
+                frmzb.setInsertGTFW(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertGTFW(list);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_WXFW))
+            {
+                List<BizComprehensiveSummary.T_Mid_GYQY_WXFW> list = new List<BizComprehensiveSummary.T_Mid_GYQY_WXFW>();
+                frmzb.setInsertWXFW(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertWXFW(list);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_CZJM))
+            {
+                List<BizComprehensiveSummary.T_Mid_CZJM> list = new List<BizComprehensiveSummary.T_Mid_CZJM>();
+                frmzb.setInsertCZJMSH(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertCZJMSH(list);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_DXCQYZY))
+            {
+                List<BizComprehensiveSummary.T_MID_DXCQYZY> list = new List<BizComprehensiveSummary.T_MID_DXCQYZY>();
+                setInsertDXCQYZY(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertDXCQYZY(list);
+            }
+            else if (strtable.Equals(tag_tablelist.T_Mid_HJGL_STS))
+            {
+                List<BizComprehensiveSummary.T_MID_HJGL_STS> list = new List<BizComprehensiveSummary.T_MID_HJGL_STS>();
+                setInsertHJGL_STS(dt, ref list);
+                strResult = bizComprehensiveSummary.setInsertHJGL_STS(list);
+            }
+            frmzb.Dispose();
             if (!"1".Equals(strResult))
             {
                 blncount = false;
                 MessageBox.Show(strResult, "综表汇总", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        /// <summary>
+        /// 综表汇总插入类_大型畜禽养殖场（综 201）
+        /// </summary>
+        private void setInsertDXCQYZY(DataTable dtTBa, ref List<BizComprehensiveSummary.T_MID_DXCQYZY> listBiz)
+        {
+            for (int i = 0; i < dtTBa.Rows.Count; i++)
+            {
+                BizComprehensiveSummary.T_MID_DXCQYZY model = new BizComprehensiveSummary.T_MID_DXCQYZY();
+                setdecimal(dtTBa.Rows[i], model);
+                model.ID = CommonComponent.getID();
+                model.NF = Convert.ToInt32(dtTBa.Rows[i]["NF"]);
+                model.XZQDM = Convert.ToString(dtTBa.Rows[i]["XZQDM"]);
+                model.XZDQMC = getxzdq(model.XZQDM);
+                model.HZFS = strhzfs;
+                model.JHFS = Convert.ToString(dtTBa.Rows[i]["DM"]);
+                model.JHFSMC = Convert.ToString(dtTBa.Rows[i]["MC"]);
+                model.XQZL = "".Equals(Convert.ToString(dtTBa.Rows[i]["XQZL"])) ? "0" : Convert.ToString(dtTBa.Rows[i]["XQZL"]);
+                listBiz.Add(model);
+            }
+        }
+
+        /// <summary>
+        /// 综表汇总插入类_“三同时”项目竣工验收和环保能力建设（综 601），按原表
+        /// </summary>
+        private void setInsertHJGL_STS(DataTable dtTBa, ref List<BizComprehensiveSummary.T_MID_HJGL_STS> listBiz)
+        {
+            for (int i = 0; i < dtTBa.Rows.Count; i++)
+            {
+                BizComprehensiveSummary.T_MID_HJGL_STS model = new BizComprehensiveSummary.T_MID_HJGL_STS();
+                setdecimal(dtTBa.Rows[i], model);
+                model.ID = CommonComponent.getID();
+                model.NF = Convert.ToInt32(stryear);
+                model.XZQDM = Convert.ToString(dtTBa.Rows[i]["XZQDM"]);
+                model.XZDQMC = getxzdq(model.XZQDM);
+                model.HZFS = strhzfs;
+                model.JHFS = "1";
+                model.JHFSMC = "原表";
+                listBiz.Add(model);
+            }
+        }
+
+        /// <summary>
+        /// 查询结果的数值列写入插入类的同名属性，空值记 0
+        /// </summary>
+        private static void setdecimal(DataRow dataRow, object model)
+        {
+            foreach (DataColumn dc in dataRow.Table.Columns)
+            {
+                PropertyInfo pi = model.GetType().GetProperty(dc.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                if (pi != null && pi.PropertyType == typeof(decimal))
+                {
+                    pi.SetValue(model, "".Equals(Convert.ToString(dataRow[dc])) ? 0 : Convert.ToDecimal(dataRow[dc]), null);
+                }
             }
         }
 

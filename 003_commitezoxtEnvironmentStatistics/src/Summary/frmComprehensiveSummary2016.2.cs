@@ -17,7 +17,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
   /// below, or the row indexer throws. Rows are kept in table order, except that a later row whose
   /// key matches an earlier one is dropped.
   /// </summary>
-  private void setInsertGYWR(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY> listBiz)
+  internal void setInsertGYWR(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY> listBiz)
         {
             string gjlx = string.Empty;
             string dw = string.Empty;

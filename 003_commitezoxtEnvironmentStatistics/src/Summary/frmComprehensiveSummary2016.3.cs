@@ -24,7 +24,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// first such row wins. Duplicate detection covers only the rows of this call. Records
         /// already in listBiz before the call are not checked against.
         /// </summary>
-        private void setInsertHDQY(System.Data.DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_HD> listBiz)
+        internal void setInsertHDQY(System.Data.DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_HD> listBiz)
         {
             string jhfsmc;
             string jhfsdm;

@@ -16,7 +16,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
         /// </summary>
         /// <param name="dtTBa">汇总数据</param>
         /// <param name="listBiz">插入对象列表</param>
-        private void setInsertGYQYJS(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_ZLXM> listBiz)
+        internal void setInsertGYQYJS(DataTable dtTBa, ref List<BizComprehensiveSummary.T_Mid_GYQY_ZLXM> listBiz)
         {
             string strKJ, strKJMc;
             Hashtable hashtable = new Hashtable();

@@ -31,7 +31,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                 hstbqhxzqdm.Clear();
                 foreach (DataRow dr in dtxzdqdm.Rows)
                 {
-                    hstbqhxzqdm[dr["XZQDM"].ToString()] = dr["XZDQ"].ToString();
+                    hstbqhxzqdm[dr["XZQDM"].ToString()] = dr["VALUE"].ToString();
                 }
             }
             catch (Exception)
