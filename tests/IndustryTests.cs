@@ -1,4 +1,4 @@
-// Tests of the job M02 工业企业 (数据采集 → 工业企业 / 工业企业污染防治投资), opened from MainForm's menu
+// Tests of the job M02 工业企业 (数据采集 → 工业企业, its 基106 项目 dialog), opened from MainForm's menu
 // on ESDB (SQL Server stand-in). Each test removes the enterprise rows it saved.
 using System;
 using System.Data;
@@ -28,7 +28,7 @@ namespace Tests
 
         private void cleanUp()
         {
-            foreach (string strTable in new[] { "T_BAS_GYQY_GTFW", "T_BAS_GYQY" })
+            foreach (string strTable in new[] { "T_BAS_GYQY_GTFW", "T_BAS_GYQY_ZLXM", "T_BAS_GYQY" })
             {
                 SqlCommand cmd = new SqlCommand("DELETE FROM " + strTable + " WHERE QYFRDM = @p0");
                 cmd.Parameters.AddWithValue("@p0", QYFRDM);
@@ -274,18 +274,92 @@ namespace Tests
         }
 
         /// <summary>
-        /// 工业企业污染防治投资 opens with one input row per treatment type of the year (治理类型 list),
-        /// without 治理项目不存在 / 初始化失败.
+        /// Fills the 基106 project dialog (frmDatacollectionIndustryZLXMSTS) once it is open: the
+        /// same figures on every treatment-type row, the capacity of row 0 as given; then 保存.
+        /// </summary>
+        private static void saveProjectWhenOpen(FormHarness h, Timer tmr, string strCapacity0)
+        {
+            var dlg = Application.OpenForms.OfType<frmDatacollectionIndustryZLXMSTS>().FirstOrDefault();
+            if (dlg == null || !dlg.Visible) return;
+            tmr.Stop();
+            Control pnl1 = F<Control>(dlg, "pannel1"), pnl2 = F<Control>(dlg, "pannel2");
+            F<TextBoxBase>(dlg, "txtWRZLXMMC").Text = "脱硫改造工程";
+            for (int i = 0; i < FormHarness.Field<int>(dlg, "n"); i++)
+            {
+                foreach (var kv in new[] { "txtKGNY=201601", "txtJCTCNY=201612", "txtJHZTZ=100", "txtNDLJWCTZ=50" })
+                    pnl1.Controls[kv.Split('=')[0] + "_" + i].Text = kv.Split('=')[1];
+                foreach (var kv in new[] { "txtHJ=50", "txtPWFBZ=10", "txtZFQTBZ=10", "txtQYZC=30", "txtQYZC_YHDK=5", "txtJGXMSJ_XZCLNL=100" })
+                    pnl2.Controls[kv.Split('=')[0] + "_" + i].Text = kv.Split('=')[1];
+            }
+            pnl2.Controls["txtJGXMSJ_XZCLNL_0"].Text = strCapacity0;
+            h.Call(dlg, "btnBCXM_Click", null, EventArgs.Empty);
+            if (dlg.DialogResult == DialogResult.None) dlg.Close();
+        }
+
+        /// <summary>
+        /// 基106: 添加项目 opens the project dialog with one row per treatment type; 治理类型 1's
+        /// capacity limit (5000) refuses 6000; the saved project is stored under the type codes,
+        /// shows in the 基106 list, opens again for 修改, and 删除项目 removes the chosen row.
         /// </summary>
         [Fact]
-        public void PollutionInvestmentFormOpensWithTreatmentTypes()
+        public void PollutionProjectAddedFromJi106ShowsInTheListAndIsEditedAndDeleted()
         {
-            using (var h = new FormHarness())
+            cleanUp();
+            try
             {
-                var frm = h.Open<frmDatacollectionIndustryZLXMSTS>("数据采集", "工业企业污染防治投资");
-                Assert.Empty(h.Errors);
-                Assert.DoesNotContain(h.Messages, m => m.Contains("治理项目不存在") || m.Contains("初始化失败"));
-                Assert.Equal(5, FormHarness.Field<int>(frm, "n"));
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    enterEnterprise(frm, "测试化工有限公司");
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    F<ComboBox>(frm, "cmbXMLX").SelectedValue = "1";
+                    foreach (string strCapacity in new[] { "6000", "100" })
+                    {
+                        Timer tmr = new Timer { Interval = 200 };
+                        tmr.Tick += delegate { saveProjectWhenOpen(h, tmr, strCapacity); };
+                        tmr.Start();
+                        h.Call(frm, "btnTJXM_Click", null, EventArgs.Empty);
+                        tmr.Dispose();
+                    }
+                    Assert.Empty(h.Errors);
+                    Assert.Contains(h.Messages, m => m.Contains("【治理类型】为1，【新增处理能力】不能为空，且不能超过5000吨/日"));
+                    Assert.Contains("记录保存成功", h.Messages);
+                    DataTable dt = select("SELECT ZLLX FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0 ORDER BY ZLLX", QYFRDM);
+                    Assert.Equal(new[] { "1", "2", "3", "4", "5" }, dt.Rows.Cast<DataRow>().Select(r => r["ZLLX"].ToString()));
+
+                    DataGridView dgv = F<DataGridView>(frm, "dgvGYQYWR");
+                    Assert.Equal(5, dgv.Rows.Count);
+                    Assert.Equal("脱硫改造工程", dgv.Rows[0].Cells["WRZLXMMC_ZL"].Value);
+                    Assert.StartsWith("1|", dgv.Rows[0].Cells["ZLLX_ZL"].Value.ToString());
+
+                    // 修改：对话框读出已存的项目，改后保存
+                    h.Messages.Clear();
+                    dgv.CurrentCell = dgv.Rows[0].Cells["WRZLXMMC_ZL"];
+                    Timer tmrEdit = new Timer { Interval = 200 };
+                    tmrEdit.Tick += delegate
+                    {
+                        var dlg = Application.OpenForms.OfType<frmDatacollectionIndustryZLXMSTS>().FirstOrDefault();
+                        if (dlg == null || !dlg.Visible) return;
+                        tmrEdit.Stop();
+                        F<Control>(dlg, "pannel1").Controls["txtJHZTZ_0"].Text = "120";
+                        h.Call(dlg, "btnBCXM_Click", null, EventArgs.Empty);
+                    };
+                    tmrEdit.Start();
+                    h.Call(frm, "btnChange_Click", null, EventArgs.Empty);
+                    tmrEdit.Dispose();
+                    Assert.Equal(new[] { "记录保存成功" }, h.Messages);
+                    Assert.Equal(120m, Convert.ToDecimal(select("SELECT JHZTZ FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0 AND ZLLX = '1'", QYFRDM).Rows[0][0]));
+
+                    dgv.CurrentCell = dgv.Rows[0].Cells["WRZLXMMC_ZL"];
+                    h.Call(frm, "btnSCXM_Click", null, EventArgs.Empty);
+                    Assert.Equal("项目删除成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Equal(4, dgv.Rows.Count);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally
+            {
+                cleanUp();
             }
         }
     }

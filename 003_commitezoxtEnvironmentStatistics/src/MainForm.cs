@@ -64,7 +64,6 @@ namespace com.mitezo.xt.EnvironmentStatistics
 
             ToolStripMenuItem mnu = addGroup("数据采集");
             addForm(mnu, "工业企业", () => new frmDatacollectionIndustryGeneral());
-            addForm(mnu, "工业企业污染防治投资", () => new frmDatacollectionIndustryZLXMSTS());
             addForm(mnu, "城市生活", () => new frmDatacollectionLiveCity());
             addForm(mnu, "城镇生活", () => new frmDatacollectionLiveTown());
             addForm(mnu, "机动车", () => new frmDatacollectionLiveMotor2016());
@@ -108,7 +107,6 @@ namespace com.mitezo.xt.EnvironmentStatistics
             addForm(mnu, "综表输出", () => new frmStatReportMid(false));
             addForm(mnu, "综表输出135", () => new frmStatReportMid(true));
             addForm(mnu, "综表一览表", () => new frmZhongJiYiLanBiao());
-            addForm(mnu, "汇总一览表", () => new frmStatReport_SumList());
             addForm(mnu, "区域总量一览表", () => new frmQuYuZongLiangYiLanBiao());
             addForm(mnu, "区域总量一览表135", () => new frmQuYuZongLiangYiLanBiao135());
             addForm(mnu, "工业三废处理率", () => new frmDaYinGongYeSanFeiChuLiLv());

@@ -480,6 +480,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             {
                 clearControls(page);
             }
+            // 备注在各页之下
+            txtBZ.Text = string.Empty;
             txtNF.Text = txtNF_CX.Text;
             strID = string.Empty;
             lblID.Text = string.Empty;

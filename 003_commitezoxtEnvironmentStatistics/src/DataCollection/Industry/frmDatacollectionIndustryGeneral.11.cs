@@ -277,7 +277,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             frmDatacollectionIndustryZLXMSTS frm = new frmDatacollectionIndustryZLXMSTS();
             frm.GLID = strID;
             frm.NF = txtNF.Text.Trim();
-            frm.QYFRDM = txtQYFRDM.Text.Trim();
+            frm.QYFRDM = txtQYFRDM.Text.Replace(" ", string.Empty).Replace("()", string.Empty);
             frm.TBDWXXMC = txtTBDWXXMC.Text.Trim();
             frm.XZQDM = cmbXZQDM.SelectedValue == null ? string.Empty : cmbXZQDM.SelectedValue.ToString();
             frm.TYSHXYDM = txtTYSHXYDM.Text.Trim();

@@ -151,8 +151,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         {
             try
             {
-                // 从菜单直接打开时（未传入企业）：统计年份取系统设置，按新增项目打开
-                if (NF == null) { NF = CommonComponent.getXTSZNB().Rows[0]["NF"].ToString(); btnFlg = "0"; }
                 init();
 
                 #region // 常规插入编号为""的记录
@@ -1054,8 +1052,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                 // Only the part before the first '|' is saved, so a value of the form "code|label"
                 // is stored as its code alone. The same split is applied to the type column and,
                 // in isValidatorZL, to the treatment type.
-                if (ctr.Name == "txtXMLX_" + i.ToString()) { collectionIndustry.XMLX = ctr.Text.ToString().Trim().Split('|')[0]; }
-                if (ctr.Name == "txtZLLX_" + i.ToString()) { collectionIndustry.ZLLX = ctr.Text.ToString().Trim().Split('|')[0]; }
+                if (ctr.Name == "txtXMLX_" + i.ToString()) { collectionIndustry.XMLX = ctr.Text.ToString().Trim().Split('|')[0].Trim(); }
+                if (ctr.Name == "txtZLLX_" + i.ToString()) { collectionIndustry.ZLLX = ctr.Text.ToString().Trim().Split('|')[0].Trim(); }
                 if (ctr.Name == "txtKGNY_" + i.ToString()) { collectionIndustry.KGNY = ctr.Text.ToString().Trim(); }
                 if (ctr.Name == "txtJCTCNY_" + i.ToString()) { collectionIndustry.JCTCNY = ctr.Text.ToString().Trim(); }
                 if (ctr.Name == "txtJHZTZ_" + i.ToString()) { collectionIndustry.JHZTZ = ctr.Text.ToString().Trim(); }

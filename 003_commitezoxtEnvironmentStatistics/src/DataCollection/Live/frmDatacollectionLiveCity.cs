@@ -1530,6 +1530,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                 this.numSHWS_PFL_ZD.Text = dt.Rows[0]["SHWS_PFL_ZD"].ToString();
                 this.numSHWS_PFL_ZL.Text = dt.Rows[0]["SHWS_PFL_ZL"].ToString();
                 this.numSHWS_PFL_DZWY.Text = dt.Rows[0]["SHWS_PFL_DZWY"].ToString();
+                //联系方式
+                this.txtLXFS_QH.Text = dt.Rows[0]["LXFS_QH"].ToString();
+                this.txtLXFS_DHHM.Text = dt.Rows[0]["LXFS_DHHM"].ToString();
+                this.txtLXFS_CZHM.Text = dt.Rows[0]["LXFS_CZHM"].ToString();
+                this.txtLXFS_YZBM.Text = dt.Rows[0]["LXFS_YZBM"].ToString();
+                this.txtLXR.Text = dt.Rows[0]["LXFS_LXR"].ToString();
 
 
 

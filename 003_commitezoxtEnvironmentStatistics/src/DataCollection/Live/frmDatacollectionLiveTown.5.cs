@@ -87,6 +87,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                     ((Control)list[i * arrCol.Length + k]).Text = dt.Rows[i][strCol].ToString();
                 }
             }
+            // 备注（保存时写入每一行）：取有记录的行
+            if (dt.Columns.Contains("BZ") && (i == 0 || dt.Rows[i]["BZ"] != DBNull.Value))
+            {
+                this.txtBZ.Text = dt.Rows[i]["BZ"].ToString();
+            }
             // 右侧（panel2）本行的名称和代码
             if (this.panel2.Controls.ContainsKey("txtXZQDM_" + i))
             {

@@ -113,12 +113,12 @@ namespace com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common
         }
 
         /// <summary>
-        /// 取得指定年度的企业类型
+        /// 取得指定年度的企业类型（代码列、"代码 | 名称"列，名称另作VALUE列）
         /// </summary>
         public static DataTable getZLLX(string strDM, string strMC, string strTable, string strNF)
         {
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "SELECT " + strDM + "," + strMC + "," + strMC + " AS VALUE FROM " + strTable
+            cmd.CommandText = "SELECT " + strDM + "," + strDM + " + ' | ' + " + strMC + " AS " + strMC + "," + strMC + " AS VALUE FROM " + strTable
                             + " WHERE SFQY = '1' AND NF = @NF ORDER BY " + strDM;
             cmd.Parameters.AddWithValue("@NF", strNF);
             return selTable(cmd);
