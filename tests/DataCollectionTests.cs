@@ -198,8 +198,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// M03: 城市生活 for 济南市: the figures entered and saved land in T_Bas_CZJMSH and show
-        /// again when the region is chosen anew; 删除 removes the record.
+        /// M03: 城市生活 for 济南市: the figures and contacts entered and saved land in T_Bas_CZJMSH
+        /// and show again when the region is chosen in the form opened anew; 删除 removes the record.
         /// </summary>
         [Fact]
         public void UrbanLivingRecordIsSavedShownAgainAndDeleted()
@@ -215,16 +215,22 @@ namespace Tests
                     h.Pump(200);
                     F<TextBox>(frm, "numCZRK").Text = "80";
                     F<TextBox>(frm, "numSHWS_PFL_ZL").Text = "0.1";
+                    F<TextBox>(frm, "txtLXFS_QH").Text = "0531";
+                    F<TextBox>(frm, "txtLXR").Text = "李四";
                     h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
                     Assert.True(F<Label>(frm, "lblCw").Text == "记录插入成功", string.Join("|", h.Messages) + string.Join("|", h.Errors));
                     DataTable dt = select("SELECT CZRK FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
                     Assert.Equal(80m, Convert.ToDecimal(dt.Rows[0]["CZRK"]));
 
-                    trv.SelectedNode = trv.Nodes[0];
-                    h.Pump(200);
+                    // 重新打开画面，再选该行政区
+                    frm.Close();
+                    frm = h.Open<frmDatacollectionLiveCity>("数据采集", "城市生活");
+                    trv = F<TreeView>(frm, "trvXZQDM");
                     trv.SelectedNode = node(trv, "370100");
                     h.Pump(200);
                     Assert.Equal(80m, Convert.ToDecimal(F<TextBox>(frm, "numCZRK").Text));
+                    Assert.Equal("0531", F<TextBox>(frm, "txtLXFS_QH").Text);
+                    Assert.Equal("李四", F<TextBox>(frm, "txtLXR").Text);
                     h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
                     Assert.Equal("记录删除成功", F<Label>(frm, "lblCw").Text);
                     Assert.Empty(h.Errors);
@@ -398,8 +404,8 @@ namespace Tests
 
         /// <summary>
         /// M04: 城镇生活 for 济南市 (its 综301 city record present): the figures typed in the rows of
-        /// its districts are saved into T_BAS_CZSH, shown again when the region is chosen anew,
-        /// and 删除 removes them.
+        /// its districts and its 备注 are saved into T_BAS_CZSH, shown again when the region is
+        /// chosen anew, and 删除 removes them.
         /// </summary>
         [Fact]
         public void TownLivingRowsAreSavedShownAgainAndDeleted()
@@ -421,6 +427,7 @@ namespace Tests
                     pnl1.Controls["numCZRK_0"].Text = "100";
                     pnl1.Controls["numCZRK_1"].Text = "200";
                     pnl2.Controls["numWS_CSL_HXXYL0"].Text = "1.5";
+                    F<TextBox>(frm, "txtBZ").Text = "城镇备注";
                     Assert.Equal("300", F<TextBox>(frm, "numHJ_CZRK").Text);
                     // 合计与综301表城镇人口相等时才能转到污染物页
                     F<TabControl>(frm, "tabControl").SelectedIndex = 1;
@@ -433,11 +440,13 @@ namespace Tests
                     Assert.Equal(100m, Convert.ToDecimal(dt.Rows[0]["CZRK"]));
                     Assert.Equal(1.5m, Convert.ToDecimal(dt.Rows[0]["WS_CSL_HXXYL"]));
 
+                    F<TextBox>(frm, "txtBZ").Text = string.Empty;
                     trv.SelectedNode = null;
                     h.Pump(200);
                     trv.SelectedNode = node(trv, "370100");
                     h.Pump(200);
                     Assert.Equal(200m, Convert.ToDecimal(pnl1.Controls["numCZRK_1"].Text));
+                    Assert.Equal("城镇备注", F<TextBox>(frm, "txtBZ").Text);
                     Assert.Equal(1.5m, Convert.ToDecimal(pnl2.Controls["numWS_CSL_HXXYL0"].Text));
                     Assert.Equal("历下区", pnl2.Controls["txtXZDQ_0"].Text);
                     // 再次保存：已有的记录被修改

@@ -65,8 +65,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// M02: a user enters an enterprise's figures and saves; the row is in T_BAS_GYQY, the
-        /// enterprise list shows it, and opening it again from the list shows what was entered.
+        /// M02: a user enters an enterprise's figures and saves; the row is in T_BAS_GYQY, 增加
+        /// empties the screen (备注 too), the enterprise list shows the row, and opening it again
+        /// from the list shows what was entered.
         /// </summary>
         [Fact]
         public void EnterpriseEnteredAndSavedShowsAgainWhenReopened()
@@ -80,6 +81,7 @@ namespace Tests
                     Assert.Empty(h.Errors);
                     Assert.Equal("2016", F<TextBox>(frm, "txtNF").Text);
                     enterEnterprise(frm, "测试化工有限公司");
+                    F<TextBoxBase>(frm, "txtBZ").Text = "测试备注";
                     h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
                     Assert.Empty(h.Errors);
                     Assert.Empty(h.Messages);
@@ -95,6 +97,7 @@ namespace Tests
                     // 清空画面后，从企业列表再次打开
                     h.Call(frm, "btnZJ_Click", null, EventArgs.Empty);
                     Assert.Equal(string.Empty, F<TextBoxBase>(frm, "txtTBDWXXMC").Text);
+                    Assert.Equal(string.Empty, F<TextBoxBase>(frm, "txtBZ").Text);
                     h.Messages.Clear();
                     h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
                     DataGridView dgv = F<DataGridView>(frm, "dgvQYMCLB");
@@ -107,6 +110,7 @@ namespace Tests
                     Assert.Equal("370102", F<ComboBox>(frm, "cmbXZQDM").SelectedValue);
                     Assert.Equal("12.5", F<TextBoxBase>(frm, "mtbFS_PFL_HXXYL").Text.TrimEnd('0').TrimEnd('.'));
                     Assert.Equal("历下区", F<TextBoxBase>(frm, "txtXXDZ_XIA").Text);
+                    Assert.Equal("测试备注", F<TextBoxBase>(frm, "txtBZ").Text);
 
                     // 修改后保存：更新同一条记录
                     F<TextBoxBase>(frm, "txtTBDWXXMC").Text = "测试化工股份公司";
