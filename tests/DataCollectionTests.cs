@@ -524,8 +524,9 @@ namespace Tests
 
         /// <summary>
         /// M09: 一键审核 with the shipped 非重点 rule (废水排放量 above 工业用水总量, T_OTH_LJGXJY FZD16001)
-        /// lists 历下区's 2016 record; 修改 opens the 非重点 record editor with all its figures, and a
-        /// figure changed and saved there lands in T_Bas_FZDGY while the others stay as they were.
+        /// lists 历下区's 2016 record; 修改 opens the 非重点 record editor with all its figures, those its
+        /// update does not write read-only, and a figure changed and saved there lands in T_Bas_FZDGY
+        /// while the others stay as they were.
         /// </summary>
         [Fact]
         public void NonkeyRecordOpenedFromOneClickFindingKeepsItsOtherFigures()
@@ -550,6 +551,9 @@ namespace Tests
                     BizDatacollectionIndustryNonkey biz = editedRecord<BizDatacollectionIndustryNonkey>(h, out frmEdit);
                     Assert.Equal(strID, biz.ID);
                     Assert.Equal(5m, Convert.ToDecimal(biz.FS_PFL));
+                    // 更新不写的列（工业用水总量 GYYSZL）只读，所写的列可改
+                    Assert.True(System.ComponentModel.TypeDescriptor.GetProperties(biz)["GYYSZL"].IsReadOnly);
+                    Assert.False(System.ComponentModel.TypeDescriptor.GetProperties(biz)["FS_PFL"].IsReadOnly);
                     biz.FS_PFL = "2";
                     saveRecord(h, frmEdit);
                 }

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -6,7 +8,8 @@ using System.Windows.Forms;
 namespace com.mitezo.xt.EnvironmentStatistics.DataCollection
 {
     /// <summary>
-    /// 审核窗体打开的单条记录编辑（属性表）：记录由业务类读取，由同一业务类保存
+    /// 审核窗体打开的单条记录编辑（属性表）：记录由业务类读取，由同一业务类保存；
+    /// 只有更新所写的列可修改，其余只读显示
     /// </summary>
     public class frmDatacollectionRecord : FormStyle
     {
@@ -61,6 +64,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection
         /// </summary>
         protected virtual string updateRecord() { return "1"; }
 
+        /// <summary>
+        /// updateRecord所写的列（逗号分隔，取自更新的SQL文）
+        /// </summary>
+        protected virtual string getUpdateColumns() { return string.Empty; }
+
         private void frmDatacollectionRecord_Load(object sender, EventArgs e)
         {
             btnSave.Enabled = transferflg != "1";
@@ -79,6 +87,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection
                 return;
             }
             setDB_To_Biz(drs[0], getBiz());
+            TypeDescriptor.AddProvider(new RecordProvider(getBiz(), getUpdateColumns()), getBiz());
             pgdRecord.SelectedObject = getBiz();
         }
 
@@ -94,6 +103,52 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection
                 if (pi == null || !pi.CanWrite || dr[dc] == DBNull.Value) continue;
                 Type t = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;
                 pi.SetValue(objBiz, t == typeof(string) ? dr[dc].ToString() : Convert.ChangeType(dr[dc], t), null);
+            }
+        }
+
+        /// <summary>
+        /// 业务类的属性（列名或 str+列名）：更新不写的列只读
+        /// </summary>
+        private class RecordProvider : TypeDescriptionProvider
+        {
+            private readonly string strColumns;
+
+            public RecordProvider(object objBiz, string strColumns) : base(TypeDescriptor.GetProvider(objBiz))
+            {
+                this.strColumns = "," + strColumns.ToUpper() + ",";
+            }
+
+            public override ICustomTypeDescriptor GetTypeDescriptor(Type objectType, object instance)
+            {
+                return new RecordDescriptor(base.GetTypeDescriptor(objectType, instance), strColumns);
+            }
+        }
+
+        private class RecordDescriptor : CustomTypeDescriptor
+        {
+            private readonly string strColumns;
+
+            public RecordDescriptor(ICustomTypeDescriptor parent, string strColumns) : base(parent)
+            {
+                this.strColumns = strColumns;
+            }
+
+            public override PropertyDescriptorCollection GetProperties(Attribute[] attributes)
+            {
+                List<PropertyDescriptor> lst = new List<PropertyDescriptor>();
+                foreach (PropertyDescriptor pd in base.GetProperties(attributes))
+                {
+                    string strName = pd.Name.ToUpper();
+                    bool blnWrite = strColumns.Contains("," + strName + ",")
+                        || strName.StartsWith("STR") && strColumns.Contains("," + strName.Substring(3) + ",");
+                    lst.Add(blnWrite ? pd : TypeDescriptor.CreateProperty(pd.ComponentType, pd, ReadOnlyAttribute.Yes));
+                }
+                return new PropertyDescriptorCollection(lst.ToArray());
+            }
+
+            public override PropertyDescriptorCollection GetProperties()
+            {
+                return GetProperties(null);
             }
         }
 

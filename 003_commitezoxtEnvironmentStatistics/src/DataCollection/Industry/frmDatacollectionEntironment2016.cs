@@ -26,5 +26,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         {
             return biz.setUpdHJGL(biz);
         }
+
+        // SetDatacollectionEntironment2016.updateHJGL 所写的列
+        protected override string getUpdateColumns()
+        {
+            return "DNWCSTSHBYSXMZTZ,DNWCSTSHBYSXMHBTZ,JGYS_STYXLXM,JGYS_CSJCSSXM,JGYS_WSJZCLXM,JGYS_SHLJJZCZXM,"
+                + "JGYS_WXYLFWJZCZXM,JGYS_GYQYXM,JGYS_WCHBYS_HBZTZ_FSZL,JGYS_WCHBYS_HBZTZ_FQZL,"
+                + "JGYS_WCHBYS_HBZTZ_ZSZL,JGYS_WCHBYS_HBZTZ_GFZL,JGYS_WCHBYS_HBZTZ_QT,JGYS_QTHBTZ,"
+                + "JGYS_GYQYXMXZFSCLSSNL,JGYS_GYQYXMXZFQCLSSNL,HBNL_BJZJ,HBNL_BJZJ_SWRFZNLJS,HBNL_BJZJ_DQWRFZNLJS,"
+                + "HBNL_BJZJ_GTFWWRFZNLJS,HBNL_BJZJ_ZSWRFZNLJS,HBNL_BJZJ_TRWRFZNLJS,HBNL_BJZJ_STBHNLJS,"
+                + "HBNL_BJZJ_HAQYFFSHJBHNLJS,HBNL_ZJLY_HJJGNLJS,HBNL_ZJLY_GJ,HBNL_ZJLY_DS,HBNL_ZJLY_SJ,HBNL_ZJLY_QX,"
+                + "HJJGYXBZZJSYZE,BZ";
+        }
     }
 }

@@ -36,5 +36,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         {
             return biz.setUpdFZDGY(biz);
         }
+
+        // SetDatacollectionIndustryNonkey.updateFZDGY 所写的列
+        protected override string getUpdateColumns()
+        {
+            return "GYYSZL_QSL,FS_PFL,FS_PFL_WSC,FS_PFL_COD,FS_PFL_AD,MTXFL,MTXFL_RLMXHL,PFL_EYHL,PFL_DYHW,PFL_YCPFL,"
+                + "GF_CSL,GF_ZHLYL,GF_CZL,GF_ZCL,GF_PFL,FS_CSL_COD,FS_CSL_AD,CSL_EYHL,CSL_DYHW,CSL_YCCSL,"
+                + "GF_ZHLYL_WNXC,GF_CZL_WNXC,FS_PFL_ZD,FS_PFL_ZL,FS_CSL_ZD,FS_CSL_ZL,TRQXHL,BZ";
+        }
     }
 }
