@@ -278,8 +278,9 @@ namespace Tests
                     Assert.Equal("审核打开的处理厂", F<TextBox>(frm, "txtTBDWXXMC").Text);
                     Assert.Equal("370102", F<ComboBox>(frm, "cmbXZQDM").SelectedValue);
                     Assert.False(F<Button>(frm, "btnSave").Enabled);
-                    // 焚烧 chosen: the incineration inputs are open to read
-                    Assert.True(F<Control>(frm, "mtbBNSJFSCLL").Enabled);
+                    // 焚烧 chosen and shown ticked; the record's pages are read-only
+                    Assert.True(F<GroupBox>(frm, "groupBox5").Controls.OfType<CheckBox>().Single(c => (string)c.Tag == "3").Checked);
+                    Assert.False(F<Control>(frm, "tableLayoutPanel1").Enabled);
                     Assert.Empty(h.Messages);
                 }
             }
