@@ -234,5 +234,69 @@ namespace Tests
                 Exec("DELETE FROM T_Mid_ZD WHERE NF = 2016");
             }
         }
+            /// <summary>综表汇总2016 汇总综201（大型畜禽养殖场，粪污已填）：市级一行为两县区之和</summary>
+        [Fact]
+        public void ComprehensiveSummary2016_SumsLivestockFarmsWithManure()
+        {
+            Exec("DELETE FROM T_Bas_DXCQYZY WHERE ID IN ('SUMYZ1','SUMYZ2')");
+            Exec("INSERT INTO T_Bas_DXCQYZY (ID, NF, XZQDM, YZCBM, XQLXBM, SYL, GFCSL, GFLYL, YFCSL, YFJSL, YFLYL, YFLYFS) VALUES ('SUMYZ1', 2016, '370102', 'SUMYZ-A', '1', 1000, 300, 200, 700, 100, 500, '1+3')");
+            Exec("INSERT INTO T_Bas_DXCQYZY (ID, NF, XZQDM, YZCBM, XQLXBM, SYL, GFCSL, GFLYL, YFCSL, YFJSL, YFLYL, YFLYFS) VALUES ('SUMYZ2', 2016, '370103', 'SUMYZ-B', '1', 3000, 900, 600, 2100, 300, 1700, '2')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chktbasnyywr").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                // 化学需氧量排放量由粪污产生、利用量算出
+                DataTable dt = Query("SELECT XZQDM, YFCSL, COD_PFL FROM T_Mid_DXCQYZY WHERE NF = 2016 AND HZFS = '1' ORDER BY XZQDM");
+                Assert.Equal(3, dt.Rows.Count);
+                Assert.Equal(0.28m, Convert.ToDecimal(dt.Rows[0]["YFCSL"]));
+                Assert.Equal(15.9925m, Convert.ToDecimal(dt.Rows[1]["COD_PFL"]));
+                Assert.Equal(46.0837m, Convert.ToDecimal(dt.Rows[2]["COD_PFL"]));
+                Assert.Equal(62.0762m, Convert.ToDecimal(dt.Rows[0]["COD_PFL"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Bas_DXCQYZY WHERE ID IN ('SUMYZ1','SUMYZ2')");
+                Exec("DELETE FROM T_Mid_DXCQYZY WHERE NF = 2016");
+            }
+        }
+
+        /// <summary>综表汇总2016 汇总综106（制浆及造纸）：市级一行为两县区之和</summary>
+        [Fact]
+        public void ComprehensiveSummary2016_SumsPaperTable()
+        {
+            Exec("DELETE FROM T_Bas_GYQY WHERE ID IN ('SUMZZ1','SUMZZ2')");
+            Exec("DELETE FROM T_Bas_GYQY_ZZ WHERE ID IN ('SUMZZ1','SUMZZ2')");
+            Exec("INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, QYFRDM, HYLBDM) VALUES ('SUMZZ1', 2016, '370102', 'SUMZZ-A', '2221'), ('SUMZZ2', 2016, '370103', 'SUMZZ-B', '2221')");
+            Exec("INSERT INTO T_Bas_GYQY_ZZ (ID, GLID, NF, XZQDM, ZZSCX_ZZJ, MC) VALUES ('SUMZZ1', 'SUMZZ1', 2016, '370102', 30000, 5000), ('SUMZZ2', 'SUMZZ2', 2016, '370103', 10000, 7000)");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chktbaszzqy").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT XZQDM, HZQYS, ZZSCX_ZZJ, MC FROM T_Mid_GYQY_ZZ WHERE NF = 2016 AND HZFS = '1' ORDER BY XZQDM");
+                Assert.Equal(3, dt.Rows.Count);
+                Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["HZQYS"]));
+                Assert.Equal(4m, Convert.ToDecimal(dt.Rows[0]["ZZSCX_ZZJ"]));
+                Assert.Equal(1.2m, Convert.ToDecimal(dt.Rows[0]["MC"]));
+                Assert.Equal(1m, Convert.ToDecimal(dt.Rows[2]["ZZSCX_ZZJ"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Bas_GYQY WHERE ID IN ('SUMZZ1','SUMZZ2')");
+                Exec("DELETE FROM T_Bas_GYQY_ZZ WHERE ID IN ('SUMZZ1','SUMZZ2')");
+                Exec("DELETE FROM T_Mid_GYQY_ZZ WHERE NF = 2016");
+            }
+        }
     }
 }

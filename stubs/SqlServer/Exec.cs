@@ -518,7 +518,7 @@ sealed partial class Session
                 try { v = r.GetValue(i); }
                 catch (Exception ex) when (ex is OverflowException or InvalidCastException or NotSupportedException)
                 {
-                    v = cols[i].Type == Tds.Col.Decimal ? (decimal)r.GetDouble(i) : r.GetFieldValue<string>(i);
+                    v = cols[i].Type == Tds.Col.Decimal ? Numeric(r, i) : r.GetFieldValue<string>(i);
                 }
                 if (v is DateTimeOffset dto) v = dto.LocalDateTime;
                 if (v is DateTime dtu && dtu.Kind == DateTimeKind.Utc) v = dtu.ToLocalTime();
@@ -538,6 +538,18 @@ sealed partial class Session
             // a computed number: the scale its values need, as far as the client's decimal (28 digits) holds them all
             if (cols[i].Type == Tds.Col.Decimal && cols[i].Scale < 0) { cols[i].Scale = Math.Max(0, Math.Min(maxScale[i], 28 - maxInt[i])); cols[i].Precision = 38; }
         return (cols, rows);
+    }
+
+    /// <summary>A computed numeric with more digits than a decimal holds (PostgreSQL keeps them all, SQL Server keeps
+    /// decimal(38)): its base-10000 digits from the binary value, rounded to the 28 digits of a decimal.</summary>
+    static decimal Numeric(NpgsqlDataReader r, int i)
+    {
+        var b = new byte[r.GetBytes(i, 0, null, 0, 0)];
+        r.GetBytes(i, 0, b, 0, b.Length);
+        var s = new StringBuilder(b[4] == 0x40 ? "-0." : "0.");
+        for (int k = 8; k < b.Length; k += 2) s.Append(((b[k] << 8) | b[k + 1]).ToString("D4"));
+        s.Append("0e").Append(((short)((b[2] << 8) | b[3]) + 1) * 4);
+        return decimal.Parse(s.ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
     }
 
     /// <summary>Integrated sign-in (SSPI): NTLM inside SPNEGO (or bare). A sign-in stand-in: it sends an NTLM
