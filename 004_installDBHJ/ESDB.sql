@@ -10328,7 +10328,7 @@ CREATE TABLE T_OTH_LJGXSHJG (
     LHZJ nvarchar(255) NULL,
     SHRXZQDM varchar(20) NULL,
     YWBMC nvarchar(500) NULL,
-    ND decimal(18,4) NULL,
+    ND decimal(4,0) NULL,
     QYMC nvarchar(500) NULL,
     XZQDM varchar(20) NULL,
     SHLX nvarchar(255) NULL,

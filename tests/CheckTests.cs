@@ -117,6 +117,26 @@ namespace Tests
             return string.Join("\n", dgv.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)))));
         }
 
+        /// <summary>Presses 查看审核结果 (btnCKSHJG) of a check form and returns the grid text of the result list it shows.</summary>
+        private static string savedResults(FormHarness h, Form frm)
+        {
+            string strSaved = null;
+            Timer tmr = new Timer { Interval = 200 };
+            tmr.Tick += delegate
+            {
+                var dlg = Application.OpenForms.OfType<frmSelSHJG>().FirstOrDefault();
+                if (dlg == null) return;
+                tmr.Stop();
+                h.Pump(300);
+                strSaved = gridText(dlg.Controls.OfType<DataGridView>().Single());
+                dlg.Close();
+            };
+            tmr.Start();
+            h.Call(frm, "btnCKSHJG_Click", null, EventArgs.Empty);
+            tmr.Dispose();
+            return strSaved;
+        }
+
         /// <summary>
         /// M10 基表完整性: a county that filed no 基101 enterprise is listed as missing 基101表; once a
         /// 2016 enterprise of that county is in, 基101表 leaves its missing list.
@@ -259,7 +279,8 @@ namespace Tests
         /// <summary>
         /// M11 逻辑关系, 逻辑关系（扩展） and 逻辑审核2013 in the reporting year 2016, through ESDB's rules
         /// (T_OTH_LJGXJY LJG16001, K002, HJG16001): the enterprise whose 工业废水排放量 exceeds its 工业用水总量
-        /// and whose 二氧化硫排放量 exceeds its 产生量 is listed by the first two, the sound one is not; the
+        /// and whose 二氧化硫排放量 exceeds its 产生量 is listed by the first two, the sound one is not (扩展's
+        /// saved finding is listed by 查看审核结果); the
         /// 环境管理 record with more standards this year than in all is listed by 逻辑审核2013, and 修改
         /// opens it in the 环境管理 editor.
         /// </summary>
@@ -295,6 +316,9 @@ namespace Tests
                     string strAll = gridText(FormHarness.Field<DataGridView>(frmKZ, "gwdata"));
                     Assert.Contains("W3LJ0001-1", strAll);
                     Assert.DoesNotContain("W3LJ0002-1", strAll);
+                    h.Call(frmKZ, "btnsave_Click", null, EventArgs.Empty);
+                    Assert.Contains("审核结果保存成功。", h.Messages);
+                    Assert.Contains("W3LJ0001-1", savedResults(h, frmKZ));
 
                     var frm2013 = h.Open<frmLogic2013>("数据审核", "逻辑审核2013");
                     FormHarness.Field<ComboBox>(frm2013, "cmbtable").SelectedValue = "N_T_BAS_HJGL";
@@ -309,7 +333,12 @@ namespace Tests
                     Assert.Empty(h.Errors);
                 }
             }
-            finally { delGYQY(strBad, strGood); delRows("T_BAS_HJGL", strHJGL); }
+            finally
+            {
+                delGYQY(strBad, strGood);
+                delRows("T_BAS_HJGL", strHJGL);
+                db.InsertParam(new SqlCommand("DELETE FROM T_Oth_LJGXSHJG WHERE QYFRDM LIKE 'W3LJ%'"));
+            }
         }
 
         /// <summary>
@@ -494,21 +523,7 @@ namespace Tests
                     Assert.Null(cell(gw, "组织机构代码", "W3SJ0002-1", "排入的污水处理厂名称"));
 
                     h.Call(frm, "btnsave_Click", null, EventArgs.Empty);
-                    string strSaved = null;
-                    Timer tmr = new Timer { Interval = 200 };
-                    tmr.Tick += delegate
-                    {
-                        var dlg = Application.OpenForms.OfType<frmSelSHJG>().FirstOrDefault();
-                        if (dlg == null) return;
-                        tmr.Stop();
-                        h.Pump(300);
-                        strSaved = gridText(dlg.Controls.OfType<DataGridView>().Single());
-                        dlg.Close();
-                    };
-                    tmr.Start();
-                    h.Call(frm, "btnCKSHJG_Click", null, EventArgs.Empty);
-                    tmr.Dispose();
-                    Assert.Contains("W3SJ0001-1", strSaved);
+                    Assert.Contains("W3SJ0001-1", savedResults(h, frm));
 
                     var frmDM = h.Open<frmZhongYaoDaiMa>("数据审核", "重要代码");
                     FormHarness.Field<ComboBox>(frmDM, "cmbyshddm").SelectedItem = "行业代码";

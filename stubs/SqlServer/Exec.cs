@@ -292,9 +292,25 @@ sealed partial class Session
 
     object Scalar(List<Tok> toks, Dictionary<string, object> vars)
     {
-        using var cmd = Command(toks, vars);
-        var v = cmd.ExecuteScalar();
-        return v is DBNull ? null : v;
+        // a CASE/ISNULL of mixed types is mended as in Run (SET @LSH = (SELECT MAX(CAST((CASE ... THEN 0 ELSE LSH END) AS int)) ...))
+        var numCase = new HashSet<int>();
+        var isNullArg = new Dictionary<int, char>();
+        for (int attempt = 0; ; attempt++)
+        {
+            using var cmd = Command(toks, vars, numCase, isNullArg);
+            if (inTran) Pg("SAVEPOINT tds_stmt");
+            try
+            {
+                var v = cmd.ExecuteScalar();
+                if (inTran) Pg("RELEASE SAVEPOINT tds_stmt");
+                return v is DBNull ? null : v;
+            }
+            catch (PostgresException pe)
+            {
+                if (inTran) Pg("ROLLBACK TO SAVEPOINT tds_stmt");
+                if (attempt >= 60 || pe.SqlState != "42804" || !Mend(cmd.CommandText, pe, numCase, isNullArg, new Dictionary<int, string>())) throw;
+            }
+        }
     }
 
     NpgsqlCommand Command(List<Tok> toks, Dictionary<string, object> vars, HashSet<int> numCase = null, Dictionary<int, char> isNullArg = null, bool textParams = false, Dictionary<int, string> nullType = null)

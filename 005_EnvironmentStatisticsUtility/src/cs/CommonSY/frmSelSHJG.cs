@@ -67,8 +67,10 @@ namespace com.mitezo.xt.EnvironmentStatisticsUtility.cs.CommonSY
             string[] arrEn = EnName.Split(',');
             string[] arrCh = ChName.Split(',');
 
+            // 年份列：扩展逻辑关系的结果表（T_Oth_LJGXSHJG）为ND，其余为NF
+            string strNFLM = Array.IndexOf(arrEn, "ND") >= 0 ? "ND" : "NF";
             SqlCommand cmd = new SqlCommand();
-            cmd.CommandText = "SELECT " + EnName + " FROM " + TableName + " WHERE NF = @NF" + getWhereXZQDM(cmd);
+            cmd.CommandText = "SELECT " + EnName + " FROM " + TableName + " WHERE " + strNFLM + " = @NF" + getWhereXZQDM(cmd);
             cmd.Parameters.AddWithValue("@NF", NF ?? string.Empty);
             DataTable dt = new DataTable();
             DBAccess dba = new DBAccess();
