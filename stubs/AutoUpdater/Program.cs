@@ -3,7 +3,7 @@
 // It reads <url>/AutoUpdateFile.xml (/AutoUpdater/Version/LastVersion, as Program.getServerVersion reads it,
 // and /AutoUpdater/Files/File Name="..." listing the package's files by relative name, as UpdateList.xml
 // does: UpdateList.xml itself, the program files, sqlScript\...), fetches them into %TEMP%\HJTJSYSTEMTemp,
-// puts them in UpdateFile\ beside the program, runs UpdateHJTJ.exe and, once it has closed, starts
+// empties UpdateFile\ beside the program and puts them there, runs UpdateHJTJ.exe and, once it has closed, starts
 // EnvironmentStatistics.exe again. A file that can't be read on the server ends with a message that names
 // it, and the program is started as it was.
 using System;
@@ -33,9 +33,15 @@ namespace AutoUpdater
                 {
                     download(strUrl + "/" + strName.Replace('\\', '/'), localName(strTemp, strName));
                 }
+                // 全部取到后先清空 UpdateFile，上次更新包留下的文件（如执行失败的脚本）不再被 UpdateHJTJ 执行
+                string strUpdate = Path.Combine(strPath, "UpdateFile");
+                if (Directory.Exists(strUpdate))
+                {
+                    Directory.Delete(strUpdate, true);
+                }
                 foreach (string strName in lstFile)
                 {
-                    string strFile = localName(Path.Combine(strPath, "UpdateFile"), strName);
+                    string strFile = localName(strUpdate, strName);
                     Directory.CreateDirectory(Path.GetDirectoryName(strFile));
                     File.Copy(localName(strTemp, strName), strFile, true);
                 }
