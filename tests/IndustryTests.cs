@@ -281,13 +281,13 @@ namespace Tests
         /// Fills the 基106 project dialog (frmDatacollectionIndustryZLXMSTS) once it is open: the
         /// same figures on every treatment-type row, the capacity of row 0 as given; then 保存.
         /// </summary>
-        private static void saveProjectWhenOpen(FormHarness h, Timer tmr, string strCapacity0)
+        private static void saveProjectWhenOpen(FormHarness h, Timer tmr, string strCapacity0, string strName)
         {
             var dlg = Application.OpenForms.OfType<frmDatacollectionIndustryZLXMSTS>().FirstOrDefault();
             if (dlg == null || !dlg.Visible) return;
             tmr.Stop();
             Control pnl1 = F<Control>(dlg, "pannel1"), pnl2 = F<Control>(dlg, "pannel2");
-            F<TextBoxBase>(dlg, "txtWRZLXMMC").Text = "脱硫改造工程";
+            F<TextBoxBase>(dlg, "txtWRZLXMMC").Text = strName;
             for (int i = 0; i < FormHarness.Field<int>(dlg, "n"); i++)
             {
                 foreach (var kv in new[] { "txtKGNY=201601", "txtJCTCNY=201612", "txtJHZTZ=100", "txtNDLJWCTZ=50" })
@@ -302,8 +302,9 @@ namespace Tests
 
         /// <summary>
         /// 基106: 添加项目 opens the project dialog with one row per treatment type; 治理类型 1's
-        /// capacity limit (5000) refuses 6000; the saved project is stored under the type codes,
-        /// shows in the 基106 list, opens again for 修改, and 删除项目 removes the chosen row.
+        /// capacity limit (5000) refuses 6000; the two saved projects are stored under the type codes
+        /// and, with the enterprise reopened, show in the 基106 list, where 删除项目 stands instead of
+        /// 保存 and removes every row of the chosen project; the other one opens for 修改.
         /// </summary>
         [Fact]
         public void PollutionProjectAddedFromJi106ShowsInTheListAndIsEditedAndDeleted()
@@ -317,10 +318,10 @@ namespace Tests
                     enterEnterprise(frm, "测试化工有限公司");
                     h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
                     F<ComboBox>(frm, "cmbXMLX").SelectedValue = "1";
-                    foreach (string strCapacity in new[] { "6000", "100" })
+                    foreach (string strXM in new[] { "6000,脱硫改造工程", "100,脱硫改造工程", "100,除尘改造工程" })
                     {
                         Timer tmr = new Timer { Interval = 200 };
-                        tmr.Tick += delegate { saveProjectWhenOpen(h, tmr, strCapacity); };
+                        tmr.Tick += delegate { saveProjectWhenOpen(h, tmr, strXM.Split(',')[0], strXM.Split(',')[1]); };
                         tmr.Start();
                         h.Call(frm, "btnTJXM_Click", null, EventArgs.Empty);
                         tmr.Dispose();
@@ -328,13 +329,29 @@ namespace Tests
                     Assert.Empty(h.Errors);
                     Assert.Contains(h.Messages, m => m.Contains("【治理类型】为1，【新增处理能力】不能为空，且不能超过5000吨/日"));
                     Assert.Contains("记录保存成功", h.Messages);
-                    DataTable dt = select("SELECT ZLLX FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0 ORDER BY ZLLX", QYFRDM);
+                    DataTable dt = select("SELECT ZLLX FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0 AND WRZLXMMC = '脱硫改造工程' ORDER BY ZLLX", QYFRDM);
                     Assert.Equal(new[] { "1", "2", "3", "4", "5" }, dt.Rows.Cast<DataRow>().Select(r => r["ZLLX"].ToString()));
 
+                    // 关闭后从企业列表再次打开：两个项目都列出，基106表页上是删除项目而非保存
+                    frm.Close();
+                    frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView dgvQY = F<DataGridView>(frm, "dgvQYMCLB");
+                    DataGridViewRow rowQY = dgvQY.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["QYFRDM_CX"].Value.ToString() == QYFRDM);
+                    dgvQY.CurrentCell = rowQY.Cells[1];
+                    h.Call(frm, "dgvQYMCLB_CellClick", dgvQY, new DataGridViewCellEventArgs(1, rowQY.Index));
+                    F<TabControl>(frm, "tabControl").SelectedIndex = 8;
+                    Assert.True(F<Control>(frm, "btnSCXM").Visible && !F<Control>(frm, "btnSave").Visible);
                     DataGridView dgv = F<DataGridView>(frm, "dgvGYQYWR");
-                    Assert.Equal(5, dgv.Rows.Count);
-                    Assert.Equal("脱硫改造工程", dgv.Rows[0].Cells["WRZLXMMC_ZL"].Value);
+                    Assert.Equal(10, dgv.Rows.Count);
                     Assert.StartsWith("1|", dgv.Rows[0].Cells["ZLLX_ZL"].Value.ToString());
+
+                    // 删除项目：脱硫改造工程的5行全部删除，除尘改造工程留下
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["WRZLXMMC_ZL"].Value.Equals("脱硫改造工程")).Cells["WRZLXMMC_ZL"];
+                    h.Call(frm, "btnSCXM_Click", null, EventArgs.Empty);
+                    Assert.Equal("项目删除成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Equal(5, dgv.Rows.Count);
+                    Assert.Equal(new[] { "除尘改造工程" }, select("SELECT DISTINCT WRZLXMMC FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0", QYFRDM).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
 
                     // 修改：对话框读出已存的项目，改后保存
                     h.Messages.Clear();
@@ -353,11 +370,6 @@ namespace Tests
                     tmrEdit.Dispose();
                     Assert.Equal(new[] { "记录保存成功" }, h.Messages);
                     Assert.Equal(120m, Convert.ToDecimal(select("SELECT JHZTZ FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0 AND ZLLX = '1'", QYFRDM).Rows[0][0]));
-
-                    dgv.CurrentCell = dgv.Rows[0].Cells["WRZLXMMC_ZL"];
-                    h.Call(frm, "btnSCXM_Click", null, EventArgs.Empty);
-                    Assert.Equal("项目删除成功", F<Label>(frm, "lblMessage").Text);
-                    Assert.Equal(4, dgv.Rows.Count);
                     Assert.Empty(h.Errors);
                 }
             }

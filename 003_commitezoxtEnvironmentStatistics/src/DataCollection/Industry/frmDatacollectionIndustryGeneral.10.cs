@@ -462,6 +462,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                 strID = strLinkID;
                 lblID.Text = strID;
                 allLRZT = strLRZT;
+                selectZLXM();
                 lblMessage.Text = string.Empty;
             }
             else

@@ -124,7 +124,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         }
         #endregion
 
-        #region 页面切换时校验第一页
+        #region 页面切换时校验第一页；基106表页显示删除项目按钮，其他页显示保存按钮
         private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             lblMessage.Text = string.Empty;
@@ -132,6 +132,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             {
                 tabControl.SelectedIndex = 0;
             }
+            btnSCXM.Visible = tabControl.SelectedTab == tabZLXM;
+            btnSave.Visible = !btnSCXM.Visible;
         }
         #endregion
 
@@ -288,7 +290,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             selectZLXM();
         }
 
-        // 删除项目（选中行）
+        // 删除项目（选中行的项目：老工业项目连同其各治理类型行，即治理项目录入画面按项目类型、项目名称读取的各行）
         private void btnSCXM_Click(object sender, EventArgs e)
         {
             DataGridView dgv = rdoLGY.Checked ? dgvGYQYWR : dgvZLXMSTS;
@@ -299,7 +301,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             }
             if (MessageBox.Show("确认删除该项目?", "确认信息", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
             BizDatacollectionIndustryGeneral bllCollectionIndustry = new BizDatacollectionIndustryGeneral();
-            string flg = bllCollectionIndustry.setdelGYQYZL(dgv.CurrentRow.Cells[rdoLGY.Checked ? "ID_ZL" : "ID_STS"].Value.ToString());
+            DataGridViewRow row = dgv.CurrentRow;
+            string flg = "1";
+            foreach (DataGridViewRow r in dgv.Rows)
+            {
+                if (flg == "1" && (r == row || rdoLGY.Checked && r.Cells["XMLX_ZL"].Value.Equals(row.Cells["XMLX_ZL"].Value) && r.Cells["WRZLXMMC_ZL"].Value.Equals(row.Cells["WRZLXMMC_ZL"].Value)))
+                {
+                    flg = bllCollectionIndustry.setdelGYQYZL(r.Cells[rdoLGY.Checked ? "ID_ZL" : "ID_STS"].Value.ToString());
+                }
+            }
             lblMessage.Text = flg == "1" ? "项目删除成功" : "项目删除失败";
             lblMessage.ForeColor = flg == "1" ? Color.Black : Color.Red;
             selectZLXM();

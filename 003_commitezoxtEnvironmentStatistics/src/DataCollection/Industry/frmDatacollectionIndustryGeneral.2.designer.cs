@@ -376,7 +376,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.tabControl.SelectedIndex = 0;
             this.tabControl.Size = new System.Drawing.Size(817, 490);
             this.tabControl.TabIndex = 2;
-            this.tabControl.Click += new System.EventHandler(this.tabControl_SelectedIndexChanged);
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
 
             // tabGYQY1
             this.tabGYQY1.Controls.Add(this.panel2);

@@ -606,6 +606,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.btnSCXM.TabIndex = 3;
             this.btnSCXM.Text = "删除项目";
             this.btnSCXM.UseVisualStyleBackColor = true;
+            this.btnSCXM.Visible = false;
             this.btnSCXM.Click += new System.EventHandler(this.btnSCXM_Click);
             // 
             // btnClose
