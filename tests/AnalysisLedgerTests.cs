@@ -9,6 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using com.mitezo.xt.EnvironmentStatistics.DataAnalysis;
 using com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank;
+using com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre;
 using com.mitezo.xt.EnvironmentStatistics.DataSelect;
 using com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Industry;
 using com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger;
@@ -233,6 +234,48 @@ namespace Tests
             finally
             {
                 exec("DELETE FROM T_BAS_GYQY WHERE ID LIKE 'w6t_%'");
+            }
+        }
+
+        /// <summary>
+        /// M23 按企业排名: each of the other four tables (基201, 基501, 基502, 基503) offers its indicators; the
+        /// 基502 landfills ranked by 本年实际填埋量, and 单记录显示 opens the chosen one read-only.
+        /// </summary>
+        [Fact]
+        public void RankByCorporationRanksLandfillsAndOpensOneReadOnly()
+        {
+            string strSql = "INSERT INTO T_BAS_SHLJ (ID, NF, XZQDM, QYFRDM, TBDWXXMC, BNSJTML, SFQY) VALUES (@p0, 2016, '370103', @p1, @p2, @p3, '1')";
+            exec(strSql, "w6t_lj1", "W6T000011", "市中测试填埋场一", 12.5m);
+            exec(strSql, "w6t_lj2", "W6T000012", "市中测试填埋场二", 37.5m);
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDataAnalysisTypeRankCorporation>("数据分析", "按企业排名");
+                    ComboBox cmb = FormHarness.Field<ComboBox>(frm, "cmbtable");
+                    ListBox lst = FormHarness.Field<ListBox>(frm, "listSjpz");
+                    foreach (string strKey in new[] { "jbcx_xqyz", "jbcx_wsclc", "jbcx_wxfwczc", "jbcx_shljclc" })
+                    {
+                        cmb.SelectedValue = strKey;
+                        h.Pump(200);
+                        Assert.NotEqual(0, lst.Items.Count);
+                    }
+                    lst.SelectedValue = "BNSJTML";
+                    FormHarness.Field<NumericUpDown>(frm, "numZdlj").Value = 100;
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    DataGridView dgv = FormHarness.Field<DataGridView>(frm, "dataGridSJPZ");
+                    Assert.Equal(new[] { "W6T000012", "W6T000011" }, ours((DataTable)dgv.DataSource).Select(r => r["组织机构代码"].ToString()).ToArray());
+                    dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["组织机构代码"].Value.ToString() == "W6T000011").Cells["行政区划代码"];
+                    h.Call(frm, "btnshow_Click", null, EventArgs.Empty);
+                    var frmLJ = h.Main.MdiChildren.OfType<frmDatacollection_Centre_Waste>().Single();
+                    Assert.Equal("市中测试填埋场一", FormHarness.Field<TextBox>(frmLJ, "txtTBDWXXMC").Text);
+                    Assert.False(FormHarness.Field<Button>(frmLJ, "btnSave").Enabled);
+                    Assert.Empty(h.Messages);
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_SHLJ WHERE ID LIKE 'w6t_%'");
             }
         }
 

@@ -202,12 +202,13 @@ namespace Tests
         /// <summary>
         /// M27: the zip pairs, 数据传输（导出）1 2016 with （导入）1 2016 and the old 1 with 1: the export packs
         /// this office's counties (济南市), not another city's, with the enterprises' sub-tables into the zip
-        /// the user names, and the import of that path, as the file dialog gives it, brings them back.
+        /// the user names, and the import of that path, as the file dialog gives it, brings them back
+        /// (the old pair the boilers too, matched by their key rows NF, QYFRDM, GLBH; 2016 has no boiler table).
         /// </summary>
         [Theory]
-        [InlineData("数据传输（导出）1 2016", "数据传输（导入）1 2016")]
-        [InlineData("数据传输（导出）1", "数据传输（导入）1")]
-        public void TransferZipWrittenAndImportedBack(string strExport, string strImport)
+        [InlineData("数据传输（导出）1 2016", "数据传输（导入）1 2016", 0L)]
+        [InlineData("数据传输（导出）1", "数据传输（导入）1", 2L)]
+        public void TransferZipWrittenAndImportedBack(string strExport, string strImport, long lGL)
         {
             string strID = "T27Z" + Guid.NewGuid().ToString("N").Substring(0, 10);
             string strDir = Path.Combine(Path.GetTempPath(), strID);
@@ -218,6 +219,7 @@ namespace Tests
             {
                 Scalar("INSERT INTO T_BAS_GYQY (ID, NF, XZQDM, QYFRDM, TBDWXXMC, HYLBDM, SFQY) VALUES (@p0, 2016, @p1, @p0, @p0, '3011', '1')", strID + strXZQDM, strXZQDM);
                 Scalar("INSERT INTO T_Bas_GYQY_SN (ID, GLID, NF, XZQDM, QYFRDM) VALUES (@p0, @p0, 2016, @p1, @p0)", strID + strXZQDM, strXZQDM);
+                Scalar("INSERT INTO T_BAS_GYQY_GL (ID, GLID, NF, XZQDM, QYFRDM, GLBH, GLS) VALUES (@p0, @p0, 2016, @p1, @p0, '01', 1)", strID + strXZQDM, strXZQDM);
             }
             DataTable dtSettings = new DataTable();
             using (SqlDataAdapter da = new SqlDataAdapter("SELECT ID FROM T_OTH_SJGLGZSZ", strConn))
@@ -249,6 +251,7 @@ namespace Tests
                     Assert.True(zip[0].IsCrypted);
                 }
                 Scalar("DELETE FROM T_Bas_GYQY_SN WHERE QYFRDM LIKE @p0", strID + "%");
+                Scalar("DELETE FROM T_BAS_GYQY_GL WHERE QYFRDM LIKE @p0", strID + "%");
                 Scalar("DELETE FROM T_BAS_GYQY WHERE QYFRDM LIKE @p0", strID + "%");
                 using (FormHarness h = new FormHarness())
                 {
@@ -276,11 +279,13 @@ namespace Tests
                         Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM " + strTable + " WHERE QYFRDM LIKE @p0", strID + "%")));
                         Assert.Equal(2L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM " + strTable + " WHERE QYFRDM LIKE @p0 AND XZQDM LIKE '3701%'", strID + "%")));
                     }
+                    Assert.Equal(lGL, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_BAS_GYQY_GL G JOIN T_BAS_GYQY Q ON Q.ID = G.GLID WHERE G.QYFRDM LIKE @p0 AND G.GLBH = '01'", strID + "%")));
                 }
             }
             finally
             {
                 Scalar("DELETE FROM T_Bas_GYQY_SN WHERE QYFRDM LIKE @p0", strID + "%");
+                Scalar("DELETE FROM T_BAS_GYQY_GL WHERE QYFRDM LIKE @p0", strID + "%");
                 Scalar("DELETE FROM T_BAS_GYQY WHERE QYFRDM LIKE @p0", strID + "%");
                 string strKept = string.Join(",", dtSettings.Rows.Cast<DataRow>().Select(r => "'" + r[0] + "'"));
                 Scalar("DELETE FROM T_OTH_SJGLGZSZ" + (strKept == string.Empty ? string.Empty : " WHERE ID NOT IN (" + strKept + ")"));
