@@ -303,8 +303,10 @@ namespace Tests
         /// <summary>
         /// 基106: 添加项目 opens the project dialog with one row per treatment type; 治理类型 1's
         /// capacity limit (5000) refuses 6000; the two saved projects are stored under the type codes
-        /// and, with the enterprise reopened, show in the 基106 list, where 删除项目 stands instead of
-        /// 保存 and removes every row of the chosen project; the other one opens for 修改.
+        /// and, with the enterprise reopened, show in the 基106 list under the enterprise's header,
+        /// where 删除项目 stands instead of 保存 and removes every row of the chosen project; the other
+        /// one opens for 修改 with its year-months as typed (six digits) and saves again; 增加 empties
+        /// the list and the header.
         /// </summary>
         [Fact]
         public void PollutionProjectAddedFromJi106ShowsInTheListAndIsEditedAndDeleted()
@@ -342,9 +344,12 @@ namespace Tests
                     h.Call(frm, "dgvQYMCLB_CellClick", dgvQY, new DataGridViewCellEventArgs(1, rowQY.Index));
                     F<TabControl>(frm, "tabControl").SelectedIndex = 8;
                     Assert.True(F<Control>(frm, "btnSCXM").Visible && !F<Control>(frm, "btnSave").Visible);
+                    Assert.Equal(new[] { QYFRDM, "测试化工有限公司", "2016", "370102" },
+                        new[] { "txtQYFRDM_ZL", "txtTBDWXXMC_ZL", "txtNF_ZL", "txtXZQDM_ZL" }.Select(s => F<TextBoxBase>(frm, s).Text));
                     DataGridView dgv = F<DataGridView>(frm, "dgvGYQYWR");
                     Assert.Equal(10, dgv.Rows.Count);
                     Assert.StartsWith("1|", dgv.Rows[0].Cells["ZLLX_ZL"].Value.ToString());
+                    Assert.Equal("201601", dgv.Rows[0].Cells["KGNY_ZL"].FormattedValue);
 
                     // 删除项目：脱硫改造工程的5行全部删除，除尘改造工程留下
                     dgv.CurrentCell = dgv.Rows.Cast<DataGridViewRow>().First(r => r.Cells["WRZLXMMC_ZL"].Value.Equals("脱硫改造工程")).Cells["WRZLXMMC_ZL"];
@@ -353,23 +358,36 @@ namespace Tests
                     Assert.Equal(5, dgv.Rows.Count);
                     Assert.Equal(new[] { "除尘改造工程" }, select("SELECT DISTINCT WRZLXMMC FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0", QYFRDM).Rows.Cast<DataRow>().Select(r => r[0].ToString()));
 
-                    // 修改：对话框读出已存的项目，改后保存
+                    // 修改：对话框读出已存的项目（年月为6位数字，离开年月框无提示），改后保存
                     h.Messages.Clear();
                     dgv.CurrentCell = dgv.Rows[0].Cells["WRZLXMMC_ZL"];
+                    string strNY = null;
                     Timer tmrEdit = new Timer { Interval = 200 };
                     tmrEdit.Tick += delegate
                     {
                         var dlg = Application.OpenForms.OfType<frmDatacollectionIndustryZLXMSTS>().FirstOrDefault();
                         if (dlg == null || !dlg.Visible) return;
                         tmrEdit.Stop();
-                        F<Control>(dlg, "pannel1").Controls["txtJHZTZ_0"].Text = "120";
+                        Control pnl1 = F<Control>(dlg, "pannel1");
+                        strNY = pnl1.Controls["txtKGNY_0"].Text + "/" + pnl1.Controls["txtJCTCNY_0"].Text;
+                        h.Call(dlg, "txtKGNY_Leave", pnl1.Controls["txtKGNY_0"], EventArgs.Empty);
+                        h.Call(dlg, "txtKGNY_Leave", pnl1.Controls["txtJCTCNY_0"], EventArgs.Empty);
+                        pnl1.Controls["txtJHZTZ_0"].Text = "120";
                         h.Call(dlg, "btnBCXM_Click", null, EventArgs.Empty);
                     };
                     tmrEdit.Start();
                     h.Call(frm, "btnChange_Click", null, EventArgs.Empty);
                     tmrEdit.Dispose();
+                    Assert.Equal("201601/201612", strNY);
                     Assert.Equal(new[] { "记录保存成功" }, h.Messages);
-                    Assert.Equal(120m, Convert.ToDecimal(select("SELECT JHZTZ FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0 AND ZLLX = '1'", QYFRDM).Rows[0][0]));
+                    DataRow rowXM = select("SELECT JHZTZ, KGNY, JCTCNY FROM T_BAS_GYQY_ZLXM WHERE QYFRDM = @p0 AND ZLLX = '1'", QYFRDM).Rows[0];
+                    Assert.Equal(120m, Convert.ToDecimal(rowXM["JHZTZ"]));
+                    Assert.Equal("201601/201612", rowXM["KGNY"] + "/" + rowXM["JCTCNY"]);
+
+                    // 增加：基106表的项目列表与表头清空
+                    h.Call(frm, "btnZJ_Click", null, EventArgs.Empty);
+                    Assert.Equal(0, dgv.Rows.Count);
+                    Assert.All(new[] { "txtQYFRDM_ZL", "txtTBDWXXMC_ZL", "txtNF_ZL", "txtXZQDM_ZL" }, s => Assert.Equal(string.Empty, F<TextBoxBase>(frm, s).Text));
                     Assert.Empty(h.Errors);
                 }
             }

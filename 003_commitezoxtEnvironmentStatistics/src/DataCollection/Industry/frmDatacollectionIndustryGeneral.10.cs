@@ -186,6 +186,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                     allLRZT = "已录入";
                     QYLX = strQYLX;
                     selectCZ();                                     //查询事件
+                    selectZLXM();                                   //基106表：表头、项目列表
                     lblMessage.Text = "记录保存成功";
                     lblMessage.ForeColor = Color.Black;
                 }
@@ -488,6 +489,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             lblID.Text = string.Empty;
             allLRZT = "未录入";
             lstBiz.Clear(); lstHD.Clear(); lstGTFW.Clear(); lstZLSS.Clear(); lstZLSS_ZZ.Clear(); lstZLXM.Clear(); lstZLXMSTS.Clear();
+            selectZLXM();                                           //基106表：表头、项目列表清空
         }
 
         private void clearControls(Control parent)

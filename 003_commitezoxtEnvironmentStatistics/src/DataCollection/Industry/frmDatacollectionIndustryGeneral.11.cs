@@ -224,14 +224,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         }
 
         /// <summary>
-        /// 读取本企业的治理项目（老工业：1，“三同时”：2）
+        /// 读取本企业的治理项目（老工业：1，“三同时”：2）；表头显示本企业。无企业（增加后）时表头、列表为空
         /// </summary>
         private void selectZLXM()
         {
-            if (strID == string.Empty) return;
+            bool blnQY = strID != string.Empty;
+            txtQYFRDM_ZL.Text = blnQY ? txtQYFRDM.Text.Replace(" ", string.Empty).Replace("()", string.Empty) : string.Empty;
+            txtTBDWXXMC_ZL.Text = blnQY ? txtTBDWXXMC.Text.Trim() : string.Empty;
+            txtNF_ZL.Text = blnQY ? txtNF.Text.Trim() : string.Empty;
+            txtXZQDM_ZL.Text = blnQY && cmbXZQDM.SelectedValue != null ? cmbXZQDM.SelectedValue.ToString() : string.Empty;
             DataTable dt = new DataTable();
             BizDatacollectionIndustryGeneral bllCollectionIndustry = new BizDatacollectionIndustryGeneral();
-            bllCollectionIndustry.getGYQYZLXM(string.Empty, strID, string.Empty, string.Empty, rdoLGY.Checked ? "1" : "2", ref dt);
+            if (blnQY) bllCollectionIndustry.getGYQYZLXM(string.Empty, strID, string.Empty, string.Empty, rdoLGY.Checked ? "1" : "2", ref dt);
             DataGridView dgv = rdoLGY.Checked ? dgvGYQYWR : dgvZLXMSTS;
             dgv.AutoGenerateColumns = false;
             dgv.DataSource = dt;
