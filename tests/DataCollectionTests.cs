@@ -63,13 +63,16 @@ namespace Tests
         }
 
         /// <summary>
-        /// M07: 垃圾处理厂 opens without 初始化失败; a record entered and saved lands in T_Bas_SHLJ,
-        /// is found again by 查询 in a newly opened form and loads on click; 删除 removes it.
+        /// M07: 垃圾处理厂 opens without 初始化失败; a record entered and saved lands in T_Bas_SHLJ;
+        /// 增加 clears the form, so a second plant typed in and saved lands beside the first; the
+        /// first is found again by 查询 in a newly opened form, loads on click, is changed and saved
+        /// without touching the second; 删除 removes it.
         /// </summary>
         [Fact]
         public void WastePlantRecordIsSavedFoundAgainAndDeleted()
         {
             string strMC = "垃圾处理厂" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string strMCB = "垃圾处理厂" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
                 using (FormHarness h = new FormHarness())
@@ -81,11 +84,29 @@ namespace Tests
                     Assert.True(F<Control>(frm, "mtbBNSJTML").Enabled);
                     h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
                     Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+
+                    // 增加: asks, then clears the form for a new plant
+                    F<TabControl>(frm, "tabControl").SelectedIndex = 1;
+                    F<Button>(frm, "btnZJ").PerformClick();
+                    h.Pump(200);
+                    Assert.Contains(h.Messages, m => m.Contains("确认增加"));
+                    Assert.Equal(string.Empty, F<TextBox>(frm, "txtTBDWXXMC").Text);
+                    Assert.Equal(string.Empty, F<TextBox>(frm, "mtbZTZ").Text);
+                    Assert.Equal(string.Empty, F<Label>(frm, "lblMessage").Text);
+                    Assert.Equal(0, F<TabControl>(frm, "tabControl").SelectedIndex);
+                    fillWaste(frm, strMCB);
+                    F<MaskedTextBox>(frm, "txtTYSHXYDM").Text = "91370102W2TEST002X";
+                    F<MaskedTextBox>(frm, "txtQYFRDM").Text = "W2TEST00-2";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
                 }
                 DataTable dt = select("SELECT XZQDM, LJCLFS, ZTZ, LRZT FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC);
                 Assert.Single(dt.Rows);
                 Assert.Equal("370102", dt.Rows[0]["XZQDM"].ToString());
                 Assert.Equal("1", dt.Rows[0]["LJCLFS"].ToString());
+                DataTable dtB = select("SELECT ID, QYFRDM, ZTZ FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMCB);
+                Assert.Single(dtB.Rows);
+                Assert.StartsWith("W2TEST00-2", dtB.Rows[0]["QYFRDM"].ToString());
 
                 using (FormHarness h = new FormHarness())
                 {
@@ -97,6 +118,13 @@ namespace Tests
                     h.Call(frm, "dgvQYMCLB_CellClick", dgv, new DataGridViewCellEventArgs(1, 0));
                     Assert.Equal(strMC, F<TextBox>(frm, "txtTBDWXXMC").Text);
                     Assert.Equal(1000m, Convert.ToDecimal(F<TextBox>(frm, "mtbZTZ").Text));
+                    F<TextBox>(frm, "mtbZTZ").Text = "1500";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Equal(1500m, Convert.ToDecimal(select("SELECT ZTZ FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC).Rows[0]["ZTZ"]));
+                    DataTable dtB2 = select("SELECT ID, QYFRDM, ZTZ FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMCB);
+                    Assert.Equal(dtB.Rows[0]["ID"].ToString(), dtB2.Rows[0]["ID"].ToString());
+                    Assert.Equal(1000m, Convert.ToDecimal(dtB2.Rows[0]["ZTZ"]));
 
                     dgv.Rows[0].Cells["dvCheckBox"].Value = true;
                     h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
@@ -104,10 +132,12 @@ namespace Tests
                     Assert.Empty(h.Errors);
                 }
                 Assert.Empty(select("SELECT ID FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC).Rows);
+                Assert.Single(select("SELECT ID FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMCB).Rows);
             }
             finally
             {
                 execute("DELETE FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMC);
+                execute("DELETE FROM T_Bas_SHLJ WHERE TBDWXXMC = @V", strMCB);
             }
         }
 
@@ -284,6 +314,7 @@ namespace Tests
                     Assert.Equal("审核打开的处理厂", F<TextBox>(frm, "txtTBDWXXMC").Text);
                     Assert.Equal("370102", F<ComboBox>(frm, "cmbXZQDM").SelectedValue);
                     Assert.False(F<Button>(frm, "btnSave").Enabled);
+                    Assert.False(F<Button>(frm, "btnZJ").Enabled);
                     // 焚烧 chosen and shown ticked; the record's pages are read-only
                     Assert.True(F<GroupBox>(frm, "groupBox5").Controls.OfType<CheckBox>().Single(c => (string)c.Tag == "3").Checked);
                     Assert.False(F<Control>(frm, "tableLayoutPanel1").Enabled);

@@ -362,7 +362,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             }
 
             // Flag "1" opens the record read-only: the tab control stays usable for browsing while
-            // the editable panels, remarks and Save are disabled.
+            // the editable panels, remarks, Save and 增加 are disabled.
             if (strFlg == "1")
             {
                 this.tabControl.Enabled = true;
@@ -372,6 +372,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                 this.groupBox12_1.Enabled = false;
                 this.txtBZ.Enabled = false;
                 this.btnSave.Enabled = false;
+                this.btnZJ.Enabled = false;
             }
         }
         /// <summary>

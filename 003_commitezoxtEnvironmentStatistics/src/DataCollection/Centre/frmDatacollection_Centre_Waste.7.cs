@@ -44,6 +44,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                     if (transferflg == "1")
                     {
                         btnSave.Enabled = false;
+                        btnZJ.Enabled = false;
                         btnSC.Enabled = false;
                     }
                 }

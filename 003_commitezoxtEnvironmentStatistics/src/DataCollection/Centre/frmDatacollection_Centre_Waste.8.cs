@@ -24,6 +24,26 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
         }
 
         /// <summary>
+        /// 增加按钮：清空画面，便于填入新的垃圾处理厂
+        /// </summary>
+        private void btnZJ_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (MessageBox.Show("增加按钮按下，输入数据将被清空，便于用户填入新数据，确认增加？", "确认信息", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    clearHMXM();                                //清除操作（含提示信息）
+                    tabControl.SelectedIndex = 0;
+                }
+            }
+            catch
+            {
+                lblMessage.Text = "增加失败";
+                lblMessage.ForeColor = Color.Red;
+            }
+        }
+
+        /// <summary>
         /// 删除按钮：删除列表中勾选的已录入记录
         /// </summary>
         private void btnSC_Click(object sender, EventArgs e)

@@ -8,6 +8,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
         private System.Windows.Forms.Button btnSYT;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnXYT;
+        private System.Windows.Forms.Button btnZJ;
         private System.Windows.Forms.CheckBox chkLJCLFS;
         private System.Windows.Forms.ComboBox cmbDS_CXTJ;
         private System.Windows.Forms.ComboBox cmbFQJHFFDM;
@@ -403,6 +404,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.btnSYT = new System.Windows.Forms.Button();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnXYT = new System.Windows.Forms.Button();
+            this.btnZJ = new System.Windows.Forms.Button();
             this.cmbDS_CXTJ = new System.Windows.Forms.ComboBox();
             this.cmbFQJHFFDM = new System.Windows.Forms.ComboBox();
             this.cmbFSCZCZFSDM = new System.Windows.Forms.ComboBox();
@@ -790,6 +792,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.tabControl.TabPages.Add(this.tabPage2);
             this.tabControl.TabPages.Add(this.tabPage3);
             this.btnSave.Text = "保存";
+            this.btnZJ.Text = "增加";
             this.btnSC.Text = "删除";
             this.btnSYT.Text = "上一条";
             this.btnXYT.Text = "下一条";
@@ -801,6 +804,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.dgvQYMCLB.Columns.Add(this.dvCheckBox);
             this.dgvQYMCLB.AllowUserToAddRows = false;
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnZJ.Click += new System.EventHandler(this.btnZJ_Click);
             this.btnCX.Click += new System.EventHandler(this.btnCX_Click);
             this.btnSC.Click += new System.EventHandler(this.btnSC_Click);
             this.btnSYT.Click += new System.EventHandler(this.btnSYT_Click);
@@ -1050,6 +1054,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.groupBox13.Size = new System.Drawing.Size(979, 42);
             this.panel3.Controls.Add(this.btnSYT);
             this.panel3.Controls.Add(this.btnXYT);
+            this.panel3.Controls.Add(this.btnZJ);
             this.panel3.Controls.Add(this.btnSave);
             this.panel3.Location = new System.Drawing.Point(3, 12);
             this.panel3.Size = new System.Drawing.Size(973, 27);
@@ -1057,6 +1062,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             this.btnSYT.Size = new System.Drawing.Size(75, 23);
             this.btnXYT.Location = new System.Drawing.Point(87, 2);
             this.btnXYT.Size = new System.Drawing.Size(75, 23);
+            this.btnZJ.Location = new System.Drawing.Point(809, 2);
+            this.btnZJ.Size = new System.Drawing.Size(75, 23);
             this.btnSave.Location = new System.Drawing.Point(890, 2);
             this.btnSave.Size = new System.Drawing.Size(75, 23);
             this.dgvQYMCLB.RowPostPaint += new System.Windows.Forms.DataGridViewRowPostPaintEventHandler(this.dgvQYMCLB_RowPostPaint);
