@@ -1657,7 +1657,7 @@ CREATE TABLE T_BAS_GYQY_ZLXMSTS (
     TBDWXXMC nvarchar(500) NULL,
     CYM nvarchar(255) NULL,
     WRZLXMMC nvarchar(500) NULL,
-    JCXMKGSJ decimal(18,4) NULL,
+    JCXMKGSJ decimal(6,0) NULL,
     SJZTZ decimal(18,4) NULL,
     SJHBTZ decimal(18,4) NULL,
     SJHBTZ_FSZL decimal(18,4) NULL,
