@@ -5,7 +5,9 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
+using com.mitezo.xt.EnvironmentStatistics;
 using com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry;
+using com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using Xunit;
 
@@ -38,19 +40,34 @@ namespace Tests
 
         private static T F<T>(Form frm, string strName) { return FormHarness.Field<T>(frm, strName); }
 
-        /// <summary>The figures a user enters for one ordinary enterprise of 历下区.</summary>
+        /// <summary>Clicks a "......" picker and, once its dialog is open, chooses the row of the code, then 确定.</summary>
+        private static void pick(Form frm, string strButton, string strDM)
+        {
+            Timer tmr = new Timer { Interval = 200 };
+            tmr.Tick += delegate
+            {
+                Form dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is frmHYLBDMB || f is frmBDSNST);
+                if (dlg == null || !dlg.Visible) return;
+                tmr.Stop();
+                dlg.Controls.OfType<ListBox>().Single().SelectedValue = strDM;
+                dlg.Controls.OfType<Button>().Single().PerformClick();
+                if (dlg.DialogResult == DialogResult.None) dlg.Close();
+            };
+            tmr.Start();
+            F<Button>(frm, strButton).PerformClick();
+            tmr.Dispose();
+        }
+
+        /// <summary>The figures a user enters for one ordinary enterprise of 历下区 (行业类别, 所在流域, 受纳水体 through their pickers).</summary>
         private static void enterEnterprise(Form frm, string strName)
         {
             F<TextBoxBase>(frm, "txtTBDWXXMC").Text = strName;
             F<TextBoxBase>(frm, "txtQYFRDM").Text = QYFRDM;
             F<ComboBox>(frm, "cmbXZQDM").SelectedValue = "370102";
             F<TextBoxBase>(frm, "txtFR_XM").Text = "张三";
-            F<TextBoxBase>(frm, "txtHYLBDM").Text = "2611";
-            F<TextBoxBase>(frm, "txtHYLBMC").Text = "无机酸制造";
-            F<TextBoxBase>(frm, "txtSZLYDM").Text = "0600000000";
-            F<TextBoxBase>(frm, "txtSZLYMC").Text = "淮河";
-            F<TextBoxBase>(frm, "txtSNSTDM").Text = "0601000000";
-            F<TextBoxBase>(frm, "txtSNSTMC").Text = "小清河";
+            pick(frm, "btnHYLBDM", "2611");
+            pick(frm, "btnSZLYDM", "0600000000");
+            pick(frm, "btnSNSTDM", "0601000000");
             F<ComboBox>(frm, "cmbDJZCLXDM").SelectedValue = "110";
             F<ComboBox>(frm, "cmbQYGMDM").SelectedValue = "2";
             F<ComboBox>(frm, "cmbGYQYLX").SelectedValue = "1";

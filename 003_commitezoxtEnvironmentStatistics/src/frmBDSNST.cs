@@ -14,7 +14,7 @@ namespace com.mitezo.xt.EnvironmentStatistics
         private string strTITLE = string.Empty;
 
         /// <summary>
-        /// 代码表："SNST" 受纳水体，"SZLY" 所在流域
+        /// 标题："SNST" 受纳水体，"SZLY" 所在流域（均列T_Cod_BDSNST）
         /// </summary>
         public string TITLE
         {
@@ -49,11 +49,10 @@ namespace com.mitezo.xt.EnvironmentStatistics
 
         private void frmBDSNST_Load(object sender, EventArgs e)
         {
-            string strTable = strTITLE == "SZLY" ? "T_Cod_LYDM" : "T_Cod_BDSNST";
             this.Text = strTITLE == "SZLY" ? "所在流域" : "受纳水体";
-            DataTable dt = CommonComponent.getXZQDM("DM", "MC", strTable);
-            dt.Columns.Add("DMMC", typeof(string), "DM + ' ' + MC");
-            lstDM.DisplayMember = "DMMC";
+            // MC列为"代码 | 名称"，名称在VALUE列
+            DataTable dt = CommonComponent.getXZQDM("DM", "MC", "T_Cod_BDSNST", " AND SFQY = '1'");
+            lstDM.DisplayMember = "MC";
             lstDM.ValueMember = "DM";
             lstDM.DataSource = dt;
         }
@@ -67,7 +66,7 @@ namespace com.mitezo.xt.EnvironmentStatistics
             }
             DataRowView drv = (DataRowView)lstDM.SelectedItem;
             Code = drv["DM"].ToString();
-            MC = drv["MC"].ToString();
+            MC = drv["VALUE"].ToString();
             this.DialogResult = DialogResult.OK;
         }
     }

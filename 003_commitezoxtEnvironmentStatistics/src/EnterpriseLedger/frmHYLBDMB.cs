@@ -40,8 +40,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
         private void frmHYLBDMB_Load(object sender, EventArgs e)
         {
-            DataTable dt = CommonComponent.getXZQDM("DM", "MC", "T_Cod_HYDM");
-            dt.Columns.Add("DMMC", typeof(string), "DM + '|' + MC");
+            // 4位行业类别代码（T_Cod_XLHYLB）；MC列为"代码 | 名称"，名称在VALUE列
+            DataTable dt = CommonComponent.getXZQDM("DM", "MC", "T_Cod_XLHYLB");
+            dt.Columns.Add("DMMC", typeof(string), "DM + '|' + VALUE");
             lstHYLB.DisplayMember = "DMMC";
             lstHYLB.ValueMember = "DM";
             lstHYLB.DataSource = dt;

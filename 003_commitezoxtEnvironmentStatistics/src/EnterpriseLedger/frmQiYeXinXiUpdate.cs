@@ -1031,8 +1031,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
             try
             {
                 frmBDSNST frm = new frmBDSNST();
-                // The TITLE "SNST" chooses the receiving water list. btnSZLYDM_Click uses "SZLY"
-                // with the same dialog.
+                // The TITLE "SNST" gives the dialog its title. btnSZLYDM_Click uses "SZLY" with the
+                // same dialog and the same list.
                 frm.TITLE = "SNST";
 
                 if (frm.ShowDialog() == DialogResult.Cancel)
