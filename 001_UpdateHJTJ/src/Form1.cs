@@ -263,6 +263,7 @@ namespace UpdateHJTJ
         /// </summary>
         private void update()
         {
+            bool keepBackups = false;
             try
             {
                 // 将更新程序设置成开机自动运行
@@ -404,16 +405,18 @@ namespace UpdateHJTJ
                 }
                 catch (Exception tmpEx)
                 {
+                    keepBackups = true;
                     SetMessageBox("还原失败：" + tmpEx.Message);
                 }
 
             }
             finally
             {
-                // Runs on success and failure alike and deletes every .UPDATETEMP still present.
+                // Runs on success and failure alike and deletes every .UPDATETEMP still present,
+                // unless rollback failed.
                 try
                 {
-                    for (int i = 0; i < arrUpFile.Count; i++)
+                    for (int i = 0; !keepBackups && i < arrUpFile.Count; i++)
                     {
                         if (System.IO.File.Exists(installLocation + arrUpFile[i].ToString() + ".UPDATETEMP"))
                         {
@@ -516,13 +519,13 @@ namespace UpdateHJTJ
                 // 新增文件
                 for (int i = 0; i < arrNewFile.Count; i++)
                 {
-                    // Only the first folder segment is created; for example, Reports\a.dll creates
-                    // Reports.
+                    // Every missing folder on the path is created; for example, Reports\Sub\a.dll
+                    // creates Reports and Reports\Sub.
                     if (arrNewFile[i].ToString().Split('\\').Length > 1)
                     {
-                        if (!System.IO.Directory.Exists(installLocation + arrNewFile[i].ToString().Split('\\')[0]))
+                        if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(installLocation + arrNewFile[i].ToString())))
                         {
-                            System.IO.Directory.CreateDirectory(installLocation + arrNewFile[i].ToString().Split('\\')[0]);
+                            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(installLocation + arrNewFile[i].ToString()));
                         }
                     }
 
