@@ -1025,7 +1025,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.ComprehensiveTable.Industr
             try
             {
                 return
-                    setDataSelect_ComprehensiveTable_Industry_General.getGeneralTSGDS(strYear, valuemember, xzqdm,
+                    setDataSelect_ComprehensiveTable_Industry_General.getGeneralTSGsq(strYear, valuemember, xzqdm,
                                                                                       tablename, strGJWhere);
             }
             catch
