@@ -1171,10 +1171,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
         /// </summary>
         public string setCenterDelete(string strLHZJ)
         {
-            // Any exception raised while building or running the delete is swallowed here and
-            // reported as an empty string, so callers cannot tell a failure from an empty result
-            // returned by InsertParamMulti; the other write wrappers in this class let exceptions
-            // propagate instead.
+            // Any exception raised while building or running the delete is reported through its
+            // message, like a failure that InsertParamMulti reports itself.
             try
             {
                 // A fresh instance is created only to reach the command builder; the fields of
@@ -1190,9 +1188,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
                 DBAccess myData = new DBAccess();
                 return myData.InsertParamMulti(list);
             }
-            catch
+            catch (System.Exception ex)
             {
-                return "";
+                return ex.Message;
             }
         }
         /// <summary>
