@@ -2324,8 +2324,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
 		public string setCenterDelete(string strLHZJ)
 		{
 			// Any exception from building or running the delete command is caught here. The method
-			// then returns an empty string instead of throwing, so callers see the same result for
-			// a failed delete as for an empty data-layer message.
+			// then returns the exception's message instead of throwing.
 			try
 			{
                 // The delete command is built from strLHZJ alone. The fields of this instance and
@@ -2344,9 +2343,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
 				string strMsg = db.InsertParamMulti(lstSql);
 				return strMsg;
 			}
-			catch
+			catch (System.Exception ex)
 			{
-				return "";
+				return ex.Message;
 			}
 		}
 
