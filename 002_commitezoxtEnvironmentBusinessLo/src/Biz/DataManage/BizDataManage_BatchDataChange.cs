@@ -384,12 +384,17 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataManage
            SetDataManage_BatchDataChange objBizEntry = new SetDataManage_BatchDataChange();
            // Rows are inserted one at a time through separate calls, not as one InsertParamMulti
            // batch. An empty table inserts nothing.
+           string strResult = "1";
            for (int i = 0; i < dt.Rows.Count; i++)
            {
-               objBizEntry.insSumGYQYHD(dt.Rows[i]);
+               string strRow = objBizEntry.insSumGYQYHD(dt.Rows[i]);
+               if (strRow != "1" && strResult == "1")
+               {
+                   strResult = strRow;
+               }
            }
-           // Always returns "1". Results from insSumGYQYHD are not checked.
-           return "1";
+           // Returns "1" when every insert succeeds, otherwise the first failure status.
+           return strResult;
        }
 
 
