@@ -44,7 +44,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 dr = dt.Rows[i];
-                _result = srw.insertBDSNST(dr);
+                string _rowResult = srw.insertBDSNST(dr);
+                if (_result == "1")
+                {
+                    _result = _rowResult;
+                }
 
             }
 
