@@ -44,6 +44,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.Fullness
             string strfiled, string strwhere, string strgroupby)
         {
             StringBuilder strbCheckRegin = new StringBuilder();
+            stryear = EscapeSqlLiteral(stryear);
+            strwherexzqdm = EscapeSqlLiteral(strwherexzqdm);
             strbCheckRegin.Append(" SELECT ");
             strbCheckRegin.Append(strfiled);
             strbCheckRegin.Append(" FROM T_COD_QHXZQDM A ");
@@ -422,6 +424,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.Fullness
             strbCheckRegin.Append(strgroupby);
             
             return strbCheckRegin.ToString();
+        }
+
+        private static string EscapeSqlLiteral(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
         }
         #endregion
     }
