@@ -248,7 +248,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.Logic
                 StrSql.Append(" WHERE ");
                 StrSql.Append(" " + strNF);
                 StrSql.Append(" " + strWhere);
-                StrSql.Append(" AND GLID IN (SELECT GLID FROM " + strTableName + " GROUP BY GLID HAVING COUNT(*)='1') ");
+                StrSql.Append(" AND GLID IN (SELECT GLID FROM " + strTableName + " WHERE " + strNF + " " + strWhere + " GROUP BY GLID HAVING COUNT(*)='1') ");
 
                 SC.CommandText = StrSql.ToString();
 
