@@ -501,9 +501,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.rationality.ZhongBia
             objcmm.Parameters.AddWithValue("@RLMPJHF", bizEntry.RLMPJHF);
             objcmm.Parameters.AddWithValue("@RLYXHL", bizEntry.RLYXHL);
             objcmm.Parameters.AddWithValue("@RLYPJLF", bizEntry.RLYPJLF);
-            
+            objcmm.Parameters.AddWithValue("@JJRQXHL", 0);
             objcmm.Parameters.AddWithValue("@MGSXHL", bizEntry.MGSXHL);
-            
+            objcmm.Parameters.AddWithValue("@JJRQXFL", 0);
             objcmm.Parameters.AddWithValue("@MGSPJLF", bizEntry.MGSPJLF);
             objcmm.Parameters.AddWithValue("@MGSPJHF", bizEntry.MGSPJHF);
             objcmm.Parameters.AddWithValue("@QTRLXHL", bizEntry.QTRLXHL);
@@ -1081,7 +1081,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.rationality.ZhongBia
 
             sqlBuilder.Append("  FROM ( ");
             sqlBuilder.Append("  SELECT ");
-            sqlBuilder.Append("  MAX(NF) NF,");
+            sqlBuilder.Append("  MAX(Year) Year,");
             if (!"".Equals(strfiled))
             {
                 sqlBuilder.Append(strfiled.Replace("A.XZQDM","XZQDM") );
@@ -1169,7 +1169,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.rationality.ZhongBia
             return objDADB.InsertParamMulti(iA_list);
         }
         /// <summary>
-        /// 删除T_Mid_GYWR_TEMP
+        /// 删除T_Mid_ZDQY_TEMP
         /// </summary>
         /// <param name="strlhzj"></param>
         /// <returns></returns>
@@ -1178,7 +1178,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.rationality.ZhongBia
             StringBuilder sqlBuilder = new StringBuilder();
             SqlCommand objcmm = new SqlCommand();
             sqlBuilder.Append("  DELETE  ");
-            sqlBuilder.Append("  FROM T_Mid_GYWR_TEMP");
+            sqlBuilder.Append("  FROM T_Mid_ZDQY_TEMP");
             sqlBuilder.Append("  WHERE ");
             sqlBuilder.Append("  ID = @LHZJ  ");
             objcmm.CommandText = sqlBuilder.ToString();
@@ -1405,7 +1405,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.rationality.ZhongBia
             objcmm.Parameters.AddWithValue("@GYGTFWPFL", bizEntry.GYGTFWPFL);
             objcmm.Parameters.AddWithValue("@WXFWCSL", bizEntry.GF_CSL_WF);
             objcmm.Parameters.AddWithValue("@WXFWZHLYL", bizEntry.GF_ZHLYL_WF);
-            objcmm.Parameters.AddWithValue("@WXFWZHLYL_CCL", bizEntry.GF_CZL_WF_WNXC);
+            objcmm.Parameters.AddWithValue("@WXFWZHLYL_CCL", bizEntry.GF_ZHLYL_WF_WNXC);
             objcmm.Parameters.AddWithValue("@WXFWCCL", bizEntry.GF_XCL_WF);
             objcmm.Parameters.AddWithValue("@WXFWCZL", bizEntry.GF_CZL_WF);
             objcmm.Parameters.AddWithValue("@WXFWCZL_CCL", bizEntry.GF_CZL_WF_WNXC);
