@@ -41,8 +41,10 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.ComprehensiveTable.Industr
                 myCommand.CommandText = "SELECT C.XZDQ AS 行政地区 ,A.JHFS AS 加合方式,A.JHFSMC AS 加合方式名称,"
                     + valuemember
                     + " FROM " + tablename + "  AS  A INNER JOIN T_Cod_BDXZQDM AS C ON A.XZQDM=C.XZQDM INNER JOIN T_Cod_LYDM AS B ON B.DM = A.JHFS "
-                    + " WHERE A." + disname + "='" + value + "' " + strGJWhere + " AND A.NF=" + strYear
-                    + "AND A.XZQDM LIKE '%0000%'and B.FL='" + fl + "'";
+                    + " WHERE A." + disname + "=@VALUE " + strGJWhere + " AND A.NF=" + strYear
+                    + "AND A.XZQDM LIKE '%0000%'and B.FL=@FL";
+                myCommand.Parameters.AddWithValue("@VALUE", value ?? string.Empty);
+                myCommand.Parameters.AddWithValue("@FL", fl ?? string.Empty);
                 DBAccess DB = new DBAccess();
                 DB.SelectParam(myCommand, ref myDataTable);
                 return myDataTable;
@@ -241,7 +243,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.ComprehensiveTable.Industr
                  + " WHERE  A.NF=" + strYear
                  + " " + strGJWhere
             + " AND  (RIGHT(C.XZQDM,4))  in ('0000')" + " OR A.NF=" + strYear
-                   + " AND C.XZQDM LIKE '" + xzqdm.Substring(4, 2) + "%'"
+                   + " AND C.XZQDM LIKE '" + xzqdm.Substring(0, 4) + "%'"
                  + "OR A.NF=" + strYear + " AND A.XZQDM='" + xzqdm + "'"
 
             + "ORDER BY A.XZQDM,A.JHFS";
@@ -276,14 +278,14 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.ComprehensiveTable.Industr
                   + " WHERE A." + disname + "='" + value + "' " + strGJWhere
                   + " AND A.NF=" + strYear +
 
-             "OR A." + disname + "='" + value + "'" +
+             " AND (A." + disname + "='" + value + "'" +
             " AND (RIGHT(C.XZQDM,4))  in ('00')" +
             " OR A." + disname + "='" + value + "'" +
             " AND (RIGHT(C.XZQDM,4)) in ('0000')" +
             " OR A." + disname + "='" + value + "'" +
-            " AND C.XZQDM LIKE '" + xzqdm.Substring(0, 4) + "%' and B.FL='" + fl + "'" +
-            "OR A." + disname + "='" + value + "'" +
-            " AND A.XZQDM='" + xzqdm + "' order by A.XZQDM,A.JHFS ";
+            " AND C.XZQDM LIKE '" + xzqdm.Substring(0, 4) + "%'" +
+            " OR A." + disname + "='" + value + "'" +
+            " AND A.XZQDM='" + xzqdm + "') and B.FL='" + fl + "' order by A.XZQDM,A.JHFS ";
 
 
 
@@ -566,12 +568,12 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.ComprehensiveTable.Industr
      "  AS  A INNER JOIN T_Cod_BDXZQDM AS C ON A.XZQDM=C.XZQDM INNER JOIN T_Cod_LYDM AS B ON B.DM = A.JHFS "
                  + " WHERE A." + disname + "='" + value + "' " + strGJWhere
                  + " AND A.NF=" + strYear +
-            "   AND (SUBSTRING(A.XZQDM, 5, 2) <> '00 ') " +
-            " and B.FL='" + fl + "'" + "OR  (RIGHT(C.XZQDM,4))" +
+            "   AND ((SUBSTRING(A.XZQDM, 5, 2) <> '00 ') " +
+            " OR  (RIGHT(C.XZQDM,4))" +
              " in ('0000') " +
               " OR A.XZQDM LIKE '" + xzqdm.Substring(0, 4) + "%'" +
-           "OR A." + disname + "='" + value + "' " +
-             "AND A.XZQDM='" + xzqdm + "' order by A.XZQDM,A.JHFS ";
+           " OR A." + disname + "='" + value + "' " +
+             "AND A.XZQDM='" + xzqdm + "') and B.FL='" + fl + "' order by A.XZQDM,A.JHFS ";
 
 
 
@@ -1034,10 +1036,10 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.ComprehensiveTable.Industr
                   + " WHERE A." + disname + "='" + value + "' " + "AND A.NF=" + strYear +
 
 
-              "AND (A.XZQDM <> '100000')" +
+              "AND ((A.XZQDM <> '100000')" +
              " AND (RIGHT(C.XZQDM, 4) = '0000') " +
         " OR A.XZQDM NOT LIKE '" + xzqdm.Substring(0, 4) + "%'" +
-       "AND (SUBSTRING(A.XZQDM, 5, 2) = '00') " + strxzqdm + " ORDER BY A.XZQDM,A.JHFS ";
+       "AND (SUBSTRING(A.XZQDM, 5, 2) = '00') " + strxzqdm + ") ORDER BY A.XZQDM,A.JHFS ";
 
 
 
@@ -1276,7 +1278,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.ComprehensiveTable.Industr
 
                   + " WHERE  A.NF=" + strYear +
                   " " + strGJWhere +
-                  " AND (A.XZQDM <> '100000') OR A.XZQDM LIKE '" + xzqdm.Substring(1, 4) + "%' " +
+                  " AND ((A.XZQDM <> '100000') OR A.XZQDM LIKE '" + xzqdm.Substring(0, 4) + "%') " +
         " " + strxzqdm + " ORDER BY A.XZQDM,A.JHFS";
 
 
@@ -1484,7 +1486,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.ComprehensiveTable.Industr
 
 
 
-                   " AND  (RIGHT(C.XZQDM,4))  in ('00')"
+                   " AND  (RIGHT(C.XZQDM,2))  in ('00')"
                     + " AND A.NF=" + strYear +
                     "AND  (RIGHT(C.XZQDM,4)) NOT in ('0000')" +
                      " OR  A.NF=" + strYear
