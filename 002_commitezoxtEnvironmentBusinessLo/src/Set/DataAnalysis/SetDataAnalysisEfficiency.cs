@@ -43,6 +43,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis
             strSql.Append(" FROM T_Oth_SJPZ ");
             strSql.Append(" WHERE SJLX = 'FX_XLZBFX' ");
             strSql.Append(" AND SFQY = '1' ");
+            strSql.Append(" AND WNJHBZ = @WNJHBZ ");
 
             strSql.Append(" ORDER BY SX ");
 
