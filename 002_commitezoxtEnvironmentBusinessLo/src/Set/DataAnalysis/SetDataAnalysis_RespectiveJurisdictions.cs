@@ -149,7 +149,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis
                     ".XZQDM  WHERE     (  " + tablename +
                     ".NF = @NF) AND   " + tablename +
                     ".XZQDM  LIKE @XZQDMLIKE  AND ((LEFT(  " + tablename + ".XZQDM,2) NOT IN ('11','12','31','50') AND RIGHT(  " + tablename + ".XZQDM,2) NOT IN('00')  AND SUBSTRING(  " + tablename + ".XZQDM,3,2)<'21' AND RIGHT(  " + tablename + ".XZQDM,2)<'21')  OR(LEFT(  " + tablename + ".XZQDM,2)  IN ('11','12','31','50') " +
-                      "AND RIGHT(  " + tablename + ".XZQDM,2) NOT IN('00')  AND SUBSTRING(  " + tablename + ".XZQDM,3,2) IN ('01') AND SUBSTRING(  " + tablename + ".XZQDM,3,2)<'21'))   ORDER BY   " + tablename + ".XZQDM ";
+                      "AND RIGHT(  " + tablename + ".XZQDM,2) NOT IN('00')  AND SUBSTRING(  " + tablename + ".XZQDM,3,2) IN ('01') AND SUBSTRING(  " + tablename + ".XZQDM,3,2)<'21')) AND   hzfs ='1' and jhfs ='1'   AND  C.NF =@NF   ORDER BY   " + tablename + ".XZQDM ";
                 oracomm.Parameters.Add("@NF", strYear);
                 oracomm.Parameters.Add("@XZQDM", strXZQDM);
                 oracomm.Parameters.AddWithValue("@XZQDMLIKE", strXZQDM.Substring(0, 4) + "%");
