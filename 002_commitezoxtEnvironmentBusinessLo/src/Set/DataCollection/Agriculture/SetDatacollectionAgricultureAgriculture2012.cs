@@ -1584,6 +1584,10 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Agriculture
                 strsql.Append("  " + strgroupby);
                 strsql.Append("  ,A.YZLX,A.XQLXBM ");
             }
+            else
+            {
+                strsql.Append("  GROUP BY A.YZLX,A.XQLXBM ");
+            }
             return strsql.ToString();
         }
 
