@@ -29,6 +29,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
                 {
                     sbSql.Append(" AND QYFRDM =@QYFRDM");
                 }
+                else if (!string.IsNullOrEmpty(strTYSHXYDM))
+                {
+                    sbSql.Append(" AND TYSHXYDM =@TYSHXYDM");
+                    cmm.Parameters.AddWithValue("@TYSHXYDM", strTYSHXYDM);
+                }
                 sbSql.Append(" AND XZQDM =@XZQDM");
                 sbSql.Append(" AND A.SFQY ='1'");
                 cmm.CommandText = sbSql.ToString();
@@ -1093,6 +1098,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
                 if (strQYFRDM != string.Empty)
                 {
                     sbSql.Append(" AND QYFRDM =@QYFRDM");
+                }
+                else if (!string.IsNullOrEmpty(strTYSHXYDM))
+                {
+                    sbSql.Append(" AND TYSHXYDM =@TYSHXYDM");
+                    cmm.Parameters.AddWithValue("@TYSHXYDM", strTYSHXYDM);
                 }
                 sbSql.Append(" AND XZQDM =@XZQDM");
                 sbSql.Append(" AND SFQY ='1'");
