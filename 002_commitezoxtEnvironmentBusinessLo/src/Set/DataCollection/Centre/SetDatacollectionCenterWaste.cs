@@ -30,6 +30,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
             {
                 sbSql.Append(" AND QYFRDM =@QYFRDM");
             }
+            else if (!string.IsNullOrEmpty(strTYSHXYDM))
+            {
+                sbSql.Append(" AND TYSHXYDM =@TYSHXYDM");
+                cmdParam.Parameters.AddWithValue("@TYSHXYDM", strTYSHXYDM);
+            }
             sbSql.Append(" AND XZQDM =@XZQDM");
             sbSql.Append(" AND A.SFQY ='1'");
 
@@ -960,6 +965,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
             if (strQYFRDM != string.Empty)
             {
                 sbSql.Append(" AND QYFRDM =@QYFRDM");
+            }
+            else if (!string.IsNullOrEmpty(strTYSHXYDM))
+            {
+                sbSql.Append(" AND TYSHXYDM =@TYSHXYDM");
+                cmdParam.Parameters.AddWithValue("@TYSHXYDM", strTYSHXYDM);
             }
             sbSql.Append(" AND XZQDM =@XZQDM");
             sbSql.Append(" AND SFQY ='1'");
