@@ -196,18 +196,18 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Entironment
 
             // The filter is chosen from the arguments. Year and region are applied together only
             // when both are non-empty. ID is applied only when it is non-empty.
-            sbSql.Append(" WHERE ");
+            sbSql.Append(" WHERE 1 = 1 ");
             // String.Empty and string.Empty are the same value. A null argument is not equal to
             // it, so null also takes this branch.
             if (strNF != String.Empty && strXZQDM != string.Empty)
             {
-                sbSql.Append(" NF = @NF AND XZQDM = @XZQDM");
+                sbSql.Append(" AND NF = @NF AND XZQDM = @XZQDM");
             }
             // Pass an empty year or region when looking up by ID, so that only the ID condition is
             // appended.
             if (strID != string.Empty)
             {
-                sbSql.Append(" ID = @ID");
+                sbSql.Append(" AND ID = @ID");
             }
             
             
