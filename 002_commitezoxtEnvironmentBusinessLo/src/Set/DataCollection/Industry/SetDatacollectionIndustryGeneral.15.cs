@@ -606,12 +606,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
                 }
             }
             DBAccess objDba = new DBAccess();
-            // All queued commands go to the database in one InsertParamMulti call. Its result is
-            // ignored and "1" is always returned, so callers cannot see whether the batch
-            // succeeded.
-            objDba.InsertParamMulti(list);
-
-            return "1";
+            // All queued commands go to the database in one InsertParamMulti call, and its result
+            // is passed back so callers can see whether the batch succeeded.
+            return objDba.InsertParamMulti(list);
         }
 
         /// <summary>
@@ -858,7 +855,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
                 }
             }
             DBAccess objDba = new DBAccess();
-            // Unlike updateCZ, the result of InsertParamMulti is passed back to the caller.
+            // As in updateCZ, the result of InsertParamMulti is passed back to the caller.
             return objDba.InsertParamMulti(list);
         }
         /// <summary>
