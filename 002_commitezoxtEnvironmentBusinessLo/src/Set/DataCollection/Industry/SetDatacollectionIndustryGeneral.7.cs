@@ -161,9 +161,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             cmd.Parameters.AddWithValue("@TXSSYXSJ ", CommonComponent.getlxzh(dt.Rows[0]["TXSSYXSJ_GT"].ToString().Trim()));
             cmd.Parameters.AddWithValue("@CCSSYXSJ ", CommonComponent.getlxzh(dt.Rows[0]["CCSSYXSJ_GT"].ToString().Trim()));
             // The text after the first '|' in QYFRDM is the unified social credit code.
-            // Split('|')[1] throws IndexOutOfRangeException when the cell has no '|'. For "A|B"
+            // When the cell has no '|', TYSHXYDM is given "". For "A|B"
             // the row stores QYFRDM "A" and TYSHXYDM "B".
-            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[1].Trim()));
+            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh((dt.Rows[0]["QYFRDM"].ToString().Split('|').ElementAtOrDefault(1) ?? "").Trim()));
 
             // The command carries no connection of its own. It is built fully before DBAccess runs
             // it, so a missing column or bad QYFRDM fails before any database work.
@@ -234,8 +234,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             cmd.Parameters.AddWithValue("@JGXMSJ_XZCLNL", CommonComponent.getlxzh(dt.Rows[0]["JGXMSJ_XZCLNL"].ToString().Trim()));
             cmd.Parameters.AddWithValue("@GLID ", CommonComponent.getlxzh(dt.Rows[0]["GLID"].ToString().Trim())); 
             // As in insSumGYQYGT, the second '|' part of QYFRDM becomes TYSHXYDM. A value without
-            // '|' throws here, after all other parameters are built.
-            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[1].Trim()));
+            // '|' gives an empty TYSHXYDM.
+            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh((dt.Rows[0]["QYFRDM"].ToString().Split('|').ElementAtOrDefault(1) ?? "").Trim()));
             DBAccess db = new DBAccess();
             return db.InsertParam(cmd);
         }
