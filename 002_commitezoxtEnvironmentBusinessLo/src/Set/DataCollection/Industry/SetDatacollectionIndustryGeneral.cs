@@ -505,7 +505,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             strSQL.Append(" AND XZQDM =@XZQDM ");
 
             //插入对后期调查表的数据插入时候的重复插入情况.
-            strSQL.Append(" SELECT QYFRDM ");
+            strSQL.Append(" UNION ALL SELECT GLID ");
             strSQL.Append(" FROM T_BAS_GYQY_HD ");
             strSQL.Append(" WHERE ");
             strSQL.Append(" NF = @NF");
@@ -515,7 +515,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
 
             if (strQYLX == "3")//省内
             {
-                strSQL.Append(" SELECT QYFRDM ");
+                strSQL.Append(" UNION ALL SELECT GLID ");
                 strSQL.Append(" FROM T_Bas_GYQY_SN ");
                 strSQL.Append(" WHERE ");
                 strSQL.Append(" NF = @NF");
@@ -524,7 +524,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             }
             else if (strQYLX == "4")//钢铁
             {
-                strSQL.Append(" SELECT QYFRDM ");
+                strSQL.Append(" UNION ALL SELECT GLID ");
                 strSQL.Append(" FROM T_BAS_GYQY_GT ");
                 strSQL.Append(" WHERE ");
                 strSQL.Append(" NF = @NF");
@@ -533,7 +533,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             }
             else if (strQYLX == "5")//纸板纸
             {
-                strSQL.Append(" SELECT QYFRDM ");
+                strSQL.Append(" UNION ALL SELECT GLID ");
                 strSQL.Append(" FROM T_Bas_GYQY_ZZ ");
                 strSQL.Append(" WHERE ");
                 strSQL.Append(" NF = @NF");
