@@ -38,6 +38,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
 
             strSQL.Append(" FROM T_Bas_CZJMSH");
 
+            objSQLParam.CommandText = strSQL.ToString();
+
             DBAccess objDBA = new DBAccess();
             return (objDBA.SelectParam(objSQLParam, ref dtIne_Wat));
         }
@@ -383,9 +385,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             // The first two characters of the code limit the rows to one province, as in
             // selCZJMSHQX.
             strSQL.Append("  WHERE C.XZQDM LIKE  + SUBSTRING(@XZQDM, 1, 2) + '%' ");
-            // Only the T_Bas_CZJMSH side is filtered by year; no NF condition is placed on
-            // T_Bas_CZSH.
+            // Both T_Bas_CZJMSH and T_Bas_CZSH are filtered by the same year.
             strSQL.Append(" AND C.NF=" + deYear);
+            strSQL.Append(" AND B.NF=" + deYear);
             // This excludes province-level and city-level codes (fifth and sixth characters '00')
             // and rows whose DQMC is '县' or '市辖区'.
             strSQL.Append("  AND SUBSTRING(C.XZQDM, 5, 2) NOT IN ('00') AND C.DQMC <> '县' AND C.DQMC <> '市辖区'");//城镇数据不存在直辖县
@@ -1080,9 +1082,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             SqlCommand sq = new SqlCommand();
             // This is the city-level list as in GetDataZjq, without rows named '市辖区' or '县'.
             sq.CommandText = "SELECT  XZQDM,XZDQ,substring(XZQDM,1,2)AS XZQDMES,substring(XZQDM,1,4)AS XZQDMESS FROM T_Cod_BDXZQDM  WHERE  substring(XZQDM,5,2)='00'and XZQDM <> '100000' AND substring(XZQDM,3,5)<>'0000'AND NF=" + strYear + " AND XZDQ<>'市辖区'AND XZDQ<>'县'";//城镇不存在直辖县
-            // Because AND binds tighter than OR, these four codes are added by the OR clauses
-            // without the NF condition, so they appear once for each year present in the table.
-            sq.CommandText += " OR(XZQDM = '110000') OR (XZQDM = '120000') OR (XZQDM = '310000') OR(XZQDM = '500000') ";
+            // These four codes are added by the OR clause with their own NF condition, so they
+            // appear once for the given year.
+            sq.CommandText += " OR((XZQDM = '110000') OR (XZQDM = '120000') OR (XZQDM = '310000') OR(XZQDM = '500000')) AND NF=" + strYear + " ";
             sq.CommandText += "order by XZQDM ";
 
 
@@ -1103,9 +1105,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             // The '<>0000' test removes province rows and the test on characters 2 to 6 removes
             // the national root. Together with the next line, only county-level codes remain.
             sq.CommandText += " WHERE substring(XZQDM,3,5)<>'0000' AND substring(XZQDM,2,5)<>'00000'";
-            // AND binds tighter than OR, so rows named '市辖区' or '县' are added for every year and
-            // at every level, not only for strYear.
-            sq.CommandText += "  AND substring(XZQDM,5,7)<>'00'AND NF=" + strYear + " OR  (XZDQ = '市辖区') OR  (XZDQ = '县')";
+            // Rows named '市辖区' or '县' are added at every level, but only for strYear.
+            sq.CommandText += "  AND substring(XZQDM,5,7)<>'00'AND NF=" + strYear + " OR  ((XZDQ = '市辖区') OR  (XZDQ = '县')) AND NF=" + strYear + " ";
             sq.CommandText += "order by XZQDM";
 
 
