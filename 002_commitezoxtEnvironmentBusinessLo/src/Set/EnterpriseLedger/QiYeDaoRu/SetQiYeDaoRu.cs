@@ -446,7 +446,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.EnterpriseLedger.QiYeDaoRu
 
             if (strTABLE.Equals("T_BAS_DXCQYZY") || strTABLE.Equals("T_Bas_CQYZY"))
             {
-                strSql.Append("   WHERE " + strTABLE1 + ".YZCMC = A.YZCMC ");
+                strSql.Append("   WHERE " + strTABLE1 + ".YZCBM = REPLACE(REPLACE(A.YZCBM,'XC','00'),'XQ','00') ");
             }
             else
             {
