@@ -97,7 +97,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                 StringBuilder builder = new StringBuilder();
                 // The known industry tables are replaced by a derived table aliased TABLEA. Each
                 // one joins T_Bas_GYQY with its own columns. Any other name is bracket-quoted and
-                // used as it stands. The comparison query below always refers to TABLEA and to the
+                // aliased TABLEA. The comparison query below always refers to TABLEA and to the
                 // columns NF, QYFRDM, XZQDM and TBDWXXMC, so every branch must provide them.
                 if (strTABLE != null)
                 {
@@ -111,10 +111,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                                 {
                                     if (!(strTABLE == "T_BAS_GYQY_GT"))
                                     {
-                                        // A table name used directly is not aliased as TABLEA
-                                        // here. The columns the comparison query reads with the
-                                        // TABLEA prefix must resolve some other way.
+                                        // A table name used directly is aliased as TABLEA, so the
+                                        // columns the comparison query reads with the TABLEA
+                                        // prefix resolve against it.
                                         builder.Append(QuoteIdentifier(strTABLE));
+                                        builder.Append(" AS TABLEA");
                                     }
                                     else
                                     {
@@ -801,9 +802,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                 // BFB is the relative change from the base year, rounded to 4 places. It is
                 // computed only when the base value is above 0. When the base value is null, 0 or
                 // negative, BFB is set to 1, so new or base-less enterprises still pass a
-                // threshold below 1. For decimal columns, a base of 200 and a comparison of 250
-                // give 0.25.
-                builder2.Append("       ROUND( ( CASE WHEN  JBNF." + strZBName + " > 0 THEN ( (cast(ISNULL ( BJNF." + strZBName + " , 0 )as int ) - JBNF." + strZBName + ")/JBNF." + strZBName + " ) ELSE 1 END ) ,4) AS BFB, ");
+                // threshold below 1. For example, a base of 200 and a comparison of 250.5
+                // give 0.2525.
+                builder2.Append("       ROUND( ( CASE WHEN  JBNF." + strZBName + " > 0 THEN ( (cast(ISNULL ( BJNF." + strZBName + " , 0 )as float ) - JBNF." + strZBName + ")/JBNF." + strZBName + " ) ELSE 1 END ) ,4) AS BFB, ");
                 // YZ is the sum of the two years, with missing years counted as 0. Rows whose YZ
                 // is 0 are dropped below, which removes enterprises with no value in either year.
                 // It also removes rows whose two values cancel out, such as -5 and 5.
