@@ -202,8 +202,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.ZhongYaoYanSheng
                 sbSQL.Append("       JBNF.ZHIB AS JBNB, ");
                 sbSQL.Append("       BJNF.ZHIB AS BJNB, ");
                 sbSQL.Append("       (BJNF.ZHIB - JBNF.ZHIB) AS NDZE, ");
-                sbSQL.Append("       ROUND( ( CASE WHEN  JBNF.ZHIB > 0 THEN ( (cast(ISNULL ( BJNF.ZHIB , 0 )as int) - JBNF.ZHIB )/JBNF.ZHIB ) ELSE 1 END ) ,4) AS BFB, ");
-                sbSQL.Append("       BJNF.ZHIB + JBNF.ZHIB AS YZ ");
+                sbSQL.Append("       ROUND( ( CASE WHEN  JBNF.ZHIB > 0 THEN ( (cast(ISNULL ( BJNF.ZHIB , 0 )as float) - JBNF.ZHIB )/JBNF.ZHIB ) ELSE 1 END ) ,4) AS BFB, ");
+                sbSQL.Append("       ISNULL ( BJNF.ZHIB , 0 ) + ISNULL ( JBNF.ZHIB , 0 ) AS YZ ");
                 sbSQL.Append("      FROM   ");
 
                 sbSQL.Append("       ( SELECT ");
