@@ -116,6 +116,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.StatReport
             strSql.Append(" sum(GYMTXFL_RLMXHL) GYMTXFL_RLMXHL,");
             strSql.Append(" sum(FQ_PFL) FQ_PFL,");
             strSql.Append(" sum(FQ_PFL_EYHL) FQ_PFL_EYHL,");
+            strSql.Append(" sum(FQ_PFL_DYHW) FQ_PFL_DYHW,");
             strSql.Append(" sum(FQ_PFL_YC) FQ_PFL_YC,");
             strSql.Append(" sum(GF_CSL) GF_CSL,");
             strSql.Append(" sum(GF_CSL_WF) GF_CSL_WF,");
