@@ -235,7 +235,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             tSql.Append(" ,SUM(G1.QTSBSCC)  QTSBS_CC");
             tSql.Append(" ,SUM(G1.GTQYLX_ZC) GTQYLX_ZC ");
             tSql.Append(" ,SUM(G1.GTQYLX_GT) GTQYLX_GT ");
-            tSql.Append(" ,case (SUM(isnull(G1.SJKCL,0)) + SUM(isnull(G1.QTKCL,0))) when 0 then 0 else SUM(G1.SJKHLL * (isnull(G1.SJKCL,0) + isnull(G1.QTKCL,0))) / ((SUM(isnull(G1.SJKCL,0)) + SUM(isnull(G1.QTKCL,0)))) end  SJKHLL ");
+            tSql.Append(" ,case sum(case  WHEN G1.SJKHLL is null then 0 else isnull(G1.SJKCL,0) + isnull(G1.QTKCL,0)  end) when 0 then 0 else SUM(G1.SJKHLL * (isnull(G1.SJKCL,0) + isnull(G1.QTKCL,0))) / sum(case  WHEN G1.SJKHLL is null then 0 else isnull(G1.SJKCL,0) + isnull(G1.QTKCL,0)  end) end  SJKHLL ");
             tSql.Append(" ,case sum(case  WHEN G1.GLLHQND is null then 0 else G1.MQXHL_GLMQXHL  end) when 0 then 0 else SUM(G1.MQXHL_GLMQXHL * G1.GLLHQND) / SUM(case  WHEN G1.GLLHQND is null then 0 else G1.MQXHL_GLMQXHL  end) end GLLHQND ");
             tSql.Append(" ,SUM(G1.YFCCSL) YFCCSL ");
             tSql.Append(" ,SUM(G1.YFCPFL) YFCPFL ");
