@@ -295,7 +295,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             sb.Append(" SUM(CASE  WHEN charindex('1',A.JZCZCLX)> 0 THEN 1 ELSE 0 END) HZFWJZCZCS, ");
             sb.Append(" SUM(CASE  WHEN charindex('2',A.JZCZCLX)> 0 THEN 1 ELSE 0 END) HZYFJZCZCS, ");
             sb.Append(" SUM(CASE  WHEN charindex('3',A.JZCZCLX)> 0 THEN 1 ELSE 0 END) HZQTJZCZCS, ");
-            sb.Append(" SUM(CASE  WHEN charindex('3',A.JZCZCLX)> 0 THEN 1 ELSE 0 END) HZXTJZCZCS, ");
+            sb.Append(" SUM(CASE  WHEN charindex('4',A.JZCZCLX)> 0 THEN 1 ELSE 0 END) HZXTJZCZCS, ");
             sb.Append(" SUM(A.ZTZ) ZTZ,");
             sb.Append(" SUM(A.BNXZGDZCTZ) BNXZGDZCTZ,");
             sb.Append(" SUM(A.NYXFY) NYXFY,");
