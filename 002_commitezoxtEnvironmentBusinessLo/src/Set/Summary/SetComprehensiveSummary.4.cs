@@ -265,8 +265,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 
             buffer.Append(" ,case sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.RLMPJGZWHJHFF * A.GYMTXFL_RLMXHL ) / sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) end   RLMPJGZWHJHFF ");
             buffer.Append(" ,SUM(A.JTXHL) JTXHL ");
-            buffer.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) end JTHLL ");
-            buffer.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) end JTPJHF ");
+            buffer.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) end JTHLL ");
+            buffer.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) end JTPJHF ");
             buffer.Append(" ,SUM(A.YDL) YDL ");
             buffer.Append(" ,SUM(A.GYGLS_YZDZJ)  GYGLS_YZDZJ ");
             buffer.Append(" ,SUM(A.FQ_ZLSS_CLNL_CC) FQ_ZLSS_CLNL_CC ");
@@ -568,8 +568,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
 
             buffer.Append(" ,case sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.RLMPJGZWHJHFF * A.GYMTXFL_RLMXHL ) / sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) end   RLMPJGZWHJHFF ");
             buffer.Append(" ,SUM(A.JTXHL) JTXHL ");
-            buffer.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) end JTHLL ");
-            buffer.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) end JTPJHF ");
+            buffer.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) end JTHLL ");
+            buffer.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) end JTPJHF ");
             buffer.Append(" ,SUM(A.YDL) YDL ");
             buffer.Append(" ,SUM(A.GYGLS_YZDZJ)  GYGLS_YZDZJ ");
             buffer.Append(" ,SUM(A.FQ_ZLSS_CLNL_CC) FQ_ZLSS_CLNL_CC ");
