@@ -182,7 +182,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             sb.Append(" case sum(case  WHEN H.MQLHQND is null then 0 else H.MQ_XHL  end) when 0 then 0 else  SUM(H.MQ_XHL * H.MQLHQND) / sum(case  WHEN H.MQLHQND is null then 0 else H.MQ_XHL  end) end   HD_MQLHQND ,");
             sb.Append(" SUM(H.MGS_XHL) HD_MGS_XHL, ");
             sb.Append(" case sum(case  WHEN H.MGS_PJLF is null then 0 else H.MGS_XHL  end) when 0 then 0 else  SUM(H.MGS_XHL * H.MGS_PJLF) / sum(case  WHEN H.MGS_PJLF is null then 0 else H.MGS_XHL  end) end   HD_MGS_PJLF , ");
-            sb.Append(" case sum(case  WHEN H.MGS_PJLF is null then 0 else H.MGS_XHL  end) when 0 then 0 else  SUM(H.MGS_XHL * H.MGS_PJLF) / sum(case  WHEN H.MGS_PJLF is null then 0 else H.MGS_XHL  end) end   HD_MGS_PJHF , ");
+            sb.Append(" case sum(case  WHEN H.MGS_PJHF is null then 0 else H.MGS_XHL  end) when 0 then 0 else  SUM(H.MGS_XHL * H.MGS_PJHF) / sum(case  WHEN H.MGS_PJHF is null then 0 else H.MGS_XHL  end) end   HD_MGS_PJHF , ");
             sb.Append(" SUM(H.QT_XHL)  / 10000 HD_QT_XHL, ");
             sb.Append(" case sum(case  WHEN H.QT_LF is null then 0 else H.QT_XHL  end) when 0 then 0 else  SUM(H.QT_XHL * H.QT_LF) / sum(case  WHEN H.QT_LF is null then 0 else H.QT_XHL  end) end   HD_QT_LF ,");
             sb.Append(" SUM(H.TLSGCSL) HD_TLSG_CSL, ");
@@ -201,7 +201,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             sb.Append(" ,SUM(A.GF_CZL_WF_SWDW) / 10000  GY_GF_CZL_WF_SWDW ");
             sb.Append(" ,case sum(case  WHEN S1.MTPJFF is null then 0 else S1.MTXHL  end) when 0 then 0 else  SUM(S1.MTXHL * S1.MTPJFF) / sum(case  WHEN S1.MTPJFF is null then 0 else S1.MTXHL  end) end   MTPJFF ");
             sb.Append(" ,case sum(case  WHEN S1.MTPJGZWHJHFF is null then 0 else S1.MTXHL  end) when 0 then 0 else  SUM(S1.MTXHL * S1.MTPJGZWHJHFF) / sum(case  WHEN S1.MTPJGZWHJHFF is null then 0 else S1.MTXHL  end) end   MTPJGZWHJHFF ");
-            sb.Append(" ,SUM(S1.MTPJDWFRL) MTPJDWFRL ");
+            sb.Append(" ,case sum(case  WHEN S1.MTPJDWFRL is null then 0 else S1.MTXHL  end) when 0 then 0 else  SUM(S1.MTXHL * S1.MTPJDWFRL) / sum(case  WHEN S1.MTPJDWFRL is null then 0 else S1.MTXHL  end) end   MTPJDWFRL ");
             sb.Append(" ,case sum(case  WHEN S1.MTPJHTL is null then 0 else S1.MTXHL  end) when 0 then 0 else  SUM(S1.MTXHL * S1.MTPJHTL) / sum(case  WHEN S1.MTPJHTL is null then 0 else S1.MTXHL  end) end   MTPJHTL ");
             sb.Append(" ,SUM(S1.YC_CSL) YC_CSL ");
             sb.Append(" ,SUM(S1.YC_PFL) YC_PFL ");
