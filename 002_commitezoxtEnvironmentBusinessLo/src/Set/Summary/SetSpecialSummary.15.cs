@@ -252,13 +252,13 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             if (!string.Empty.Equals(strappgroupby))
             {
                 sb.Append("  " + strappgroupby + "");
-                // ",A.JHFS" is added only when strappgroupby is non-empty, since it needs a
-                // group-by list before it. In mode "11" without strappgroupby, the plan type
-                // columns fall back to MAX over the whole group.
-                if ("11".Equals(strHZFS))
-                {
-                    sb.Append(" ,A.JHFS ");
-                }
+            }
+            // ",A.JHFS" is added only when strgroupby or strappgroupby is non-empty, since it needs a
+            // group-by list before it. In mode "11" without any group-by, the plan type
+            // columns fall back to MAX over the whole result.
+            if ("11".Equals(strHZFS) && !(string.Empty.Equals(strgroupby) && string.Empty.Equals(strappgroupby)))
+            {
+                sb.Append(" ,A.JHFS ");
             }
 
             return sb.ToString();
