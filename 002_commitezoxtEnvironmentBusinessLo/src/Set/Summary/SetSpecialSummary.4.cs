@@ -130,8 +130,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             sql.Append(" SUM(A.GF_LJXCL_WF) GF_LJXCL_WF, ");
             sql.Append(" SUM(A.GF_QDDQL_WF) GF_QDDQL_WF  ");
             sql.Append(" ,SUM(A.JTXHL) JTXHL ");
-            sql.Append(" ,SUM(A.JTHLL) JTHLL ");
-            sql.Append(" ,SUM(A.JTPJHF) JTPJHF ");
+            sql.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) end JTHLL ");
+            sql.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) end JTPJHF ");
             sql.Append(" ,SUM(A.YDL) YDL ");
             sql.Append(" ,SUM(A.GYGLS_YZDZJ)  GYGLS_YZDZJ ");
             sql.Append(" ,SUM(A.FQ_ZLSS_CLNL_CC) FQ_ZLSS_CLNL_CC ");
