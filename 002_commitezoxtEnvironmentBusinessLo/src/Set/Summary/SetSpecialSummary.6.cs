@@ -161,7 +161,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             builder.Append(" ,SUM(A.HDQYLX_QT) HDQYLX_QT ");
             builder.Append(" ,case sum(case  WHEN A.HD_RLM_PJGZWHJHFF is null then 0 else A.HD_RLM_XHL  end) when 0 then 0 else  SUM(A.HD_RLM_XHL * A.HD_RLM_PJGZWHJHFF) / sum(case  WHEN A.HD_RLM_PJGZWHJHFF is null then 0 else A.HD_RLM_XHL  end) end   HD_RLM_PJGZWHJHFF ");
             builder.Append(" ,case sum(case  WHEN A.HD_RLM_PJDWFRL is null then 0 else A.HD_RLM_XHL  end) when 0 then 0 else  SUM(A.HD_RLM_XHL * A.HD_RLM_PJDWFRL) / sum(case  WHEN A.HD_RLM_PJDWFRL is null then 0 else A.HD_RLM_XHL  end) end HD_RLM_PJDWFRL ");
-            builder.Append(" ,SUM(A.HD_RLM_PJHTL) HD_RLM_PJHTL ");
+            builder.Append(" ,case sum(case  WHEN A.HD_RLM_PJHTL is null then 0 else A.HD_RLM_XHL  end) when 0 then 0 else  SUM(A.HD_RLM_XHL * A.HD_RLM_PJHTL) / sum(case  WHEN A.HD_RLM_PJHTL is null then 0 else A.HD_RLM_XHL  end) end HD_RLM_PJHTL ");
             builder.Append(" ,SUM(A.HD_YFC_WCSL) HD_YFC_WCSL ");
             builder.Append(" ,SUM(A.HD_YFC_WPFL) HD_YFC_WPFL ");
             builder.Append(" ,SUM(A.GY_GYGLS_YZDZJ_ZDS)  GY_GYGLS_YZDZJ_ZDS ");
