@@ -88,7 +88,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.SystemSet
             sbDelete.Append("TRUNCATE TABLE T_Cod_XTSZNB ");
 
             cmdSelect.CommandText = sbDelete.ToString();
-            cls_DB.InsertParam(cmdSelect);
+            string strResult = cls_DB.InsertParam(cmdSelect);
+            if (strResult != "1") return strResult;
 
             DataTable dtDqxzq = new DataTable();
             dtDqxzq.Columns.Add("nf");
@@ -127,7 +128,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.SystemSet
                 cmdSelect.Parameters.AddWithValue("@XZQDM", (object)strXZQDM ?? string.Empty);
                 cmdSelect.Parameters.AddWithValue("@TEMPNF", strTempNF);
 
-                cls_DB.SelectParam(cmdSelect, ref dt);
+                strResult = cls_DB.SelectParam(cmdSelect, ref dt);
+                if (strResult != "1") return strResult;
                 // A year for which F_XZQBHGJ returns no row is skipped, so it gets no entry in
                 // T_Cod_BDXZQDM or T_Cod_XTSZNB.
                 if (dt.Rows.Count > 0)
@@ -161,7 +163,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.SystemSet
                     cmdSelect.Parameters.AddWithValue("@DM", dt.Rows[0]["xzqdm"].ToString());
                     cmdSelect.Parameters.AddWithValue("@TEMPNF", strTempNF);
 
-                    cls_DB.SelectParam(cmdSelect, ref dtTmep);
+                    strResult = cls_DB.SelectParam(cmdSelect, ref dtTmep);
+                    if (strResult != "1") return strResult;
 
                     DataRow drDataRow = dtDqxzq.NewRow();
                     drDataRow["nf"] = dtNF.Rows[i]["NF"].ToString();
@@ -264,7 +267,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.SystemSet
                     }
 
                     cmdSelect.CommandText = sbInsert.ToString();
-                    cls_DB.InsertParam(cmdSelect);
+                    strResult = cls_DB.InsertParam(cmdSelect);
+                    if (strResult != "1") return strResult;
 
                     //需年度标识插入
                     if (Convert.ToDecimal(dtDqxzq.Rows[j]["NF"]) < 2011)
@@ -276,14 +280,16 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.SystemSet
                                 cmdSelect.CommandText = "INSERT INTO T_Cod_XTSZNB (NF,DQXZQ,WNJHBS,SJXZQ,DSJXZQ,QXJXZQ,NFFLG)" +
                                                         "VALUES(@NF,@DQXZQ,@WNJHBS,@SJXZQ,@DSJXZQ,@QXJXZQ,'1')";
                                 setXTSZNBParam(cmdSelect, i.ToString(), dtDqxzq.Rows[j]);
-                                cls_DB.InsertParam(cmdSelect);
+                                strResult = cls_DB.InsertParam(cmdSelect);
+                                if (strResult != "1") return strResult;
                             }
                             else
                             {
                                 cmdSelect.CommandText = "INSERT INTO T_Cod_XTSZNB (NF,DQXZQ,WNJHBS,SJXZQ,DSJXZQ,QXJXZQ,NFFLG)" +
                                                         "VALUES(@NF,@DQXZQ,@WNJHBS,@SJXZQ,@DSJXZQ,@QXJXZQ,null)";
                                 setXTSZNBParam(cmdSelect, i.ToString(), dtDqxzq.Rows[j]);
-                                cls_DB.InsertParam(cmdSelect);
+                                strResult = cls_DB.InsertParam(cmdSelect);
+                                if (strResult != "1") return strResult;
                             }
                         }
                     }
@@ -294,21 +300,23 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.SystemSet
                             cmdSelect.CommandText = "INSERT INTO T_Cod_XTSZNB (NF,DQXZQ,WNJHBS,SJXZQ,DSJXZQ,QXJXZQ,NFFLG)" +
                                                         "VALUES(@NF,@DQXZQ,@WNJHBS,@SJXZQ,@DSJXZQ,@QXJXZQ,'1')";
                             setXTSZNBParam(cmdSelect, dtDqxzq.Rows[j]["NF"].ToString(), dtDqxzq.Rows[j]);
-                            cls_DB.InsertParam(cmdSelect);
+                            strResult = cls_DB.InsertParam(cmdSelect);
+                            if (strResult != "1") return strResult;
                         }
                         else
                         {
                             cmdSelect.CommandText = "INSERT INTO T_Cod_XTSZNB (NF,DQXZQ,WNJHBS,SJXZQ,DSJXZQ,QXJXZQ,NFFLG)" +
                                                         "VALUES(@NF,@DQXZQ,@WNJHBS,@SJXZQ,@DSJXZQ,@QXJXZQ,null)";
                             setXTSZNBParam(cmdSelect, dtDqxzq.Rows[j]["NF"].ToString(), dtDqxzq.Rows[j]);
-                            cls_DB.InsertParam(cmdSelect);
+                            strResult = cls_DB.InsertParam(cmdSelect);
+                            if (strResult != "1") return strResult;
                         }
                     }
                 }
             }
 
-            // "1" is returned regardless of what InsertParam and SelectParam returned above, so
-            // the caller cannot see a failed step.
+            // "1" is returned only when every InsertParam and SelectParam call above succeeded;
+            // otherwise the result of the failing step is returned to the caller.
             return "1";
         }
 
