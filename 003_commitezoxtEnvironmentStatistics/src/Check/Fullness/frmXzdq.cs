@@ -267,7 +267,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
             }
             catch (Exception ex)
             {
-                
+                MessageBox.Show("初始化失败：" + ex.Message);
             }
         }
 
@@ -337,7 +337,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
                 string unionwhere = string.Empty;   //union子查询查询条件
                 // These Substring calls assume strxzqdm holds at least six characters, as set by
                 // init. If init found no settings the field is still null, and the exception lands
-                // in the catch below, which only resets the progress bar.
+                // in the catch below, which resets the progress bar and shows the error.
                 string qxqdm = strxzqdm.Substring(0, 2);
                 string qxdm = strxzqdm.Substring(2, 2);
                 string zdm = strxzqdm.Substring(4, 2);
@@ -472,8 +472,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
             catch (Exception ex)
             {
                 // Any failure in building or running the check ends here with the bar back at 0
-                // and no message.
+                // and an error message.
                 frmMainStatistician.fatherForm.ToolStripProgressBar = 0;//设置进度条值0%
+                MessageBox.Show("校验失败：" + ex.Message);
             }
         }
 
@@ -518,9 +519,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
             DataTable dtxtsz = CommonComponent.getXTSZNB();
             if (dtxtsz.Rows.Count > 0)
             {
-               // NF must fall within the control's 1990-2020 range, or setting Value throws. The
-               // Load handler swallows that exception, so the region fields remain unset.
-               numudyear.Value = Convert.ToDecimal(dtxtsz.Rows[0]["NF"]);//年份   
+               // NF must not be below the control's minimum of 1990, or setting Value throws. The
+               // maximum is raised to fit later years. The Load handler reports that exception, and
+               // the region fields remain unset.
+               decimal nf = Convert.ToDecimal(dtxtsz.Rows[0]["NF"]);
+               if (nf > numudyear.Maximum)
+               {
+                   numudyear.Maximum = nf;
+               }
+               numudyear.Value = nf;//年份   
                xzq = dtxtsz.Rows[0]["SJXZQ"].ToString().Trim();    //获取配置行政区省
                sjxzq = dtxtsz.Rows[0]["DSJXZQ"].ToString().Trim();  //获取配置行政区市
                qxjxzq = dtxtsz.Rows[0]["QXJXZQ"].ToString().Trim();//获取配置行政区区县
