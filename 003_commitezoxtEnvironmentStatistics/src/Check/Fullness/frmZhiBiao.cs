@@ -108,13 +108,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
         {
             try
             {
-                // Exceptions from check are swallowed, so a failed query leaves the grid and
-                // progress bar as they were last set.
+                // Exceptions from check are reported to the user; the grid and progress bar stay
+                // as they were last set.
                 check();
             }
             catch
             {
-
+                MessageBox.Show("校验失败");
             }
 
         }
