@@ -156,11 +156,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
                 {
                     QY.QYLX = "3";
                 }
-                else if (HYLBDM.Substring(0, 2) == "31")
+                else if (HYLBDM.StartsWith("31"))
                 {
                     QY.QYLX = "4";
                 }
-                else if (HYLBDM.Substring(0, 2) == "22")
+                else if (HYLBDM.StartsWith("22"))
                 {
                     QY.QYLX = "5";
                 }
@@ -271,6 +271,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             }
             catch (Exception)
             {
+                MessageBox.Show("审核结果保存失败。");
             }
         }
 
