@@ -1543,14 +1543,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
                                     {
                                         if (Convert.ToDecimal(strTongjinianfen) <= 2015)
                                         {
-                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL"]) <= Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL"]))
+                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL"]) >= Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL"]))
                                             {
                                                 erroy = "1";
                                             }
                                         }
                                         else
                                         {
-                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL_QSL"]) <= Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL_QSL"]))
+                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL_QSL"]) >= Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL_QSL"]))
                                             {
                                                 erroy = "1";
                                             }
@@ -1584,14 +1584,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
                                     {
                                         if (Convert.ToDecimal(strTongjinianfen) <= 2015)
                                         {
-                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL"]) <= Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL"]))
+                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL"]) != Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL"]))
                                             {
                                                 erroy = "1";
                                             }
                                         }
                                         else
                                         {
-                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL_QSL"]) <= Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL_QSL"]))
+                                            if (Convert.ToDecimal(dtSJLB.Rows[i]["GYYSL_QSL"]) != Convert.ToDecimal(dtTempResult.Rows[j]["GYYSL_QSL"]))
                                             {
                                                 erroy = "1";
                                             }
