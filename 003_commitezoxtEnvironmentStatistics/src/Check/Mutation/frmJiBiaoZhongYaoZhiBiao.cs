@@ -262,6 +262,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             // Each selected indicator runs its own unit query and its own two data queries. All
             // resulting rows are added to one table, in the order the indicators appear in the
             // selection.
+            List<string> lstCZQY = getBJQY();
             foreach (BoxItem box in ZBlist)
             {
                 string strDW = string.Empty;
@@ -296,6 +297,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                 {
                     for (int i = 0; i < dtTable.Rows.Count; i++)
                     {
+                        if (lstCZQY.Count != 0 && !lstCZQY.Contains(Convert.ToString(dtTable.Rows[i]["QYFRDM"])))
+                            continue;
                         object[] data = new object[9];
                         DataRowCollection drc = dtJBQK.Rows;
                         data[0] = Convert.ToString(dtTable.Rows[i]["XZQDM"]);
@@ -306,12 +309,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                         data[5] = Convert.ToString(dtTable.Rows[i]["JBNB"]);
                         data[6] = Convert.ToString(dtTable.Rows[i]["BJNB"]);
                         decimal dec = Convert.ToDecimal(dtTable.Rows[i]["BFB"]);
-                        string strBFBText = dec.ToString("p");
-                        // dec.ToString("p") gives text such as "12.34 %" under the culture's
+                        string strBFBText = dec.ToString("p", System.Globalization.CultureInfo.InvariantCulture);
+                        // dec.ToString("p") gives text such as "12.34 %" under the invariant
                         // percent pattern, and IndexOf("%") - 1 also drops the character before
-                        // the sign. For 0.1234 this leaves "12.34". A pattern without that space
-                        // cuts off the last digit, and a text with no "%" makes the length -2 and
-                        // throws.
+                        // the sign. For 0.1234 this leaves "12.34". The invariant pattern always
+                        // has that space before the sign.
                         data[7] = strBFBText.Substring(0, strBFBText.IndexOf("%") - 1);
                         data[8] = Convert.ToString(dtTable.Rows[i]["NDZE"]);
                         dtJBQK.Rows.Add(data);
