@@ -382,6 +382,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                 {
                     for (int i = 0; i < dbfb_dt.Rows.Count; i++)
                     {
+                        if (QYlist.Count != 0 && !QYlist.Contains(Convert.ToString(dbfb_dt.Rows[i]["QYFRDM"])))
+                            continue;
                         object[] vals ={	  Convert.ToString(dbfb_dt.Rows[i]["XZQDM"]), 
                                             Convert.ToString(dbfb_dt.Rows[i]["QYFRDM"]),
                                             Convert.ToString(dbfb_dt.Rows[i]["TBDWXXMC"]), 
@@ -389,7 +391,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                                             strZYYSWDW,
                                             Convert.ToString(dbfb_dt.Rows[i]["JBNB"]),
                                             Convert.ToString(dbfb_dt.Rows[i]["BJNB"]),
-                                            Convert.ToDecimal(dbfb_dt.Rows[i]["BFB"]).ToString("p").Substring(0,Convert.ToDecimal(dbfb_dt.Rows[i]["BFB"]).ToString("p").IndexOf("%")-1),
+                                            Convert.ToDecimal(dbfb_dt.Rows[i]["BFB"]).ToString("p").Substring(0,Convert.ToDecimal(dbfb_dt.Rows[i]["BFB"]).ToString("p").IndexOf("%")).Trim(),
                                             Convert.ToString(dbfb_dt.Rows[i]["NDZE"])
                                         };
                         dt.Rows.Add(vals);
