@@ -413,7 +413,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                     objLeftKJK[6] = strDW;
                     objLeftKJK[7] = dtSelect.Rows[j]["JBNB"];
                     objLeftKJK[8] = dtSelect.Rows[j]["BJNB"];
-                    string strBFBNB = Convert.ToDecimal(dtSelect.Rows[j]["BFB"]).ToString("p");
+                    string strBFBNB = Convert.ToDecimal(dtSelect.Rows[j]["BFB"]).ToString("p", System.Globalization.CultureInfo.InvariantCulture);
                     objLeftKJK[9] = strBFBNB.Substring(0, strBFBNB.IndexOf("%") - 1);
                     objLeftKJK[10] = dtSelect.Rows[j]["NDZE"];
                     coll.Add(objLeftKJK);
@@ -598,7 +598,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                         objLeftKJK[8] = dt.Rows[0]["BJNB"];
                     else
                         objLeftKJK[8] = dbbj;
-                    string strBFBNB = dbbfb.ToString("p");
+                    string strBFBNB = dbbfb.ToString("p", System.Globalization.CultureInfo.InvariantCulture);
                     objLeftKJK[9] = strBFBNB.Substring(0, strBFBNB.IndexOf("%") - 1);
                     // The increase is current minus previous, where blanks count as 0. For
                     // example, 120 - 100 = 20.
@@ -743,6 +743,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                         newNode0 = new TreeNode();
                         newNode0.Text = dtS.Rows[i]["XZDQ"].ToString();
                         newNode0.Tag = dtS.Rows[i]["XZQDM"].ToString();
+                        this.trvXZDQ.Nodes.Add(newNode0);
                         //加载地市级节点
                         for (int j = 0; j < dtDs.Rows.Count; j++)
                         {
@@ -778,6 +779,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                         newNode0 = new TreeNode();
                         newNode0.Text = dtDs.Rows[j]["XZDQ"].ToString();
                         newNode0.Tag = dtDs.Rows[j]["XZQDM"].ToString();
+                        this.trvXZDQ.Nodes.Add(newNode0);
                         //加载区县级节点
                         if (dtQy.Rows.Count > 0)
                         {
@@ -800,7 +802,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                     newNode0.Text = dtQy.Rows[0]["XZDQ"].ToString();
                     newNode0.Tag = dtQy.Rows[0]["XZQDM"].ToString();
                 }
-                if (newNode0 != null)
+                if (newNode0 != null && newNode0.TreeView == null)
                 {
                     this.trvXZDQ.Nodes.Add(newNode0);
                 }
