@@ -424,8 +424,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Standard
                 }
                 MessageBox.Show("审核结果保存成功");
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show("审核结果保存失败：" + ex.Message);
             }
         }
 
