@@ -1428,12 +1428,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
             arrItem.Add(liBoxItem);
             liBoxItem = new ListBoxItem(tag_Tablelist.A_T_BAS_GYQY_GTFW, tag_Tablelist_string.A_T_BAS_GYQY_GTFW);
             arrItem.Add(liBoxItem);
-            // The A_T_BAS_GYQY_GTFW entry is added three times in a row. With "全选", that check
-            // runs three times and its rows appear three times in the grid.
-            liBoxItem = new ListBoxItem(tag_Tablelist.A_T_BAS_GYQY_GTFW, tag_Tablelist_string.A_T_BAS_GYQY_GTFW);
-            arrItem.Add(liBoxItem);
-            liBoxItem = new ListBoxItem(tag_Tablelist.A_T_BAS_GYQY_GTFW, tag_Tablelist_string.A_T_BAS_GYQY_GTFW);
-            arrItem.Add(liBoxItem);
             liBoxItem = new ListBoxItem(tag_Tablelist.B_T_BAS_GYQY_GTFW, tag_Tablelist_string.B_T_BAS_GYQY_GTFW);
             arrItem.Add(liBoxItem);
             liBoxItem = new ListBoxItem(tag_Tablelist.C_T_BAS_GYQY_GTFW, tag_Tablelist_string.C_T_BAS_GYQY_GTFW);
