@@ -708,6 +708,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
         private delegate void SetMsgBox(string msg);
         private void checkData(Object dtObj)
         {
+            try
+            {
             int iCount = 0;
             DataTable dt = (DataTable)dtObj;
             string strF = string.Empty;
@@ -778,7 +780,28 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
             }
             SetProgressBar("");
             SetHMEnable();
-
+            }
+            catch (System.Threading.ThreadAbortException)
+            {
+            }
+            catch (Exception)
+            {
+                if (!this.IsDisposed)
+                {
+                    try
+                    {
+                        SetProgressBar("");
+                        SetHMEnable();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    if (!this.IsDisposed)
+                    {
+                        MessageBox.Show("校验失败");
+                    }
+                }
+            }
         }
         private string getXZQDM(string strZB, ref string strXZDQ, ref string strXZQDM)
         {
