@@ -315,9 +315,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.rationality
 
                 checkData(strYEAR, strXZQDM, strTABLE);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
                 return;
             }
 
@@ -386,16 +386,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.rationality
                     cmbsheng.SelectedIndex = 0;
                     cmbsheng.Enabled = false;
 
-                    for (int i = 0; i < dtRegion.Rows.Count; i++)
-                    {
-                        if (dtRegion.Rows[i]["XZQDM"].ToString().Substring(4, 2) == "00")
-                        {
-                            this.cmbdishi.Items.Add(dtRegion.Rows[i]["XZDQ"].ToString().Trim());
-                        }
-                    }
+                    this.cmbdishi.Items.Clear();
+                    this.cmbdishi.Items.Add("--请选择--");
+                    this.cmbdishi.Items.Add(strShi);
 
-                    // Index 1 is selected because index 0 is the first matching row, not a
-                    // placeholder, in this branch.
+                    // Index 1 is the configured city; index 0 is the placeholder.
                     this.cmbdishi.SelectedIndex = 1;
                     this.cmbdishi.Enabled = false;
                     cmbquxian.SelectedIndex = 0;
@@ -407,12 +402,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.rationality
                     cmbsheng.Enabled = false;
                     cmbsheng.SelectedIndex = 0;
 
+                    cmbdishi.Items.Clear();
+                    cmbdishi.Items.Add("--请选择--");
                     cmbdishi.Items.Add(strShi);
                     cmbdishi.Enabled = false;
-                    // These lists hold one item with no placeholder, so index 1 is out of range
-                    // and throws; the Load handler's catch then ends init before setCmb runs.
+                    // Each list holds the placeholder and the configured item, so index 1 selects
+                    // the configured one.
                     cmbdishi.SelectedIndex = 1;
 
+                    cmbquxian.Items.Clear();
+                    cmbquxian.Items.Add("--请选择--");
                     cmbquxian.Items.Add(strXian);
                     cmbquxian.Enabled = false;
                     cmbquxian.SelectedIndex = 1;
@@ -1892,10 +1891,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.rationality
                     else
                     {
                         // "p" formatting multiplies by 100 and appends a percent sign with the
-                        // culture's separator; cutting at IndexOf("%") - 1 also drops the
-                        // character before it, so 0.256 gives "25.60 %" and then "25.60" when that
-                        // character is a space.
-                        string str = (value1 / value2).ToString("p");
+                        // invariant culture's space before it; cutting at IndexOf("%") - 1 drops
+                        // that space, so 0.256 gives "25.60 %" and then "25.60".
+                        string str = (value1 / value2).ToString("p", System.Globalization.CultureInfo.InvariantCulture);
                         value = str.Substring(0, str.IndexOf("%") - 1);
                     }
 
