@@ -166,13 +166,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis
                     PZBS = ((DataRowView)(cmbBM.SelectedItem)).Row["PZX"].ToString();
                     for (int j = 0; j < listZPX.SelectedItems.Count; j++)
                     {
-                        XZQDM = ((DataRowView)(listZPX.SelectedItems[j])).Row["PZX"].ToString() ?? "";
+                        XZQDM += ((DataRowView)(listZPX.SelectedItems[j])).Row["PZX"].ToString();
                         XZQDMMC += ((DataRowView)(listZPX.SelectedItems[j])).Row["PZMC"].ToString() + ",";
                         XZQDMMC1 = XZQDMMC.Substring(0, XZQDMMC.Length - 1);
                     }
 
-                    // Receives only the PZX of the last selected indicator, because the loop above
-                    // assigns rather than appends.
+                    // Receives the PZX codes of all selected indicators, concatenated by the loop
+                    // above.
                     DataTable dt = bizDataAnalysis_RespectiveJurisdictions.getTimdDS(XZQDM, PZBS, XZQDMMC1, year, xzqmc);
               
                     dataTimd.DataSource = dt;
