@@ -762,6 +762,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                         nodeBopuRoot = new TreeNode();
                         nodeBopuRoot.Text = dtblFirstLevel.Rows[i]["XZDQ"].ToString();
                         nodeBopuRoot.Tag = dtblFirstLevel.Rows[i]["XZQDM"].ToString();
+                        this.trvXZQDM.Nodes.Add(nodeBopuRoot);
                         for (int j = 0; j < dtblSecondLevel.Rows.Count; j++)
                         {
                             if (dtblFirstLevel.Rows[i]["XZQDMSH"].ToString() == dtblSecondLevel.Rows[j]["XZQDMES"].ToString())
@@ -786,6 +787,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                             }
                         }
                     }
+                    nodeBopuRoot = null;
                 }
                 else if (dtblFirstLevel.Rows.Count == 0 && dtblSecondLevel.Rows.Count > 0)
                 {
@@ -794,6 +796,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                         nodeBopuRoot = new TreeNode();
                         nodeBopuRoot.Text = dtblSecondLevel.Rows[j]["XZDQ"].ToString();
                         nodeBopuRoot.Tag = dtblSecondLevel.Rows[j]["XZQDM"].ToString();
+                        this.trvXZQDM.Nodes.Add(nodeBopuRoot);
                         if (dtbHZ.Rows.Count > 0)
                         {
                             for (int k = 0; k < dtbHZ.Rows.Count; k++)
@@ -808,6 +811,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                             }
                         }
                     }
+                    nodeBopuRoot = null;
                 }
                 else
                 {
@@ -1228,10 +1232,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                 if (MessageBox.Show("确认删除?", "删除后将不能恢复", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // The delete uses the tree node's code rather than the combo, and clears the
-                    // screen whether or not the delete worked, since its result is not checked.
-                    bizDatacollectionCenterCountrySewage.setDeletedate(idNf, this.trvXZQDM.SelectedNode.Tag.ToString());
-                    ClearHMXM(); //清除控件值
-                    lblMessage.Text = "记录删除成功";
+                    // screen only when the delete worked.
+                    string msgDel = bizDatacollectionCenterCountrySewage.setDeletedate(idNf, this.trvXZQDM.SelectedNode.Tag.ToString());
+                    if (msgDel == "1")
+                    {
+                        ClearHMXM(); //清除控件值
+                        lblMessage.Text = "记录删除成功";
+                    }
+                    else
+                    {
+                        lblMessage.Text = "记录删除失败";
+                    }
                 }
 
                 this.strID = string.Empty;
