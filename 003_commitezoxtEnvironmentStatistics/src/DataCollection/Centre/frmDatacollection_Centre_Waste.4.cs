@@ -32,20 +32,27 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             if (txtQYFRDM.Text.Trim().Length != 6 && txtTYSHXYDM.Text.Trim().Length != 4)
             {
                 // Builds the comparison key from the credit code: nine characters from index 8,
-                // then everything from index 18 on. A credit code shorter than 18 characters makes
-                // Substring throw here rather than add a message.
-                string corp_code = txtTYSHXYDM.Text.Trim().Substring(8, 9) + txtTYSHXYDM.Text.Trim().Substring(18);
-                // Hyphens are removed from the organisation code before comparing, so "12345678-9"
-                // and "123456789" are judged alike.
-                if (txtQYFRDM.Text.Trim().Replace("-", "").Substring(0, 9) != corp_code.Substring(0, 9))
+                // then everything from index 18 on. A credit code shorter than 18 characters adds
+                // the mismatch message instead.
+                if (txtTYSHXYDM.Text.Trim().Length < 18)
                 {
                     str.Append("【组织机构代码】和【统一社会信用代码】第9位到第17位不一致" + '\n');
                 }
-                // Compares the remainder after the first nine characters on both sides, so the
-                // bracketed tail must match exactly.
-                if (txtQYFRDM.Text.Trim().Replace("-", "").Substring(9) != corp_code.Substring(9))
+                else
                 {
-                    str.Append("【组织机构代码】括号中内容和【统一社会信用代码】括号中内容不一致" + '\n');
+                    string corp_code = txtTYSHXYDM.Text.Trim().Substring(8, 9) + txtTYSHXYDM.Text.Trim().Substring(18);
+                    // Hyphens are removed from the organisation code before comparing, so "12345678-9"
+                    // and "123456789" are judged alike.
+                    if (txtQYFRDM.Text.Trim().Replace("-", "").Substring(0, 9) != corp_code.Substring(0, 9))
+                    {
+                        str.Append("【组织机构代码】和【统一社会信用代码】第9位到第17位不一致" + '\n');
+                    }
+                    // Compares the remainder after the first nine characters on both sides, so the
+                    // bracketed tail must match exactly.
+                    if (txtQYFRDM.Text.Trim().Replace("-", "").Substring(9) != corp_code.Substring(9))
+                    {
+                        str.Append("【组织机构代码】括号中内容和【统一社会信用代码】括号中内容不一致" + '\n');
+                    }
                 }
             }
             if (txtTBDWXXMC.Text.Trim().ToString() == string.Empty)
@@ -57,7 +64,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
             string regionDm;
             // The region code is read once here and reused by the drainage-destination rule below;
             // it stays empty when nothing is chosen.
-            if (cmbXZQDM.Text != string.Empty)
+            if (cmbXZQDM.Text != string.Empty && cmbXZQDM.SelectedValue != null)
             {
                 regionDm = cmbXZQDM.SelectedValue.ToString();
             }
