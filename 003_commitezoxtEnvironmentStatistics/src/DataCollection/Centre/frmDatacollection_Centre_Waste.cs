@@ -557,9 +557,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                         {
                             if (mtbZXJD_FEN.Text.ToString().Trim() != string.Empty)
                             {
-                                // Seconds are compared with JDM_MAX or JDM_MIN when the minutes
-                                // equal JDF_MAX or JDF_MIN.
-                                if (Convert.ToInt16(mtbZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(JWDPZ.Rows[0]["JDF_MAX"]))
+                                // Seconds are compared with JDM_MAX or JDM_MIN when the degrees
+                                // and minutes equal JWD_MAX and JDF_MAX, or JWD_MIN and JDF_MIN.
+                                if (mtbZXJD_DU.Text.ToString().Trim() != string.Empty && Convert.ToInt16(mtbZXJD_DU.Text.ToString().Trim()) == Convert.ToInt16(JWDPZ.Rows[0]["JWD_MAX"]) && Convert.ToInt16(mtbZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(JWDPZ.Rows[0]["JDF_MAX"]))
                                 {
                                     if (Convert.ToInt16(mtbZXJD_MIAO.Text.ToString().Trim()) > Convert.ToInt16(JWDPZ.Rows[0]["JDM_MAX"]))
                                     {
@@ -572,7 +572,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                                         mtbZXJD_MIAO.ForeColor = Color.Black;
                                     }
                                 }
-                                else if (Convert.ToInt16(mtbZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(JWDPZ.Rows[0]["JDF_MIN"]))
+                                else if (mtbZXJD_DU.Text.ToString().Trim() != string.Empty && Convert.ToInt16(mtbZXJD_DU.Text.ToString().Trim()) == Convert.ToInt16(JWDPZ.Rows[0]["JWD_MIN"]) && Convert.ToInt16(mtbZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(JWDPZ.Rows[0]["JDF_MIN"]))
                                 {
                                     if (Convert.ToInt16(mtbZXJD_MIAO.Text.ToString().Trim()) < Convert.ToInt16(JWDPZ.Rows[0]["JDM_MIN"]))
                                     {
