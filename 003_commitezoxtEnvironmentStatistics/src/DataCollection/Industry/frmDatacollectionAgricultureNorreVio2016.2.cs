@@ -1174,9 +1174,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
         /// <param name="e">TabControlCancelEventArgs</param>
         private void tabControl_Selecting(object sender, TabControlCancelEventArgs e)
         {
-            // The tab page's Tag is set to false just before it is read, so the check below sees
-            // false on every selection.
-            e.TabPage.Tag = false;
+            // A tab page whose Tag is false cannot be selected. A page without a Tag is always
+            // available.
+            if (e.TabPage.Tag == null) return;
             if (!string.IsNullOrEmpty(e.TabPage.Tag.ToString()) && !Convert.ToBoolean(e.TabPage.Tag))
             {
                 e.Cancel = true;
