@@ -172,23 +172,23 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             this.strID = dt.Rows[0]["ID"].ToString();
             this.txtYear.Text = dt.Rows[0]["NF"].ToString();//年份
             this.cmbXZQDM.SelectedValue = dt.Rows[0]["XZQDM"].ToString();//行政区划代码
-            this.txtYZCBM.Text = dt.Rows[0]["YZCBM"].ToString();//养殖场编码
-            if (dt.Rows[0]["YZCBM"].ToString().Length >= 7)
+            string[] yzcbmParts = dt.Rows[0]["YZCBM"].ToString().Split(new char[] { '-' }, 3);
+            this.txtYZCBM.Text = yzcbmParts[0];//养殖场编码
+            if (yzcbmParts.Length > 1)
             {
-                // Substring(7) takes everything from index 7 to the end. For example, "ABCDEFGHIJ"
-                // gives "HIJ", and a value of exactly 7 characters gives an empty string.
-                this.txtYZCBM1.Text = dt.Rows[0]["YZCBM"].ToString().Substring(7);
+                // The stored code is the three boxes joined with '-', so each box gets its own
+                // part back. Any further '-' stays in the third part.
+                this.txtYZCBM1.Text = yzcbmParts[1];
             }
             else
             {
                 this.txtYZCBM1.Text = string.Empty;
             }
 
-            if (dt.Rows[0]["YZCBM"].ToString().Length >= 14)
+            if (yzcbmParts.Length > 2)
             {
-                // Like above, this takes from index 14 to the end. A value of 14 characters gives
-                // an empty string.
-                this.txtYZCBM2.Text = dt.Rows[0]["YZCBM"].ToString().Substring(14);
+                // Like above, this takes the third part of the joined code.
+                this.txtYZCBM2.Text = yzcbmParts[2];
             }
             else
             {
