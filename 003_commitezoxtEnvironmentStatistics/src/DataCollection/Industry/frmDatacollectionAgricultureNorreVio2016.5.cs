@@ -141,13 +141,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             cmbXQLXBM_SelectedIndexChanged(sender, e);
             if (myDt.Rows[14][2].ToString().Trim() != string.Empty)
             {
-                // On a match, the text after '|' goes into txtPSQXLX, so this cell must contain a
-                // '|'. On no match, the first item is chosen and txtPSQXLX is not written.
+                // On a match, the text after '|' goes into txtPSQXLX, or an empty string when the
+                // cell has no '|'. On no match, the first item is chosen and txtPSQXLX is not written.
                 this.cmbPSQXDM.SelectedValue = myDt.Rows[14][2].ToString().Split('|')[0].ToString().Trim();
                 if (this.cmbPSQXDM.SelectedIndex == -1)
                     this.cmbPSQXDM.SelectedIndex = 0;
                 else
-                    this.txtPSQXLX.Text = myDt.Rows[14][2].ToString().Split('|')[1].ToString().Trim();
+                    this.txtPSQXLX.Text = myDt.Rows[14][2].ToString().IndexOf('|') != -1 ? myDt.Rows[14][2].ToString().Split('|')[1].ToString().Trim() : string.Empty;
             }
             else
             {
