@@ -602,6 +602,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                         // Numbers already seen in memory, so that stored rows for the same
                         // facility are skipped and edited values win over saved ones.
                         List<String> lstNBH = new List<string>();
+                        if (_NBH != string.Empty)
+                        {
+                            lstNBH.Add(_NBH);
+                        }
                         for (int i = 0; i < this.lstZLSS_ZZ.Count; i++)
                         {
                             // Skips the list entry that matches the on-screen record, which has
@@ -717,6 +721,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                     if (this.lstZLSS.Count > 0)
                     {
                         List<string> lstNBH = new List<string>();
+                        if (_NBH != string.Empty)
+                        {
+                            lstNBH.Add(_NBH);
+                        }
                         for (int i = 0; i < this.lstZLSS.Count; i++)
                         {
                             if (_NBH != this.lstZLSS[i].BH_ZLSS)
