@@ -279,7 +279,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                 if ((((MyControls.NeuInputTypeTextBoxEx)sender)).Text.Trim() != string.Empty)
                 {
                     // A non-empty value must have exactly 6 characters, a year between 1900 and
-                    // 2020, and a month from 01 to 12. Focus goes back to the box on the first
+                    // the current year, and a month from 01 to 12. Focus goes back to the box on the first
                     // failure. Non-digit text makes the decimal conversion throw, and the catch
                     // only reports the failure in the label.
                     if (((MyControls.NeuInputTypeTextBoxEx)sender).Text.Trim().Length != 6)
@@ -288,9 +288,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                         (((MyControls.NeuInputTypeTextBoxEx)sender)).Focus();
                         return;
                     }
-                    else if (Convert.ToDecimal((((MyControls.NeuInputTypeTextBoxEx)sender)).Text.Trim().Substring(0, 4)) > 2020 || Convert.ToDecimal((((MyControls.NeuInputTypeTextBoxEx)sender)).Text.Trim().Substring(0, 4)) < 1900)
+                    else if (Convert.ToDecimal((((MyControls.NeuInputTypeTextBoxEx)sender)).Text.Trim().Substring(0, 4)) > System.DateTime.Now.Year || Convert.ToDecimal((((MyControls.NeuInputTypeTextBoxEx)sender)).Text.Trim().Substring(0, 4)) < 1900)
                     {
-                        MessageBox.Show("年份请输入1900-2020之间的数字！");
+                        MessageBox.Show("年份请输入1900-" + System.DateTime.Now.Year.ToString() + "之间的数字！");
                         (((MyControls.NeuInputTypeTextBoxEx)sender)).Focus();
                         return;
                     }
@@ -361,9 +361,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                         else
                         {
                             // The total is always recomputed from the three sources. For example,
-                            // 10 + 5 + 3 shows 18. A sum of 0 or less is shown blank and treated
+                            // 10 + 5 + 3 shows 18. A sum below 0 is shown blank and treated
                             // as 0 in the checks.
-                            ctr.Text = pwfbz + zfqtbz + qyzc > 0 ? (pwfbz + zfqtbz + qyzc).ToString() : "";
+                            ctr.Text = pwfbz + zfqtbz + qyzc >= 0 ? (pwfbz + zfqtbz + qyzc).ToString() : "";
                             hj = pwfbz + zfqtbz + qyzc > 0 ? pwfbz + zfqtbz + qyzc : 0;
                             if (hj < pwfbz) { sbErr.Append("【合计】应该 >= 【排污费补助】" + '\n'); }
                             if (hj < zfqtbz) { sbErr.Append("【合计】应该 >= 【政府其他补助】" + '\n'); }
@@ -441,7 +441,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                         }
                         else
                         {
-                            ctr.Text = pwfbz + zfqtbz + qyzc > 0 ? (pwfbz + zfqtbz + qyzc).ToString() : "";
+                            ctr.Text = pwfbz + zfqtbz + qyzc >= 0 ? (pwfbz + zfqtbz + qyzc).ToString() : "";
                             hj = pwfbz + zfqtbz + qyzc > 0 ? pwfbz + zfqtbz + qyzc : 0;
                             if (hj < pwfbz) { sbHJ.Append("【合计】应该 >= 【排污费补助】" + '\n'); }
                             if (hj < zfqtbz) { sbHJ.Append("【合计】应该 >= 【政府其他补助】" + '\n'); }
