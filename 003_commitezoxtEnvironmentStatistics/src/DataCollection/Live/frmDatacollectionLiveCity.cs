@@ -155,6 +155,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                                 if (strDelete == "1")
                                 {
                                     selflg = "1";
+                                    break;
                                 }
                             }
                             else
@@ -1019,6 +1020,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                 {
                     for (int i = 0; i < dtZj.Rows.Count; i++)
                     {
+                        if (root != null)
+                        {
+                            this.trvXZQDM.Nodes.Add(root);
+                        }
                         root = new TreeNode();
                         root.Text = dtZj.Rows[i]["XZDQ"].ToString();
                         root.Tag = dtZj.Rows[i]["XZQDM"].ToString();
@@ -1058,6 +1063,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                         // those, or root is null.
                         if (dtZjq.Rows[j]["XZDQ"].ToString() != "市辖区" && dtZjq.Rows[j]["XZDQ"].ToString() != "县")
                         {
+                            if (root != null)
+                            {
+                                this.trvXZQDM.Nodes.Add(root);
+                            }
                             root = new TreeNode();
                             root.Text = dtZjq.Rows[j]["XZDQ"].ToString();
                             root.Tag = dtZjq.Rows[j]["XZQDM"].ToString();
@@ -1268,6 +1277,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
             }
             catch 
             {
+                lblCw.Text = "保存失败";
+                lblCw.ForeColor = Color.Red;
             }
         }
         #endregion
@@ -1350,9 +1361,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
             this.bizDatacollection_Live_City.BZ = txtBZ.Text.Trim().ToString();
             string flg = string.Empty;
             flg = this.bizDatacollection_Live_City.selCZJMSH(bizDatacollection_Live_City.XZQDM, ref dt, bizDatacollection_Live_City.NF);
-            // Rows[0] assumes selCZJMSH found a record. An empty result throws here, and the
-            // exception is swallowed by insertBCXM's empty catch, so the save silently does
-            // nothing.
+            // Rows[0] assumes selCZJMSH found a record. An empty result throws here, and
+            // insertBCXM's catch reports the save as failed.
             bizDatacollection_Live_City.ID = dt.Rows[0]["ID"].ToString();
             return this.bizDatacollection_Live_City;
         }
