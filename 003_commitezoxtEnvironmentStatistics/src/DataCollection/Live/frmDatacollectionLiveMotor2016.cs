@@ -560,7 +560,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                 // Row 5, column 2 of the exported sheet is compared with the selected region code.
                 // The DataTable is exported with the first sheet row as column headers, so
                 // DataTable row indexes are one less than the sheet rows that follow the header.
-                if (dt.Rows[5][2].ToString().Trim() == strXZQDM)
+                if (dt.Rows[5][2].ToString().Trim() != strXZQDM)
                 {
                     MessageBox.Show("文件中，没有行政区代码为" + strXZQDM + "的数据。", "提示");
                     return;
@@ -1417,10 +1417,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
 
                     lblMessage.Text = "记录删除成功";
                     this.ClearHMXM();
+                    // The ID is cleared after a delete, so a later Save on the same
+                    // screen takes the insert path.
+                    strID = string.Empty;
                 }
-                // The ID is cleared even when the user answers No, so a later Save on the same
-                // screen takes the insert path.
-                strID = string.Empty;
             }
             catch
             {
