@@ -95,7 +95,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                     {
                         if (panel1.Controls[i] is TextBox)
                         {
-                            panel1.Controls.Remove(panel1.Controls[i]);
+                            Control removed = panel1.Controls[i];
+                            panel1.Controls.Remove(removed);
+                            removed.Dispose();
                             i--;
                         }
                     }
@@ -104,7 +106,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                     {
                         if (panel2.Controls[i] is TextBox)
                         {
-                            panel2.Controls.Remove(panel2.Controls[i]);
+                            Control removed = panel2.Controls[i];
+                            panel2.Controls.Remove(removed);
+                            removed.Dispose();
                             i--;
                         }
                     }
@@ -514,6 +518,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                         numHJ_FQ_PFL_EYHL_TextChanged(null, EventArgs.Empty);
                         numHJ_FQ_PFL_DYHW_TextChanged(null, EventArgs.Empty);
                         numHJ_FQ_PFL_YC_TextChanged(null, EventArgs.Empty);
+
+                        SH1 = "".Equals(numHJ_CZRK.Text) ? 0 : Convert.ToDecimal(numHJ_CZRK.Text);
+                        btnJS.Enabled = SH1 != 0 && SH1 == SH2;
 
                     }
                 }
