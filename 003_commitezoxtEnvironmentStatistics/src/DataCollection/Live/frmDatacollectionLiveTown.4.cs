@@ -51,10 +51,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                             }
                         }
 
-                        // This is a plain string comparison, not a numeric one. A total of "4.00"
-                        // (from 1.50 + 2.5) does not match a grid value of "4". It needs at least
-                        // one grid row and a non-null cell, or it throws into the catch.
-                        if(this.numHJ_CZRK.Text != dataGridCZSH.Rows[0].Cells["城镇人口"].Value.ToString())
+                        // This is a numeric comparison, so a total of "4.00" (from 1.50 + 2.5)
+                        // matches a grid value of "4". An empty value counts as 0. It needs at
+                        // least one grid row and a non-null cell, or it throws into the catch.
+                        if((this.numHJ_CZRK.Text == "" ? 0 : Convert.ToDecimal(this.numHJ_CZRK.Text)) != (dataGridCZSH.Rows[0].Cells["城镇人口"].Value.ToString() == "" ? 0 : Convert.ToDecimal(dataGridCZSH.Rows[0].Cells["城镇人口"].Value.ToString())))
                         {
                             MessageBox.Show("综301表 【城镇人口】与综302表 【城镇人口】总和不相等，Tab页不能跳转");
                             this.tabControl.SelectedIndex = 0; return;
@@ -84,7 +84,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
         }
         /// <summary>
         /// Strips minus signs from the edited cell, then checks every town row. Each row's
-        /// offset-10 cell must be at least its offset-9 cell. Failing cells turn red and passing
+        /// offset-11 cell must be at least its offset-10 cell. Failing cells turn red and passing
         /// ones return to black, so all rows are re-coloured on each call.
         /// </summary>
         private void numWS_CSL_ZD_Leave(object sender, EventArgs e)
@@ -95,16 +95,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                 int r = 0;
                 for (int i = 0; i < list.Count; i += 22)
                 {
-                    // Empty cells on either side count as 0, so an empty offset-10 cell next to a
-                    // positive offset-9 cell is flagged.
-                    if ((((list[i + 10] as MyControls.NeuInputTypeTextBoxEx).Text) == "" ? 0 : Convert.ToDecimal((list[i + 10] as MyControls.NeuInputTypeTextBoxEx).Text)) < (((list[i + 9] as MyControls.NeuInputTypeTextBoxEx).Text) == "" ? 0 : Convert.ToDecimal((list[i + 9] as MyControls.NeuInputTypeTextBoxEx).Text)))
+                    // Empty cells on either side count as 0, so an empty offset-11 cell next to a
+                    // positive offset-10 cell is flagged.
+                    if ((((list[i + 11] as MyControls.NeuInputTypeTextBoxEx).Text) == "" ? 0 : Convert.ToDecimal((list[i + 11] as MyControls.NeuInputTypeTextBoxEx).Text)) < (((list[i + 10] as MyControls.NeuInputTypeTextBoxEx).Text) == "" ? 0 : Convert.ToDecimal((list[i + 10] as MyControls.NeuInputTypeTextBoxEx).Text)))
                     {
-                        (list[i + 10] as MyControls.NeuInputTypeTextBoxEx).ForeColor = System.Drawing.Color.Red;
+                        (list[i + 11] as MyControls.NeuInputTypeTextBoxEx).ForeColor = System.Drawing.Color.Red;
                         r++;
                     }
                     else
                     {
-                        (list[i + 10] as MyControls.NeuInputTypeTextBoxEx).ForeColor = System.Drawing.Color.Black;
+                        (list[i + 11] as MyControls.NeuInputTypeTextBoxEx).ForeColor = System.Drawing.Color.Black;
                     }
                 }
                 // A single message is shown however many rows fail. It is cleared only when no row
@@ -189,8 +189,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                     if ((list[i + 2] as MyControls.NeuInputTypeTextBoxEx).Text != string.Empty)
                     {
                         // Decimal addition keeps the larger scale of its operands, e.g. "1.50" +
-                        // "2.5" gives 4.00, shown as "4.00". This text is what the tab-switch
-                        // check compares as a string.
+                        // "2.5" gives 4.00, shown as "4.00". The tab-switch check compares this
+                        // text as a number.
                         CZRKHJ += Convert.ToDecimal((list[i + 2] as MyControls.NeuInputTypeTextBoxEx).Text);
                         CZRKHJFLG = "1";
                     }
@@ -207,9 +207,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                 // The total is re-read from the box, so a blank total is treated as 0 here.
                 decimal CZRKHJ2 = this.numHJ_CZRK.Text == "" ? 0 : Convert.ToDecimal(this.numHJ_CZRK.Text);
                 decimal CZRK301_CZRK = dataGridCZSH.Rows[0].Cells["城镇人口"].Value.ToString() == "" ? 0 : Convert.ToDecimal(dataGridCZSH.Rows[0].Cells["城镇人口"].Value.ToString());
-                // A numeric comparison here, unlike the string comparison in the tab handler. For
-                // example, 4.00 equals 4, so the button can be enabled while the tab switch is
-                // still refused.
+                // A numeric comparison here, as in the tab handler. For example, 4.00 equals 4.
                 if ( CZRKHJ2 != CZRK301_CZRK)
                 {
                     this.btnJS.Enabled = false;
@@ -445,8 +443,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
             }
         }
         /// <summary>
-        /// Column total for offset 9, written to numHJ_WS_CSL_HXXYL. This is the same cell used as
-        /// the lower bound in numWS_CSL_ZD_Leave.
+        /// Column total for offset 9, written to numHJ_WS_CSL_HXXYL.
         /// </summary>
         private void numHJ_WS_QCL_HXXYL_TextChanged(object sender, EventArgs e)
         {
@@ -480,7 +477,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
             }
         }
         /// <summary>
-        /// Column total for offset 10, written to numHJ_WS_CSL_AD.
+        /// Column total for offset 10, written to numHJ_WS_CSL_AD. This is the lower bound used by
+        /// numWS_CSL_ZD_Leave.
         /// </summary>
         private void numHJ_WS_QCL_AD_TextChanged(object sender, EventArgs e)
         {
