@@ -74,7 +74,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
             CleanControl(groupBox1);
             CleanControl(panel1);
             CleanControl(panel2);
-            dtdata.Clear();
+            if (dtdata != null) dtdata.Clear();
             this.dataGridCZSH.DataSource = null;
 
             if (this.trvXZQDM.SelectedNode != null)
@@ -348,7 +348,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
                     node.Tag = RepairHelper.RepairZero(row["SJXZQHM"].ToString().Trim(), 6);
                     node.Text = row[CJ_XTXZQH.XZQHMC].ToString().Trim();
                     treeNode.Nodes.Add(node);
-                    CreateChildNodes(node, dt, permission);
+                    CreateChildNodes(node, dt, new String[] { node.Tag.ToString() });
                 }
             }
         }
