@@ -97,7 +97,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 OleDbDataAdapter da = new OleDbDataAdapter(strSql, getConn());
                 // Fill adds rows to the table the caller passes in, so rows already in it are
                 // kept.
-                da.Fill(dt);
+                try { da.Fill(dt); } finally { conn.Close(); }
                 conn.Close();
                 return "1";
             }
@@ -118,7 +118,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 OleDbCommand comm = new OleDbCommand(strSql,conn);
                 // Runs a statement without parameters and with no explicit transaction; "1" is the
                 // only value returned, since failures throw.
-                comm.ExecuteNonQuery();
+                try { comm.ExecuteNonQuery(); } finally { conn.Close(); }
                 conn.Close();
 
               
@@ -142,7 +142,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // connection it already had.
                 sqlCmd.Connection = conn;
                 da.SelectCommand = sqlCmd;
-                da.Fill(dt);
+                try { da.Fill(dt); } finally { conn.Close(); }
                 if (conn.State == ConnectionState.Open)
                 {
                     conn.Close();
