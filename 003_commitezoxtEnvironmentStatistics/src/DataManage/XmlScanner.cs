@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Data;
@@ -616,7 +617,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 }
                 sbSql.Append(te);
                 sqlCommInsert.CommandText = sbSql.ToString();
-                work.InsertParam(sqlCommInsert);
+                if (work.InsertParam(sqlCommInsert) != "1")
+                {
+                    return "0";
+                }
             }
             return "1";
         }
@@ -1549,64 +1553,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                 }
                             }
                             repeat = repeat + pipeiSJ.Rows.Count;
-                            string str_yjglid = string.Empty;
-                            string te2_4 = " select ID from " + tablename + " where " + fuhe;
-                            //清除关联表信息
-                            if (tablename.ToUpper() == "T_BAS_GYQY")
-                            {
-                                for (int i = 0; i < tableGYQYs.Length; i++)
-                                {
-                                    try
-                                    {
-
-                                        string sqlt1 = "delete from " + tableGYQYs[i] + " where GLID in (" + te2_4 + ")";
-                                        sqlCommGLDel.CommandText = sqlt1;
-                                        string rest1 = work.InsertParam(sqlCommGLDel);
-                                        if (rest1 != "1")
-                                        {
-                                            str_yjglid = str_yjglid + "关联表" + tableGYQYs[i] + "删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "+" + sqlCommGLDel.Parameters[2] + "\n";
-                                        }
-                                    }
-                                    catch (Exception e)
-                                    {
-                                        str_yjglid = str_yjglid + "关联表" + tableGYQYs[i] + "删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "+" + sqlCommGLDel.Parameters[2] + "\n";
-                                    }
-                                }
-                            }
-                            else if (tablename.ToUpper() == "T_BAS_JDC")
-                            {
-                                try
-                                {
-                                    string sqlt1 = "delete from T_Bas_JDC_QC where GLID in (" + te2_4 + ")";
-                                    sqlCommGLDel.CommandText = sqlt1;
-                                    string rest1 = work.InsertParam(sqlCommGLDel);
-                                    if (rest1 != "1")
-                                    {
-                                        str_yjglid = str_yjglid + "关联表机动车_汽车表删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "\n";
-                                    }
-                                }
-                                catch (Exception e)
-                                {
-                                    str_yjglid = str_yjglid + "关联表机动车_汽车表删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "\n";
-                                }
-                            }
-                            else
-                            { }
-
-                            //删除表数据
-                            sbSql3.Append(te2_2);
-                            sqlCommDel.CommandText = sbSql3.ToString();
-                            string resultY = work.InsertParam(sqlCommDel);
-                            if (resultY != "1")
-                            {
-                                str_status = "0";
-                                fail = fail + 1;
-                                str_inset = "0";
-                            }
-                            else
-                            {
-                                str_inset = "1";
-                            }
                         }
                         #endregion
                         #region 没有匹配的数据
@@ -1725,28 +1671,65 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                             #region insert into
                             if (str_inset == "1")
                             {
+                                // 原记录的删除与新记录的插入在同一事务中执行，插入失败时原记录保留
+                                List<SqlCommand> lstCmd = new List<SqlCommand>();
                                 if (reusltQY == "1" && pipeiSJ.Rows.Count > 0)
                                 {
+                                    string str_yjglid = string.Empty;
+                                    string te2_4 = " select ID from " + tablename + " where " + fuhe;
+                                    //清除关联表信息
+                                    if (tablename.ToUpper() == "T_BAS_GYQY")
+                                    {
+                                        for (int i = 0; i < tableGYQYs.Length; i++)
+                                        {
+                                            try
+                                            {
+
+                                                string sqlt1 = "delete from " + tableGYQYs[i] + " where GLID in (" + te2_4 + ")";
+                                                sqlCommGLDel.CommandText = sqlt1;
+                                                string rest1 = work.InsertParam(sqlCommGLDel);
+                                                if (rest1 != "1")
+                                                {
+                                                    str_yjglid = str_yjglid + "关联表" + tableGYQYs[i] + "删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "+" + sqlCommGLDel.Parameters[2] + "\n";
+                                                }
+                                            }
+                                            catch (Exception e)
+                                            {
+                                                str_yjglid = str_yjglid + "关联表" + tableGYQYs[i] + "删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "+" + sqlCommGLDel.Parameters[2] + "\n";
+                                            }
+                                        }
+                                    }
+                                    else if (tablename.ToUpper() == "T_BAS_JDC")
+                                    {
+                                        try
+                                        {
+                                            string sqlt1 = "delete from T_Bas_JDC_QC where GLID in (" + te2_4 + ")";
+                                            sqlCommGLDel.CommandText = sqlt1;
+                                            string rest1 = work.InsertParam(sqlCommGLDel);
+                                            if (rest1 != "1")
+                                            {
+                                                str_yjglid = str_yjglid + "关联表机动车_汽车表删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "\n";
+                                            }
+                                        }
+                                        catch (Exception e)
+                                        {
+                                            str_yjglid = str_yjglid + "关联表机动车_汽车表删除失败，" + sqlCommGLDel.Parameters[0] + "+" + sqlCommGLDel.Parameters[1] + "\n";
+                                        }
+                                    }
+                                    else
+                                    { }
+
                                     //删除表数据
                                     sbSql3.Append(te2_2);
                                     sqlCommDel.CommandText = sbSql3.ToString();
-                                    string resultY = work.InsertParam(sqlCommDel);
-                                    if (resultY != "1")
-                                    {
-                                        str_status = "0";
-                                        fail = fail + 1;
-                                        str_inset = "0";
-                                    }
-                                    else
-                                    {
-                                        str_inset = "1";
-                                    }
+                                    lstCmd.Add(sqlCommDel);
                                 }
                                 if (str_inset == "1")
                                 {
                                     sbSql1.Append(te1);
                                     sqlCommInsert.CommandText = sbSql1.ToString();
-                                    string insertdata = work.InsertParam(sqlCommInsert);
+                                    lstCmd.Add(sqlCommInsert);
+                                    string insertdata = work.InsertParamMulti(lstCmd);
                                     if (insertdata == "1")
                                     {
                                         success = success + 1;
@@ -2219,6 +2202,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             DataTable dt = new DataTable();
             selHJGLTEMP(ref dt);
+            string strResult = "1";
             if (dt.Rows.Count > 0)
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
@@ -2227,11 +2211,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     selHJGL(dt.Rows[i]["NF"].ToString().Trim(), dt.Rows[i]["XZQDM"].ToString().Trim(),string.Empty, ref dtCJ);
                     if (dtCJ.Rows.Count == 1)
                     {
-                        updHJGL(dt.Rows[i]);
+                        if (updHJGL(dt.Rows[i]) != "1")
+                        {
+                            strResult = "0";
+                        }
                     }
                 }
                 delHJGL();
-                return "1";  
+                return strResult;
             }
             else {
                 return "2";
