@@ -161,7 +161,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                 dr["报表名称"] = tbName;
                                 dr["调查对象数量"] = dt.Rows[0][0].ToString();
                                 dr["记录数量"] = strCount.ToString();
-                                dr["结果信息"] = "清空成功";
+                                if (strBM == "T_BAS_GYQY") {
+                                    dr["结果信息"] = "清空成功" + strMes_GYQY;
+                                } else if (strBM == "T_Bas_JDC") {
+                                    dr["结果信息"] = "清空成功" + strMes_JDC;
+                                } else {
+                                    dr["结果信息"] = "清空成功";
+                                }
                                 dtCZJG.Rows.Add(dr);
                             } else {
                                 strDRJG = "0";
@@ -369,6 +375,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         cn = new TreeNode();
                         cn.Text = dtSheng.Rows[i]["XZDQ"].ToString();
                         cn.Tag = dtSheng.Rows[i]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(cn);
                         for (int j = 0; j < dtShi.Rows.Count; j++) {
                             if (dtSheng.Rows[i]["XZQDMSH"].ToString() == dtShi.Rows[j]["XZQDMES"].ToString()) {
                                 cn2 = new TreeNode();
@@ -393,6 +400,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         cn = new TreeNode();
                         cn.Text = dtShi.Rows[j]["XZDQ"].ToString();
                         cn.Tag = dtShi.Rows[j]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(cn);
                         if (dtXian.Rows.Count > 0) {
                             for (int k = 0; k < dtXian.Rows.Count; k++) {
                                 if (dtShi.Rows[j]["XZQDMESS"].ToString() == dtXian.Rows[k]["XZQDMS"].ToString()) {
@@ -411,7 +419,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     cn.Text = dtXian.Rows[0]["XZDQ"].ToString();
                     cn.Tag = dtXian.Rows[0]["XZQDM"].ToString();
                 }
-                if (cn != null) {
+                if (cn != null && cn.TreeView == null) {
                     trvXZQDM.Nodes.Add(cn);
                 }
             } catch { }
