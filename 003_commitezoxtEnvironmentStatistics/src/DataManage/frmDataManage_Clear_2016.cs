@@ -452,6 +452,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         nodeFirst = new TreeNode();
                         nodeFirst.Text = SYSTEM_RESULT_CITY.Rows[i]["XZDQ"].ToString();
                         nodeFirst.Tag = SYSTEM_RESULT_CITY.Rows[i]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(nodeFirst);
                         for (int j = 0; j < SYSTEM_RESULT_CITYQX.Rows.Count; j++)
                         {
                             //市区樹添加節點
@@ -486,6 +487,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         nodeFirst = new TreeNode();
                         nodeFirst.Text = SYSTEM_RESULT_CITYQX.Rows[j]["XZDQ"].ToString();
                         nodeFirst.Tag = SYSTEM_RESULT_CITYQX.Rows[j]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(nodeFirst);
                         if (SYSTEM_RESULT_CITYXIQYNF.Rows.Count > 0)
                         {
                             //區縣節點下掛鄉鎮企業
@@ -508,7 +510,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     nodeFirst.Text = SYSTEM_RESULT_CITYXIQYNF.Rows[0]["XZDQ"].ToString();
                     nodeFirst.Tag = SYSTEM_RESULT_CITYXIQYNF.Rows[0]["XZQDM"].ToString();
                 }
-                if (nodeFirst != null)
+                if (nodeFirst != null && nodeFirst.TreeView == null)
                 {
                     trvXZQDM.Nodes.Add(nodeFirst);
                 }
