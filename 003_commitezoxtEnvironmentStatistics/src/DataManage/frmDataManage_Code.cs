@@ -251,7 +251,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             // Invoke blocks until DCJG finishes on the UI thread. Calling DCJG directly from a
             // worker would touch the controls across threads.
-            this.Invoke(this.showJG1);
+            try
+            {
+                this.Invoke(this.showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         /// <summary>
         /// 导出查看结果
