@@ -359,6 +359,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 {
                     for (int i = 0; i < dtDataZJ.Rows.Count; i++)
                     {
+                        if (tnRootXZQDM != null)
+                        {
+                            trvXZQDM.Nodes.Add(tnRootXZQDM);
+                        }
                         tnRootXZQDM = new TreeNode();
                         tnRootXZQDM.Text = dtDataZJ.Rows[i]["XZDQ"].ToString();
                         tnRootXZQDM.Tag = dtDataZJ.Rows[i]["XZQDM"].ToString();
@@ -391,6 +395,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 {
                     for (int j = 0; j < dtDataZJQ.Rows.Count; j++)
                     {
+                        if (tnRootXZQDM != null)
+                        {
+                            trvXZQDM.Nodes.Add(tnRootXZQDM);
+                        }
                         tnRootXZQDM = new TreeNode();
                         tnRootXZQDM.Text = dtDataZJQ.Rows[j]["XZDQ"].ToString();
                         tnRootXZQDM.Tag = dtDataZJQ.Rows[j]["XZQDM"].ToString();
@@ -527,7 +535,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private void getThreadDCJG()
         {
             // Invoke runs DCJG on the UI thread, where the controls it touches were created.
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         private void DCJG()
@@ -1443,6 +1462,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 {
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
+                        DataTable dtDeleted = null;
                         // Each source row has its own try block, so one bad row increments failNum
                         // and the remaining rows are still processed.
                         try//单条记录出现错误包括，前面完整导入，后面出现错误后，仍可继续导入
@@ -1553,6 +1573,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                     else
                                     {
                                         returnDataReportProductReMessCF = "1";
+                                        dtDeleted = dtQueryResult;
                                     }
                                 }
                                 else if (strReturnQueryMess == "1")
@@ -1697,6 +1718,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         strReturnQueryMess = db.InsertParam(cmd);
                                         if (strReturnQueryMess == "1")
                                         {
+                                            dtDeleted = null;
                                             successNum += 1;
                                         }
                                         else
@@ -1715,6 +1737,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         }
                         finally//初始化
                         {
+                            if (dtDeleted != null)
+                            {
+                                RestoreRows(db, sqlTableName, dtDeleted);
+                            }
                             // These flags are reset after every row so a result from one row
                             // cannot carry into the next.
                             returnDataReportProductReMessCF = "0";
@@ -1747,6 +1773,33 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             }
         }
         #endregion
+
+        /// <summary>
+        /// Writes the given rows back into the table with all their columns.
+        /// </summary>
+        private void RestoreRows(DB2 db, string sqlTableName, DataTable dtRows)
+        {
+            foreach (DataRow drRow in dtRows.Rows)
+            {
+                try
+                {
+                    string strCols = string.Empty;
+                    string strMarks = string.Empty;
+                    OleDbCommand cmdRestore = new OleDbCommand();
+                    foreach (DataColumn dcCol in dtRows.Columns)
+                    {
+                        strCols += (strCols == string.Empty ? "" : ",") + dcCol.ColumnName;
+                        strMarks += (strMarks == string.Empty ? "?" : ",?");
+                        cmdRestore.Parameters.AddWithValue("@" + dcCol.ColumnName, drRow[dcCol]);
+                    }
+                    cmdRestore.CommandText = " insert into " + sqlTableName + "(" + strCols + ") values(" + strMarks + ")";
+                    db.InsertParam(cmdRestore);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
 
         #region 仅导入合并
         //仅导入合并
@@ -2628,11 +2681,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         }
                                         else
                                         {
-                                            // For unit and project rows an ID and a GLID are added
-                                            // here, after the column values already bound to
-                                            // cmdQueryJL.
-                                            cmdQueryJL.Parameters.AddWithValue("@ID", CommonComponent.getID());
-                                            cmdQueryJL.Parameters.AddWithValue("@GLID", dtHD.Rows[0]["ID"]);
+                                            // For unit and project rows the GLID is placed right
+                                            // after the ID, ahead of the column values already
+                                            // bound to cmdQueryJL.
+                                            cmdQueryJL.Parameters["@ID"].Value = CommonComponent.getID();
+                                            cmdQueryJL.Parameters.Insert(1, new OleDbParameter("@GLID", dtHD.Rows[0]["ID"]));
                                         }
                                     }
                                     else if (sqlTableName == "T_Bas_GYQY_ZLXM" && tableZW == "工业企业污染治理项目建设情况")
@@ -2653,13 +2706,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                     }
                                     else
                                     {
-                                        cmdQueryJL.Parameters.AddWithValue("@ID", CommonComponent.getID());
-                                        cmdQueryJL.Parameters.AddWithValue("@GLID", dtzlxm.Rows[0]["ID"]);
+                                        cmdQueryJL.Parameters["@ID"].Value = CommonComponent.getID();
+                                        cmdQueryJL.Parameters.Insert(1, new OleDbParameter("@GLID", dtzlxm.Rows[0]["ID"]));
                                     }
                                     }
                                     else
                                     {
-                                        cmdQueryJL.Parameters.AddWithValue("@ID", CommonComponent.getID());
+                                        cmdQueryJL.Parameters["@ID"].Value = CommonComponent.getID();
                                     }
                                     if (strReturn_JL == "1")
                                     {
