@@ -577,11 +577,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 {
                     for (int i = 0; i < dtCity.Rows.Count; i++)
                     {
-                        // In this branch a new root node is built for each city. Only the last one
-                        // built is added after the loop, at the bottom of the method.
+                        // In this branch a new root node is built and added for each city.
                         nodeProvince = new TreeNode();
                         nodeProvince.Text = dtCity.Rows[i]["XZDQ"].ToString();
                         nodeProvince.Tag = dtCity.Rows[i]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(nodeProvince);
 
                         // 县
                         for (int j = 0; j < dtCounty.Rows.Count; j++)
@@ -619,6 +619,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         nodeProvince = new TreeNode();
                         nodeProvince.Text = dtCounty.Rows[j]["XZDQ"].ToString();
                         nodeProvince.Tag = dtCounty.Rows[j]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(nodeProvince);
 
                         // 镇
                         if (dtTown.Rows.Count > 0)
@@ -643,8 +644,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     nodeProvince.Tag = dtTown.Rows[0]["XZQDM"].ToString();
                 }
 
-                // Only one top-level node is ever added to the tree.
-                if (nodeProvince != null)
+                // The single root of the other branches is added here.
+                if (nodeProvince != null && nodeProvince.TreeView == null)
                 {
                     this.trvXZQDM.Nodes.Add(nodeProvince);
                 }
@@ -664,7 +665,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             // Invoke runs DCJG on the UI thread. This helper is itself started on its own thread
             // from the finally block of getThread.
-            this.Invoke(this.showJG1);
+            try
+            {
+                this.Invoke(this.showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         void DCJG()
         {
@@ -1634,7 +1646,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 #region 关联表名称定义
                 // For the specialised industrial tables, T_BAS_GYQY is the parent. Its related
                 // tables are deleted first, then the specialised table, and T_BAS_GYQY itself is
-                // deleted last, so the parent outlives every step that references it.
+                // deleted last, so the parent outlives every step that references it. The boiler
+                // table has no industry code filter: only its own rows are deleted, and the
+                // enterprises and their other related tables stay.
                 tableName_GL = "T_BAS_GYQY";
                 tableName3_GL = "T_Bas_GYQY_ZLXM";
                 tableName5_GL = "T_BAS_GYQY_GTFW";
@@ -1952,6 +1966,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                 #endregion
 
+                if (tableName != "T_BAS_GYQY_GL")
+                {
                 #region T_BAS_GYQY_GTFW
                 dtCount.Clear();
                 nCount = 0;
@@ -2130,6 +2146,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 }
                 #endregion
 
+                }
                 #region 主表
                 dtCount.Clear();
                 nCount = 0;
@@ -2196,6 +2213,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 #endregion
 
                 #region T_BAS_GYQY
+                if (tableName != "T_BAS_GYQY_GL")
+                {
                 dtCount.Clear();
                 nCount = 0;
                 strResult_GL = string.Empty;
@@ -2289,6 +2308,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 catch (Exception)
                 {
                     strResult = strResult + tableName_GL_ZW + "：记录导出日志详细失败！\n";
+                }
                 }
                 //记录汇总信息
                 DataRow newRow2 = dtCZJGNew.NewRow();
