@@ -204,6 +204,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     chkZZQYHZ.Checked = false;
                     chkGYQYHZ.Checked = false;
                     chkGDQFZDDCHZ.Checked = false;
+                    chkZD.Checked = false;
                     chkGTFW.Checked = false;
                     chkWXFW.Checked = false;
                 }
@@ -560,6 +561,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                 }
                             }
                         }
+                        trvXZQDM.Nodes.Add(nodesByLHCustomerName);
+                        nodesByLHCustomerName = null;
                     }
                 }
                 else if (dtZj.Rows.Count == 0 && dtZjq.Rows.Count > 0)
@@ -584,6 +587,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                 }
                             }
                         }
+                        trvXZQDM.Nodes.Add(nodesByLHCustomerName);
+                        nodesByLHCustomerName = null;
                     }
                 }
                 else
@@ -608,7 +613,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// </summary>
         private void getThreadDCJG()
         {
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         /// <summary>
@@ -1392,7 +1408,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     dr["结果信息"] = "删除失败";
                     dtCZJG.Rows.Add(dr);
                     dr = null;
-                    ALL_DCDX_SL = ALL_DCDX_SL + Convert.ToInt32(dt.Rows[0][0].ToString());
+                    ALL_DCDX_SL = ALL_DCDX_SL + (dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0][0].ToString()) : 0);
                     ALL_JL_SL = ALL_JL_SL + ZBSJ_Count;
                     strCC = "0";
                 }
@@ -2244,7 +2260,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     dr["结果信息"] = "删除失败";
                     dtCZJG.Rows.Add(dr);
                     dr = null;
-                    ALL_DCDX_SL = ALL_DCDX_SL + Convert.ToInt32(dt.Rows[0][0].ToString());
+                    ALL_DCDX_SL = ALL_DCDX_SL + (dt.Rows.Count > 0 ? Convert.ToInt32(dt.Rows[0][0].ToString()) : 0);
                     ALL_JL_SL = ALL_JL_SL + ZBSJ_Count;
                     strCC = "0";
                 }
