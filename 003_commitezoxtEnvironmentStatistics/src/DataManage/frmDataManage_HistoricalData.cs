@@ -551,6 +551,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         nodeSheng = new TreeNode();
                         nodeSheng.Text = dtShi.Rows[i]["XZDQ"].ToString();
                         nodeSheng.Tag = dtShi.Rows[i]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(nodeSheng);
 
                         for (int j = 0; j < dtQu.Rows.Count; j++)
                         {
@@ -585,6 +586,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         nodeSheng = new TreeNode();
                         nodeSheng.Text = dtQu.Rows[j]["XZDQ"].ToString();
                         nodeSheng.Tag = dtQu.Rows[j]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(nodeSheng);
                         if (dtZhen.Rows.Count > 0)
                         {
                             for (int f = 0; f < dtZhen.Rows.Count; f++)
@@ -609,7 +611,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     nodeSheng.Tag = dtZhen.Rows[0]["XZQDM"].ToString();
 
                 }
-                if (nodeSheng != null)
+                if (nodeSheng != null && nodeSheng.TreeView == null)
                 {
                     trvXZQDM.Nodes.Add(nodeSheng);
                 }
@@ -625,7 +627,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             // Invoke blocks until DCJG finishes on the UI thread. Controls may only be touched
             // there, so this is the only way the worker re-enables the form.
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         private delegate void showJG();
