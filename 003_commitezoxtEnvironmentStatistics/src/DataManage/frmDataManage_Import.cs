@@ -631,6 +631,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         rn = new TreeNode();
                         rn.Text = ds.Rows[i]["XZDQ"].ToString();
                         rn.Tag = ds.Rows[i]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(rn);
                         for (int j = 0; j < de.Rows.Count; j++)
                         {
                             if (ds.Rows[i]["XZQDMSH"].ToString() == de.Rows[j]["XZQDMES"].ToString())
@@ -663,6 +664,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         rn = new TreeNode();
                         rn.Text = de.Rows[j]["XZDQ"].ToString();
                         rn.Tag = de.Rows[j]["XZQDM"].ToString();
+                        trvXZQDM.Nodes.Add(rn);
                         if (dtNJ.Rows.Count > 0)
                         {
                             for (int k = 0; k < dtNJ.Rows.Count; k++)
@@ -684,7 +686,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     rn.Text = dtNJ.Rows[0]["XZDQ"].ToString();
                     rn.Tag = dtNJ.Rows[0]["XZQDM"].ToString();
                 }
-                if (rn != null)
+                if (rn != null && rn.TreeView == null)
                 {
                     this.trvXZQDM.Nodes.Add(rn);
                 }
@@ -699,7 +701,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// </summary>
         private void getThreadDCJG()
         {                       
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (ObjectDisposedException)
+            {
+            }
+            catch (InvalidOperationException)
+            {
+            }
 
         }
 
@@ -881,6 +892,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                 //预处理工业企业调查对象数据
                                 if (sqlTabelName == "T_BAS_GYQY")
                                 {
+                                    csl = 1;
                                     for (int i = 0; i < tableGYQYs.Length; i++)
                                     {
                                         sqlTabelName = tableGYQYs[i];
@@ -1003,10 +1015,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                             break;
                                         }
                                     }
-                                    // The returned value is not used afterwards.
+                                    // 副表数据更新到生产中间表失败时，计为附表恢复失败
                                     ScannerFactory scan = new ScannerFactory();
                                     Reader reader = scan.CreateXmlReader();
                                     string hjgl = reader.BFHJGL();
+                                    if (hjgl == "0")
+                                    {
+                                        resultGY = "0";
+                                    }
                                 }
                                 else if (sqlTabelName == "T_Bas_WXFW")
                                 {
