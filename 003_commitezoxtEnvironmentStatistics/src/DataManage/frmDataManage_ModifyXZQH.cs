@@ -89,7 +89,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             }
             catch (Exception ex)
             {
-
+                MessageBox.Show("获取企业信息失败！" + ex.Message, "提示");
+                BeginInvoke(new MethodInvoker(Close));
             }
         }
 
@@ -270,7 +271,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             }
             catch (Exception ex)
             {
-              
+                MessageBox.Show("更新企业信息失败！" + ex.Message, "提示");
             }
         }
 
@@ -382,6 +383,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         tnParentMenu = new TreeNode();
                         tnParentMenu.Text = dataDataTable.Rows[intChlid]["XZDQ"].ToString();
                         tnParentMenu.Tag = dataDataTable.Rows[intChlid]["XZQDM"].ToString();
+                        if (intChlid < dataDataTable.Rows.Count - 1)
+                        {
+                            trvXZQDM.Nodes.Add(tnParentMenu);
+                        }
 
                         for (int intChild1 = 0; intChild1 < dataDataTable1.Rows.Count; intChild1++)
                         {
@@ -418,6 +423,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         tnParentMenu = new TreeNode();
                         tnParentMenu.Text = dataDataTable1.Rows[intChild1]["XZDQ"].ToString();
                         tnParentMenu.Tag = dataDataTable1.Rows[intChild1]["XZQDM"].ToString();
+                        if (intChild1 < dataDataTable1.Rows.Count - 1)
+                        {
+                            trvXZQDM.Nodes.Add(tnParentMenu);
+                        }
 
                         if (dataDataTable2.Rows.Count > 0)
                         {
@@ -442,7 +451,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     tnParentMenu.Tag = dataDataTable2.Rows[0]["XZQDM"].ToString();
                 }
 
-                // One top node at most is added to the tree.
+                // The last top node built is added to the tree here.
                 if (tnParentMenu != null)
                 {
                     trvXZQDM.Nodes.Add(tnParentMenu);
