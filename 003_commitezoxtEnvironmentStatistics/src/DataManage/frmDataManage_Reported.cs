@@ -34,6 +34,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private bool drms_fk = false;//缺省判断
 
         string strDRJG = string.Empty;
+        private bool blnRunning = false;
         private string[] tableGYQYs = { "T_BAS_GYQY_HD", "T_Bas_GYQY_SN", "T_Bas_GYQY_SN_SNY", "T_BAS_GYQY_GT", "T_BAS_GYQY_GT_QT", "T_Bas_GYQY_ZZ", "T_Bas_GYQY_ZLXM" };
         private string[] tableGYQY_ZW = new string[] { "火电企业污染排放及处理利用情况", "水泥企业污染排放及处理利用情况", "水泥企业污染排放及处理利用情况_水泥窑", "钢铁冶炼企业污染排放及处理利用情况", "钢铁冶炼企业污染排放及处理利用情况_球团", "制浆及造纸企业污染排放及处理利用情况", "工业企业污染防治投资情况" };
         private string[] tableGYQYs_HZ = new string[] { "T_Mid_GYQY_HD", "T_Mid_GYQY_SN", "T_Mid_GYQY_GT", "T_Mid_GYQY_ZZ", "T_Mid_GYQY_ZLXM" };
@@ -439,18 +440,31 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// </summary>
         private void btnImport_Click(object sender, EventArgs e)
         {
+            if (blnRunning)
+            {
+                return;
+            }
+            blnRunning = true;
             // Rows from the previous submit are cleared before the worker starts. strDRJG is reset
             // to success, and any failing table sets it back to "0".
             this.dtCZJG.Clear();
             strDRJG = "1";
-            // The import runs on a separate thread so the form stays responsive while the tables
-            // are processed.
+            // The import is started from a separate thread, which hands the work to the UI thread
+            // because it reads the form's controls.
             Thread oThreadDR = new Thread(new ThreadStart(getThread));
             oThreadDR.Start();
         }
 
         public void getThread()
         {
+            if (this.InvokeRequired)
+            {
+                try { this.Invoke(new ThreadStart(getThread)); }
+                catch (ObjectDisposedException) { }
+                catch (InvalidOperationException) { }
+                return;
+            }
+            string strErr = string.Empty;
             try
             {
                 //取得统计年份
@@ -458,7 +472,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 string strTJNF = txtYear.Text.ToString();
 
                 //进行数据校验
-                string strErr = IsValidate(ref strXZQDM_BJ);
+                strErr = IsValidate(ref strXZQDM_BJ);
                 if (strErr != string.Empty)
                 {
                     MessageBox.Show(strErr);
@@ -580,8 +594,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             {
                 // The result display is started on another thread, which hands DCJG to the UI
                 // thread through Invoke.
-                Thread oThreadShowDCJG = new Thread(new ThreadStart(this.getThreadDCJG));
-                oThreadShowDCJG.Start();
+                if (strErr == string.Empty)
+                {
+                    Thread oThreadShowDCJG = new Thread(new ThreadStart(this.getThreadDCJG));
+                    oThreadShowDCJG.Start();
+                }
+                else
+                {
+                    blnRunning = false;
+                }
             }
         }
 
@@ -591,7 +612,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private void getThreadDCJG()
         {
             // Invoke blocks until DCJG has finished on the UI thread.
-            this.Invoke(showJG1);
+            try { this.Invoke(showJG1); }
+            catch (ObjectDisposedException) { }
+            catch (InvalidOperationException) { }
         }
 
         private delegate void showJG();
@@ -602,11 +625,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// </summary>
         private void DCJG()
         {
+            blnRunning = false;
             //统计后，详细操作结果
             if (jl_xy)
             {
                 frmCZJG childform = new frmCZJG();
-                childform.DT = this.dtCZJG;
+                childform.DT = this.dtCZJG.Copy();
                 childform.MdiParent = this.MdiParent;
                 childform.Show();
             }
