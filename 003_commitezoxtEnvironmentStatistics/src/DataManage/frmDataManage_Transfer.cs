@@ -74,15 +74,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 DataTable dt = CommonComponent.getXTSZNB();
                 txtYear.Text = dt.Rows[0]["NF"].ToString();
                 // DQXZQ is stored as "code|name". The name goes to Text and the code to Tag, and
-                // later filtering reads the code. Without a '|', the indexing throws and the empty
-                // catch leaves both fields blank.
+                // later filtering reads the code. Without a '|', the indexing throws and the
+                // catch reports the error and leaves the code empty.
                 txtXZQDM.Text = dt.Rows[0]["DQXZQ"].ToString().Split('|')[1].Trim();
                 txtXZQDM.Tag = dt.Rows[0]["DQXZQ"].ToString().Split('|')[0].Trim();
 
             }
             catch (Exception ex)
             {
-
+                txtXZQDM.Tag = string.Empty;
+                MessageBox.Show(ex.Message, "提示");
             }
         }
 
