@@ -1209,7 +1209,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
             // The region code comes from the Tag set at load. An empty Tag is reported as no
             // region selected.
-            strXZQDMCollection = txtXZQDM.Tag.ToString();
+            strXZQDMCollection = Convert.ToString(txtXZQDM.Tag);
             if (strXZQDMCollection == string.Empty)
             {
                 finalString += "行政区划没有选择！\n";
