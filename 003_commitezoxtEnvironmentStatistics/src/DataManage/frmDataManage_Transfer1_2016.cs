@@ -2066,7 +2066,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             }
 
             ////2、行政区划代码集合
-            strXZQDMCollection = this.txtXZQDM.Tag.ToString();
+            strXZQDMCollection = Convert.ToString(this.txtXZQDM.Tag);
             if (strXZQDMCollection == string.Empty)
             {
                 strErr += "行政区划没有选择！" + "\n";
