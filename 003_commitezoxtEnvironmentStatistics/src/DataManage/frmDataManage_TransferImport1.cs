@@ -676,6 +676,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     {
                         for (i = 0; i < dtShi.Rows.Count; i++)
                         {
+                            if (root != null) trvXZQDM.Nodes.Add(root);
                             root = new TreeNode();
                             root.Text = dtShi.Rows[i]["XZDQ"].ToString();
                             root.Tag = dtShi.Rows[i]["XZQDM"].ToString();
@@ -697,6 +698,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     {
                         for (i = 0; i < dtXian.Rows.Count; i++)
                         {
+                            if (root != null) trvXZQDM.Nodes.Add(root);
                             root = new TreeNode();
                             root.Text = dtXian.Rows[i]["XZDQ"].ToString();
                             root.Tag = dtXian.Rows[i]["XZQDM"].ToString();
@@ -759,7 +761,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 }
                 #endregion
 
-                // Only the last built root is added, and only if one was built at all.
+                // The last built root is added here; the roots before it were added in the loops.
                 if (root != null)
                 {
                     trvXZQDM.Nodes.Add(root);
@@ -1249,6 +1251,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                 // failures are recorded but their counts are not added.
                                 if (strTabNamePublic == "T_BAS_GYQY")
                                 {
+                                    strZerosDCFIVE = "1";
                                     for (int i = 0; i < this.tableGYQYs.Length; i++)
                                     {
                                         strTabNamePublic = this.tableGYQYs[i];
