@@ -309,8 +309,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 else
                 {
                     // With no top-level row, each GetDataZj row becomes a root. Its children are
-                    // the GetDataZjq rows whose XZQDMES equals its XZQDMSH. Only the last root
-                    // built reaches the tree, because objnodecha is reassigned on every pass.
+                    // the GetDataZjq rows whose XZQDMES equals its XZQDMSH. Every root but the
+                    // last is added to the tree in the loop, and the last is added further below.
                     if (dtQXZ.Rows.Count == 0 && dtZJ.Rows.Count > 0)
                     {
                         for (int q = 0; q < dtZJ.Rows.Count; q++)
@@ -318,6 +318,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                             objnodecha = new TreeNode();
                             objnodecha.Text = dtZJ.Rows[q]["XZDQ"].ToString();
                             objnodecha.Tag = dtZJ.Rows[q]["XZQDM"].ToString();
+                            if (q < dtZJ.Rows.Count - 1)
+                            {
+                                trvXZQDM.Nodes.Add(objnodecha);
+                            }
                             // strBJXZQDM always takes row 0 of dtZJ, not the row of the current
                             // iteration.
                             strBJXZQDM = dtZJ.Rows[0]["XZQDM"].ToString();
@@ -340,6 +344,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                             objnodecha = new TreeNode();
                             objnodecha.Text = dtZJQ.Rows[q]["XZDQ"].ToString();
                             objnodecha.Tag = dtZJQ.Rows[q]["XZQDM"].ToString();
+                            if (q < dtZJQ.Rows.Count - 1)
+                            {
+                                trvXZQDM.Nodes.Add(objnodecha);
+                            }
                             strBJXZQDM = dtZJQ.Rows[0]["XZQDM"].ToString();
                             if (dtZJZJ.Rows.Count > 0)
                             {
@@ -920,6 +928,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                 if (strTableName == "T_BAS_GYQY")
                                 {
 
+                                    sznf = "1";
                                     // Sub-tables of T_BAS_GYQY only affect the sub-table status.
                                     // Their counts are not added to the summary row.
                                     for (int i = 0; i < tableGYQYs.Length; i++)
