@@ -553,6 +553,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     {
                         for (int i = 0; i < dtTreeZj.Rows.Count; i++)
                         {
+                            if (root != null) trvXZQDM.Nodes.Add(root);
                             root = new TreeNode();
                             root.Text = dtTreeZj.Rows[i]["XZDQ"].ToString();
                             root.Tag = dtTreeZj.Rows[i]["XZQDM"].ToString();
@@ -576,6 +577,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         {
                             for (int j = 0; j < dtTreeQ.Rows.Count; j++)
                             {
+                                if (root != null) trvXZQDM.Nodes.Add(root);
                                 root = new TreeNode();
                                 root.Text = dtTreeQ.Rows[j]["XZDQ"].ToString();
                                 root.Tag = dtTreeQ.Rows[j]["XZQDM"].ToString();
@@ -869,19 +871,19 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             try
             {
-                string strYear = nudYear.Text.ToString();
+                string strYear = GetText(nudYear);
                 string strResultMessage = string.Empty;
                 //引入reader对象
                 DataSet ds = new DataSet();
                 ScannerFactory sf = new ScannerFactory();
                 Reader r = sf.CreateXmlReader();
                 //1. 读入XML文件
-                string strFilePath = txtImportPath.Text;
+                string strFilePath = GetText(txtImportPath);
 
                 #region  先验证是否是最新版本导出的XML，是否是已经被打开过
                 string strjmFilePath = string.Empty;
                 string strS = string.Empty;
-                if (Convert.ToDecimal(nudYear.Text == "" ? 0 : Convert.ToDecimal(nudYear.Text)) > 2014)
+                if (Convert.ToDecimal(strYear == "" ? 0 : Convert.ToDecimal(strYear)) > 2014)
                 {
                     strjmFilePath = Path.Combine(Path.GetDirectoryName(strFilePath), "test.xml");
                     DelXml(strjmFilePath);
@@ -902,7 +904,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     //验证MD5
                     if (!fileMd5.Equals(xmlMd5))
                     {
-                        MessageBox.Show("该文件被修改过，无法导入，请与下级联系，重新上报");
+                        ShowMsg("该文件被修改过，无法导入，请与下级联系，重新上报", string.Empty);
                         return;
                     }
                 }
@@ -961,12 +963,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         {
                                             if (updateFlag(ds.Tables[i].Rows[0]["VERSION"].ToString(), frmMainStatistician.fatherForm.strBBH.ToString()))
                                             {
-                                                MessageBox.Show("该XML文件是旧版本软件导出的，但允许导入！", "提示");
+                                                ShowMsg("该XML文件是旧版本软件导出的，但允许导入！", "提示");
                                             }
                                         }
                                         catch
                                         {
-                                            MessageBox.Show("该XML文件是旧版本软件导出的，但允许导入！", "提示");
+                                            ShowMsg("该XML文件是旧版本软件导出的，但允许导入！", "提示");
                                         }
                                     }
                                 }
@@ -1017,7 +1019,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     {
                         strDRJG = "F";
                         strResultMessage = strIsValidate + "请确认校验信息是否正确！";
-                        MessageBox.Show(strResultMessage, "提示");
+                        ShowMsg(strResultMessage, "提示");
                         return;
                     }
                 }
@@ -1025,7 +1027,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 {
                     strDRJG = "F";
                     strResultMessage = "校验出现异常";
-                    MessageBox.Show(strResultMessage, "提示");
+                    ShowMsg(strResultMessage, "提示");
                     return;
                 }
 
@@ -1042,8 +1044,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                             if (control1 is CheckBox && control1.Tag != null && control1.Tag.ToString() != string.Empty && ((CheckBox)control1).Checked)
                             {
                                 strSJX = control1.Tag.ToString();
-                                strBBMC = control1.Text.ToString();
-                                strSJXMC = control.Text;
+                                strBBMC = GetText(control1);
+                                strSJXMC = GetText(control);
 
                                 if (strBBMC == "是")
                                 {
@@ -1052,19 +1054,19 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                     {
                                         if (control2.Name == name)
                                         {
-                                            strBBMC = control2.Text.ToString() + "综表";
+                                            strBBMC = GetText(control2) + "综表";
                                         }
                                     }
-                                    strSJXMC = control.Text + "综表";
+                                    strSJXMC = GetText(control) + "综表";
                                 }
                                 else if (strSJX == "T_Mid_ZD")
                                 {
-                                    strSJXMC = control.Text + "综表";
+                                    strSJXMC = GetText(control) + "综表";
 
                                 }
                                 else if (strSJX == "T_Mid_NCWSCLC")
                                 {
-                                    strSJXMC = control.Text + "综表";
+                                    strSJXMC = GetText(control) + "综表";
                                 }
                                 else
                                 {
@@ -1120,7 +1122,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                     {
                                         strSJX = tableGYQYs[i];
                                         strBBMC = tableGYQY_ZW[i];
-                                        strSJXMC = control1.Parent.Text;
+                                        strSJXMC = GetText(control1.Parent);
                                         strResultMessage = strResultMessage + Import(strSJX, strBBMC, strSJXMC, strXZQDM, ds);
 
                                         for (int j = 0; j < dtCZJG.Rows.Count; j++)
@@ -1144,7 +1146,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                     {
                                         strSJX = tableGYQYs_HZ[i];
                                         strBBMC = tableGYQY_HZ_ZW[i];
-                                        strSJXMC = control.Text + "综表";
+                                        strSJXMC = GetText(control) + "综表";
                                         strResultMessage = strResultMessage + Import(strSJX, strBBMC, strSJXMC, strXZQDM, ds);
 
                                         for (int j = 0; j < dtCZJG.Rows.Count; j++)
@@ -1250,7 +1252,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                     }
 
-                    if (Convert.ToDecimal(nudYear.Text == "" ? 0 : Convert.ToDecimal(nudYear.Text)) > 2014)
+                    if (Convert.ToDecimal(strYear == "" ? 0 : Convert.ToDecimal(strYear)) > 2014)
                     {
                         DelXml(strjmFilePath);
                     }
@@ -1259,7 +1261,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             catch (Exception ex)
             {
                 strDRJG = "0";
-                MessageBox.Show("数据导入失败！", "提示");
+                ShowMsg("数据导入失败！", "提示");
             }
             finally
             {
@@ -1271,6 +1273,20 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private delegate void showJG(); //定义委托，执行进度条状态重置
 
         private showJG showJG1;
+
+        //在界面线程读取控件文本
+        private string GetText(Control control)
+        {
+            string text = string.Empty;
+            this.Invoke((MethodInvoker)delegate { text = control.Text; });
+            return text;
+        }
+
+        //在界面线程显示提示
+        private void ShowMsg(string text, string caption)
+        {
+            this.Invoke((MethodInvoker)delegate { MessageBox.Show(text, caption); });
+        }
 
         private void getThreadDCJG()
         {
@@ -1356,7 +1372,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     if (result2 == "1")
                     {
                         //导入操作
-                        strResult = r.Read_QK(tablename, nudYear.Text.ToString(), strXZQDM, ds, ref sl, ref jls, ref wcs);
+                        strResult = r.Read_QK(tablename, GetText(nudYear), strXZQDM, ds, ref sl, ref jls, ref wcs);
                         if (jl_xy)
                         {
                             DataRow dr5 = dtCZJG.NewRow();
@@ -1413,7 +1429,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     if (result2 == "1")
                     {
                         //导入操作
-                        strResult = r.Read_QK(tablename, nudYear.Text.ToString(), strXZQDM, ds, ref sl, ref jls, ref wcs);
+                        strResult = r.Read_QK(tablename, GetText(nudYear), strXZQDM, ds, ref sl, ref jls, ref wcs);
                         if (jl_xy)
                         {
                             DataRow dr5 = dtCZJG.NewRow();
@@ -1467,7 +1483,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 else if (drms_hl)
                 {
                     //导入操作
-                    strResult = r.Read_HL(tablename, nudYear.Text.ToString(), strXZQDM, ds, ref sl, ref jls, ref wcs, ref intCFSL, ref strMessage);
+                    strResult = r.Read_HL(tablename, GetText(nudYear), strXZQDM, ds, ref sl, ref jls, ref wcs, ref intCFSL, ref strMessage);
                     if (jl_xy && (jlcfjxx_jlcf || jlcfjxx_jlcfjxx))
                     {
                         DataRow dr5 = dtCZJG.NewRow();
@@ -1540,7 +1556,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 else if (drms_fk)
                 {
                     //导入操作
-                    strResult = r.Read_FK(tablename, nudYear.Text.ToString(), strXZQDM, ds, ref sl, ref jls, ref wcs, ref intCFSL, ref strMessage);
+                    strResult = r.Read_FK(tablename, GetText(nudYear), strXZQDM, ds, ref sl, ref jls, ref wcs, ref intCFSL, ref strMessage);
                     if (jl_xy && (jlcfjxx_jlcf || jlcfjxx_jlcfjxx))
                     {
                         DataRow dr5 = dtCZJG.NewRow();
@@ -1613,7 +1629,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 else
                 {
                     //导入操作
-                    strResult = r.Read_TH(tablename, nudYear.Text.ToString(), strXZQDM, ds, ref sl, ref jls, ref wcs, ref intCFSL, ref strMessage);
+                    strResult = r.Read_TH(tablename, GetText(nudYear), strXZQDM, ds, ref sl, ref jls, ref wcs, ref intCFSL, ref strMessage);
 
                     if (jl_xy && (jlcfjxx_jlcf || jlcfjxx_jlcfjxx))
                     {
@@ -1783,7 +1799,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 //初始化数据库操作类
                 DBAccess dba = new DBAccess();
                 //删除语句
-                string strSql = " delete from " + sqlTableName + " where NF=" + Convert.ToInt32(nudYear.Text.Trim());
+                string strSql = " delete from " + sqlTableName + " where NF=" + Convert.ToInt32(GetText(nudYear).Trim());
                 //执行删除
                 string result = dba.dbQuery(strSql);
                 //返回执行结果
@@ -1802,7 +1818,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 //初始化数据库操作类
                 DBAccess dba = new DBAccess();
                 //删除语句
-                string strSql = " delete from " + sqlTableName + " where NF=" + Convert.ToInt32(nudYear.Text.Trim());
+                string strSql = " delete from " + sqlTableName + " where NF=" + Convert.ToInt32(GetText(nudYear).Trim());
                 if (strXZQDM != string.Empty)
                 {
                     if (strXZQDM == "100000")
@@ -1999,7 +2015,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             XmlDocument xd = new XmlDocument();
             if (!File.Exists(strFileName))
             {
-                MessageBox.Show("临时文件丢失，请重新导入");
+                ShowMsg("临时文件丢失，请重新导入", string.Empty);
                 return false;
             }
             else
@@ -2015,7 +2031,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 }
                 catch
                 {
-                    MessageBox.Show("导入文件不是最新版软件导出的，请与下级联系，用最新版软件，重新上报");
+                    ShowMsg("导入文件不是最新版软件导出的，请与下级联系，用最新版软件，重新上报", string.Empty);
                     DelXml(strFileName);
                     return false;
                 }
