@@ -89,8 +89,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         }
 
         /// <summary>
-        /// Builds a single root node for the region tree from four levels of region data for the
-        /// configured year. The first level that has rows becomes the root, and children are linked
+        /// Builds the root nodes of the region tree from four levels of region data for the
+        /// configured year. The first level that has rows supplies the roots, and children are linked
         /// through matching code columns.
         /// </summary>
         private void BindTree()
@@ -169,8 +169,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                     for (int i = 0; i < dt_Z.Rows.Count; i++)
                     {
-                        // With no top row, each first-level row replaces objNode, so only the last
-                        // one is added to the tree.
+                        // With no top row, each first-level row becomes a root; the previous one is
+                        // added to the tree before objNode is replaced.
+                        if (objNode != null) this.trvXZQDM.Nodes.Add(objNode);
                         objNode = new TreeNode();
                         objNode.Text = dt_Z.Rows[i]["XZDQ"].ToString();
                         objNode.Tag = dt_Z.Rows[i]["XZQDM"].ToString();
@@ -203,6 +204,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 {
                     for (int j = 0; j < dt_Zq.Rows.Count; j++)
                     {
+                        if (objNode != null) this.trvXZQDM.Nodes.Add(objNode);
                         objNode = new TreeNode();
                         objNode.Text = dt_Zq.Rows[j]["XZDQ"].ToString();
                         objNode.Tag = dt_Zq.Rows[j]["XZQDM"].ToString();
