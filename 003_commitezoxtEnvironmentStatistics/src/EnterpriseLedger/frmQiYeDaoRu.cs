@@ -669,9 +669,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                     // province and city. A county fixes all three.
                     using (DataTable dt3 = CommonComponent.getXTSZNB(yearnf))
                     {
-                        strsheng = dt3.Rows[0]["SJXZQ"].ToString();
-                        strdishi = dt3.Rows[0]["DSJXZQ"].ToString();
-                        strquxian = dt3.Rows[0]["QXJXZQ"].ToString();
+                        if (dt3 != null && dt3.Rows.Count > 0)
+                        {
+                            strsheng = dt3.Rows[0]["SJXZQ"].ToString();
+                            strdishi = dt3.Rows[0]["DSJXZQ"].ToString();
+                            strquxian = dt3.Rows[0]["QXJXZQ"].ToString();
+                        }
 
                         if (strdishi == string.Empty)
                         {
