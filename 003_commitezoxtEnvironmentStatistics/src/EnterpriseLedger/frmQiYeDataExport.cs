@@ -835,6 +835,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger {
                 strResult = "datetime";
             } else if (DataType.ToString() == "System.Byte[]") {
                 strResult = "Binary";
+            } else if (DataType.ToString() == "System.Double") {
+                strResult = "double";
+            } else if (DataType.ToString() == "System.Single") {
+                strResult = "real";
             } else {
                 strResult = "int";
             }
