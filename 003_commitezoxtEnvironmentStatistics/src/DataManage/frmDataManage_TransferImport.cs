@@ -437,6 +437,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     {
                         for (int i = 0; i < dtHZ.Rows.Count; i++)
                         {
+                            if (root != null) trvXZQDM.Nodes.Add(root);
                             root = new TreeNode();
                             root.Text = dtHZ.Rows[i]["XZDQ"].ToString();
                             root.Tag = dtHZ.Rows[i]["XZQDM"].ToString();
@@ -457,6 +458,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     {
                         for (int j = 0; j < dtHZQ.Rows.Count; j++)
                         {
+                            if (root != null) trvXZQDM.Nodes.Add(root);
                             root = new TreeNode();
                             root.Text = dtHZQ.Rows[j]["XZDQ"].ToString();
                             root.Tag = dtHZQ.Rows[j]["XZQDM"].ToString();
