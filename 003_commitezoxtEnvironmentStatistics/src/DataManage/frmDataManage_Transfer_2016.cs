@@ -1590,7 +1590,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             {
                 strResult = strResult + "统计年份为空！" + "\n";
             }
-            strXZQDMCollection = this.txtXZQDM.Tag.ToString();
+            strXZQDMCollection = Convert.ToString(this.txtXZQDM.Tag);
             if (strXZQDMCollection == string.Empty)
             {
                 strResult = strResult + "行政区划没有选择！" + "\n";
