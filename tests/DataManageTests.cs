@@ -423,5 +423,22 @@ namespace Tests
                 Assert.DoesNotContain(h.Messages, m => m.Contains("请设置导入参数！"));
             }
         }
+
+        /// <summary>
+        /// M27: 自动上报 with no table or file chosen says what is missing and reports no success.
+        /// </summary>
+        [Fact]
+        public void ReportedWithoutSelectionReportsNoSuccess()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                frmDataManage_Reported frm = h.Open<frmDataManage_Reported>("数据管理", "自动上报");
+                h.Call(frm, "btnImport_Click", null, EventArgs.Empty);
+                h.Pump(1000);
+                Assert.Empty(h.Errors);
+                Assert.Contains(h.Messages, m => m.Contains("文件路径没有选择"));
+                Assert.DoesNotContain("上报结束：数据上报成功！", h.Messages);
+            }
+        }
     }
 }
