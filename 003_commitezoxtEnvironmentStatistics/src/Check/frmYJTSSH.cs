@@ -870,6 +870,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
         /// <param name="dtObj"></param>
         private void checkData(object dtObj)
         {
+            try
+            {
             int n = 0;
             DataTable dtTemp = (DataTable)dtObj;
 
@@ -975,6 +977,28 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
             SetProgressBar("");
             // 设置显示区滚动条
             SetHMEnable();
+            }
+            catch (System.Threading.ThreadAbortException)
+            {
+            }
+            catch (Exception)
+            {
+                if (!this.IsDisposed)
+                {
+                    try
+                    {
+                        SetProgressBar("");
+                        SetHMEnable();
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    if (!this.IsDisposed)
+                    {
+                        MessageBox.Show("校验失败");
+                    }
+                }
+            }
         }
 
         /// <summary>
