@@ -340,5 +340,33 @@ namespace Tests
                 execute("DELETE FROM T_MID_GYQY WHERE ID = @V", strID);
             }
         }
+        /// <summary>
+        /// L01 综表平衡 (BizZhongBiaoPingHeng, which no form calls): setInsertZDQY writes a key-enterprise
+        /// row to T_Mid_ZDQY_TEMP (its ID: year, region, 汇总方式 and 加合方式), and setInsertGYWR of the
+        /// same entry replaces that row, not adds one.
+        /// </summary>
+        [Fact]
+        public void ZhongBiaoPingHengTempRowIsWrittenOnce()
+        {
+            var entry = new com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.BizZhongBiaoPingHeng_General { ID = strNF + "379931" + "11", NF = strNF, XZQDM = "379931" };
+            var lst = new List<com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.BizZhongBiaoPingHeng_General> { entry };
+            var arr = new System.Collections.ArrayList { "1" };
+            var biz = new com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng();
+            try
+            {
+                Assert.Equal("1", biz.setInsertZDQY("1", "原表", lst, arr, arr, arr));
+                Assert.Equal("1", biz.setInsertGYWR("1", "原表", lst, arr, arr, arr));
+                SqlCommand cmd = new SqlCommand("SELECT ID FROM T_Mid_ZDQY_TEMP WHERE ID = @V");
+                cmd.Parameters.AddWithValue("@V", entry.ID);
+                DataTable dt = new DataTable();
+                Assert.Equal("1", db.SelectParam(cmd, ref dt));
+                Assert.Single(dt.Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                execute("DELETE FROM T_Mid_ZDQY_TEMP WHERE ID = @V", entry.ID);
+                execute("DELETE FROM T_Mid_GYQYJBQK_TEMP WHERE XZQDM = @V", "379931");
+            }
+        }
     }
 }
