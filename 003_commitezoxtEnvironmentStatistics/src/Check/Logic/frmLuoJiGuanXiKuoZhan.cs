@@ -443,6 +443,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             //判断行政区
             if (dt.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 numudyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
                 strSJXZQ = dt.Rows[0]["SJXZQ"].ToString();
                 strDSJXZQ = dt.Rows[0]["DSJXZQ"].ToString();
