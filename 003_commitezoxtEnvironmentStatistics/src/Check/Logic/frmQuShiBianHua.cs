@@ -1159,6 +1159,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             System.Data.DataTable dt = CommonComponent.getXTSZNB();
             if (dt.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
+                numberBJYear.Maximum = Math.Max(numberBJYear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 numudyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
                 // The comparison year defaults to the year before the system year. If that would
                 // fall below the 2006 minimum, it equals the system year, which the check button
