@@ -392,6 +392,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             DataTable dtXTSZNB = CommonComponent.getXTSZNB(); //获取当前年份
             if (dtXTSZNB.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dtXTSZNB.Rows[0]["NF"]));
                 numudyear.Value = Convert.ToDecimal(dtXTSZNB.Rows[0]["NF"]);
                 sqpfWcheckEach = dtXTSZNB.Rows[0]["SJXZQ"].ToString();
                 strwcheckN = dtXTSZNB.Rows[0]["DSJXZQ"].ToString();
