@@ -471,6 +471,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
             // NF of the first system-setting row is the default base year.
             if (dt.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
+                numudyearto.Maximum = Math.Max(numudyearto.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 // Setting Value raises numudyear_ValueChanged, and through it setXZQDM, only when
                 // the value differs from the current one.
                 numudyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
