@@ -630,5 +630,37 @@ namespace Tests
             }
             finally { delGYQY(strBad, strGood); delRows("T_BAS_GYQY_ZLSS", arrZLSS); }
         }
+
+        /// <summary>
+        /// M11 趋势变化, waste-water rule: of two enterprises whose 工业总产值 fell from 2015 to 2016, the
+        /// one whose 取水量 and other waste-water indicators all fell too is not listed; the one whose
+        /// 取水量 rose is listed.
+        /// </summary>
+        [Fact]
+        public void QuShiBianHuaListsWaterRiseWhenOutputFell()
+        {
+            string[] arrID = {
+                addGYQY(2015, "370102", "W3QS0001-1", 100m), addGYQY(2016, "370102", "W3QS0001-1", 50m),
+                addGYQY(2015, "370102", "W3QS0002-1", 100m), addGYQY(2016, "370102", "W3QS0002-1", 50m) };
+            try
+            {
+                foreach (string strCol in new[] { "GYYSL_QSL", "FS_PFL", "FS_CLL", "FS_ZLSSCLNL", "FS_ZLSSYXFY", "FS_CSL_HXXYL", "FS_CSL_AD" })
+                    for (int i = 0; i < 4; i++)
+                        setGYQY(arrID[i], strCol, i % 2 == 0 ? 100m : 50m);
+                setGYQY(arrID[3], "GYYSL_QSL", 150m);
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQuShiBianHua>("数据审核", "趋势变化");
+                    FormHarness.Field<NumericUpDown>(frm, "numberBJYear").Value = 2015;
+                    FormHarness.Field<ComboBox>(frm, "cmbZXBHJYGZ").SelectedValue = "T_Bas_YBQY_1";
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    string strErr = gridText(FormHarness.Field<DataGridView>(frm, "gwerror"));
+                    Assert.DoesNotContain("W3QS0001-1", strErr);
+                    Assert.Contains("W3QS0002-1", strErr);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { delGYQY(arrID); }
+        }
     }
 }
