@@ -662,5 +662,34 @@ namespace Tests
             }
             finally { delGYQY(arrID); }
         }
+
+        /// <summary>
+        /// M11 逻辑关系（扩展）: 修改 on a listed enterprise whose 行业类别代码 is blank opens it in the
+        /// 工业企业 editor.
+        /// </summary>
+        [Fact]
+        public void LuoJiGuanXiKuoZhanOpensEnterpriseWithoutIndustryCode()
+        {
+            string strID = addGYQY(2016, "370102", "W3KZ0001-1", 10m);
+            try
+            {
+                setGYQY(strID, "HYLBDM", DBNull.Value);
+                setGYQY(strID, "FQ_CSL_EYHL", 20m);
+                setGYQY(strID, "FQ_PFL_EYHL", 30m);
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmLuoJiGuanXiKuoZhan>("数据审核", "逻辑关系（扩展）");
+                    FormHarness.Field<ListBox>(frm, "lstzhibiao").SelectedValue = "K002";
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    DataGridView gw = FormHarness.Field<DataGridView>(frm, "gwdata");
+                    DataGridViewRow row = gw.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ID"].Value) == strID);
+                    gw.CurrentCell = row.Cells["ID"];
+                    h.Call(frm, "btnerror_Click", null, EventArgs.Empty);
+                    Assert.NotNull(h.Main.MdiChildren.OfType<frmDatacollectionIndustryGeneral>().SingleOrDefault());
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { delGYQY(strID); }
+        }
     }
 }
