@@ -691,5 +691,27 @@ namespace Tests
             }
             finally { delGYQY(strID); }
         }
+
+        /// <summary>
+        /// M10 行政区完整性 with the system settings' statistics year at 2021 (beyond the year box's
+        /// 2020): the form takes the year and the office's region and runs its check.
+        /// </summary>
+        [Fact]
+        public void XzdqTakesStatisticsYearAfter2020()
+        {
+            db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF + 5 WHERE NFFLG = '1'"));
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmXzdq>("数据审核", "行政区完整性");
+                    Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(frm, "numudyear").Value);
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    Assert.Contains("校验无数据", h.Messages);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'")); }
+        }
     }
 }
