@@ -576,6 +576,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.rationality
             DataTable dt = CommonComponent.getXTSZNB();
             if (dt.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                this.numudyear.Maximum = Math.Max(this.numudyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 this.numudyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
                 shengcode = dt.Rows[0]["SJXZQ"].ToString();
                 shicode = dt.Rows[0]["DSJXZQ"].ToString();
