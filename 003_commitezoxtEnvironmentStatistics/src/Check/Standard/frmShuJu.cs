@@ -562,6 +562,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Standard
 
             if (xtsznb.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                this.numudyear.Maximum = Math.Max(this.numudyear.Maximum, Convert.ToDecimal(xtsznb.Rows[0]["NF"]));
                 this.numudyear.Value = Convert.ToDecimal(xtsznb.Rows[0]["NF"]);
                 strSJXZ = xtsznb.Rows[0]["SJXZQ"].ToString();
                 strDSJXZ = xtsznb.Rows[0]["DSJXZQ"].ToString();
