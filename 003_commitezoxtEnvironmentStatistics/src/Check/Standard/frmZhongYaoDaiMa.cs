@@ -582,6 +582,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Standard
             DataTable dtsys = CommonComponent.getXTSZNB();
             if (dtsys.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dtsys.Rows[0]["NF"]));
                 numudyear.Value = Convert.ToDecimal(dtsys.Rows[0]["NF"]);
                 strSheng = dtsys.Rows[0]["SJXZQ"].ToString();
                 strdishi = dtsys.Rows[0]["DSJXZQ"].ToString();
