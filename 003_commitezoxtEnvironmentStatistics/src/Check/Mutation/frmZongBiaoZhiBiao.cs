@@ -211,6 +211,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             DataTable dt = CommonComponent.getXTSZNB();
             if (dt.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                this.numudjbyear.Maximum = Math.Max(this.numudjbyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
+                this.numudbjyear.Maximum = Math.Max(this.numudbjyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 this.numudjbyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
             }
             else
