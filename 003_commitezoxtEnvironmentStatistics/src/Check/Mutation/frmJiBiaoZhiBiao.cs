@@ -378,6 +378,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             {
                 // The year must lie within the 2006 to 2020 range set on the control, or
                 // NumericUpDown throws.
+                // 系统设置的年份超出控件上限时，上限随之提高
+                this.numudjbyear.Maximum = Math.Max(this.numudjbyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
+                this.numudbjyear.Maximum = Math.Max(this.numudbjyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 this.numudjbyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
                 strSheng = dt.Rows[0]["SJXZQ"].ToString();
                 strDishi = dt.Rows[0]["DSJXZQ"].ToString();
