@@ -41,6 +41,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
             DataTable dt = CommonComponent.getXTSZNB();
             if (dt.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 numudyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
                 shengName = dt.Rows[0]["SJXZQ"].ToString();
                 shiName = dt.Rows[0]["DSJXZQ"].ToString();
