@@ -43,6 +43,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             }
             using (DataTable dtNf = CommonComponent.getXTSZNB())
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                this.numudYear.Maximum = Math.Max(this.numudYear.Maximum, Convert.ToDecimal(dtNf.Rows[0]["NF"]));
                 this.numudYear.Value = Convert.ToDecimal(dtNf.Rows[0]["NF"]);
             }
             // radioButton17 starts checked in the designer, so the custom-region picker button
