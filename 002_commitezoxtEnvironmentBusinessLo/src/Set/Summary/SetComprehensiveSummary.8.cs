@@ -193,8 +193,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             sb.Append(" SUM(H.DYH_WPFL) HD_DYH_WPFL  ");
             sb.Append(" ,case sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.RLMPJGZWHJHFF) / sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) end   GY_RLMPJGZWHJHFF ");
             sb.Append(" ,SUM(A.JTXHL) / 10000 GY_JTXHL ");
-            sb.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) end GY_JTHLL ");
-            sb.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) end GY_JTPJHF ");
+            sb.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) end GY_JTHLL ");
+            sb.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) end GY_JTPJHF ");
             sb.Append(" ,SUM(A.YDL) / 10000 GY_YDL ");
             sb.Append(" ,SUM(A.GYGLS_YZDZJ)  GY_GYGLS_YZDZJ ");
             sb.Append(" ,SUM(A.FQ_ZLSS_CLNL_CC)  GY_FQ_ZLSS_CLNL_CC ");
