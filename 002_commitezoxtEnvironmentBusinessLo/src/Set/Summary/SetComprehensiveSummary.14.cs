@@ -225,9 +225,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             strSql.Append(" ,case sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.RLMPJGZWHJHFF) / sum(case  WHEN A.RLMPJGZWHJHFF is null then 0 else A.GYMTXFL_RLMXHL  end) end   GY_RLMPJGZWHJHFF ");
             strSql.Append(" ,SUM(A.JTXHL) / 10000 GY_JTXHL ");
             //分子分母
-            strSql.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.GYMTXFL_RLMXHL  end) end GY_JTHLL ");
+            strSql.Append(" ,case sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTHLL) / sum(case  WHEN A.JTHLL is null then 0 else A.JTXHL  end) end GY_JTHLL ");
             //分子分母
-            strSql.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) when 0 then 0 else  SUM(A.GYMTXFL_RLMXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.GYMTXFL_RLMXHL  end) end GY_JTPJHF ");
+            strSql.Append(" ,case sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) when 0 then 0 else  SUM(A.JTXHL * A.JTPJHF) / sum(case  WHEN A.JTPJHF is null then 0 else A.JTXHL  end) end GY_JTPJHF ");
             strSql.Append(" ,SUM(A.YDL) / 10000 GY_YDL ");
             strSql.Append(" ,SUM(A.GYGLS_YZDZJ)  GY_GYGLS_YZDZJ ");
             strSql.Append(" ,SUM(A.FQ_ZLSS_CLNL_CC)   GY_FQ_ZLSS_CLNL_CC ");
