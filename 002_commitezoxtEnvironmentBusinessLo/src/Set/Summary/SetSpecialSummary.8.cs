@@ -211,7 +211,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             strSqlBui.Append(" ,SUM(A.GY_GF_CZL_WF_SWDW) GY_GF_CZL_WF_SWDW ");
             strSqlBui.Append(" ,case sum(case  WHEN A.MTPJFF is null then 0 else A.MTXHL  end) when 0 then 0 else  SUM(A.MTXHL * A.MTPJFF) / sum(case  WHEN A.MTPJFF is null then 0 else A.MTXHL  end) end   MTPJFF ");
             strSqlBui.Append(" ,case sum(case  WHEN A.MTPJGZWHJHFF is null then 0 else A.MTXHL  end) when 0 then 0 else  SUM(A.MTXHL * A.MTPJGZWHJHFF) / sum(case  WHEN A.MTPJGZWHJHFF is null then 0 else A.MTXHL  end) end   MTPJGZWHJHFF ");
-            strSqlBui.Append(" ,SUM(A.MTPJDWFRL) MTPJDWFRL ");
+            strSqlBui.Append(" ,case sum(case  WHEN A.MTPJDWFRL is null then 0 else A.MTXHL  end) when 0 then 0 else  SUM(A.MTXHL * A.MTPJDWFRL) / sum(case  WHEN A.MTPJDWFRL is null then 0 else A.MTXHL  end) end   MTPJDWFRL ");
             strSqlBui.Append(" ,case sum(case  WHEN A.MTPJHTL is null then 0 else A.MTXHL  end) when 0 then 0 else  SUM(A.MTXHL * A.MTPJHTL) / sum(case  WHEN A.MTPJHTL is null then 0 else A.MTXHL  end) end   MTPJHTL ");
             strSqlBui.Append(" ,SUM(A.YC_CSL) YC_CSL ");
             strSqlBui.Append(" ,SUM(A.YC_PFL) YC_PFL ");
