@@ -298,5 +298,69 @@ namespace Tests
                 Exec("DELETE FROM T_Mid_GYQY_ZZ WHERE NF = 2016");
             }
         }
+    
+
+        /// <summary>综表汇总2016 汇总危险废物集中处置厂：协同处置厂（类型4）单独计数</summary>
+        [Fact]
+        public void ComprehensiveSummary2016_CountsCoDisposalPlants()
+        {
+            Exec("DELETE FROM T_Bas_WXFW WHERE ID IN ('SUMWX1','SUMWX2')");
+            Exec("INSERT INTO T_Bas_WXFW (ID, NF, XZQDM, QYFRDM, JZCZCLX) VALUES ('SUMWX1', 2016, '370102', 'SUMWX-A', '1'), ('SUMWX2', 2016, '370103', 'SUMWX-B', '4')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chktbaswxfw").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT HZFWJZCZCS, HZQTJZCZCS, HZXTJZCZCS FROM T_Mid_WXFW WHERE NF = 2016 AND HZFS = '1' AND XZQDM = '370100'");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(1m, Convert.ToDecimal(dt.Rows[0]["HZFWJZCZCS"]));
+                Assert.Equal(0m, Convert.ToDecimal(dt.Rows[0]["HZQTJZCZCS"]));
+                Assert.Equal(1m, Convert.ToDecimal(dt.Rows[0]["HZXTJZCZCS"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Bas_WXFW WHERE ID IN ('SUMWX1','SUMWX2')");
+                Exec("DELETE FROM T_Mid_WXFW WHERE NF = 2016");
+            }
+        }
+
+        /// <summary>综表汇总2016 汇总水泥企业：煤炭平均低位发热量按耗煤量加权，自备电厂煤矸石灰分取灰分</summary>
+        [Fact]
+        public void ComprehensiveSummary2016_WeightsCementCoalAverages()
+        {
+            Exec("DELETE FROM T_Bas_GYQY WHERE ID IN ('SUMSN1','SUMSN2')");
+            Exec("DELETE FROM T_Bas_GYQY_SN_SNY WHERE ID IN ('SUMSN1','SUMSN2')");
+            Exec("DELETE FROM T_Bas_GYQY_HD WHERE ID = 'SUMSN1'");
+            Exec("INSERT INTO T_Bas_GYQY (ID, NF, XZQDM, QYFRDM, HYLBDM) VALUES ('SUMSN1', 2016, '370102', 'SUMSN-A', '3011'), ('SUMSN2', 2016, '370103', 'SUMSN-B', '3011')");
+            Exec("INSERT INTO T_Bas_GYQY_SN_SNY (ID, GLID, SNYH, MTXHL, MTPJDWFRL) VALUES ('SUMSN1', 'SUMSN1', '99', 10000, 20), ('SUMSN2', 'SUMSN2', '99', 30000, 24)");
+            Exec("INSERT INTO T_Bas_GYQY_HD (ID, GLID, JZH, MGS_XHL, MGS_PJLF, MGS_PJHF) VALUES ('SUMSN1', 'SUMSN1', '99', 100, 1, 30)");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chktbassnqy").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT MTPJDWFRL, HD_MGS_PJHF FROM T_Mid_GYQY_SN WHERE NF = 2016 AND HZFS = '1' AND XZQDM = '370100'");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(23m, Convert.ToDecimal(dt.Rows[0]["MTPJDWFRL"]));
+                Assert.Equal(30m, Convert.ToDecimal(dt.Rows[0]["HD_MGS_PJHF"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Bas_GYQY WHERE ID IN ('SUMSN1','SUMSN2')");
+                Exec("DELETE FROM T_Bas_GYQY_SN_SNY WHERE ID IN ('SUMSN1','SUMSN2')");
+                Exec("DELETE FROM T_Bas_GYQY_HD WHERE ID = 'SUMSN1'");
+                Exec("DELETE FROM T_Mid_GYQY_SN WHERE NF = 2016");
+            }
+        }
     }
 }
