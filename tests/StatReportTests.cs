@@ -558,5 +558,30 @@ namespace Tests
                 File.Delete(strFile);
             }
         }
+    
+
+        /// <summary>
+        /// M18: 基表输出135 的非重点反算值对比：重点一侧固废产生、利用量为零时，综合利用率占比不再除以零
+        /// </summary>
+        [Fact]
+        public void BasicTableBackCalculationComparisonWithEmptyKeySide()
+        {
+            Exec("DELETE FROM T_Mid_FZDGY WHERE ID = 'RPTFZD1'");
+            Exec("DELETE FROM T_Mid_ZD WHERE ID = 'RPTFZD1'");
+            Exec("INSERT INTO T_Mid_FZDGY (ID, NF, XZQDM, HZFS, JHFS, GF_ZHLYLV) VALUES ('RPTFZD1', 2031, '370100', '1', '1', 50)");
+            Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, GF_CSL, GF_ZHLYL) VALUES ('RPTFZD1', 2031, '370100', '1', '1', 0, 0)");
+            try
+            {
+                DataTable dt = new DataTable();
+                Assert.Equal("1", new com.mitezo.xt.EnvironmentBusinessLogics.Biz.StatReport.BizStatReportBasic135().getFZD("2031", "370100", ref dt));
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(100m, Convert.ToDecimal(dt.Rows[0]["GF_ZHLYLV_B"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Mid_FZDGY WHERE ID = 'RPTFZD1'");
+                Exec("DELETE FROM T_Mid_ZD WHERE ID = 'RPTFZD1'");
+            }
+        }
     }
 }
