@@ -1185,8 +1185,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
         public string setCenterDelete(string strLHZJ)
         //删除污水处理厂表
         {
-            // Any exception while building or running the delete is caught here and returned as an
-            // empty string instead of being thrown.
+            // Any exception while building or running the delete is caught here and its message
+            // is returned instead of being thrown.
             try
             {
                 // This new instance only builds the command. Its own report properties are never
@@ -1203,9 +1203,9 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
                 // The returned string is the message from DBAccess.InsertParamMulti.
                 return db.InsertParamMulti(sqlCommands);
             }
-            catch
+            catch (Exception ex)
             {
-                return "";
+                return ex.Message;
             }
         }
         /**
