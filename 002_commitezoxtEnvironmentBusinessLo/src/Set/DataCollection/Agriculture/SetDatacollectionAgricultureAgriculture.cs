@@ -848,6 +848,10 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Agriculture
                 strSBSQL.Append("  " + strgroupby);
                 strSBSQL.Append("  ,A.YZLX,A.XQLXBM ");
             }
+            else
+            {
+                strSBSQL.Append("  GROUP BY A.YZLX,A.XQLXBM ");
+            }
             return strSBSQL.ToString();
         }
 
