@@ -64,18 +64,18 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Entironment
             strSql.Append("    HJJGYXBZZJSYZE ,");
             strSql.Append("    BZ");
             strSql.Append(" FROM T_Bas_HJGL_STS");
-            strSql.Append(" WHERE ");
+            strSql.Append(" WHERE 1 = 1 ");
 			// Year and region code take part in the filter only when both are non-empty. If either
 			// is empty, neither is used, even though its parameter is still added below.
 			if (strNF != string.Empty && strXZQDM != string.Empty)
 			{
-                strSql.Append(" NF = @NF AND XZQDM = @XZQDM");
+                strSql.Append(" AND NF = @NF AND XZQDM = @XZQDM");
 			}
             // A non-empty ID adds its own condition. Callers choose between the year-and-region
             // lookup and the ID lookup by leaving the other arguments empty.
             if (strID != string.Empty)
             {
-                strSql.Append(" ID = @ID");
+                strSql.Append(" AND ID = @ID");
             }
             sqlCmd.CommandText = strSql.ToString();
             // All three parameters are always added, whichever conditions were written into the
