@@ -219,7 +219,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             sqlCommand.Parameters.AddWithValue("@CCSSYXSJ", CommonComponent.getlxzh(dt.Rows[0]["CCSSYXSJ_HD"].ToString().Trim()));
 
             //企业法人单位统一社会信用代码
-            sqlCommand.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[1].Trim()));
+            sqlCommand.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh((dt.Rows[0]["QYFRDM"].ToString().Split('|').ElementAtOrDefault(1) ?? "").Trim()));
 
 
             // The command is built without a connection. Executing it is left to InsertParam.
@@ -355,7 +355,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             sqlCommand.Parameters.AddWithValue("@CCSSYXSJ ", CommonComponent.getlxzh(dt.Rows[0]["CCSSYXSJ_SN"].ToString().Trim()));
 
             //企业法人单位统一社会信用代码
-            sqlCommand.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[1].Trim()));
+            sqlCommand.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh((dt.Rows[0]["QYFRDM"].ToString().Split('|').ElementAtOrDefault(1) ?? "").Trim()));
 
 
             DBAccess dba = new DBAccess();
