@@ -1,5 +1,6 @@
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using System;
+using System.Linq;
 using System.Data;
 using System.Text;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
@@ -398,11 +399,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             cmd.Parameters.AddWithValue("@ID ", CommonComponent.getlxzh(CommonComponent.getID()));
             cmd.Parameters.AddWithValue("@NF ", CommonComponent.getlxzh(dt.Rows[0]["NF"].ToString().Trim()));
             // Splits the packed "QYFRDM|TYSHXYDM" column back into its parts: index 0 goes to
-            // QYFRDM and index 1 goes to TYSHXYDM. A value without '|' makes index 1 throw. The
-            // value built by sumGYQYZLSS always contains one '|'.
+            // QYFRDM and index 1 goes to TYSHXYDM. A value without '|' gives an empty TYSHXYDM.
+            // The value built by sumGYQYZLSS always contains one '|'.
             cmd.Parameters.AddWithValue("@QYFRDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[0].Trim()));
             cmd.Parameters.AddWithValue("@XZQDM ", CommonComponent.getlxzh(dt.Rows[0]["XZQDM"].ToString().Trim()));
-            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[1].Trim()));
+            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh((dt.Rows[0]["QYFRDM"].ToString().Split('|').ElementAtOrDefault(1) ?? "").Trim()));
             cmd.Parameters.AddWithValue("@FSZLSSCLNL", CommonComponent.getlxzh(dt.Rows[0]["FSZLSSCLNL"].ToString().Trim()));
             cmd.Parameters.AddWithValue("@FSCLL ", CommonComponent.getlxzh(dt.Rows[0]["FSCLL"].ToString().Trim()));
             cmd.Parameters.AddWithValue("@TLSSQCXL ", CommonComponent.getlxzh(dt.Rows[0]["TLSSQCXL"].ToString().Trim()));
