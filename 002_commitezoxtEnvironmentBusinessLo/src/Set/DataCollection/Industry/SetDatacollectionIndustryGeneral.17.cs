@@ -59,11 +59,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry
             // throws when Rows[0] is accessed.
             cmd.Parameters.AddWithValue("@NF ", CommonComponent.getlxzh(dt.Rows[0]["NF"].ToString().Trim()));
             // QYFRDM in the table holds two values joined by '|'; the part before the bar goes to
-            // QYFRDM and the part after goes to TYSHXYDM. With no '|' in the value, Split returns
-            // one element and the [1] index below throws IndexOutOfRangeException.
+            // QYFRDM and the part after goes to TYSHXYDM. With no '|' in the value, TYSHXYDM is
+            // given "".
             cmd.Parameters.AddWithValue("@QYFRDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[0].Trim()));
             cmd.Parameters.AddWithValue("@XZQDM ", CommonComponent.getlxzh(dt.Rows[0]["XZQDM"].ToString().Trim()));
-            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh(dt.Rows[0]["QYFRDM"].ToString().Split('|')[1].Trim()));
+            cmd.Parameters.AddWithValue("@TYSHXYDM", CommonComponent.getlxzh((dt.Rows[0]["QYFRDM"].ToString().Split('|').ElementAtOrDefault(1) ?? "").Trim()));
             cmd.Parameters.AddWithValue("@SJCLNL", CommonComponent.getlxzh(dt.Rows[0]["SJCLNL"].ToString().Trim()));
             cmd.Parameters.AddWithValue("@SJCLL ", CommonComponent.getlxzh(dt.Rows[0]["SJCLL"].ToString().Trim()));
             cmd.Parameters.AddWithValue("@FSZLSSS ", CommonComponent.getlxzh(dt.Rows[0]["FSZLSSS"].ToString().Trim()));
