@@ -551,9 +551,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
                     }
                     else
                     {
-                        // The text after '|' is copied only when the code matched an item. An
-                        // unmatched code leaves the type text as clearForm left it.
-                        txtPSQXLX.Text = myDt.Rows[14][2].ToString().Split('|')[1].ToString().Trim();
+                        // The text after '|' is copied only when the code matched an item, or an
+                        // empty string when the cell has no '|'. An unmatched code leaves the type
+                        // text as clearForm left it.
+                        txtPSQXLX.Text = myDt.Rows[14][2].ToString().IndexOf('|') != -1 ? myDt.Rows[14][2].ToString().Split('|')[1].ToString().Trim() : string.Empty;
                     }
                 }
                 else
