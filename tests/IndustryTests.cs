@@ -413,5 +413,101 @@ namespace Tests
                 cleanUp();
             }
         }
+
+        /// <summary>
+        /// 基106 项目对话框: the current year-month that entering an empty 年月 box fills in
+        /// (a year after 2020) is accepted on leaving it, and 0 in all three funding boxes gives
+        /// 【合计】 0 instead of leaving it empty.
+        /// </summary>
+        [Fact]
+        public void ProjectDialogAcceptsTheCurrentMonthAndZeroFunding()
+        {
+            cleanUp();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    enterEnterprise(frm, "测试化工有限公司");
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    F<ComboBox>(frm, "cmbXMLX").SelectedValue = "1";
+                    string strNY = null, strHJ = null;
+                    Timer tmr = new Timer { Interval = 200 };
+                    tmr.Tick += delegate
+                    {
+                        var dlg = Application.OpenForms.OfType<frmDatacollectionIndustryZLXMSTS>().FirstOrDefault();
+                        if (dlg == null || !dlg.Visible) return;
+                        tmr.Stop();
+                        Control txtKGNY = F<Control>(dlg, "pannel1").Controls["txtKGNY_0"], pnl2 = F<Control>(dlg, "pannel2");
+                        h.Call(dlg, "txtKGNY_Enter", txtKGNY, EventArgs.Empty);
+                        h.Call(dlg, "txtKGNY_Leave", txtKGNY, EventArgs.Empty);
+                        strNY = txtKGNY.Text;
+                        foreach (string strBox in new[] { "txtPWFBZ_0", "txtZFQTBZ_0", "txtQYZC_0" }) pnl2.Controls[strBox].Text = "0";
+                        h.Call(dlg, "txtQYZC_Leave", pnl2.Controls["txtQYZC_0"], EventArgs.Empty);
+                        strHJ = pnl2.Controls["txtHJ_0"].Text;
+                        dlg.Close();
+                    };
+                    tmr.Start();
+                    h.Call(frm, "btnTJXM_Click", null, EventArgs.Empty);
+                    tmr.Dispose();
+                    Assert.Equal(DateTime.Now.ToString("yyyyMM"), strNY);
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("0", strHJ);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally
+            {
+                cleanUp();
+            }
+        }
+
+        /// <summary>
+        /// The duplicate check also reads 基102表 (T_BAS_GYQY_HD): a unit row of another record with
+        /// the same year, region and code refuses a new enterprise; a power plant's own unit row
+        /// does not stop it from being saved again.
+        /// </summary>
+        [Fact]
+        public void UnitRowOfAnotherRecordRefusesTheEnterpriseButItsOwnDoesNot()
+        {
+            cleanUp();
+            Func<string, string> hd = strSql =>
+            {
+                SqlCommand cmd = new SqlCommand(strSql);
+                cmd.Parameters.AddWithValue("@p0", QYFRDM);
+                return db.InsertParam(cmd);
+            };
+            try
+            {
+                Assert.Equal("1", hd("INSERT INTO T_BAS_GYQY_HD (ID, NF, QYFRDM, XZQDM, JZH, GLID) VALUES ('HDTEST1', 2016, @p0, '370102', '1', 'HDTEST0')"));
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDatacollectionIndustryGeneral>("数据采集", "工业企业");
+                    enterEnterprise(frm, "测试电厂");
+                    pick(frm, "btnHYLBDM", "4411");
+                    F<ComboBox>(frm, "cmbJZH").SelectedValue = "1";
+                    F<ComboBox>(frm, "cmbHDQYLX").SelectedValue = "1";
+                    foreach (string strBox in new[] { "mtbEYHL_CSL", "mtbEYHLPFL", "mtbDYH_WCSL", "mtbDYH_WPFL", "mtbYFC_WCSL", "mtbYFC_WPFL" })
+                        F<TextBoxBase>(frm, strBox).Text = "5";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Contains(h.Messages, m => m.Contains("已经存在"));
+                    Assert.Empty(select("SELECT ID FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM).Rows);
+
+                    Assert.Equal("1", hd("DELETE FROM T_BAS_GYQY_HD WHERE QYFRDM = @p0"));
+                    h.Messages.Clear();
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Single(select("SELECT ID FROM T_BAS_GYQY_HD WHERE QYFRDM = @p0", QYFRDM).Rows);
+                    F<TextBoxBase>(frm, "txtTBDWXXMC").Text = "测试热电厂";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    Assert.Equal("测试热电厂", select("SELECT TBDWXXMC FROM T_BAS_GYQY WHERE QYFRDM = @p0", QYFRDM).Rows.Cast<DataRow>().Single()[0].ToString());
+                }
+            }
+            finally
+            {
+                hd("DELETE FROM T_BAS_GYQY_HD WHERE QYFRDM = @p0");
+                cleanUp();
+            }
+        }
     }
 }
