@@ -598,5 +598,57 @@ namespace Tests
                 execute("DELETE FROM T_Bas_FZDGY WHERE ID = @V", strID);
             }
         }
+
+        /// <summary>
+        /// M08: a farm code typed in its three boxes is saved joined by '-', comes back box by box
+        /// when the farm is opened again from the list, and saving again keeps it as it was.
+        /// </summary>
+        [Fact]
+        public void LivestockFarmCodeComesBackInItsBoxesAndIsKeptOnSave()
+        {
+            string strMC = "养殖场" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionAgricultureNorreVio2016 frm = h.Open<frmDatacollectionAgricultureNorreVio2016>("数据采集", "农业");
+                    F<MaskedTextBox>(frm, "txtTYSHXYDM").Text = "91370102MA3C08W219";
+                    F<TextBox>(frm, "txtYZCMC").Text = strMC;
+                    F<ComboBox>(frm, "cmbXZQDM").SelectedValue = "370102";
+                    F<ComboBox>(frm, "cmbXQLXBM").SelectedValue = "1";
+                    F<MaskedTextBox>(frm, "txtYZCBM").Text = "370102";
+                    F<MaskedTextBox>(frm, "txtYZCBM1").Text = "000001";
+                    F<MaskedTextBox>(frm, "txtYZCBM2").Text = "01";
+                    F<TextBox>(frm, "mtbSYL").Text = "800";
+                    F<TextBox>(frm, "txtLYDM").Text = "0600000000";
+                    F<TextBox>(frm, "txtLYMC").Text = "淮河";
+                    F<TextBox>(frm, "txtSNSTDM").Text = "0601000000";
+                    F<TextBox>(frm, "txtSNSTMC").Text = "小清河";
+                    F<TextBox>(frm, "mtbGFCSL").Text = "100";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                }
+                Assert.Equal("370102-000001-01", select("SELECT YZCBM FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC).Rows[0]["YZCBM"].ToString());
+
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionAgricultureNorreVio2016 frm = h.Open<frmDatacollectionAgricultureNorreVio2016>("数据采集", "农业");
+                    F<TextBox>(frm, "txtYZCMC_CXTJ").Text = strMC;
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView dgv = F<DataGridView>(frm, "dgvQXMCLB");
+                    dgv.CurrentCell = dgv.Rows[0].Cells[1];
+                    h.Call(frm, "dgvQYMCLB_CellClick", dgv, new DataGridViewCellEventArgs(1, 0));
+                    Assert.Equal(new[] { "370102", "000001", "01" }, new[] { "txtYZCBM", "txtYZCBM1", "txtYZCBM2" }.Select(s => F<MaskedTextBox>(frm, s).Text));
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Equal("370102-000001-01", select("SELECT YZCBM FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC).Rows.Cast<DataRow>().Single()["YZCBM"].ToString());
+            }
+            finally
+            {
+                execute("DELETE FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC);
+            }
+        }
     }
 }
