@@ -368,5 +368,46 @@ namespace Tests
                 execute("DELETE FROM T_Mid_GYQYJBQK_TEMP WHERE XZQDM = @V", "379931");
             }
         }
+
+        /// <summary>
+        /// L01 环境管理: 年份、区县和ID同时给出时读出该条记录（2016与旧表各一）。
+        /// </summary>
+        [Fact]
+        public void EnvironmentRecordIsReadByYearRegionAndIdTogether()
+        {
+            BizDatacollectionEntironment biz = new BizDatacollectionEntironment();
+            BizDatacollectionEntironment2016 biz2016 = new BizDatacollectionEntironment2016();
+            Assert.Equal("1", biz.setDelHJGL(strNF, "379923"));
+            Assert.Equal("1", biz2016.setDelHJGL(strNF, "379923"));
+            try
+            {
+                BizDatacollectionEntironment model = new BizDatacollectionEntironment();
+                model.NF = strNF;
+                model.XZQDM = "379923";
+                model.HBJG_JCZJG_RS = "3";
+                Assert.Equal("1", biz.setInsHJGL(model));
+                BizDatacollectionEntironment2016 model2016 = new BizDatacollectionEntironment2016();
+                model2016.NF = strNF;
+                model2016.XZQDM = "379923";
+                model2016.DNWCSTSHBYSXMZTZ = "12";
+                Assert.Equal("1", biz2016.setInsHJGL(model2016));
+
+                DataTable dt = new DataTable(), dt2016 = new DataTable();
+                Assert.Equal("1", biz.getHJGL(strNF, "379923", string.Empty, ref dt));
+                Assert.Equal("1", biz2016.getHJGL(strNF, "379923", string.Empty, ref dt2016));
+                string strID = dt.Rows[0]["ID"].ToString(), strID2016 = dt2016.Rows[0]["ID"].ToString();
+                dt = new DataTable();
+                dt2016 = new DataTable();
+                Assert.Equal("1", biz.getHJGL(strNF, "379923", strID, ref dt));
+                Assert.Equal("1", biz2016.getHJGL(strNF, "379923", strID2016, ref dt2016));
+                Assert.Equal(3m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["HBJG_JCZJG_RS"]));
+                Assert.Equal(12m, Convert.ToDecimal(Assert.Single(dt2016.Rows.Cast<DataRow>())["DNWCSTSHBYSXMZTZ"]));
+            }
+            finally
+            {
+                biz.setDelHJGL(strNF, "379923");
+                biz2016.setDelHJGL(strNF, "379923");
+            }
+        }
     }
 }
