@@ -440,5 +440,39 @@ namespace Tests
                 Assert.DoesNotContain("上报结束：数据上报成功！", h.Messages);
             }
         }
+
+        /// <summary>
+        /// M26: 数据删除2016 with 全选 of the industrial summaries ticked and unticked again deletes only
+        /// the table the user ticks, not 各地区重点调查工业污染情况汇总表 (T_Mid_ZD).
+        /// </summary>
+        [Fact]
+        public void DeleteKeepsTheSummaryUntickedAgain()
+        {
+            string strID = "T26Z" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Scalar("INSERT INTO T_Mid_ZD (ID, NF, XZQDM) VALUES (@p0, 2016, '370104')", strID);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDataManage_Delete_2016 frm = h.Open<frmDataManage_Delete_2016>("数据管理", "数据删除2016");
+                    TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                    FindNode(trv.Nodes, "370104").Checked = true;
+                    CheckBox chkQX = FormHarness.Field<CheckBox>(frm, "chkGYYHZQX");
+                    chkQX.Checked = true;
+                    chkQX.Checked = false;
+                    FormHarness.Field<CheckBox>(frm, "chkHJGLQK").Checked = true;
+                    h.Call(frm, "btnDelete_Click", null, EventArgs.Empty);
+                    Button btnDelete = FormHarness.Field<Button>(frm, "btnDelete");
+                    for (int i = 0; i < 100 && !btnDelete.Enabled; i++)
+                        h.Pump(200);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM T_Mid_ZD WHERE ID = @p0", strID)));
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_Mid_ZD WHERE ID = @p0", strID);
+            }
+        }
     }
 }
