@@ -32,6 +32,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
             {
                 strbSql.Append(" AND QYFRDM =@QYFRDM");
             }
+            else if (!string.IsNullOrEmpty(strTYSHXYDM))
+            {
+                strbSql.Append(" AND TYSHXYDM =@TYSHXYDM");
+                cmd.Parameters.AddWithValue("@TYSHXYDM", strTYSHXYDM);
+            }
             strbSql.Append(" AND XZQDM =@XZQDM");
             strbSql.Append(" AND A.SFQY ='1'");
 
@@ -68,6 +73,11 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Centre
             if (strQYFRDM != string.Empty)
             {
                 strbSql.Append(" AND QYFRDM =@QYFRDM");
+            }
+            else if (!string.IsNullOrEmpty(strTYSHXYDM))
+            {
+                strbSql.Append(" AND TYSHXYDM =@TYSHXYDM");
+                cmd.Parameters.AddWithValue("@TYSHXYDM", strTYSHXYDM);
             }
             strbSql.Append(" AND XZQDM =@XZQDM");
             strbSql.Append(" AND SFQY ='1'");
