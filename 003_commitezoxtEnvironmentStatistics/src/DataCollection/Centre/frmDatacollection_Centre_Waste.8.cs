@@ -73,7 +73,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Centre
                     if (Convert.ToBoolean(dgvQYMCLB.Rows[j].Cells["dvCheckBox"].EditedFormattedValue) == true)
                     {
                         //删除当前记录
-                        bizWaste.setCenterDelete(dgvQYMCLB.Rows[j].Cells["ID"].Value.ToString());
+                        if (bizWaste.setCenterDelete(dgvQYMCLB.Rows[j].Cells["ID"].Value.ToString()) != "1")
+                        {
+                            selectCZ();
+                            lblMessage.Text = "记录删除失败";
+                            lblMessage.ForeColor = Color.Red;
+                            return;
+                        }
                     }
                 }
                 selectCZ();
