@@ -605,9 +605,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                             {
                                 if (this.txtZXJD_FEN.Text.ToString().Trim() != string.Empty)
                                 {
-                                    // Seconds are limited only when the minutes equal JDF_MAX or
-                                    // JDF_MIN. The degree is not compared again at this step.
-                                    if (Convert.ToInt16(this.txtZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["JDF_MAX"]))
+                                    // Seconds are limited only when the degrees and minutes equal
+                                    // JWD_MAX and JDF_MAX, or JWD_MIN and JDF_MIN.
+                                    if (this.txtZXJD_DU.Text.ToString().Trim() != string.Empty && Convert.ToInt16(this.txtZXJD_DU.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["JWD_MAX"]) && Convert.ToInt16(this.txtZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["JDF_MAX"]))
                                     {
                                         if (Convert.ToInt16(this.txtZXJD_MIAO.Text.ToString().Trim()) > Convert.ToInt16(dtXTSZB.Rows[0]["JDM_MAX"]))
                                         {
@@ -626,7 +626,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                             this.txtZXJD_MIAO.ForeColor = System.Drawing.Color.Black;
                                         }
                                     }
-                                    else if (Convert.ToInt16(this.txtZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["JDF_MIN"]))
+                                    else if (this.txtZXJD_DU.Text.ToString().Trim() != string.Empty && Convert.ToInt16(this.txtZXJD_DU.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["JWD_MIN"]) && Convert.ToInt16(this.txtZXJD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["JDF_MIN"]))
                                     {
                                         if (Convert.ToInt16(this.txtZXJD_MIAO.Text.ToString().Trim()) < Convert.ToInt16(dtXTSZB.Rows[0]["JDM_MIN"]))
                                         {
@@ -849,9 +849,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                             {
                                 if (this.txtZXWD_FEN.Text.ToString().Trim() != string.Empty)
                                 {
-                                    // Latitude seconds are limited only when the latitude minutes
-                                    // sit on WDF_MAX or WDF_MIN.
-                                    if (Convert.ToInt16(this.txtZXWD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["WDF_MAX"]))
+                                    // Latitude seconds are limited only when the latitude degrees
+                                    // and minutes sit on WDD_MAX and WDF_MAX, or WDD_MIN and WDF_MIN.
+                                    if (this.txtZXWD_DU.Text.ToString().Trim() != string.Empty && Convert.ToInt16(this.txtZXWD_DU.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["WDD_MAX"]) && Convert.ToInt16(this.txtZXWD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["WDF_MAX"]))
                                     {
                                         if (Convert.ToInt16(this.txtZXWD_MIAO.Text.ToString().Trim()) > Convert.ToInt16(dtXTSZB.Rows[0]["WDM_MAX"]))
                                         {
@@ -870,7 +870,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                             this.txtZXWD_MIAO.ForeColor = System.Drawing.Color.Black;
                                         }
                                     }
-                                    else if (Convert.ToInt16(this.txtZXWD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["WDF_MIN"]))
+                                    else if (this.txtZXWD_DU.Text.ToString().Trim() != string.Empty && Convert.ToInt16(this.txtZXWD_DU.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["WDD_MIN"]) && Convert.ToInt16(this.txtZXWD_FEN.Text.ToString().Trim()) == Convert.ToInt16(dtXTSZB.Rows[0]["WDF_MIN"]))
                                     {
                                         if (Convert.ToInt16(this.txtZXWD_MIAO.Text.ToString().Trim()) < Convert.ToInt16(dtXTSZB.Rows[0]["WDM_MIN"]))
                                         {
