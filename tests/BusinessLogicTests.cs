@@ -409,5 +409,29 @@ namespace Tests
                 biz2016.setDelHJGL(strNF, "379923");
             }
         }
+
+        /// <summary>
+        /// M07 垃圾处理厂查重（保存新记录时）：组织机构代码为空时按统一社会信用代码查，同区的另一厂不算重复。
+        /// </summary>
+        [Fact]
+        public void WastePlantDuplicateCheckByCreditCodeIgnoresOtherPlants()
+        {
+            string strID = Guid.NewGuid().ToString();
+            execute("INSERT INTO T_Bas_SHLJ (ID, NF, XZQDM, TBDWXXMC, TYSHXYDM, LRZT, SFQY) VALUES (@V, 2016, '370102', '已有的处理厂', '91370102W2TEST009X', '1', '1')", strID);
+            try
+            {
+                BizDatacollectionCenterWaste biz = new BizDatacollectionCenterWaste();
+                DataTable dt = new DataTable();
+                Assert.Equal("1", biz.getQYFRDMCZ(strNF, string.Empty, "370102", ref dt, "91370102W2TEST008X"));
+                Assert.Empty(dt.Rows);
+                dt = new DataTable();
+                Assert.Equal("1", biz.getQYFRDMCZ(strNF, string.Empty, "370102", ref dt, "91370102W2TEST009X"));
+                Assert.Equal(strID, Assert.Single(dt.Rows.Cast<DataRow>())["ID"].ToString());
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_SHLJ WHERE ID = @V", strID);
+            }
+        }
     }
 }

@@ -650,5 +650,90 @@ namespace Tests
                 execute("DELETE FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC);
             }
         }
+
+        /// <summary>
+        /// M05: 删除 answered 否 keeps the record loaded, so a figure changed afterwards is saved onto it.
+        /// </summary>
+        [Fact]
+        public void MotorVehicleEditIsSavedAfterDeleteIsDeclined()
+        {
+            execute("DELETE FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionLiveMotor2016 frm = h.Open<frmDatacollectionLiveMotor2016>("数据采集", "机动车");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    foreach (TextBox txt in controls(frm).OfType<TextBox>().Where(t => t.Name.StartsWith("mtb")))
+                    {
+                        txt.Text = "1";
+                    }
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                    // 删除的确认答“否”（Mono 的消息框按钮不带 DialogResult，按文字找“No”）
+                    Timer tmrBoxes = F<Timer>(h, "tmrBoxes");
+                    Timer tmrNo = new Timer { Interval = 50 };
+                    tmrNo.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
+                            f.Controls.OfType<Button>().First(b => b.Text == "No").PerformClick();
+                    };
+                    tmrBoxes.Stop();
+                    tmrNo.Start();
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    tmrNo.Stop();
+                    tmrBoxes.Start();
+                    Assert.NotEqual("记录删除成功", F<Label>(frm, "lblMessage").Text);
+                    F<TextBox>(frm, "mtbZKQC_BYL").Text = "20";
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.True(F<Label>(frm, "lblMessage").Text == "记录保存成功", string.Join("|", h.Messages));
+                }
+                DataTable dt = select("SELECT ZKQC_BYL FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+                Assert.Equal(20m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["ZKQC_BYL"]));
+            }
+            finally
+            {
+                execute("DELETE FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
+
+        /// <summary>
+        /// M04: district populations with decimals (a total of 300.0) equal 综301's 300, so the
+        /// switch to the pollutant page is allowed.
+        /// </summary>
+        [Fact]
+        public void TownLivingDecimalPopulationsMatchingTheCityAllowThePollutantPage()
+        {
+            execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            execute("INSERT INTO T_Bas_CZJMSH (ID, NF, XZQDM, DQMC, CZRK) VALUES (@V, 2016, '370100', '济南市', 300)", Guid.NewGuid().ToString());
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionLiveTown frm = h.Open<frmDatacollectionLiveTown>("数据采集", "城镇生活");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    Panel pnl1 = F<Panel>(frm, "panel1");
+                    // 各区县都填：其余 0.5，第一个补足到 300（合计显示为 300.0）
+                    Control[] czrk = pnl1.Controls.Cast<Control>().Where(c => c.Name.StartsWith("numCZRK_")).ToArray();
+                    foreach (Control c in czrk)
+                    {
+                        c.Text = "0.5";
+                    }
+                    pnl1.Controls["numCZRK_0"].Text = (300 - (czrk.Length - 1) / 2m).ToString("0.#");
+                    // 点击污染物页：选中后由 tabControl 的 Click 检查
+                    F<TabControl>(frm, "tabControl").SelectedIndex = 1;
+                    h.Call(frm, "tabControl_SelectedIndexChanged", F<TabControl>(frm, "tabControl"), EventArgs.Empty);
+                    Assert.True(F<TabControl>(frm, "tabControl").SelectedIndex == 1, F<TextBox>(frm, "numHJ_CZRK").Text + string.Join("|", h.Messages));
+                }
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
     }
 }
