@@ -665,5 +665,38 @@ namespace Tests
                     yield return child;
             }
         }
+
+        /// <summary>
+        /// M23 辖区分析 for 济南市's 市辖区 (370101): each district is listed once with its 原表 value,
+        /// though the region code table holds 2015 and 2016 rows for it.
+        /// </summary>
+        [Fact]
+        public void JurisdictionAnalysisOfCityDistrictsListsEachOnce()
+        {
+            addGyqySummary();
+            exec("INSERT INTO T_Cod_BDXZQDM (NF, XZQDM, XZDQ, SFQY) VALUES (2016, '370101', '市辖区', '1')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmDataAnalysis_RespectiveJurisdictions>("数据分析", "辖区分析");
+                    FormHarness.Field<ComboBox>(frm, "cmbBM").SelectedValue = "T_MID_GYQY";
+                    ListBox lst = FormHarness.Field<ListBox>(frm, "listZPX");
+                    lst.ClearSelected();
+                    lst.SelectedValue = "HZGYQYS";
+                    FormHarness.Field<ComboBox>(frm, "cmbXZDQ").SelectedValue = "370101";
+                    h.Call(frm, "bntCx_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    DataTable dt = (DataTable)FormHarness.Field<DataGridView>(frm, "dataTimd").DataSource;
+                    Assert.Equal(new[] { "370102", "370103" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区代码"].ToString()).ToArray());
+                    Assert.Equal(new[] { 3m, 5m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["汇总工业企业数"])).ToArray());
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_Cod_BDXZQDM WHERE NF = 2016 AND XZQDM = '370101'");
+                delGyqySummary();
+            }
+        }
     }
 }
