@@ -1242,7 +1242,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private void getThreadDCJG()
         {
             // Invoke blocks this thread until DCJG has finished on the UI thread.
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         /// <summary>
         /// This method re-enables the form and shows either the per-report table or a single
