@@ -1461,7 +1461,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             // Invoke marshals DCJG onto the form's UI thread, because the controls it touches must
             // not be changed from the worker. Invoke blocks this helper thread until DCJG returns.
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         private void DCJG()
