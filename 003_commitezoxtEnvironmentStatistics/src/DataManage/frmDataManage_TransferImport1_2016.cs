@@ -1100,7 +1100,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private void getThreadDCJG()
         {
             // Invoke runs DCJG on the UI thread and blocks until it finishes.
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         /// <summary>
         /// 导入结果
