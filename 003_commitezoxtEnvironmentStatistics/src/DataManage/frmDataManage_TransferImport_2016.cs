@@ -1290,7 +1290,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
         private void getThreadDCJG()
         {
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         private void DCJG()
