@@ -316,7 +316,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         {
             // Invoke blocks until DCJG has run on the UI thread, because the controls it touches
             // may only be changed from the thread that created them.
-            this.Invoke(this.showJG1);
+            try
+            {
+                this.Invoke(this.showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         /// <summary>
         /// Runs on the UI thread after every import attempt. It restores the controls, shows the
