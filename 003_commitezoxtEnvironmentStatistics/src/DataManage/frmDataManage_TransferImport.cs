@@ -1294,7 +1294,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
         private void getThreadDCJG()
         {
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         private void DCJG()
         {
