@@ -18,7 +18,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         delegate void showJG();
         void getThreadDCJG()
         {
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         void DCJG()
         {
