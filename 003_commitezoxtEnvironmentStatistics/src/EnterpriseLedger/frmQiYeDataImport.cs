@@ -600,7 +600,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         {
             // DCJG changes controls and shows forms, so it is marshalled to the UI thread through
             // Invoke.
-            this.Invoke(this.showJG1);
+            try
+            {
+                this.Invoke(this.showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         //导入结束
