@@ -522,6 +522,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int i = 0; i < dtZj.Rows.Count; i++)
                     {
+                        if (provinceNode != null) trvXZQDM.Nodes.Add(provinceNode);
                         provinceNode = new TreeNode();
                         provinceNode.Text = dtZj.Rows[i]["XZDQ"].ToString();
                         provinceNode.Tag = dtZj.Rows[i]["XZQDM"].ToString();
@@ -556,6 +557,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int j = 0; j < dtZjq.Rows.Count; j++)
                     {
+                        if (provinceNode != null) trvXZQDM.Nodes.Add(provinceNode);
                         provinceNode = new TreeNode();
                         provinceNode.Text = dtZjq.Rows[j]["XZDQ"].ToString();
                         provinceNode.Tag = dtZjq.Rows[j]["XZQDM"].ToString();
