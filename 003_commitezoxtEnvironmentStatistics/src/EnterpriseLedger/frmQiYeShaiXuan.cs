@@ -586,6 +586,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int j = 0; j < DTZJ.Rows.Count; j++)
                     {
+                        if (tn != null) trvXZDQ.Nodes.Add(tn);
                         tn = new TreeNode();
                         tn.Text = DTZJ.Rows[j]["XZDQ"].ToString();
                         tn.Tag = DTZJ.Rows[j]["XZQDM"].ToString();
@@ -618,6 +619,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int k = 0; k < DTZJQ.Rows.Count; k++)
                     {
+                        if (tn != null) trvXZDQ.Nodes.Add(tn);
                         tn = new TreeNode();
                         tn.Text = DTZJQ.Rows[k]["XZDQ"].ToString();
                         tn.Tag = DTZJQ.Rows[k]["XZQDM"].ToString();
