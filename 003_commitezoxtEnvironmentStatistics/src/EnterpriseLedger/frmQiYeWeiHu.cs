@@ -408,6 +408,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int i = 0; i < tableSX.Rows.Count; i++)
                     {
+                        if (nodeSq != null) this.trvXZDQ.Nodes.Add(nodeSq);
                         nodeSq = new TreeNode();
                         nodeSq.Text = tableSX.Rows[i]["XZDQ"].ToString();
                         nodeSq.Tag = tableSX.Rows[i]["XZQDM"].ToString();
@@ -441,6 +442,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int j = 0; j < tableXQ.Rows.Count; j++)
                     {
+                        if (nodeSq != null) this.trvXZDQ.Nodes.Add(nodeSq);
                         nodeSq = new TreeNode();
                         nodeSq.Text = tableXQ.Rows[j]["XZDQ"].ToString();
                         nodeSq.Tag = tableXQ.Rows[j]["XZQDM"].ToString();
