@@ -641,6 +641,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     for (int i = 0; i < dszj.Rows.Count; i++)
                     {
+                        if (treeNode0 != null) trvXZQDM.Nodes.Add(treeNode0);
                         treeNode0 = new TreeNode();
                         treeNode0.Text = dszj.Rows[i]["XZDQ"].ToString();
                         treeNode0.Tag = dszj.Rows[i]["XZQDM"].ToString();
@@ -675,6 +676,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     for (int j = 0; j < dszjq.Rows.Count; j++)
                     {
+                        if (treeNode0 != null) trvXZQDM.Nodes.Add(treeNode0);
                         //查询区
                         treeNode0 = new TreeNode();
                         treeNode0.Text = dszjq.Rows[j]["XZDQ"].ToString();
