@@ -452,8 +452,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
         /// <summary>
         /// Builds the region tree from four tables. The first table gives the single root. Each
         /// level links to the next by key columns: XZQDMSH to XZQDMES, then XZQDMESS to XZQDMS.
-        /// When a level is empty, the next level down becomes the top. Only one top node is ever
-        /// added, the last one built, so in the fallback branches earlier loop nodes are discarded.
+        /// When a level is empty, the next level down becomes the top, and in the fallback
+        /// branches each loop node is added as a root.
         /// </summary>
         private void BindTree()
         {
@@ -543,6 +543,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     for (int i = 0; i < dt_Tree_Child.Rows.Count; i++)
                     {
+                        if (trt_0 != null) trvXZQDM.Nodes.Add(trt_0);
                         trt_0 = new TreeNode();
                         trt_0.Text = dt_Tree_Child.Rows[i]["XZDQ"].ToString();
                         trt_0.Tag = dt_Tree_Child.Rows[i]["XZQDM"].ToString();
@@ -578,6 +579,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     for (int k = 0; k < dt_Tree_Child_2.Rows.Count; k++)
                     {
+                        if (trt_0 != null) trvXZQDM.Nodes.Add(trt_0);
                         trt_0 = new TreeNode();
                         trt_0.Text = dt_Tree_Child_2.Rows[k]["XZDQ"].ToString();
                         trt_0.Tag = dt_Tree_Child_2.Rows[k]["XZQDM"].ToString();
