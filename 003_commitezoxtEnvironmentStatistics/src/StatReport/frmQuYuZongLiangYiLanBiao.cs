@@ -314,6 +314,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     for (int i = 0; i < dtt1.Rows.Count; i++)
                     {
+                        if (tn1 != null) trvXZQDM.Nodes.Add(tn1);
                         tn1 = new TreeNode();
                         tn1.Text = dtt1.Rows[i]["XZDQ"].ToString();
                         tn1.Tag = dtt1.Rows[i]["XZQDM"].ToString();
@@ -350,6 +351,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     for (int j = 0; j < dtt2.Rows.Count; j++)
                     {
+                        if (tn1 != null) trvXZQDM.Nodes.Add(tn1);
                         tn1 = new TreeNode();
                         tn1.Text = dtt2.Rows[j]["XZDQ"].ToString();
                         tn1.Tag = dtt2.Rows[j]["XZQDM"].ToString();
