@@ -273,6 +273,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport {
                 else if (((dt1.Rows.Count == 0) 
                             && (dt2.Rows.Count > 0))) {
                     for (int i = 0; (i < dt2.Rows.Count); i++) {
+                        if (tn1 != null) this.trvXZQDM.Nodes.Add(tn1);
                         tn1 = new TreeNode();
                         tn1.Text = dt2.Rows[i]["XZDQ"].ToString();
                         tn1.Tag = dt2.Rows[i]["XZQDM"].ToString();
@@ -300,6 +301,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport {
                 else if (((dt2.Rows.Count == 0) 
                             && (dt3.Rows.Count > 0))) {
                     for (int k = 0; (k < dt3.Rows.Count); k++) {
+                        if (tn1 != null) this.trvXZQDM.Nodes.Add(tn1);
                         tn1 = new TreeNode();
                         tn1.Text = dt3.Rows[k]["XZDQ"].ToString();
                         tn1.Tag = dt3.Rows[k]["XZQDM"].ToString();
