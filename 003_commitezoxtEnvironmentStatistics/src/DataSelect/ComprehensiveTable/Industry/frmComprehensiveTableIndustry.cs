@@ -679,6 +679,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Indu
                 {
                     for (int i = 0; i < dtProvince.Rows.Count; i++)
                     {
+                        if (tn != null) trvXZDQ.Nodes.Add(tn);
                         tn = new TreeNode();
                         tn.Text = dtProvince.Rows[i]["XZDQ"].ToString();
                         tn.Tag = dtProvince.Rows[i]["XZQDM"].ToString();
@@ -712,6 +713,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Indu
                 {
                     for (int j = 0; j < dtCity.Rows.Count; j++)
                     {
+                        if (tn != null) trvXZDQ.Nodes.Add(tn);
                         tn = new TreeNode();
                         tn.Text = dtCity.Rows[j]["XZDQ"].ToString();
                         tn.Tag = dtCity.Rows[j]["XZQDM"].ToString();
