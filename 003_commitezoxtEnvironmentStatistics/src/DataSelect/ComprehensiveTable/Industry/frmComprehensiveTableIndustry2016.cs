@@ -447,6 +447,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Indu
                     //省
                     for (int i = 0; i < dtS.Rows.Count; i++)
                     {
+                        if (nodeGJ != null) trvXZDQ.Nodes.Add(nodeGJ);
                         nodeGJ = new TreeNode();
                         nodeGJ.Text = dtS.Rows[i]["XZDQ"].ToString();
                         nodeGJ.Tag = dtS.Rows[i]["XZQDM"].ToString();
@@ -486,6 +487,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataSelect.ComprehensiveTable.Indu
                     //市
                     for (int j = 0; j < dtDS.Rows.Count; j++)
                     {
+                        if (nodeGJ != null) trvXZDQ.Nodes.Add(nodeGJ);
                         nodeGJ = new TreeNode();
                         nodeGJ.Text = dtDS.Rows[j]["XZDQ"].ToString();
                         nodeGJ.Tag = dtDS.Rows[j]["XZQDM"].ToString();
