@@ -374,8 +374,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
                 TreeNode childnode = null;
                 TreeNode childnodes = null;
                 TreeNode childnodess = null;
-                // The tree is rebuilt from empty each time; only the single last root built is
-                // ever added.
+                // The tree is rebuilt from empty each time.
                 trvXZQDM.Nodes.Clear();
                 //父类测点名称
                 if (dtZj.Rows.Count > 0)
@@ -434,6 +433,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
                 {
                     for (int i = 0; i < dtS.Rows.Count; i++)
                     {
+                        if (newnode != null) trvXZQDM.Nodes.Add(newnode);
                         newnode = new TreeNode();
                         newnode.Text = dtS.Rows[i]["XZDQ"].ToString();
                         newnode.Tag = dtS.Rows[i]["XZQDM"].ToString();
@@ -468,6 +468,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
                 {                  
                             for (int j = 0; j < dtDs.Rows.Count; j++)
                             {
+                                if (newnode != null) trvXZQDM.Nodes.Add(newnode);
                                 newnode = new TreeNode();
                                 newnode.Text = dtDs.Rows[j]["XZDQ"].ToString();
                                 newnode.Tag = dtDs.Rows[j]["XZQDM"].ToString();
