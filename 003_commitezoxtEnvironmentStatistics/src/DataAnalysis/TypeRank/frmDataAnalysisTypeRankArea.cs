@@ -948,6 +948,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
                 {
                     for (int i = 0; i < dtZj.Rows.Count; i++)
                     {
+                        if (TreeNode != null) this.trvXZQDM.Nodes.Add(TreeNode);
                         TreeNode = new TreeNode();
                         TreeNode.Text = dtZj.Rows[i]["XZDQ"].ToString();
                         TreeNode.Tag = dtZj.Rows[i]["XZQDM"].ToString();
@@ -989,6 +990,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
 
                     for (int j = 0; j < dtZjq.Rows.Count; j++)
                     {
+                        if (TreeNode != null) this.trvXZQDM.Nodes.Add(TreeNode);
                         TreeNode = new TreeNode();
                         TreeNode.Text = dtZjq.Rows[j]["XZDQ"].ToString();
                         TreeNode.Tag = dtZjq.Rows[j]["XZQDM"].ToString();
