@@ -340,5 +340,98 @@ namespace Tests
                 execute("DELETE FROM T_MID_GYQY WHERE ID = @V", strID);
             }
         }
+        /// <summary>
+        /// L01 综表平衡 (BizZhongBiaoPingHeng, which no form calls): setInsertZDQY writes a key-enterprise
+        /// row to T_Mid_ZDQY_TEMP (its ID: year, region, 汇总方式 and 加合方式), and setInsertGYWR of the
+        /// same entry replaces that row, not adds one.
+        /// </summary>
+        [Fact]
+        public void ZhongBiaoPingHengTempRowIsWrittenOnce()
+        {
+            var entry = new com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.BizZhongBiaoPingHeng_General { ID = strNF + "379931" + "11", NF = strNF, XZQDM = "379931" };
+            var lst = new List<com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.BizZhongBiaoPingHeng_General> { entry };
+            var arr = new System.Collections.ArrayList { "1" };
+            var biz = new com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng();
+            try
+            {
+                Assert.Equal("1", biz.setInsertZDQY("1", "原表", lst, arr, arr, arr));
+                Assert.Equal("1", biz.setInsertGYWR("1", "原表", lst, arr, arr, arr));
+                SqlCommand cmd = new SqlCommand("SELECT ID FROM T_Mid_ZDQY_TEMP WHERE ID = @V");
+                cmd.Parameters.AddWithValue("@V", entry.ID);
+                DataTable dt = new DataTable();
+                Assert.Equal("1", db.SelectParam(cmd, ref dt));
+                Assert.Single(dt.Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                execute("DELETE FROM T_Mid_ZDQY_TEMP WHERE ID = @V", entry.ID);
+                execute("DELETE FROM T_Mid_GYQYJBQK_TEMP WHERE XZQDM = @V", "379931");
+            }
+        }
+
+        /// <summary>
+        /// L01 环境管理: 年份、区县和ID同时给出时读出该条记录（2016与旧表各一）。
+        /// </summary>
+        [Fact]
+        public void EnvironmentRecordIsReadByYearRegionAndIdTogether()
+        {
+            BizDatacollectionEntironment biz = new BizDatacollectionEntironment();
+            BizDatacollectionEntironment2016 biz2016 = new BizDatacollectionEntironment2016();
+            Assert.Equal("1", biz.setDelHJGL(strNF, "379923"));
+            Assert.Equal("1", biz2016.setDelHJGL(strNF, "379923"));
+            try
+            {
+                BizDatacollectionEntironment model = new BizDatacollectionEntironment();
+                model.NF = strNF;
+                model.XZQDM = "379923";
+                model.HBJG_JCZJG_RS = "3";
+                Assert.Equal("1", biz.setInsHJGL(model));
+                BizDatacollectionEntironment2016 model2016 = new BizDatacollectionEntironment2016();
+                model2016.NF = strNF;
+                model2016.XZQDM = "379923";
+                model2016.DNWCSTSHBYSXMZTZ = "12";
+                Assert.Equal("1", biz2016.setInsHJGL(model2016));
+
+                DataTable dt = new DataTable(), dt2016 = new DataTable();
+                Assert.Equal("1", biz.getHJGL(strNF, "379923", string.Empty, ref dt));
+                Assert.Equal("1", biz2016.getHJGL(strNF, "379923", string.Empty, ref dt2016));
+                string strID = dt.Rows[0]["ID"].ToString(), strID2016 = dt2016.Rows[0]["ID"].ToString();
+                dt = new DataTable();
+                dt2016 = new DataTable();
+                Assert.Equal("1", biz.getHJGL(strNF, "379923", strID, ref dt));
+                Assert.Equal("1", biz2016.getHJGL(strNF, "379923", strID2016, ref dt2016));
+                Assert.Equal(3m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["HBJG_JCZJG_RS"]));
+                Assert.Equal(12m, Convert.ToDecimal(Assert.Single(dt2016.Rows.Cast<DataRow>())["DNWCSTSHBYSXMZTZ"]));
+            }
+            finally
+            {
+                biz.setDelHJGL(strNF, "379923");
+                biz2016.setDelHJGL(strNF, "379923");
+            }
+        }
+
+        /// <summary>
+        /// M07 垃圾处理厂查重（保存新记录时）：组织机构代码为空时按统一社会信用代码查，同区的另一厂不算重复。
+        /// </summary>
+        [Fact]
+        public void WastePlantDuplicateCheckByCreditCodeIgnoresOtherPlants()
+        {
+            string strID = Guid.NewGuid().ToString();
+            execute("INSERT INTO T_Bas_SHLJ (ID, NF, XZQDM, TBDWXXMC, TYSHXYDM, LRZT, SFQY) VALUES (@V, 2016, '370102', '已有的处理厂', '91370102W2TEST009X', '1', '1')", strID);
+            try
+            {
+                BizDatacollectionCenterWaste biz = new BizDatacollectionCenterWaste();
+                DataTable dt = new DataTable();
+                Assert.Equal("1", biz.getQYFRDMCZ(strNF, string.Empty, "370102", ref dt, "91370102W2TEST008X"));
+                Assert.Empty(dt.Rows);
+                dt = new DataTable();
+                Assert.Equal("1", biz.getQYFRDMCZ(strNF, string.Empty, "370102", ref dt, "91370102W2TEST009X"));
+                Assert.Equal(strID, Assert.Single(dt.Rows.Cast<DataRow>())["ID"].ToString());
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_SHLJ WHERE ID = @V", strID);
+            }
+        }
     }
 }

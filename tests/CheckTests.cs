@@ -630,5 +630,88 @@ namespace Tests
             }
             finally { delGYQY(strBad, strGood); delRows("T_BAS_GYQY_ZLSS", arrZLSS); }
         }
+
+        /// <summary>
+        /// M11 趋势变化, waste-water rule: of two enterprises whose 工业总产值 fell from 2015 to 2016, the
+        /// one whose 取水量 and other waste-water indicators all fell too is not listed; the one whose
+        /// 取水量 rose is listed.
+        /// </summary>
+        [Fact]
+        public void QuShiBianHuaListsWaterRiseWhenOutputFell()
+        {
+            string[] arrID = {
+                addGYQY(2015, "370102", "W3QS0001-1", 100m), addGYQY(2016, "370102", "W3QS0001-1", 50m),
+                addGYQY(2015, "370102", "W3QS0002-1", 100m), addGYQY(2016, "370102", "W3QS0002-1", 50m) };
+            try
+            {
+                foreach (string strCol in new[] { "GYYSL_QSL", "FS_PFL", "FS_CLL", "FS_ZLSSCLNL", "FS_ZLSSYXFY", "FS_CSL_HXXYL", "FS_CSL_AD" })
+                    for (int i = 0; i < 4; i++)
+                        setGYQY(arrID[i], strCol, i % 2 == 0 ? 100m : 50m);
+                setGYQY(arrID[3], "GYYSL_QSL", 150m);
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQuShiBianHua>("数据审核", "趋势变化");
+                    FormHarness.Field<NumericUpDown>(frm, "numberBJYear").Value = 2015;
+                    FormHarness.Field<ComboBox>(frm, "cmbZXBHJYGZ").SelectedValue = "T_Bas_YBQY_1";
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    string strErr = gridText(FormHarness.Field<DataGridView>(frm, "gwerror"));
+                    Assert.DoesNotContain("W3QS0001-1", strErr);
+                    Assert.Contains("W3QS0002-1", strErr);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { delGYQY(arrID); }
+        }
+
+        /// <summary>
+        /// M11 逻辑关系（扩展）: 修改 on a listed enterprise whose 行业类别代码 is blank opens it in the
+        /// 工业企业 editor.
+        /// </summary>
+        [Fact]
+        public void LuoJiGuanXiKuoZhanOpensEnterpriseWithoutIndustryCode()
+        {
+            string strID = addGYQY(2016, "370102", "W3KZ0001-1", 10m);
+            try
+            {
+                setGYQY(strID, "HYLBDM", DBNull.Value);
+                setGYQY(strID, "FQ_CSL_EYHL", 20m);
+                setGYQY(strID, "FQ_PFL_EYHL", 30m);
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmLuoJiGuanXiKuoZhan>("数据审核", "逻辑关系（扩展）");
+                    FormHarness.Field<ListBox>(frm, "lstzhibiao").SelectedValue = "K002";
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    DataGridView gw = FormHarness.Field<DataGridView>(frm, "gwdata");
+                    DataGridViewRow row = gw.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["ID"].Value) == strID);
+                    gw.CurrentCell = row.Cells["ID"];
+                    h.Call(frm, "btnerror_Click", null, EventArgs.Empty);
+                    Assert.NotNull(h.Main.MdiChildren.OfType<frmDatacollectionIndustryGeneral>().SingleOrDefault());
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { delGYQY(strID); }
+        }
+
+        /// <summary>
+        /// M10 行政区完整性 with the system settings' statistics year at 2021 (beyond the year box's
+        /// 2020): the form takes the year and the office's region and runs its check.
+        /// </summary>
+        [Fact]
+        public void XzdqTakesStatisticsYearAfter2020()
+        {
+            db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF + 5 WHERE NFFLG = '1'"));
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmXzdq>("数据审核", "行政区完整性");
+                    Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(frm, "numudyear").Value);
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    Assert.Contains("校验无数据", h.Messages);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'")); }
+        }
     }
 }

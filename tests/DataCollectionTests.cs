@@ -598,5 +598,142 @@ namespace Tests
                 execute("DELETE FROM T_Bas_FZDGY WHERE ID = @V", strID);
             }
         }
+
+        /// <summary>
+        /// M08: a farm code typed in its three boxes is saved joined by '-', comes back box by box
+        /// when the farm is opened again from the list, and saving again keeps it as it was.
+        /// </summary>
+        [Fact]
+        public void LivestockFarmCodeComesBackInItsBoxesAndIsKeptOnSave()
+        {
+            string strMC = "养殖场" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionAgricultureNorreVio2016 frm = h.Open<frmDatacollectionAgricultureNorreVio2016>("数据采集", "农业");
+                    F<MaskedTextBox>(frm, "txtTYSHXYDM").Text = "91370102MA3C08W219";
+                    F<TextBox>(frm, "txtYZCMC").Text = strMC;
+                    F<ComboBox>(frm, "cmbXZQDM").SelectedValue = "370102";
+                    F<ComboBox>(frm, "cmbXQLXBM").SelectedValue = "1";
+                    F<MaskedTextBox>(frm, "txtYZCBM").Text = "370102";
+                    F<MaskedTextBox>(frm, "txtYZCBM1").Text = "000001";
+                    F<MaskedTextBox>(frm, "txtYZCBM2").Text = "01";
+                    F<TextBox>(frm, "mtbSYL").Text = "800";
+                    F<TextBox>(frm, "txtLYDM").Text = "0600000000";
+                    F<TextBox>(frm, "txtLYMC").Text = "淮河";
+                    F<TextBox>(frm, "txtSNSTDM").Text = "0601000000";
+                    F<TextBox>(frm, "txtSNSTMC").Text = "小清河";
+                    F<TextBox>(frm, "mtbGFCSL").Text = "100";
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                }
+                Assert.Equal("370102-000001-01", select("SELECT YZCBM FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC).Rows[0]["YZCBM"].ToString());
+
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionAgricultureNorreVio2016 frm = h.Open<frmDatacollectionAgricultureNorreVio2016>("数据采集", "农业");
+                    F<TextBox>(frm, "txtYZCMC_CXTJ").Text = strMC;
+                    h.Call(frm, "btnCX_Click", null, EventArgs.Empty);
+                    DataGridView dgv = F<DataGridView>(frm, "dgvQXMCLB");
+                    dgv.CurrentCell = dgv.Rows[0].Cells[1];
+                    h.Call(frm, "dgvQYMCLB_CellClick", dgv, new DataGridViewCellEventArgs(1, 0));
+                    Assert.Equal(new[] { "370102", "000001", "01" }, new[] { "txtYZCBM", "txtYZCBM1", "txtYZCBM2" }.Select(s => F<MaskedTextBox>(frm, s).Text));
+                    h.Call(frm, "btnSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                    Assert.Empty(h.Errors);
+                }
+                Assert.Equal("370102-000001-01", select("SELECT YZCBM FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC).Rows.Cast<DataRow>().Single()["YZCBM"].ToString());
+            }
+            finally
+            {
+                execute("DELETE FROM T_BAS_DXCQYZY WHERE YZCMC = @V", strMC);
+            }
+        }
+
+        /// <summary>
+        /// M05: 删除 answered 否 keeps the record loaded, so a figure changed afterwards is saved onto it.
+        /// </summary>
+        [Fact]
+        public void MotorVehicleEditIsSavedAfterDeleteIsDeclined()
+        {
+            execute("DELETE FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionLiveMotor2016 frm = h.Open<frmDatacollectionLiveMotor2016>("数据采集", "机动车");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    foreach (TextBox txt in controls(frm).OfType<TextBox>().Where(t => t.Name.StartsWith("mtb")))
+                    {
+                        txt.Text = "1";
+                    }
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.Equal("记录保存成功", F<Label>(frm, "lblMessage").Text);
+                    // 删除的确认答“否”（Mono 的消息框按钮不带 DialogResult，按文字找“No”）
+                    Timer tmrBoxes = F<Timer>(h, "tmrBoxes");
+                    Timer tmrNo = new Timer { Interval = 50 };
+                    tmrNo.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToArray())
+                            f.Controls.OfType<Button>().First(b => b.Text == "No").PerformClick();
+                    };
+                    tmrBoxes.Stop();
+                    tmrNo.Start();
+                    h.Call(frm, "btnSC_Click", null, EventArgs.Empty);
+                    tmrNo.Stop();
+                    tmrBoxes.Start();
+                    Assert.NotEqual("记录删除成功", F<Label>(frm, "lblMessage").Text);
+                    F<TextBox>(frm, "mtbZKQC_BYL").Text = "20";
+                    h.Call(frm, "neuButtonExSave_Click", null, EventArgs.Empty);
+                    Assert.True(F<Label>(frm, "lblMessage").Text == "记录保存成功", string.Join("|", h.Messages));
+                }
+                DataTable dt = select("SELECT ZKQC_BYL FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+                Assert.Equal(20m, Convert.ToDecimal(Assert.Single(dt.Rows.Cast<DataRow>())["ZKQC_BYL"]));
+            }
+            finally
+            {
+                execute("DELETE FROM T_BAS_JDCWR WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
+
+        /// <summary>
+        /// M04: district populations with decimals (a total of 300.0) equal 综301's 300, so the
+        /// switch to the pollutant page is allowed.
+        /// </summary>
+        [Fact]
+        public void TownLivingDecimalPopulationsMatchingTheCityAllowThePollutantPage()
+        {
+            execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            execute("INSERT INTO T_Bas_CZJMSH (ID, NF, XZQDM, DQMC, CZRK) VALUES (@V, 2016, '370100', '济南市', 300)", Guid.NewGuid().ToString());
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDatacollectionLiveTown frm = h.Open<frmDatacollectionLiveTown>("数据采集", "城镇生活");
+                    TreeView trv = F<TreeView>(frm, "trvXZQDM");
+                    trv.SelectedNode = node(trv, "370100");
+                    h.Pump(200);
+                    Panel pnl1 = F<Panel>(frm, "panel1");
+                    // 各区县都填：其余 0.5，第一个补足到 300（合计显示为 300.0）
+                    Control[] czrk = pnl1.Controls.Cast<Control>().Where(c => c.Name.StartsWith("numCZRK_")).ToArray();
+                    foreach (Control c in czrk)
+                    {
+                        c.Text = "0.5";
+                    }
+                    pnl1.Controls["numCZRK_0"].Text = (300 - (czrk.Length - 1) / 2m).ToString("0.#");
+                    // 点击污染物页：选中后由 tabControl 的 Click 检查
+                    F<TabControl>(frm, "tabControl").SelectedIndex = 1;
+                    h.Call(frm, "tabControl_SelectedIndexChanged", F<TabControl>(frm, "tabControl"), EventArgs.Empty);
+                    Assert.True(F<TabControl>(frm, "tabControl").SelectedIndex == 1, F<TextBox>(frm, "numHJ_CZRK").Text + string.Join("|", h.Messages));
+                }
+            }
+            finally
+            {
+                execute("DELETE FROM T_Bas_CZJMSH WHERE NF = 2016 AND XZQDM = @V", "370100");
+            }
+        }
     }
 }

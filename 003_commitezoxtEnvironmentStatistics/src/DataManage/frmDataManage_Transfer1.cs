@@ -345,7 +345,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// </summary>
         private void getThreadDCJG()
         {
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                // 窗体已关闭时不再显示结果
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         /// <summary>
@@ -1209,7 +1220,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
             // The region code comes from the Tag set at load. An empty Tag is reported as no
             // region selected.
-            strXZQDMCollection = txtXZQDM.Tag.ToString();
+            strXZQDMCollection = Convert.ToString(txtXZQDM.Tag);
             if (strXZQDMCollection == string.Empty)
             {
                 finalString += "行政区划没有选择！\n";

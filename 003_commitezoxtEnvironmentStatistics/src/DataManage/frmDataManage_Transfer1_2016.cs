@@ -1242,7 +1242,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private void getThreadDCJG()
         {
             // Invoke blocks this thread until DCJG has finished on the UI thread.
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
         /// <summary>
         /// This method re-enables the form and shows either the per-report table or a single
@@ -2066,7 +2076,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             }
 
             ////2、行政区划代码集合
-            strXZQDMCollection = this.txtXZQDM.Tag.ToString();
+            strXZQDMCollection = Convert.ToString(this.txtXZQDM.Tag);
             if (strXZQDMCollection == string.Empty)
             {
                 strErr += "行政区划没有选择！" + "\n";

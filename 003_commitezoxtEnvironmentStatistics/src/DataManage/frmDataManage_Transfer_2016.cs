@@ -844,7 +844,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private void getThreadDCJG()
         {
             // Invoke blocks this helper thread until DCJG has finished on the UI thread.
-            this.Invoke(showJG1);
+            try
+            {
+                this.Invoke(showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         private void DCJG()
@@ -1590,7 +1600,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             {
                 strResult = strResult + "统计年份为空！" + "\n";
             }
-            strXZQDMCollection = this.txtXZQDM.Tag.ToString();
+            strXZQDMCollection = Convert.ToString(this.txtXZQDM.Tag);
             if (strXZQDMCollection == string.Empty)
             {
                 strResult = strResult + "行政区划没有选择！" + "\n";

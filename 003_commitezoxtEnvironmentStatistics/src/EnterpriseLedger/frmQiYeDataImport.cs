@@ -522,6 +522,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int i = 0; i < dtZj.Rows.Count; i++)
                     {
+                        if (provinceNode != null) trvXZQDM.Nodes.Add(provinceNode);
                         provinceNode = new TreeNode();
                         provinceNode.Text = dtZj.Rows[i]["XZDQ"].ToString();
                         provinceNode.Tag = dtZj.Rows[i]["XZQDM"].ToString();
@@ -556,6 +557,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 {
                     for (int j = 0; j < dtZjq.Rows.Count; j++)
                     {
+                        if (provinceNode != null) trvXZQDM.Nodes.Add(provinceNode);
                         provinceNode = new TreeNode();
                         provinceNode.Text = dtZjq.Rows[j]["XZDQ"].ToString();
                         provinceNode.Tag = dtZjq.Rows[j]["XZQDM"].ToString();
@@ -600,7 +602,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         {
             // DCJG changes controls and shows forms, so it is marshalled to the UI thread through
             // Invoke.
-            this.Invoke(this.showJG1);
+            try
+            {
+                this.Invoke(this.showJG1);
+            }
+            catch (InvalidOperationException)
+            {
+                if (!this.IsDisposed && !this.Disposing)
+                {
+                    throw;
+                }
+            }
         }
 
         //导入结束

@@ -156,11 +156,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
                 {
                     QY.QYLX = "3";
                 }
-                else if (HYLBDM.Substring(0, 2) == "31")
+                else if (HYLBDM.StartsWith("31"))
                 {
                     QY.QYLX = "4";
                 }
-                else if (HYLBDM.Substring(0, 2) == "22")
+                else if (HYLBDM.StartsWith("22"))
                 {
                     QY.QYLX = "5";
                 }
@@ -271,6 +271,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             }
             catch (Exception)
             {
+                MessageBox.Show("审核结果保存失败。");
             }
         }
 
@@ -442,6 +443,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
             //判断行政区
             if (dt.Rows.Count > 0)
             {
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 numudyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
                 strSJXZQ = dt.Rows[0]["SJXZQ"].ToString();
                 strDSJXZQ = dt.Rows[0]["DSJXZQ"].ToString();
