@@ -154,6 +154,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
             }
             catch (Exception)
             {
+                lblMessage.Text = "记录保存失败";
+                lblMessage.ForeColor = System.Drawing.Color.Red;
             }
         }
 
@@ -1452,7 +1454,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                     sbTISHI.Append("【开工年月（年）】请输入4位数字，格式为(YYYY)！" + '\n');
                 }
                 // This range check runs even when the length check above failed. A non-numeric
-                // year throws here and is swallowed by the save handler's catch.
+                // year throws here and is reported by the save handler's catch.
                 if (Convert.ToDecimal(this.txtKYSJ_N.Text.Trim()) > 2020 ||
                      Convert.ToDecimal(this.txtKYSJ_N.Text.Trim()) < 1800)
                 {
