@@ -89,12 +89,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         {
             try
             {
-                // Load errors are swallowed, so a failed query leaves the grids partly filled
-                // without any message.
+                // Load errors show a message and disable saving, so partly filled grids cannot
+                // be saved.
                 init();
             }
             catch (Exception ex)
             {
+                this.btnBC.Enabled = false;
+                MessageBox.Show("筛选条件加载失败");
             }
         }
         #endregion
