@@ -2528,8 +2528,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                             {
                                 // The five current regional values are saved before they are
                                 // changed. If any of them is missing, this read throws before
-                                // anything is written, and the catch below ends the export with no
-                                // message.
+                                // anything is written, and the catch below ends the export with an
+                                // error message.
                                 String iCountry = rgkLocal.GetValue("iCountry").ToString();
                                 String iCurrDigits = rgkLocal.GetValue("iCurrDigits").ToString();
                                 String sCountry = rgkLocal.GetValue("sCountry").ToString();
@@ -2544,7 +2544,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                                 rgkLocal.SetValue("LocaleName", "zh-SG");
                                 // The finally block restores the saved values even if the export
                                 // throws. The exception still reaches the catch around it, which
-                                // shows no message.
+                                // shows an error message.
                                 try
                                 {
                                     reportDocument.ExportToDisk(eft, filePath);
@@ -2562,7 +2562,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                         }
                         catch (Exception ex)
                         {
-
+                            MessageBox.Show("Word文件导出失败！");
                         }
                     }
                     else
