@@ -99,8 +99,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                                 string iCountry = key.GetValue("iCountry").ToString();
                                 // The old values are read before anything is written, so the
                                 // finally block can put them back; a missing value throws here,
-                                // before any change, and that exception is swallowed by the catch
-                                // below.
+                                // before any change, and that exception is reported by the outer
+                                // catch.
                                 string iCurrDigits = key.GetValue("iCurrDigits").ToString();
                                 string sCountry = key.GetValue("sCountry").ToString();
                                 string Locale = key.GetValue("Locale").ToString();
@@ -139,13 +139,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                         }
                         catch (Exception ex)
                         {
+                            throw;
 
                         }   
                     }
                     else
                     {
-                        // Failures here reach the message box; on 6.1 an export failure is caught
-                        // by the inner catch and no message is shown.
+                        // Failures here reach the message box; on 6.1 an export failure is passed
+                        // on by the inner catch and reaches the same message box.
                         reportDocument.ExportToDisk(eft, fileName);
                     }
                 }
