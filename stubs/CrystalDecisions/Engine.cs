@@ -47,6 +47,13 @@ namespace CrystalDecisions.CrystalReports.Engine
             parameterFields.Clear();
         }
 
+        /// <summary>关闭报表：放下给它的数据和参数。</summary>
+        public void Close()
+        {
+            lstTables.Clear();
+            parameterFields.Clear();
+        }
+
         public void SetDataSource(DataSet dataSet)
         {
             if (dataSet == null) throw new ArgumentNullException("dataSet");
