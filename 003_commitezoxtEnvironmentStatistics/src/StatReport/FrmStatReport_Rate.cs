@@ -211,8 +211,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                     cFCSFCL2.ShowDialog();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
