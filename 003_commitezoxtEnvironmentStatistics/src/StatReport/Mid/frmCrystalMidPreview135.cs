@@ -612,8 +612,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                             if (RegKey != null)
                             {
                                 // GetValue returns null for a missing value, so ToString throws
-                                // here; the catch below then skips the export entirely and the
-                                // user gets no message and no file.
+                                // here; the export is then skipped and the user is shown the
+                                // failure message.
                                 string iCountry = RegKey.GetValue("iCountry").ToString();
                                 string iCurrDigits = RegKey.GetValue("iCurrDigits").ToString();
                                 string sCountry = RegKey.GetValue("sCountry").ToString();
@@ -644,8 +644,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                                     RegKey.SetValue("iCurrDigits", iCurrDigits);
                                     // The regional settings are written back in finally so they
                                     // return to their saved values even when the export throws; if
-                                    // ExportToDisk fails, the outer catch swallows the exception
-                                    // and no failure message is shown on this path.
+                                    // ExportToDisk fails, the exception is passed on and the
+                                    // failure message is shown.
                                     RegKey.SetValue("sCountry", sCountry);
                                     RegKey.SetValue("Locale", Locale);
                                     RegKey.SetValue("LocaleName", LocaleName);
@@ -654,6 +654,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                     }
                     else
