@@ -63,9 +63,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             DataTable xtsz = EnvironmentStatisticsUtility.cs.Common.CommonComponent.getXTSZNB();
             if (xtsz.Rows.Count > 0)
             {
-                // Setting Value throws when NF falls outside the control's range of 1990 to 2020.
-                // The Load handler swallows that, so the region list would stay empty.
-                numudYear.Value = Convert.ToDecimal(xtsz.Rows[0]["NF"]);
+                // Setting Value throws when NF is below the control's minimum of 1990; a later year
+                // raises the maximum first. The Load handler swallows a throw, so the region list would stay empty.
+                decimal xtnf = Convert.ToDecimal(xtsz.Rows[0]["NF"]);
+                if (xtnf > numudYear.Maximum)
+                {
+                    numudYear.Maximum = xtnf;
+                }
+                numudYear.Value = xtnf;
             }
             else
             {
