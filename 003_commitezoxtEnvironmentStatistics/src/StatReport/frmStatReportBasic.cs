@@ -491,6 +491,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             // The source is detached before the columns are added so that binding happens again
             // against the new column set.
             dgvData.DataSource = null;
+            dgvData.Columns.Clear();
             string[] arrCode = strColumnsCode.Trim().ToString().Split(',');
             string[] arrName = strColumnsName.Trim().ToString().Split(',');
             for (int i = 0; i < arrCode.Length; i++)
