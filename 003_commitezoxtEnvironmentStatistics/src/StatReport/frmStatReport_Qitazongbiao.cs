@@ -18,13 +18,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
         {
             try
             {
-                // Any failure during setup is ignored, so the form may open with partly filled
+                // Any failure during setup is reported, and the form may open with partly filled
                 // controls.
                 init();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
@@ -164,8 +164,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                     MessageBox.Show("系统当前没有数据，请先汇总！");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -259,7 +260,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
                             // Substring(4) assumes codes of at least five characters; a shorter
-                            // code throws, and the exception is swallowed by the Load handler,
+                            // code throws, and the exception is reported by the Load handler,
                             // leaving the list partly filled.
                             if (dt.Rows[i]["XZQDM"].ToString().Substring(4) != "00")
                             {
@@ -309,7 +310,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 }
             }
 
-            // If no branch added an item, SelectedIndex = 0 throws; the exception is swallowed by
+            // If no branch added an item, SelectedIndex = 0 throws; the exception is reported by
             // the Load handler and the defaults below are never set.
             cmbXzq.SelectedIndex = 0;
            
