@@ -120,6 +120,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             this.groupBox4.SuspendLayout();
             this.groupBox7.SuspendLayout();
             base.SuspendLayout();
+            this.numericUpDown1.Maximum = System.DateTime.MaxValue.Year;
+            this.numericUpDown1.Minimum = System.DateTime.MinValue.Year;
             this.numericUpDown1.Location = new System.Drawing.Point(97, 0x10);
             this.numericUpDown1.Name = "numericUpDown1";
             this.numericUpDown1.Size = new System.Drawing.Size(0x78, 0x15);
