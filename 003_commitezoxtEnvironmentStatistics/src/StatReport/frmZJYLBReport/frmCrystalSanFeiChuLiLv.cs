@@ -44,7 +44,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
 
         /// <summary>
         /// Runs when the viewer control loads. It fills the template named by strPptName with the
-        /// stored table, the year and the region, then shows it.
+        /// stored table or DataSet, the year and the region, then shows it.
         /// </summary>
         private void crystalReportViewer1_Load(object sender, EventArgs e)
         {
@@ -74,7 +74,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     // copied. A missing file makes Load throw, and no report is shown.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportSanfeichulilv.rpt");
                     // The table's columns must match the fields the template was designed against.
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     // "NF" and "XZQ" must be parameter names defined in every template. The year
                     // is shown with the 年 suffix appended, so "2015" appears as "2015年".
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
@@ -92,7 +92,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD1.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -108,7 +108,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD2.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -124,7 +124,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD3.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -140,7 +140,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD4.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -156,7 +156,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD5.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -172,7 +172,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD6.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -188,7 +188,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD7.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -204,7 +204,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     }
                     // Same steps as the first branch. Only the template file differs.
                     reportDocument.Load(strPptPth + "\\StatReport\\ZJYLBReport\\ReportZD8.rpt");
-                    reportDocument.SetDataSource(dt);
+                    if (dt != null) reportDocument.SetDataSource(dt); else reportDocument.SetDataSource(ds);
                     reportDocument.ParameterFields["NF"].CurrentValues.AddValue(strNF + "年");
                     reportDocument.ParameterFields["XZQ"].CurrentValues.AddValue(strXZQMC);
                     crystalReportViewer1.ReportSource = reportDocument; 
@@ -212,9 +212,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
             }
             catch (Exception ex)
             {
-                // Any failure while loading or filling the template leaves the viewer empty, with
-                // no message.
-                ;
+                // Any failure while loading or filling the template leaves the viewer empty, and
+                // its message is shown.
+                MessageBox.Show(ex.Message);
             }
 
         }
