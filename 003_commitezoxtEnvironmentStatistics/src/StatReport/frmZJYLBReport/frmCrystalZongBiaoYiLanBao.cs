@@ -478,8 +478,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport
                     crystalReportViewer1.ReportSource = rpt;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Trace.TraceError(ex.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
     }
