@@ -60,9 +60,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     MessageBox.Show("数据汇总完毕", "综表汇总", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                MessageBox.Show("一键汇总完毕", "综表汇总", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show("汇总失败" + "\n\r" + ex.Message, "综表汇总", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             finally
@@ -71,6 +71,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
             }
 
         }
+
+        /// <summary>
+        /// 机动车系数不存在时选择了取消，一键汇总停止
+        /// </summary>
+        private Boolean blnjdcxsqx = false;
 
         /// <summary>
         /// 综合统计数据批量汇总
@@ -111,12 +116,19 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
             strxzqdm = Convert.ToString(dtxzdqdm.Rows[0]["XZQDM"]);
             // Progress starts at zero. Only the national branch advances it.
             frmMainStatistician.fatherForm.ToolStripProgressBar = 0;
+            blnjdcxsqx = false;
             // Each table name is placed in the strtable field before setsum runs, because setsum
             // reads the field and not a parameter.
             for (int i = 0; i < arrTableList.Count; i++)
             {
                 strtable = arrTableList[i].ToString();
                 setsum();
+                // Only Cancel on the missing vehicle-coefficient prompt stops the run; an empty
+                // table or a declined overwrite stops just that table.
+                if (blnjdcxsqx)
+                {
+                    return false;
+                }
             }
 
             // The national run does two passes. First the national code itself is summed with
@@ -601,11 +613,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     }
                     if (!"".Equals(xzqdm.ToString()))
                     {
-                        // Cancel clears blncount and ends only this table. Pressing OK goes on
-                        // without the coefficients.
+                        // Cancel clears blncount and sets blnjdcxsqx, which stops the whole run.
+                        // Pressing OK goes on without the coefficients.
                         if (DialogResult.Cancel == MessageBox.Show(xzqdm.ToString() + "机动车系数不存在，请导入机动车系数。" + "\n\r" + "是否继续汇总？", "综表汇总", MessageBoxButtons.OKCancel, MessageBoxIcon.Information))
                         {
                             blncount = false;
+                            blnjdcxsqx = true;
                             return;
                         }
                     }
@@ -624,6 +637,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                             if (DialogResult.Cancel == MessageBox.Show("机动车系数不存在，请导入机动车系数。" + "\n\r" + "是否继续汇总？", "综表汇总", MessageBoxButtons.OKCancel, MessageBoxIcon.Information))
                             {
                                 blncount = false;
+                                blnjdcxsqx = true;
                                 return;
                             }
                         }
