@@ -24,8 +24,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary {
 				Biz.XZQDM = Convert.ToString(dtTBa.Rows[i]["XZQDM"]);
 				Biz.XZDQMC = getxzdq(Biz.XZQDM);
 				Biz.HZFS = strhzfs;
-				Biz.JHFS = Convert.ToString(dtTBa.Rows[i]["DM"]); ;
-				Biz.JHFSMC = Convert.ToString(dtTBa.Rows[i]["MC"]); ;
+				Biz.JHFS = jhfsdm;
+				Biz.JHFSMC = jhfsmc;
 				Biz.HZQYS = ("".Equals(Convert.ToString(dtTBa.Rows[i]["HZQYS"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["HZQYS"]));
 				Biz.GY_GF_QDDQL_WF = ("".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GF_QDDQL_WF"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GF_QDDQL_WF"]));
 				Biz.GY_GYZCZ = ("".Equals(Convert.ToString(dtTBa.Rows[i]["GY_GYZCZ"])) ? 0 : Convert.ToDecimal(dtTBa.Rows[i]["GY_GYZCZ"]));
