@@ -412,8 +412,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                 }
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "综表汇总", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             finally
