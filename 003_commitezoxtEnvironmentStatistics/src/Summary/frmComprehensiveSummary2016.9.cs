@@ -609,15 +609,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     sbgroupby.Append(" ,A.ZLLX ");
                     break;
                 case "项目类型":
-                    // When Digit is "4", XMLX is added to GROUP BY. Otherwise only the select list
-                    // is changed.
+                    // XMLX is added to GROUP BY whatever the value of Digit.
                     if (Digit == "4")
                     {
                         sb.Append(" A.XMLX DM,(Select DISTINCT  MC from T_Cod_XMLX where DM = A.XMLX) MC, ");
                         sbgroupby.Append(" ,A.XMLX ");
                     } 
                     else
+                    {
                         sb.Append(" A.XMLX DM,(Select DISTINCT  MC from T_Cod_XMLX where DM = A.XMLX) MC, ");
+                        sbgroupby.Append(" ,A.XMLX ");
+                    }
                     break;
                 //所属集团公司
                 case "所属集团公司":
