@@ -318,9 +318,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
 
         private void radlyfq_Click(object sender, EventArgs e)
         {
-            // This handler tests radhbbliuyu, not radlyfq, so the partition dialog only opens when
-            // radhbbliuyu is checked.
-            if (radhbbliuyu.Checked)
+            // The partition dialog only opens when radlyfq is checked.
+            if (radlyfq.Checked)
             {
                 MessageBoxLyfq mb = new MessageBoxLyfq();
                 // As with the other partition dialog, Digit is set from mb.digit on both OK and
