@@ -294,7 +294,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     strSQLWhere.Length = 0;
                     strSQLGroupBy.Length = 0;
                     strSQLFiled.Append(" LEFT(A.XZQDM, 4) + '00' XZQDM, ");
-                    strSQLWhere.Append(" AND LEFT(A.XZQDM,2) NOT IN ('11','12','31','50')  ");
+                    strSQLWhere.Append(" AND LEFT(A.XZQDM,2) NOT IN ('11','12','31','50')  AND A.XZQDM LIKE '" + strdmsheng + "%' ");
                     strSQLGroupBy.Append(" GROUP BY LEFT(A.XZQDM,4) ");
 
                     arrfiled.Add(strSQLFiled.ToString());
