@@ -450,7 +450,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
 
         private void radlyfq_Click(object sender, EventArgs e)
         {
-            if (radhbbliuyu.Checked)
+            if (radlyfq.Checked)
             {
                 // Digit is taken from the dialog whether it closes with OK or not.
                 MessageBoxLyfq msg = new MessageBoxLyfq();
