@@ -263,6 +263,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.SystemSet
             }
             catch (Exception ex)
             {
+                throw;
             }
 
 
