@@ -16,15 +16,20 @@ namespace Tests
         public void CommitWritesTheHJTJSYSTEMKey()
         {
             Registry.LocalMachine.DeleteSubKeyTree(@"software\HJTJSYSTEM", false);
-            foreach (Type type in typeof(installDBHJ.Installer1).Assembly.GetTypes())
+            // Install opens HOST\SQLEXPRESS with Windows sign-in, which this process can't do (see
+            // the README), so it shows "数据库不能连接"; the harness closes that box.
+            using (var h = new FormHarness())
             {
-                var run = (RunInstallerAttribute)Attribute.GetCustomAttribute(type, typeof(RunInstallerAttribute));
-                if (run == null || !run.RunInstaller)
-                    continue;
-                var installer = (Installer)Activator.CreateInstance(type);
-                IDictionary state = new Hashtable();
-                installer.Install(state);
-                installer.Commit(state);
+                foreach (Type type in typeof(installDBHJ.Installer1).Assembly.GetTypes())
+                {
+                    var run = (RunInstallerAttribute)Attribute.GetCustomAttribute(type, typeof(RunInstallerAttribute));
+                    if (run == null || !run.RunInstaller)
+                        continue;
+                    var installer = (Installer)Activator.CreateInstance(type);
+                    IDictionary state = new Hashtable();
+                    installer.Install(state);
+                    installer.Commit(state);
+                }
             }
 
             using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"software\HJTJSYSTEM"))

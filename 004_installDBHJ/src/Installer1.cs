@@ -90,10 +90,12 @@ namespace installDBHJ
             base.Install(stateSaver);
             try
             {
-                // Constructing a SqlConnection does not open it, so this only catches a malformed
-                // connection string, not an unreachable server.
+                // The connection is opened and closed again, so a malformed connection string or an
+                // unreachable server both land in the catch below.
                 SqlConnection conn = new SqlConnection(m_strSql);
                 string strTemp = null;
+                conn.Open();
+                conn.Close();
             }
             catch
             {
