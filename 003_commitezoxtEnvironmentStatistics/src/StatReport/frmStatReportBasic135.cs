@@ -666,6 +666,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
         private void setColumnsName(string strColumnsCode, string strColumnsName)
         {
             dgvData.DataSource = null;
+            dgvData.Columns.Clear();
             string[] strColumn = strColumnsCode.Trim().ToString().Split(',');
             string[] strColumnName = strColumnsName.Trim().ToString().Split(',');
             for (int i = 0; i < strColumn.Length; i++)
