@@ -188,9 +188,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                     MessageBox.Show("符合该条件统计数据分析表（二）的数据不存在！");
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                MessageBox.Show(ex.Message);
              
             }
         }
