@@ -17,14 +17,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
 
         private void frmStatReport_analysis_Load(object sender, EventArgs e)
         {
-            // Any load failure is swallowed, which can leave the form open with an empty region
+            // Any load failure is reported, and the form may open with an empty region
             // list.
             try
             {
                 init();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
