@@ -583,5 +583,30 @@ namespace Tests
                 Exec("DELETE FROM T_Mid_ZD WHERE ID = 'RPTFZD1'");
             }
         }
+
+        /// <summary>
+        /// M18: 基表输出 and 基表输出135: searching twice (the second time for another kind of record)
+        /// shows each column once: ID, XZQDM, the name and QYLX, as the first search did.
+        /// </summary>
+        [Theory]
+        [InlineData("基表输出")]
+        [InlineData("基表输出135")]
+        public void BasicTableSearchedTwiceShowsEachColumnOnce(string strItem)
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", strItem);
+                TreeView trv = FormHarness.Field<TreeView>(frm, "trvXZQDM");
+                trv.SelectedNode = trv.Nodes[0];
+                DataGridView dgv = FormHarness.Field<DataGridView>(frm, "dgvData");
+                h.Call(frm, "btnSel_Click", null, EventArgs.Empty);
+                Assert.Equal(4, dgv.Columns.Count);
+                FormHarness.Field<RadioButton>(frm, "rdoWSCL").Checked = true;
+                h.Call(frm, "btnSel_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "ID", "XZQDM", "TBDWXXMC", "QYLX" }, dgv.Columns.Cast<DataGridViewColumn>().Select(c => c.DataPropertyName));
+                Assert.DoesNotContain("数据查询失败", h.Messages);
+                Assert.Empty(h.Errors);
+            }
+        }
     }
 }
