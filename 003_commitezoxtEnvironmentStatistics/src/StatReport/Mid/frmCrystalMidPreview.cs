@@ -789,6 +789,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                     else
@@ -799,8 +800,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 }
                 catch (Exception ex)
                 {
-                    // Only failures that reach this outer catch show this message. Exceptions
-                    // inside the Windows 7 block are caught there and produce no message.
+                    // Failures on both paths reach this message; the Windows 7 block passes its
+                    // exceptions on.
                     MessageBox.Show("Word文件导出失败！");
                 }
             }
