@@ -195,8 +195,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
                             if (regKey != null)
                             {
                                 // GetValue returns null for a missing value, and ToString then
-                                // throws. The inner catch swallows this, so on such a machine
-                                // nothing is exported and no message is shown.
+                                // throws. The inner catch passes this on, so on such a machine
+                                // nothing is exported and the failure message is shown.
                                 string iCountry = regKey.GetValue("iCountry").ToString();
                                 string iCurrDigits = regKey.GetValue("iCurrDigits").ToString();
                                 string sCountry = regKey.GetValue("sCountry").ToString();
@@ -208,9 +208,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
                                 regKey.SetValue("Locale", "00001004");
                                 regKey.SetValue("LocaleName", "zh-SG");
                                 // The finally restores the saved regional values even when
-                                // ExportToDisk throws. Because the inner catch also swallows
-                                // export failures on this path, the "export failed" message
-                                // appears only on other systems.
+                                // ExportToDisk throws. The inner catch passes export failures on,
+                                // so the "export failed" message appears on this path too.
                                 try
                                 {
                                     reportDocument.ExportToDisk(type, strPath);
@@ -226,7 +225,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
                             }
                         }
                         catch (Exception ex)
-                        { }
+                        {
+                            throw;
+                        }
                     }
                     else
                     {
