@@ -486,7 +486,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                             {
                                 // The original values are saved first so they can be written back.
                                 // If a value is missing, GetValue returns null, ToString throws,
-                                // and the inner catch skips the export without any message.
+                                // and the export is skipped with the failure message.
                                 var iCountry = rKey.GetValue("iCountry").ToString();
                                 var iCurrDigits = rKey.GetValue("iCurrDigits").ToString();
                                 var sCountry = rKey.GetValue("sCountry").ToString();
@@ -498,8 +498,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                                 rKey.SetValue("Locale", "00001004");
                                 rKey.SetValue("LocaleName", "zh-SG");
                                 // The finally block restores the user's regional settings even if
-                                // ExportToDisk throws. That exception is then silently swallowed
-                                // by the inner catch, so no failure message appears on this path.
+                                // ExportToDisk throws. That exception is then passed on by the
+                                // inner catch, so the failure message appears on this path too.
                                 try
                                 {
                                     reportDocument.ExportToDisk(format, filePath);
@@ -516,6 +516,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                         }
                         catch (Exception ex)
                         {
+                            throw;
                         }
                     }
                     else
