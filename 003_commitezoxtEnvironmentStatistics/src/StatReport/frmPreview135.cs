@@ -502,7 +502,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                                 // All five original values are read before anything is changed, so
                                 // the finally block can restore them exactly. A missing value
                                 // makes ToString throw before any change is made, and the export
-                                // is then skipped silently.
+                                // is then skipped with the failure message.
                                 String strSave = regKey.GetValue("iCountry").ToString();
                                 String strDigits = regKey.GetValue("iCurrDigits").ToString();
 
@@ -539,6 +539,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                         }
                         catch (Exception er)
                         {
+                            throw;
                         }
                     }
                     else
@@ -551,8 +552,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 }
                 catch (Exception err)
                 {
-                    // Only failures on the non-Windows 7 path reach this message. Failures on the
-                    // Windows 7 path are swallowed by the inner catch.
+                    // Failures on both paths reach this message; the Windows 7 path passes its
+                    // failures on.
                     MessageBox.Show("Word文件导出失败！");
                 }
             }
