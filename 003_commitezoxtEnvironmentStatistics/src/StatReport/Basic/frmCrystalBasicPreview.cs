@@ -80,8 +80,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
             {
                
                 // Export stays disabled until a template has loaded and been bound to the viewer.
-                // Any exception during loading leaves the button disabled, and the empty catch
-                // below shows no message.
+                // Any exception during loading leaves the button disabled, and the catch below
+                // shows its message.
                 this.btnExportDoc.Enabled = false;
                 string StartPath = System.Windows.Forms.Application.StartupPath;
                 // Only a start path ending in "Debug" is trimmed. Any other start path is used as
@@ -366,8 +366,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                 // document to write.
                 this.btnExportDoc.Enabled = true;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         //高耗能
