@@ -208,9 +208,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
         /// </summary>
         private void crystalBasicPriView_Load(object sender, EventArgs e)
         {
-            // Any exception from loading a layout or fetching data is caught and dropped. The
-            // viewer then keeps no report source and the export button stays disabled, because the
-            // enable step is never reached.
+            // Any exception from loading a layout or fetching data is caught and its message shown.
+            // The viewer then keeps no report source and the export button stays disabled, because
+            // the enable step is never reached.
             try
             {
                 toolTip1.SetToolTip(this.btnExportDoc, "导出Word");
@@ -961,8 +961,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                 this.crystalBasicPriView.ReportSource = reportDocument;
                 this.btnExportDoc.Enabled = true;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
