@@ -192,8 +192,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 cryStalMidView.ReportSource = reportDocument;
                 btnExportDoc.Enabled = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
