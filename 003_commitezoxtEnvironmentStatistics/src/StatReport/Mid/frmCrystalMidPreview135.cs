@@ -67,7 +67,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 {
                     reportDocument.Load(str + @"\StatReport\Mid\CrystalMidGYQY135.rpt");
                     // If the table name is absent from DS, the indexer returns null and the load
-                    // ends early in the empty catch below, with no report shown.
+                    // ends early in the catch below, which shows its message, with no report shown.
                     reportDocument.SetDataSource(DS.Tables["T_Mid_GYQY"]);       
                 }
                 if (QYLX == "2")
@@ -180,8 +180,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 cryStalMidView.ReportSource = reportDocument;
                 btnExportDoc.Enabled = true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
