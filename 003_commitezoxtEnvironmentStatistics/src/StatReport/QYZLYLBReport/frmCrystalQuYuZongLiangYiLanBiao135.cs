@@ -41,8 +41,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
             try
             {                
                 toolTip1.SetToolTip(this.btnExportDoc, "导出Word");
-                // Export stays disabled until the report has loaded and bound; any failure above
-                // leaves it off because the catch does nothing.
+                // Export stays disabled until the report has loaded and bound; any failure below
+                // leaves it off, and the catch shows its message.
                 this.btnExportDoc.Enabled = false;
                 //1.得到报表的路径
                 string path = System.Windows.Forms.Application.StartupPath;
@@ -115,7 +115,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
 
                     // This template expects strXZQMC as "code|name": the part before the first '|'
                     // becomes XZQHDM and the part after it becomes XZDQ. A value without '|'
-                    // throws IndexOutOfRangeException, which the catch below swallows, so export
+                    // throws IndexOutOfRangeException, which the catch below shows, and export
                     // stays disabled.
                     this.reportDocument.ParameterFields["XZQHDM"].CurrentValues.AddValue(strXZQMC.Split('|')[0].Trim());
                     this.reportDocument.ParameterFields["XZDQ"].CurrentValues.AddValue(strXZQMC.Split('|')[1].Trim());
@@ -155,7 +155,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.QYZLYLBReport
                 this.btnExportDoc.Enabled = true;
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         private void btnExportDoc_Click(object sender, EventArgs e)
