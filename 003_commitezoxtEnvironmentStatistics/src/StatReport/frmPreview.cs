@@ -139,6 +139,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             }
             catch(Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         /// <summary>
