@@ -51,8 +51,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             try
             {
                 this.toolTip1.SetToolTip(this.btnExportDoc, "导出Word");
-                // The button is disabled until a layout has loaded. Any exception below is
-                // swallowed and leaves it disabled.
+                // The button is disabled until a layout has loaded. Any exception below shows
+                // its message and leaves it disabled.
                 this.btnExportDoc.Enabled = false;
                 string sPath;
                 if (strPptName.Equals("ReportSanfeizonghe.rpt"))
@@ -158,6 +158,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
