@@ -19,6 +19,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing && (reportDocument != null))
+            {
+                reportDocument.Close();
+                reportDocument.Dispose();
+            }
         }
 
         #region Windows 窗体设计器生成的代码
