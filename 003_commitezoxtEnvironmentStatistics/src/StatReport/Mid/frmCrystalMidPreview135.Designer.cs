@@ -11,6 +11,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing && (reportDocument != null))
+            {
+                reportDocument.Close();
+                reportDocument.Dispose();
+            }
         }
 
         private void InitializeComponent()
