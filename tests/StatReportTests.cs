@@ -608,5 +608,29 @@ namespace Tests
                 Assert.Empty(h.Errors);
             }
         }
+
+        /// <summary>
+        /// M21: 工业三废处理率 with the system settings' statistics year at 2021 (beyond the year box's
+        /// 2020): the form takes the year and lists the office's regions.
+        /// </summary>
+        [Fact]
+        public void TreatmentRateFormTakesStatisticsYearAfter2020()
+        {
+            Exec("UPDATE T_Cod_XTSZNB SET NF = NF + 5 WHERE NFFLG = '1'");
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    Form frm = h.Open<Form>("报表输出", "工业三废处理率");
+                    Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(frm, "numudYear").Value);
+                    Assert.NotEmpty(FormHarness.Field<ComboBox>(frm, "cmbXzq").Items);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally
+            {
+                Exec("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'");
+            }
+        }
     }
 }
