@@ -104,7 +104,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 }
             }
             // Throws if no branch added an item, e.g. when no row matches; the Load handler
-            // swallows that exception.
+            // shows that exception's message.
             cmbXzq.SelectedIndex = 0;
             rdoJJLX.Checked = true;
         }
@@ -113,12 +113,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
         {
             try
             {
-                // Every exception from init is discarded, so a failed setup leaves the form partly
-                // filled with no message.
+                // Every exception from init is shown, and a failed setup leaves the form partly
+                // filled.
                 init();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
