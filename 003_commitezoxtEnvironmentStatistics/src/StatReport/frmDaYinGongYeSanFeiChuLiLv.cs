@@ -48,9 +48,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             {
                 init();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -64,7 +64,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             if (xtsz.Rows.Count > 0)
             {
                 // Setting Value throws when NF is below the control's minimum of 1990; a later year
-                // raises the maximum first. The Load handler swallows a throw, so the region list would stay empty.
+                // raises the maximum first. The Load handler shows a throw's message, and the region list would stay empty.
                 decimal xtnf = Convert.ToDecimal(xtsz.Rows[0]["NF"]);
                 if (xtnf > numudYear.Maximum)
                 {
@@ -158,8 +158,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             }
             #endregion
 
-            // Throws when no branch added an item. The Load handler swallows it, which leaves the
-            // form partly set up.
+            // Throws when no branch added an item. The Load handler shows its message, which leaves
+            // the form partly set up.
             cmbXzq.SelectedIndex = 0;
             // Economic type is the default attribute for the original table.
             rdoJJLX.Checked = true;
