@@ -221,7 +221,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
         /// <summary>
         /// Opens the report previews for the chosen year and region. Every preview is modal, so
         /// each one must be closed before the next opens. Any exception, including one from the
-        /// data call or a report form, is swallowed with no message.
+        /// data call or a report form, shows its message.
         /// </summary>
         private void btnPreview_Click(object sender, EventArgs e)
         {
@@ -366,9 +366,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
