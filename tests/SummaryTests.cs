@@ -362,5 +362,70 @@ namespace Tests
                 Exec("DELETE FROM T_Mid_GYQY_SN WHERE NF = 2016");
             }
         }
+
+        /// <summary>综表汇总一键汇总：机动车系数不存在时选“取消”，汇总停止（其前各表已汇总，其后各表不汇总，不报完毕）</summary>
+        [Fact]
+        public void ComprehensiveSummary_KeySummaryStopsOnVehicleCoefficientCancel()
+        {
+            AddWsclc();
+            Exec("DELETE FROM T_Bas_CZJMSH WHERE ID = 'SUMCZ1'");
+            Exec("INSERT INTO T_Bas_CZJMSH (ID, NF, XZQDM, DQMC, CZRK) VALUES ('SUMCZ1', 2016, '370102', '历下区', 300)");
+            // 山东省的机动车系数暂时移开
+            Exec("UPDATE T_COD_JDC_XS SET REGION_CODE = 'X' + REGION_CODE WHERE REGION_CODE LIKE '37%'");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    h.Answer = DialogResult.Cancel;
+                    var frm = h.Open<frmComprehensiveSummary>("数据汇总", "综表汇总");
+                    h.Call(frm, "btnkeysummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Contains(h.Messages, m => m.Contains("机动车系数不存在"));
+                    Assert.DoesNotContain("数据汇总完毕", h.Messages);
+                }
+                // 机动车之前的污水处理厂表已汇总，之后的城镇生活表未汇总
+                Assert.Equal(3, Query("SELECT ID FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = '1'").Rows.Count);
+                Assert.Empty(Query("SELECT ID FROM T_Mid_CZJM WHERE NF = 2016").Rows);
+            }
+            finally
+            {
+                Exec("UPDATE T_COD_JDC_XS SET REGION_CODE = SUBSTRING(REGION_CODE, 2, 20) WHERE REGION_CODE LIKE 'X37%'");
+                Exec("DELETE FROM T_Bas_CZJMSH WHERE ID = 'SUMCZ1'");
+                Exec("DELETE FROM T_Mid_CZJM WHERE NF = 2016");
+                Clean();
+            }
+        }
+
+        /// <summary>综表汇总2016 按项目类型汇总综107（不分组）：查询可执行，市级一行为两县区之和</summary>
+        [Fact]
+        public void ComprehensiveSummary2016_SumsProjectTypeWithoutGrouping()
+        {
+            Exec("DELETE FROM T_Bas_GYQY_ZLXM WHERE ID IN ('SUMXM1','SUMXM2')");
+            Exec("INSERT INTO T_Bas_GYQY_ZLXM (ID, NF, XZQDM, QYFRDM, XMLX, ZLLX, KGNY, HJ) VALUES ('SUMXM1', 2016, '370102', 'SUMXM-A', '3', '1', 201603, 100), ('SUMXM2', 2016, '370103', 'SUMXM-B', '3', '2', 201605, 50)");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chktbasgyqyjs").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "chkxmlx").Checked = true;
+                    // 位数框选“不分组”
+                    frm.Digit = "2";
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT XZQDM, JHFS, HZGYQYS FROM T_Mid_GYQY_ZLXM WHERE NF = 2016 AND HZFS = '11' ORDER BY XZQDM");
+                Assert.Equal(3, dt.Rows.Count);
+                Assert.Equal("370100", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal("3", dt.Rows[0]["JHFS"].ToString());
+                Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["HZGYQYS"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Bas_GYQY_ZLXM WHERE ID IN ('SUMXM1','SUMXM2')");
+                Exec("DELETE FROM T_Mid_GYQY_ZLXM WHERE NF = 2016");
+            }
+        }
     }
 }
