@@ -665,10 +665,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
             try
             {
                 string strXZQDMCollection = string.Empty;
-                // Validation is run again only to rebuild the quoted region list on this thread;
+                string filename = string.Empty;
+                // Validation is run again on the UI thread only to rebuild the quoted region list;
                 // its messages are ignored here.
-                IsValidate(ref strXZQDMCollection);
-                string filename = txtImportPath.Text;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    IsValidate(ref strXZQDMCollection);
+                    filename = txtImportPath.Text;
+                });
                 // The extension includes the dot, for example ".xlsx", and it decides which OLE DB
                 // provider is used. A path without a dot makes Substring throw.
                 string fileExtName = filename.Substring(filename.LastIndexOf('.'));
@@ -695,8 +699,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
             try
             {
                 string strXZQDMCollection = string.Empty;
-                IsValidate(ref strXZQDMCollection);
-                string filename = txtImportPath.Text;
+                string filename = string.Empty;
+                this.Invoke((MethodInvoker)delegate
+                {
+                    IsValidate(ref strXZQDMCollection);
+                    filename = txtImportPath.Text;
+                });
                 string fileExtName = filename.Substring(filename.LastIndexOf('.'));
 
                 string sqlTableName = "T_BAS_GYQY";
@@ -1102,7 +1110,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                             // The filter keeps only rows of the chosen year and the selected
                             // regions. strXZQDM is already a quoted, comma-separated list.
-                            strSQL += string.Format(" where {0}={1}", strNFID, nudYear.Value.ToString());
+                            strSQL += string.Format(" where {0}={1}", strNFID, ImportYear().ToString());
                             strSQL += string.Format(" and {0} in ({1})", strXZQDMID, strXZQDM);
 
                             OleDbDataAdapter adpter = new OleDbDataAdapter(strSQL, conn);
@@ -1598,7 +1606,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 DBAccess db = new DBAccess();
 
                 // This removes the whole year in every region, not only the selected ones.
-                string sql = " delete from " + sqlTableName + " where NF=" + nudYear.Value;
+                string sql = " delete from " + sqlTableName + " where NF=" + ImportYear();
                 string strDel = db.dbQuery(sql);
 
                 return strDel;
@@ -1622,7 +1630,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                 DBAccess db = new DBAccess();
 
                 string[] strXZQDMfg = strXZQDM.Split(',');
-                string sql = " delete from " + sqlTableName + " where NF=" + nudYear.Value;
+                string sql = " delete from " + sqlTableName + " where NF=" + ImportYear();
 
                 for (int i = 0; i < strXZQDMfg.Length; i++)
                 {
@@ -2579,7 +2587,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
             }
 
             string sheetN = String.Empty;
-            string fileExtN = txtImportPath.Text.Substring(txtImportPath.Text.LastIndexOf('.'));
+            string fileExtN = ImportPath().Substring(ImportPath().LastIndexOf('.'));
             if (fileExtN == ".xlsx" || fileExtN == ".xls")
             {
                 // In this table's mapping the key columns, and the QYFRDM and XZQDM source
@@ -2980,7 +2988,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
             }
 
             string sheetN = string.Empty;
-            string fileExtN = txtImportPath.Text.Substring(txtImportPath.Text.LastIndexOf('.'));
+            string fileExtN = ImportPath().Substring(ImportPath().LastIndexOf('.'));
             if (fileExtN == ".xlsx" || fileExtN == ".xls")
             {
                 sheetN = "HJ$.";
@@ -3348,7 +3356,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
             }
 
             string sheetN = string.Empty;
-            string fileExtN = txtImportPath.Text.Substring(txtImportPath.Text.LastIndexOf('.'));
+            string fileExtN = ImportPath().Substring(ImportPath().LastIndexOf('.'));
             if (fileExtN == ".xlsx" || fileExtN == ".xls")
             {
                 sheetN = "HJ$.";
@@ -3944,14 +3952,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                         // match.
                                         strSQL = " select * from [HJ$] left join [HJ1_1$] on [HJ$].HJ1001=[HJ1_1$].HJ1001 and [HJ$].HC101=[HJ1_1$].HC101 and [HJ$].HJ1002=[HJ1_1$].HJ1002";
 
-                                        strSQL = strSQL + string.Format(" where {0}={1}", "[HJ$].HJ1001", nudYear.Value.ToString());
+                                        strSQL = strSQL + string.Format(" where {0}={1}", "[HJ$].HJ1001", ImportYear().ToString());
                                         strSQL = strSQL + string.Format(" and {0} in ({1})", "[HJ$].HC101", strXZQDM);
                                     }
                                     else
                                     {
                                         strSQL = " select * from HJ left join HJ1_1 on HJ.HJ1001=HJ1_1.HJ1001 and HJ.HC101=HJ1_1.HC101 and HJ.HJ1002=HJ1_1.HJ1002";
 
-                                        strSQL = strSQL + string.Format(" where {0}={1}", "HJ.HJ1001", nudYear.Value.ToString());
+                                        strSQL = strSQL + string.Format(" where {0}={1}", "HJ.HJ1001", ImportYear().ToString());
                                         strSQL = strSQL + string.Format(" and {0} in ({1})", "HJ.HC101", strXZQDM);
                                     }
                                 }
@@ -3966,7 +3974,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                         strSQL = string.Format("select * from [{0}]", strSheetStateAll);
                                     }
 
-                                    strSQL = strSQL + string.Format(" where {0}={1}", strNFID, nudYear.Value.ToString());
+                                    strSQL = strSQL + string.Format(" where {0}={1}", strNFID, ImportYear().ToString());
                                     strSQL = strSQL + string.Format(" and {0} in ({1})", strXZQDMID, strXZQDM);
                                 }
 
@@ -4560,6 +4568,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         #endregion
 
         #region 工具方法
+
+        private decimal ImportYear()
+        {
+            return InvokeRequired ? (decimal)Invoke(new Func<decimal>(() => nudYear.Value)) : nudYear.Value;
+        }
+
+        private string ImportPath()
+        {
+            return InvokeRequired ? (string)Invoke(new Func<string>(() => txtImportPath.Text)) : txtImportPath.Text;
+        }
 
         /// <summary>
         /// This is a parameterless delegate, so Control.Invoke can call DCJG.
