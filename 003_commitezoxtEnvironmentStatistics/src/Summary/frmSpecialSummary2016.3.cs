@@ -131,7 +131,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     sqlwhere.Length = 0;
                     sqlgroupby.Length = 0;
                     sqlfiled.Append(" LEFT(A.XZQDM, 4) + '00' XZQDM, ");
-                    sqlwhere.Append(" AND LEFT(A.XZQDM,2) NOT IN ('11','12','31','50')  ");
+                    sqlwhere.Append(" AND LEFT(A.XZQDM,2) NOT IN ('11','12','31','50')  AND A.XZQDM LIKE '" + strsheng4 + "%' ");
                     sqlgroupby.Append(" GROUP BY LEFT(A.XZQDM,4) ");
                     arrfiled.Add(sqlfiled.ToString());
                     arrwhere.Add(sqlwhere.ToString());
