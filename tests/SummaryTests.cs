@@ -427,5 +427,74 @@ namespace Tests
                 Exec("DELETE FROM T_Mid_GYQY_ZLXM WHERE NF = 2016");
             }
         }
+
+        // 综101 综表原表结果（HZFS = '1'）：本市（济南）一个县区，外市（青岛）一个县区，两者都是重点城市
+        private static void AddGyqyTwoCities()
+        {
+            Exec("DELETE FROM T_Mid_GYQY WHERE NF = 2016");
+            Exec("DELETE FROM T_Cod_QHXZQDM WHERE NF = '2016' AND XZQDM = '370202'");
+            Exec("INSERT INTO T_Cod_QHXZQDM (NF, XZQDM, XZDQ, SFQY, ZDCS) VALUES ('2016', '370202', '市南区', '1', '-1')");
+            Exec("INSERT INTO T_Mid_GYQY (ID, NF, XZQDM, HZFS, JHFS, JHFSMC, HZGYQYS, GYZCZ) VALUES ('SUMGY1', 2016, '370102', '1', '1', '原表', 1, 10), ('SUMGY2', 2016, '370202', '1', '1', '原表', 1, 20)");
+        }
+
+        private static void CleanGyqyTwoCities()
+        {
+            Exec("DELETE FROM T_Mid_GYQY WHERE NF = 2016");
+            Exec("DELETE FROM T_Cod_QHXZQDM WHERE NF = '2016' AND XZQDM = '370202'");
+        }
+
+        /// <summary>专项汇总（旧窗体）综101：市级办公室的市级一行只取本市，不把外市汇成市级行</summary>
+        [Fact]
+        public void SpecialSummary_IndustryCityRowKeepsToOwnCity()
+        {
+            AddGyqyTwoCities();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmSpecialSummary>("数据汇总", "专项汇总");
+                    FormHarness.Field<RadioButton>(frm, "radzhongdian").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "chktbasybqy").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT XZQDM, GYZCZ FROM T_Mid_GYQY WHERE NF = 2016 AND HZFS = 'C' AND RIGHT(XZQDM, 2) = '00' ORDER BY XZQDM");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("370100", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal(10m, Convert.ToDecimal(dt.Rows[0]["GYZCZ"]));
+            }
+            finally
+            {
+                CleanGyqyTwoCities();
+            }
+        }
+
+        /// <summary>专项汇总2016 综101：市级办公室的市级一行只取本市，不把外市汇成市级行</summary>
+        [Fact]
+        public void SpecialSummary2016_IndustryCityRowKeepsToOwnCity()
+        {
+            AddGyqyTwoCities();
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmSpecialSummary2016>("数据汇总", "专项汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "radzhongdian").Checked = true;
+                    FormHarness.Field<RadioButton>(frm, "chktbasybqy").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT XZQDM, GYZCZ FROM T_Mid_GYQY WHERE NF = 2016 AND HZFS = 'C' AND RIGHT(XZQDM, 2) = '00' ORDER BY XZQDM");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("370100", dt.Rows[0]["XZQDM"].ToString());
+                Assert.Equal(10m, Convert.ToDecimal(dt.Rows[0]["GYZCZ"]));
+            }
+            finally
+            {
+                CleanGyqyTwoCities();
+            }
+        }
     }
 }
