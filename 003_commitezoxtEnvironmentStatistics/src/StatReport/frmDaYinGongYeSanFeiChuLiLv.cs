@@ -48,9 +48,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             {
                 init();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -63,9 +63,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             DataTable xtsz = EnvironmentStatisticsUtility.cs.Common.CommonComponent.getXTSZNB();
             if (xtsz.Rows.Count > 0)
             {
-                // Setting Value throws when NF falls outside the control's range of 1990 to 2020.
-                // The Load handler swallows that, so the region list would stay empty.
-                numudYear.Value = Convert.ToDecimal(xtsz.Rows[0]["NF"]);
+                // Setting Value throws when NF is below the control's minimum of 1990; a later year
+                // raises the maximum first. The Load handler shows a throw's message, and the region list would stay empty.
+                decimal xtnf = Convert.ToDecimal(xtsz.Rows[0]["NF"]);
+                if (xtnf > numudYear.Maximum)
+                {
+                    numudYear.Maximum = xtnf;
+                }
+                numudYear.Value = xtnf;
             }
             else
             {
@@ -153,8 +158,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             }
             #endregion
 
-            // Throws when no branch added an item. The Load handler swallows it, which leaves the
-            // form partly set up.
+            // Throws when no branch added an item. The Load handler shows its message, which leaves
+            // the form partly set up.
             cmbXzq.SelectedIndex = 0;
             // Economic type is the default attribute for the original table.
             rdoJJLX.Checked = true;
@@ -216,7 +221,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
         /// <summary>
         /// Opens the report previews for the chosen year and region. Every preview is modal, so
         /// each one must be closed before the next opens. Any exception, including one from the
-        /// data call or a report form, is swallowed with no message.
+        /// data call or a report form, shows its message.
         /// </summary>
         private void btnPreview_Click(object sender, EventArgs e)
         {
@@ -361,9 +366,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

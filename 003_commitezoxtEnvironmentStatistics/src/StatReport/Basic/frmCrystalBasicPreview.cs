@@ -80,8 +80,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
             {
                
                 // Export stays disabled until a template has loaded and been bound to the viewer.
-                // Any exception during loading leaves the button disabled, and the empty catch
-                // below shows no message.
+                // Any exception during loading leaves the button disabled, and the catch below
+                // shows its message.
                 this.btnExportDoc.Enabled = false;
                 string StartPath = System.Windows.Forms.Application.StartupPath;
                 // Only a start path ending in "Debug" is trimmed. Any other start path is used as
@@ -366,8 +366,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                 // document to write.
                 this.btnExportDoc.Enabled = true;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         //高耗能
@@ -2528,8 +2529,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                             {
                                 // The five current regional values are saved before they are
                                 // changed. If any of them is missing, this read throws before
-                                // anything is written, and the catch below ends the export with no
-                                // message.
+                                // anything is written, and the catch below ends the export with an
+                                // error message.
                                 String iCountry = rgkLocal.GetValue("iCountry").ToString();
                                 String iCurrDigits = rgkLocal.GetValue("iCurrDigits").ToString();
                                 String sCountry = rgkLocal.GetValue("sCountry").ToString();
@@ -2544,7 +2545,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                                 rgkLocal.SetValue("LocaleName", "zh-SG");
                                 // The finally block restores the saved values even if the export
                                 // throws. The exception still reaches the catch around it, which
-                                // shows no message.
+                                // shows an error message.
                                 try
                                 {
                                     reportDocument.ExportToDisk(eft, filePath);
@@ -2562,7 +2563,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
                         }
                         catch (Exception ex)
                         {
-
+                            MessageBox.Show("Word文件导出失败！");
                         }
                     }
                     else
