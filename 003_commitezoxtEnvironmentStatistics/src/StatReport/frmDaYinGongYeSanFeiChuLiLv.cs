@@ -64,7 +64,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
             if (xtsz.Rows.Count > 0)
             {
                 // Setting Value throws when NF is below the control's minimum of 1990; a later year
-                // raises the maximum first. The Load handler shows a throw's message, and the region list would stay empty.
+                // raises the maximum first. The Load handler shows a throw's message, and the region
+                // list would stay empty.
                 decimal xtnf = Convert.ToDecimal(xtsz.Rows[0]["NF"]);
                 if (xtnf > numudYear.Maximum)
                 {

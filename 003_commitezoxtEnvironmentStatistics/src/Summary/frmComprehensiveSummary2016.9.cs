@@ -610,16 +610,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     break;
                 case "项目类型":
                     // XMLX is added to GROUP BY whatever the value of Digit.
-                    if (Digit == "4")
-                    {
-                        sb.Append(" A.XMLX DM,(Select DISTINCT  MC from T_Cod_XMLX where DM = A.XMLX) MC, ");
-                        sbgroupby.Append(" ,A.XMLX ");
-                    } 
-                    else
-                    {
-                        sb.Append(" A.XMLX DM,(Select DISTINCT  MC from T_Cod_XMLX where DM = A.XMLX) MC, ");
-                        sbgroupby.Append(" ,A.XMLX ");
-                    }
+                    sb.Append(" A.XMLX DM,(Select DISTINCT  MC from T_Cod_XMLX where DM = A.XMLX) MC, ");
+                    sbgroupby.Append(" ,A.XMLX ");
                     break;
                 //所属集团公司
                 case "所属集团公司":
