@@ -22,7 +22,7 @@ static class Program
     {
         bool reset = false;
         string baseDir = AppContext.BaseDirectory;
-        SchemaPath = Path.GetFullPath(Path.Combine(baseDir, "..", "..", "..", "..", "004_installDBHJ", "ESDB.sql"));
+        SchemaPath = Path.GetFullPath(Path.Combine(baseDir, "..", "..", "..", "..", "installDBHJ", "ESDB.sql"));
         for (int i = 0; i < args.Length; i++)
         {
             if (args[i] == "--reset") reset = true;

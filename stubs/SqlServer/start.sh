@@ -1,6 +1,6 @@
 #!/bin/bash
 # Stand-in for SQL Server: starts PostgreSQL and the TDS stand-in (127.0.0.1:1433, UDP 1434 for
-# HOST\SQLEXPRESS). ESDB is created from 004_installDBHJ/ESDB.sql when it does not exist.
+# HOST\SQLEXPRESS). ESDB is created from installDBHJ/ESDB.sql when it does not exist.
 #   stubs/SqlServer/start.sh           start (build if needed); waits until port 1433 accepts
 #   stubs/SqlServer/start.sh --reset   drop ESDB first, so that it is created anew from the script
 #   stubs/SqlServer/start.sh --stop    stop the stand-in
@@ -37,7 +37,7 @@ if [ ! -f "$DLL" ] || [ -n "$(find "$HERE" -maxdepth 1 \( -name '*.cs' -o -name 
 fi
 
 stop
-ARGS=(--schema "$ROOT/004_installDBHJ/ESDB.sql" --pg "Host=127.0.0.1;Port=5432;Username=postgres;Password=$PGPASS;Pooling=false;Timeout=15;Command Timeout=0")
+ARGS=(--schema "$ROOT/installDBHJ/ESDB.sql" --pg "Host=127.0.0.1;Port=5432;Username=postgres;Password=$PGPASS;Pooling=false;Timeout=15;Command Timeout=0")
 [ "$1" = "--reset" ] && ARGS+=(--reset)
 mkdir -p "$HERE/bin"
 nohup dotnet "$DLL" "${ARGS[@]}" >"$LOG" 2>&1 &
