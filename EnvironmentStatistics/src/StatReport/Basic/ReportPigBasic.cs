@@ -1,5 +1,0 @@
-using System.Windows.Forms;
-
-namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic
-{
-}
