@@ -1,7 +1,7 @@
 namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
     
     
-    public partial class MidBasicInfoReport : CrystalDecisions.CrystalReports.Engine.ReportClass {
+    public partial class CrystalMidJDCJBXX : CrystalDecisions.CrystalReports.Engine.ReportClass {
         
         /// <summary>
         /// Browsable(false) keeps this property out of the designer's property grid, and the Hidden
