@@ -184,44 +184,44 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             public event T_BAS_GYQYRowChangeEventHandler T_BAS_GYQYRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.im += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.im -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_BAS_GYQYRowChangeEventHandler T_BAS_GYQYRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.io += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.io -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_BAS_GYQYRowChangeEventHandler T_BAS_GYQYRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.iq += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.iq -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_BAS_GYQYRowChangeEventHandler T_BAS_GYQYRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ir += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ir -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

@@ -1141,13 +1141,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
 
             private global::System.Data.DataColumn columnID;
 
-            private T_BAS_GYQYRowChangeEventHandler io;
+            private T_BAS_GYQYRowChangeEventHandler rowChangedHandler;
 
-            private T_BAS_GYQYRowChangeEventHandler im;
+            private T_BAS_GYQYRowChangeEventHandler rowChangingHandler;
 
-            private T_BAS_GYQYRowChangeEventHandler ir;
+            private T_BAS_GYQYRowChangeEventHandler rowDeletedHandler;
 
-            private T_BAS_GYQYRowChangeEventHandler iq;
+            private T_BAS_GYQYRowChangeEventHandler rowDeletingHandler;
 
             public T_BAS_GYQYDataTable() {
                 this.TableName = "T_BAS_GYQY";

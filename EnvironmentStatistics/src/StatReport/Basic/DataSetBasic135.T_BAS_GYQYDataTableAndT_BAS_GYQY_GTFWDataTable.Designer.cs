@@ -29,32 +29,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanged(e);
-				if ((this.io != null)) {
-					this.io(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
+				if ((this.rowChangedHandler != null)) {
+					this.rowChangedHandler(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowChanging(e);
-				if ((this.im != null)) {
-					this.im(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
+				if ((this.rowChangingHandler != null)) {
+					this.rowChangingHandler(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
-				if ((this.ir != null)) {
-					this.ir(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
+				if ((this.rowDeletedHandler != null)) {
+					this.rowDeletedHandler(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
 				}
 			}
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
 				base.OnRowDeleting(e);
-				if ((this.iq != null)) {
-					this.iq(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
+				if ((this.rowDeletingHandler != null)) {
+					this.rowDeletingHandler(this, new T_BAS_GYQYRowChangeEvent(((T_BAS_GYQYRow)(e.Row)), e.Action));
 				}
 			}
 			#endregion

@@ -897,13 +897,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
                 }
             }
 
-            private T_Bas_SHLJRowChangeEventHandler ce;
+            private T_Bas_SHLJRowChangeEventHandler rowChangingHandler;
 
-            private T_Bas_SHLJRowChangeEventHandler cf;
+            private T_Bas_SHLJRowChangeEventHandler rowChangedHandler;
 
-            private T_Bas_SHLJRowChangeEventHandler cg;
+            private T_Bas_SHLJRowChangeEventHandler rowDeletingHandler;
 
-            private T_Bas_SHLJRowChangeEventHandler ch;
+            private T_Bas_SHLJRowChangeEventHandler rowDeletedHandler;
 
             public global::System.Data.DataColumn IDColumn {
                 get {

@@ -56,44 +56,44 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             public event T_Bas_SHLJRowChangeEventHandler T_Bas_SHLJRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ce += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ce -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_Bas_SHLJRowChangeEventHandler T_Bas_SHLJRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cf += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cf -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_Bas_SHLJRowChangeEventHandler T_Bas_SHLJRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cg += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cg -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event T_Bas_SHLJRowChangeEventHandler T_Bas_SHLJRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ch += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ch -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

@@ -287,32 +287,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Basic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cf != null)) {
-                    this.cf(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ce != null)) {
-                    this.ce(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ch != null)) {
-                    this.ch(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cg != null)) {
-                    this.cg(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Bas_SHLJRowChangeEvent(((T_Bas_SHLJRow)(e.Row)), e.Action));
                 }
             }
             
