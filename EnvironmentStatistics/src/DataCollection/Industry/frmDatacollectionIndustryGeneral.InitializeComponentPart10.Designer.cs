@@ -17,18 +17,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
 
         private void InitializeComponentPart10()
         {
-            var object11 = new object[11];
-            object11[0] = "#1机组";
-            object11[1] = "#2机组";
-            object11[2] = "#3机组";
-            object11[3] = "#4机组";
-            object11[4] = "#5机组";
-            object11[5] = "#6机组";
-            object11[6] = "#7机组 ";
-            object11[7] = "#8机组";
-            object11[8] = "#9机组";
-            object11[9] = "#10机组";
-            object11[10] = "合计";
+            var cmbJZHItems = new object[11];
+            cmbJZHItems[0] = "#1机组";
+            cmbJZHItems[1] = "#2机组";
+            cmbJZHItems[2] = "#3机组";
+            cmbJZHItems[3] = "#4机组";
+            cmbJZHItems[4] = "#5机组";
+            cmbJZHItems[5] = "#6机组";
+            cmbJZHItems[6] = "#7机组 ";
+            cmbJZHItems[7] = "#8机组";
+            cmbJZHItems[8] = "#9机组";
+            cmbJZHItems[9] = "#10机组";
+            cmbJZHItems[10] = "合计";
             this.label1078.Location = new System.Drawing.Point(260, 38);
             this.label1078.Name = "label1078";
             this.label1078.Size = new System.Drawing.Size(17, 12);
@@ -92,7 +92,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Industry
             // 
             this.cmbJZH.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbJZH.FormattingEnabled = true;
-            this.cmbJZH.Items.AddRange(object11);
+            this.cmbJZH.Items.AddRange(cmbJZHItems);
             this.cmbJZH.Location = new System.Drawing.Point(286, 59);
             this.cmbJZH.Name = "cmbJZH";
             this.cmbJZH.Size = new System.Drawing.Size(114, 20);
