@@ -897,9 +897,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
                         dclYear = 2010;
                     }
 
-                    string text1 = string.Empty;
-                    string text2 = string.Empty;
-                    string text3 = string.Empty;
+                    string strSJXZQ = string.Empty;
+                    string strDSJXZQ = string.Empty;
+                    string strQXJXZQ = string.Empty;
 
                     string strWhere = "";
                     if (Convert.ToDecimal(cmbYear.Text) < 2010)
@@ -922,13 +922,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
                         DataTable dtTmp = CommonComponent.getXTSZNB(dclYear);
                         if (dtTmp.Rows.Count > 0)
                         {
-                            text1 = dtTmp.Rows[0]["SJXZQ"].ToString();
-                            text2 = dtTmp.Rows[0]["DSJXZQ"].ToString();
-                            text3 = dtTmp.Rows[0]["QXJXZQ"].ToString();
+                            strSJXZQ = dtTmp.Rows[0]["SJXZQ"].ToString();
+                            strDSJXZQ = dtTmp.Rows[0]["DSJXZQ"].ToString();
+                            strQXJXZQ = dtTmp.Rows[0]["QXJXZQ"].ToString();
 
                             // If all three configured levels are blank, the region combos stay
                             // empty.
-                            if (text1.Trim().Equals("") && text2.Trim().Equals("") && text3.Trim().Equals(""))
+                            if (strSJXZQ.Trim().Equals("") && strDSJXZQ.Trim().Equals("") && strQXJXZQ.Trim().Equals(""))
                                 return;
                         }
                         else
@@ -942,7 +942,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
                         // city configured, every province (code ending "0000") is listed. With a
                         // city but no county, the province is fixed and the city list is built.
                         // With a county, all three are fixed.
-                        if (text2 == string.Empty)
+                        if (strDSJXZQ == string.Empty)
                         {
                             for (int row = 0; row < dtTmp1.Rows.Count; row++)
                             {
@@ -953,9 +953,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
                             }
                             cmbsheng.SelectedIndex = 0;
                         }
-                        else if (text2 != string.Empty && text3 == string.Empty)
+                        else if (strDSJXZQ != string.Empty && strQXJXZQ == string.Empty)
                         {
-                            cmbsheng.Items.Add(text1);
+                            cmbsheng.Items.Add(strSJXZQ);
                             cmbsheng.SelectedIndex = 0;
                             cmbsheng.Enabled = false;
 
@@ -972,15 +972,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
                             cmbdishi.Enabled = false;
                             cmbquxian.SelectedIndex = 0;
                         }
-                        else if (text3 != string.Empty)
+                        else if (strQXJXZQ != string.Empty)
                         {
-                            cmbsheng.Items.Add(text1);
+                            cmbsheng.Items.Add(strSJXZQ);
                             cmbsheng.Enabled = false;
                             cmbsheng.SelectedIndex = 0;
-                            cmbdishi.Items.Add(text2);
+                            cmbdishi.Items.Add(strDSJXZQ);
                             cmbdishi.Enabled = false;
                             cmbdishi.SelectedIndex = 1;
-                            cmbquxian.Items.Add(text3);
+                            cmbquxian.Items.Add(strQXJXZQ);
                             cmbquxian.Enabled = false;
                             // Index 1 likewise assumes the "--请选择--" placeholder that the city
                             // handler adds at index 0.
@@ -1258,9 +1258,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
             }
 
             //设定地区
-            string text1 = string.Empty;
-            string text2 = string.Empty;
-            string text3 = string.Empty;
+            string strSJXZQ = string.Empty;
+            string strDSJXZQ = string.Empty;
+            string strQXJXZQ = string.Empty;
 
             this.cmbsheng.Items.Clear();
             this.cmbdishi.Items.Clear();
@@ -1280,11 +1280,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
             using (System.Data.DataTable dtTmp = CommonComponent.getXZQDM("XZQDM", "XZDQ", "T_Cod_BDXZQDM",
                     " and nf = '" + dclYear + "'"))
             {
-                text1 = dtTmp1.Rows[0]["SJXZQ"].ToString();
-                text2 = dtTmp1.Rows[0]["DSJXZQ"].ToString();
-                text3 = dtTmp1.Rows[0]["QXJXZQ"].ToString(); 
+                strSJXZQ = dtTmp1.Rows[0]["SJXZQ"].ToString();
+                strDSJXZQ = dtTmp1.Rows[0]["DSJXZQ"].ToString();
+                strQXJXZQ = dtTmp1.Rows[0]["QXJXZQ"].ToString(); 
 
-                if (text2 == string.Empty)
+                if (strDSJXZQ == string.Empty)
                 {
                     for (int row = 0; row < dtTmp.Rows.Count; row++)
                     {
@@ -1295,9 +1295,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
                     }
                     cmbsheng.SelectedIndex = 0;
                 }
-                else if (text2 != string.Empty && text3 == string.Empty)
+                else if (strDSJXZQ != string.Empty && strQXJXZQ == string.Empty)
                 {
-                    cmbsheng.Items.Add(text1);
+                    cmbsheng.Items.Add(strSJXZQ);
                     cmbsheng.SelectedIndex = 0;
                     cmbsheng.Enabled = false;
 
@@ -1313,15 +1313,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
                     cmbquxian.SelectedIndex = 0;
 
                 }
-                else if (text3 != string.Empty)
+                else if (strQXJXZQ != string.Empty)
                 {
-                    cmbsheng.Items.Add(text1);
+                    cmbsheng.Items.Add(strSJXZQ);
                     cmbsheng.Enabled = false;
                     cmbsheng.SelectedIndex = 0;
-                    cmbdishi.Items.Add(text2);
+                    cmbdishi.Items.Add(strDSJXZQ);
                     cmbdishi.Enabled = false;
                     cmbdishi.SelectedIndex = 1;
-                    cmbquxian.Items.Add(text3);
+                    cmbquxian.Items.Add(strQXJXZQ);
                     cmbquxian.Enabled = false;
                     cmbquxian.SelectedIndex = 1;
                 }
