@@ -562,7 +562,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check
             DataTable dt = new DataTable();
             dt = CommonComponent.getNF();
             dt.DefaultView.Sort = "NF";
-            dt = (DataTable)dt.DefaultView.ToTable();
+            dt = dt.DefaultView.ToTable();
             cmbYear.DisplayMember = "NF";
             cmbYear.ValueMember = "WNJHBS";
             cmbYear.DataSource = dt;

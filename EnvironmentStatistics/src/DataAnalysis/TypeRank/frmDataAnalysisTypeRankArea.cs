@@ -813,31 +813,31 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
             // Item 0 is the "--请选择--" placeholder. Handlers treat SelectedIndex 0 or -1 as no
             // table chosen.
             ClsItem = new ComboBoxItem(selectname.qxz, name.qxz);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_zddcqy, name.zbcx_zddcqy);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_jmsh, name.zbcx_jmsh);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_jdc, name.zbcx_jdc);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_xqyz, name.zbcx_xqyz);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_wsclc, name.zbcx_wsclc);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_shljclc, name.zbcx_shljclc);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_wxfwczc, name.zbcx_wxfwczc);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
             ClsItem = new ComboBoxItem(selectname.zbcx_hjgl, name.zbcx_hjgl);
-            objItem = (object)(ClsItem);
+            objItem = ClsItem;
             objList.Add(objItem);
 
             // Binding and setting SelectedIndex raises cmbtable_SelectedIndexChanged. Index 0
