@@ -212,8 +212,7 @@ namespace com.mitezo.xt.EnvironmentStatistics
                 XmlDocument doc = new XmlDocument();
                 doc.Load(WorkPath + "\\autoupdate.xml");
                 XmlNode node = doc.SelectSingleNode("/AutoUpdater/Url");
-                string url = node.InnerText;
-                return url;
+                return node.InnerText;
             }
             catch (System.Exception)
             {
@@ -237,8 +236,7 @@ namespace com.mitezo.xt.EnvironmentStatistics
                     XmlDocument doc = new XmlDocument();
                     doc.Load(WorkPath + "\\LocalVersion.xml");
                     XmlNode node = doc.SelectSingleNode("/LocalVersion/Version");
-                    string version = node.InnerText;
-                    return version;
+                    return node.InnerText;
                 }
                 else
                 {

@@ -3362,8 +3362,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 string deleteSql;
                 // The filter is the year only, so every region's rows for that year are removed.
                 deleteSql = " delete from " + sqlTableName + " where NF=" + this.nudYear.Value;
-                string result = dbacc.dbQuery(deleteSql);
-                return result;
+                return dbacc.dbQuery(deleteSql);
             }
             catch (Exception exc)
             {
@@ -3400,8 +3399,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 {
                     deleteSql = deleteSql + ")";
                 }
-                string result = dbacc.dbQuery(deleteSql);
-                return result;
+                return dbacc.dbQuery(deleteSql);
             }
             catch (Exception exc)
             {

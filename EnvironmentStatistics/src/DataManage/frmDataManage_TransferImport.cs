@@ -1821,8 +1821,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess dba = new com.mitezo.xt.EnvironmentStatisticsUtility.DB.DBAccess();
 
                 strSql.Append(" delete from " + sqlTableName + " where NF=" + Convert.ToInt32(nudYear.Text.Trim()));
-                string result = dba.dbQuery(strSql.ToString());
-                return result;
+                return dba.dbQuery(strSql.ToString());
             }
             catch (Exception exp)
             {
@@ -1862,8 +1861,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     }
                 }
 
-                string result = dba.dbQuery(strSql.ToString());
-                return result;
+                return dba.dbQuery(strSql.ToString());
             }
             catch (Exception exp)
             {

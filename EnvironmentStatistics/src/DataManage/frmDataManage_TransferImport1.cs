@@ -2052,8 +2052,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 string sql = " delete from " + sqlTableName + " where NF=" + Convert.ToInt32(nudYear.Text.Trim());
                 // dbQuery's result is passed back as is. Import treats only "1" as a successful
                 // delete.
-                string strJG = dba.dbQuery(sql);
-                return strJG;
+                return dba.dbQuery(sql);
             }
             catch (Exception ex)
             {
@@ -2095,8 +2094,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     }
                 }
 
-                string strJG = dba.dbQuery(sql);
-                return strJG;
+                return dba.dbQuery(sql);
             }
             catch (Exception ex)
             {

@@ -1664,8 +1664,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // The year is parsed to an int, so a non-numeric year throws and the exception
                 // message is returned.
                 string sSql = " delete from " + sqlTableName + " where NF=" + Convert.ToInt32(nudYear.Text.Trim());
-                string s = objDb.dbQuery(sSql);
-                return s;
+                return objDb.dbQuery(sSql);
             }
             catch (Exception ex)
             {
@@ -1703,8 +1702,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         sSql = sSql + " and XZQDM='" + strDM + "' ";
                     }
                 }
-                string s = objDb.dbQuery(sSql);
-                return s;
+                return objDb.dbQuery(sSql);
             }
             catch (Exception ex)
             {

@@ -1832,8 +1832,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             // BitConverter.ToString gives uppercase hex pairs joined by hyphens. The 16-byte MD5
             // therefore becomes a 47-character string such as "0A-1B-...-FF", not the 32-character
             // form.
-            string md5Str = BitConverter.ToString(bytCiphertext);
-            return md5Str;
+            return BitConverter.ToString(bytCiphertext);
         }
         /// <summary>
         /// MD5

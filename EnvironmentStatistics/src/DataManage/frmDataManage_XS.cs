@@ -589,8 +589,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         sql = sql + " and REGION_CODE LIKE '" + strXZQDM.Substring(0, 2).Replace("'", "''") + "' + '____%' ";
                 }
 
-                string strResult = db.dbQuery(sql);
-                return strResult;
+                return db.dbQuery(sql);
 
             }
             catch (Exception e)

@@ -299,8 +299,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.SystemSet
                     }
 
                 }
-                string i = Obj.dbQuery(sql);
-                return i;
+                return Obj.dbQuery(sql);
 
             }
             catch (Exception e)

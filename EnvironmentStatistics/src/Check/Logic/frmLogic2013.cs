@@ -1284,38 +1284,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Logic
         private string selLJSJ1(string strTable, string strNF, string strWhere, ref DataTable dt1)
         {
             BizLuoJiGuanXi bllj = new BizLuoJiGuanXi();
-            string strKey = bllj.gelLJSJ1(strTable, strNF, strWhere, ref dt1);
-            return strKey;
+            return bllj.gelLJSJ1(strTable, strNF, strWhere, ref dt1);
         }
         private string selLJSJ2(string strTable, string strNF, string strWhere, ref DataTable dt)
         {
             BizLuoJiGuanXi bllj = new BizLuoJiGuanXi();
-            string strKey = bllj.gelLJSJ2(strTable, strNF, strWhere, ref dt);
-            return strKey;
+            return bllj.gelLJSJ2(strTable, strNF, strWhere, ref dt);
         }
         private string selLJSJ3(string strTable, string strNF, string strWhere, string strHYLBDM, ref DataTable dt)
         {
             BizLuoJiGuanXi bllj = new BizLuoJiGuanXi();
-            string strKey = bllj.gelLJSJ3(strTable, strNF, strWhere, strHYLBDM, ref dt);
-            return strKey;
+            return bllj.gelLJSJ3(strTable, strNF, strWhere, strHYLBDM, ref dt);
         }
         private string delLJSJ1(string strTable, string strNF, string strWhere)
         {
             BizLuoJiGuanXi bllj = new BizLuoJiGuanXi();
-            string strKey = bllj.getLJSJ1(strTable, strNF, strWhere);
-            return strKey;
+            return bllj.getLJSJ1(strTable, strNF, strWhere);
         }
         private string delLJSJ2(string strTable, string strNF, string strWhere)
         {
             BizLuoJiGuanXi bllj = new BizLuoJiGuanXi();
-            string strKey = bllj.getLJSJ2(strTable, strNF, strWhere);
-            return strKey;
+            return bllj.getLJSJ2(strTable, strNF, strWhere);
         }
         private string delLJSJ3(string strTable, string strNF, string strWhere, string strHYLBDM)
         {
             BizLuoJiGuanXi bllj = new BizLuoJiGuanXi();
-            string strKey = bllj.getLJSJ3(strTable, strNF, strWhere, strHYLBDM);
-            return strKey;
+            return bllj.getLJSJ3(strTable, strNF, strWhere, strHYLBDM);
         }
         #endregion
 

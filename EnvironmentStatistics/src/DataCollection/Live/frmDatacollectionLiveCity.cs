@@ -1485,16 +1485,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataCollection.Live
         private string updateCZ(BizDatacollectionLiveCity bizDatacollection_Live_City)
         {
             BizDatacollectionLiveCity bizTest = new BizDatacollectionLiveCity();
-            string strB = bizTest.setUpdateCZJMSH(bizDatacollection_Live_City);
-            return strB;
+            return bizTest.setUpdateCZJMSH(bizDatacollection_Live_City);
         }
         #endregion
         #region 插入城镇源方法
         private string insertCZ(BizDatacollectionLiveCity bizDatacollection_Live_City)
         {
             BizDatacollectionLiveCity bizTest = new BizDatacollectionLiveCity();
-            string strB = bizTest.setInsertCZ(bizDatacollection_Live_City);
-            return strB;
+            return bizTest.setInsertCZ(bizDatacollection_Live_City);
         }
         #endregion
         #region 设置界面对象方法
