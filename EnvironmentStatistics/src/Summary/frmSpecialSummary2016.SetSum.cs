@@ -82,7 +82,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                 frmMainStatistician.fatherForm.ToolStripProgressBar = 30;
                 if (strtable.Equals(tag_tablelist.T_Mid_GYQY))
                 {
-                    List<BizSpecialSummary.T_Mid_GYQY> list7 = new List<BizSpecialSummary.T_Mid_GYQY>();
+                    List<BizSpecialSummary.T_Mid_GYQY> list = new List<BizSpecialSummary.T_Mid_GYQY>();
                     // The empty check comes before MessageShowExist, so the user never sees an
                     // overwrite prompt when there is nothing to write.
                     if (dataTable.Rows.Count == 0)
@@ -96,13 +96,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertGYWR(dataTable, ref list7);
+                    setInsertGYWR(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertGYWR(list7);
+                    bizSpecialSummary.setInsertGYWR(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_ZD))
                 {
-                    List<BizSpecialSummary.T_Mid_ZD> list1 = new List<BizSpecialSummary.T_Mid_ZD>();
+                    List<BizSpecialSummary.T_Mid_ZD> list = new List<BizSpecialSummary.T_Mid_ZD>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -114,13 +114,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     }
                     // Only ZD and ZLXM pass strAllCount to both the mapping step and the insert
                     // step. Keep both calls in step with the radio choice above.
-                    setInsertZDQY(dataTable, ref list1, strAllCount);
+                    setInsertZDQY(dataTable, ref list, strAllCount);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertZDQY(list1, strAllCount);
+                    bizSpecialSummary.setInsertZDQY(list, strAllCount);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_HD))
                 {
-                    List<BizSpecialSummary.T_Mid_GYQY_HD> list2 = new List<BizSpecialSummary.T_Mid_GYQY_HD>();
+                    List<BizSpecialSummary.T_Mid_GYQY_HD> list = new List<BizSpecialSummary.T_Mid_GYQY_HD>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -130,13 +130,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertHDQY(dataTable, ref list2);
+                    setInsertHDQY(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertHDQY(list2);
+                    bizSpecialSummary.setInsertHDQY(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_SN))
                 {
-                    List<BizSpecialSummary.T_Mid_GYQY_SN> list3 = new List<BizSpecialSummary.T_Mid_GYQY_SN>();
+                    List<BizSpecialSummary.T_Mid_GYQY_SN> list = new List<BizSpecialSummary.T_Mid_GYQY_SN>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -146,13 +146,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertSNQY(dataTable, ref list3);
+                    setInsertSNQY(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertSNQY(list3);
+                    bizSpecialSummary.setInsertSNQY(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_GT))
                 {
-                    List<BizSpecialSummary.T_Mid_GYQY_GT> list4 = new List<BizSpecialSummary.T_Mid_GYQY_GT>();
+                    List<BizSpecialSummary.T_Mid_GYQY_GT> list = new List<BizSpecialSummary.T_Mid_GYQY_GT>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -162,13 +162,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertGTQY(dataTable, ref list4);
+                    setInsertGTQY(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertGTQY(list4);
+                    bizSpecialSummary.setInsertGTQY(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_ZZ))
                 {
-                    List<BizSpecialSummary.T_Mid_GYQY_ZZ> list5 = new List<BizSpecialSummary.T_Mid_GYQY_ZZ>();
+                    List<BizSpecialSummary.T_Mid_GYQY_ZZ> list = new List<BizSpecialSummary.T_Mid_GYQY_ZZ>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -178,13 +178,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertZZQY(dataTable, ref list5);
+                    setInsertZZQY(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertZZQY(list5);
+                    bizSpecialSummary.setInsertZZQY(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_GYQY_ZLXM))
                 {
-                    List<BizSpecialSummary.T_Mid_GYQY_ZLXM> list6 = new List<BizSpecialSummary.T_Mid_GYQY_ZLXM>();
+                    List<BizSpecialSummary.T_Mid_GYQY_ZLXM> list = new List<BizSpecialSummary.T_Mid_GYQY_ZLXM>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -194,13 +194,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertGYQYJS(dataTable, ref list6, strAllCount);
+                    setInsertGYQYJS(dataTable, ref list, strAllCount);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertGYQYJS(list6, strAllCount);
+                    bizSpecialSummary.setInsertGYQYJS(list, strAllCount);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_FZDGY))
                 {
-                    List<BizSpecialSummary.T_Mid_FZDGY> list6 = new List<BizSpecialSummary.T_Mid_FZDGY>();
+                    List<BizSpecialSummary.T_Mid_FZDGY> list = new List<BizSpecialSummary.T_Mid_FZDGY>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -210,13 +210,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertFZDGY(dataTable, ref list6);
+                    setInsertFZDGY(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertFZDGY(list6);
+                    bizSpecialSummary.setInsertFZDGY(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_WSCLC))
                 {
-                    List<BizSpecialSummary.T_Mid_WSCLC> list7 = new List<BizSpecialSummary.T_Mid_WSCLC>();
+                    List<BizSpecialSummary.T_Mid_WSCLC> list = new List<BizSpecialSummary.T_Mid_WSCLC>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -226,13 +226,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertWSCLC(dataTable, ref list7);
+                    setInsertWSCLC(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertWSCLC(list7);
+                    bizSpecialSummary.setInsertWSCLC(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_SHLJ))
                 {
-                    List<BizSpecialSummary.T_Mid_SHLJ> list8 = new List<BizSpecialSummary.T_Mid_SHLJ>();
+                    List<BizSpecialSummary.T_Mid_SHLJ> list = new List<BizSpecialSummary.T_Mid_SHLJ>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -242,13 +242,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertSHLJ(dataTable, ref list8);
+                    setInsertSHLJ(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertSHLJ(list8);
+                    bizSpecialSummary.setInsertSHLJ(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_WXFW))
                 {
-                    List<BizSpecialSummary.T_Mid_WXFW> list9 = new List<BizSpecialSummary.T_Mid_WXFW>();
+                    List<BizSpecialSummary.T_Mid_WXFW> list = new List<BizSpecialSummary.T_Mid_WXFW>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -258,13 +258,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertWXFW(dataTable, ref list9);
+                    setInsertWXFW(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertWXFW(list9);
+                    bizSpecialSummary.setInsertWXFW(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_JDCWR))
                 {
-                    List<BizSpecialSummary.T_MID_JDCWR> list10 = new List<BizSpecialSummary.T_MID_JDCWR>();
+                    List<BizSpecialSummary.T_MID_JDCWR> list = new List<BizSpecialSummary.T_MID_JDCWR>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -274,9 +274,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertJDCWR(dataTable, ref list10);
+                    setInsertJDCWR(dataTable, ref list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                    bizSpecialSummary.setInsertJDCWR(list10);
+                    bizSpecialSummary.setInsertJDCWR(list);
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_CZJM))
                 {
@@ -284,10 +284,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     // Otherwise the data is queried again from T_Bas_CZSH into a fresh table,
                     // using the same arguments. Either way the result goes to the same CZJM
                     // insert.
-                    List<BizSpecialSummary.T_Mid_CZJM> list11;
+                    List<BizSpecialSummary.T_Mid_CZJM> list;
                     if (radzhongdian.Checked)
                     {
-                        list11 = new List<BizSpecialSummary.T_Mid_CZJM>();
+                        list = new List<BizSpecialSummary.T_Mid_CZJM>();
                         if (dataTable.Rows.Count == 0)
                         {
                             this.MessageShowAllNull(strtable);
@@ -297,13 +297,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                         {
                             return;
                         }
-                        setInsertCZJMSH(dataTable, ref list11);
+                        setInsertCZJMSH(dataTable, ref list);
                         frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                        bizSpecialSummary.setInsertCZJMSH(list11);
+                        bizSpecialSummary.setInsertCZJMSH(list);
                     }
                     else
                     {
-                        list11 = new List<BizSpecialSummary.T_Mid_CZJM>();
+                        list = new List<BizSpecialSummary.T_Mid_CZJM>();
                         // A new DataTable is needed here. Without it, the rows from the first
                         // query would stay in the table alongside the new rows.
                         dataTable = new DataTable();
@@ -317,14 +317,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                         {
                             return;
                         }
-                        setInsertCZJMSH(dataTable, ref list11);
+                        setInsertCZJMSH(dataTable, ref list);
                         frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
-                        bizSpecialSummary.setInsertCZJMSH(list11);
+                        bizSpecialSummary.setInsertCZJMSH(list);
                     }
                 }
                 else if (strtable.Equals(tag_tablelist.T_Mid_DXCQYZY))
                 {
-                    List<BizSpecialSummary.T_MID_DXCQYZY> list12 = new List<BizSpecialSummary.T_MID_DXCQYZY>();
+                    List<BizSpecialSummary.T_MID_DXCQYZY> list = new List<BizSpecialSummary.T_MID_DXCQYZY>();
                     if (dataTable.Rows.Count == 0)
                     {
                         this.MessageShowAllNull(strtable);
@@ -334,10 +334,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         return;
                     }
-                    setInsertDXCQYZY(dataTable, ref list12);
+                    setInsertDXCQYZY(dataTable, ref list);
                     // In this branch, progress is set to 60 only after the insert, not before it
                     // as in the other branches.
-                    bizSpecialSummary.setInsertDXCQYZY(list12);
+                    bizSpecialSummary.setInsertDXCQYZY(list);
                     frmMainStatistician.fatherForm.ToolStripProgressBar = 60;
                 }
                 // This is reached only when a branch ran to the end, or when strtable matched none
