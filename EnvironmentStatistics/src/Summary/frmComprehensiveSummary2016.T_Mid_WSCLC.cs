@@ -43,10 +43,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                 // A new ID is generated for each row, including rows later skipped as duplicates,
                 // so the ID plays no part in the duplicate check.
                 bizItem.ID = com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common.CommonComponent.getID();
-                // Convert.ToInt32 runs before the decimal cast, so the year column must hold a
+                // Convert.ToInt32 runs before the decimal widening, so the year column must hold a
                 // whole number. A blank or DBNull year is not treated as zero here: it throws, or
                 // converts to 0, depending on the value type.
-                bizItem.NF = (decimal)Convert.ToInt32(dtTBa.Rows[i]["NF"]);
+                bizItem.NF = Convert.ToInt32(dtTBa.Rows[i]["NF"]);
                 bizItem.XZQDM = Convert.ToString(dtTBa.Rows[i]["XZQDM"]);
                 bizItem.XZDQMC = getxzdq(bizItem.XZQDM);
                 // Every record takes the summary mode from the form field strhzfs. That field must
