@@ -807,44 +807,44 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
             public event DataTable1RowChangeEventHandler DataTable1RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jr += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jr -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event DataTable1RowChangeEventHandler DataTable1RowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.js += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.js -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event DataTable1RowChangeEventHandler DataTable1RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.jt += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.jt -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event DataTable1RowChangeEventHandler DataTable1RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ju += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ju -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

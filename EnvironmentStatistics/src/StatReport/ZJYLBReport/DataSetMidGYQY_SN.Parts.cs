@@ -421,7 +421,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
                 }
             }
 
-            private DataTable1RowChangeEventHandler js;
+            private DataTable1RowChangeEventHandler rowChangedHandler;
 
             public global::System.Data.DataColumn GY_RLMPJLFColumn {
                 get {
@@ -471,7 +471,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
                 }
             }
 
-            private DataTable1RowChangeEventHandler jr;
+            private DataTable1RowChangeEventHandler rowChangingHandler;
 
             public global::System.Data.DataColumn GY_QTRLXHLColumn {
                 get {
@@ -515,7 +515,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
                 }
             }
 
-            private DataTable1RowChangeEventHandler ju;
+            private DataTable1RowChangeEventHandler rowDeletedHandler;
 
             public global::System.Data.DataColumn GYGLS_ZDZJ_ZDSColumn {
                 get {
@@ -559,7 +559,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
                 }
             }
 
-            private DataTable1RowChangeEventHandler jt;
+            private DataTable1RowChangeEventHandler rowDeletingHandler;
 
             public global::System.Data.DataColumn GY_FS_PFLColumn {
                 get {
