@@ -776,13 +776,13 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                 {
                     builder.Append(strTABLE);
                 }
-                string str2 = builder.ToString();
+                string strFromSql = builder.ToString();
                 // The indicator name is spliced into the SQL as a column, so it is bracket-quoted
                 // and any "]" is doubled. For example, a]b becomes [a]]b]. The query therefore
                 // always names exactly one column, even when strZB holds spaces or brackets.
                 string strZBName = "[" + strZB.Replace("]", "]]") + "]";
                 StringBuilder builder2 = new StringBuilder();
-                float num = 0f;
+                float fBFB = 0f;
                 // The output columns are the identity, the base value JBNB, the comparison value
                 // BJNB, the region, the ratio BFB, the sum YZ and the difference NDZE.
                 builder2.Append(" SELECT QYFRDM,TBDWXXMC,JBNB,BJNB,XZQDM,BFB,YZ,NDZE");
@@ -816,19 +816,19 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                 // the one for the comparison year.
                 if (strZB.Equals("QYFRDM"))
                 {
-                    builder2.Append("       ( SELECT TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 else if (strZB.Equals("XZQDM"))
                 {
-                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 else if (strZB.Equals("TBDWXXMC"))
                 {
-                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 else
                 {
-                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 // The region filter is a prefix match, so a short code also selects every region
                 // code that starts with it. The region is passed as a parameter, not spliced into
@@ -839,19 +839,19 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                 // the CASE expressions refer to the same names on both sides.
                 if (strZB.Equals("QYFRDM"))
                 {
-                    builder2.Append("       ( SELECT TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 else if (strZB.Equals("XZQDM"))
                 {
-                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 else if (strZB.Equals("TBDWXXMC"))
                 {
-                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 else
                 {
-                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + str2);
+                    builder2.Append("       ( SELECT TABLEA.QYFRDM, TABLEA.XZQDM, TABLEA.TBDWXXMC, TABLEA." + strZBName + " FROM " + strFromSql);
                 }
                 builder2.Append("          WHERE NF = @BJYEAR AND XZQDM LIKE @XZQDM + '%' ");
                 builder2.Append("       )AS BJNF  ");
@@ -871,7 +871,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                     // Convert.ToSingle throws a FormatException for text that is not a number,
                     // before any database call is made. A null value converts to 0, which keeps
                     // every row whose BFB is not 0.
-                    num = Convert.ToSingle(strBFB);
+                    fBFB = Convert.ToSingle(strBFB);
                     // The threshold is compared with the absolute value of BFB, so falls and rises
                     // are treated alike. For example, 0.2 keeps both -0.25 and 0.25.
                     builder2.Append("   WHERE ABS(BFB) > @BFB AND  YZ <> 0 ");
@@ -889,7 +889,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                 }
                 else
                 {
-                    command.Parameters.AddWithValue("@BFB", num);
+                    command.Parameters.AddWithValue("@BFB", fBFB);
                 }
                 DBAccess access = new DBAccess();
                 str = access.SelectParam(command, ref dtTBa);
@@ -906,63 +906,62 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
             string str;
             using (SqlCommand command = new SqlCommand())
             {
-                string str2;
-                string str3 = "";
-                string str4 = strTable;
+                string strBaseTable;
+                string strHYLBDM = "";
                 StringBuilder builder = new StringBuilder();
-                if (str4 != null)
+                if (strTable != null)
                 {
-                    if (!(str4 == "T_BAS_GYQY"))
+                    if (!(strTable == "T_BAS_GYQY"))
                     {
-                        if (!(str4 == "T_BAS_GYQY_HD"))
+                        if (!(strTable == "T_BAS_GYQY_HD"))
                         {
-                            if (!(str4 == "T_BAS_GYQY_GT"))
+                            if (!(strTable == "T_BAS_GYQY_GT"))
                             {
                                 // Each industry table maps to a prefix of HYLBDM in the base
-                                // table. A table that is not listed keeps str3 empty and is
+                                // table. A table that is not listed keeps strHYLBDM empty and is
                                 // queried directly.
-                                if (str4 == "T_BAS_GYQY_ZZ")
+                                if (strTable == "T_BAS_GYQY_ZZ")
                                 {
-                                    str2 = "T_BAS_GYQY";
-                                    str3 = "22";
+                                    strBaseTable = "T_BAS_GYQY";
+                                    strHYLBDM = "22";
                                 }
-                                else if (str4 == "T_BAS_GYQY_SN")
+                                else if (strTable == "T_BAS_GYQY_SN")
                                 {
-                                    str2 = "T_BAS_GYQY";
-                                    str3 = "3111";
+                                    strBaseTable = "T_BAS_GYQY";
+                                    strHYLBDM = "3111";
                                 }
                                 else
                                 {
-                                    str2 = strTable;
+                                    strBaseTable = strTable;
                                 }
                             }
                             else
                             {
-                                str2 = "T_BAS_GYQY";
-                                str3 = "32";
+                                strBaseTable = "T_BAS_GYQY";
+                                strHYLBDM = "32";
                             }
                         }
                         else
                         {
-                            str2 = "T_BAS_GYQY";
-                            str3 = "4411";
+                            strBaseTable = "T_BAS_GYQY";
+                            strHYLBDM = "4411";
                         }
                     }
                     else
                     {
-                        // For T_BAS_GYQY itself str2 equals strTable, so the direct branch below
+                        // For T_BAS_GYQY itself strBaseTable equals strTable, so the direct branch below
                         // is taken.
-                        str2 = "T_BAS_GYQY";
+                        strBaseTable = "T_BAS_GYQY";
                     }
                 }
                 else
                 {
-                    str2 = strTable;
+                    strBaseTable = strTable;
                 }
                 builder.Append(" SELECT DISTINCT ");
-                // This branch is taken only for the mapped industry tables. str2 is always
+                // This branch is taken only for the mapped industry tables. strBaseTable is always
                 // T_BAS_GYQY here, so the enterprise columns come from the base table as B.
-                if (!strTable.Equals(str2))
+                if (!strTable.Equals(strBaseTable))
                 {
                     builder.Append("   B.QYFRDM ,");
                     builder.Append("   B.TBDWXXMC, ");
@@ -972,12 +971,12 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhongYaoZhi
                     // The left join starts from the base table, so an enterprise matching the
                     // industry prefix is listed even without a row in the industry table. DISTINCT
                     // collapses the duplicates the join can produce.
-                    builder.Append(" FROM " + str2 + "  AS B left JOIN " + strTable + " AS A ");
+                    builder.Append(" FROM " + strBaseTable + "  AS B left JOIN " + strTable + " AS A ");
                     builder.Append(" ON ");
                     builder.Append("   A.ID = B.ID ");
                     // HYLBDM is matched by prefix. For example, "3111" selects every code that
                     // starts with 3111.
-                    builder.Append("   WHERE B.HYLBDM LIKE '" + str3 + "%'");
+                    builder.Append("   WHERE B.HYLBDM LIKE '" + strHYLBDM + "%'");
                 }
                 else
                 {
