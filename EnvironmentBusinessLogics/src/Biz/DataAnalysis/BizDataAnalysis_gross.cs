@@ -8,22 +8,19 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataAnalysis
         public string getCode(string tablename, ref DataTable dt)
         {
             SetDataAnalysis_Gross set = new SetDataAnalysis_Gross();
-            string message = set.selCode(tablename, ref dt);
-            return message;
+            return set.selCode(tablename, ref dt);
         }
 
         public string getSJPZ(ref DataTable dt)
         {
             SetDataAnalysis_Gross set = new SetDataAnalysis_Gross();
-            string message = set.selSJPZ(ref dt);
-            return message;
+            return set.selSJPZ(ref dt);
         }
 
         public string getView(string tablename, string where, ref DataTable dtt)
         {
             SetDataAnalysis_Gross set = new SetDataAnalysis_Gross();
-            string message = set.selView(tablename, where, ref dtt);
-            return message;
+            return set.selView(tablename, where, ref dtt);
         }
 
     }

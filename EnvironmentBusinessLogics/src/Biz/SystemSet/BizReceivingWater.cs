@@ -11,29 +11,25 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet
         public string getSNST(ref System.Data.DataTable dt)
         {
             SetReceivingWater srw = new SetReceivingWater();
-            string _result = srw.selSNST(ref dt);
-            return _result;
+            return srw.selSNST(ref dt);
         }
 
         public string getBDSNST(string strBDSNSTDM, ref System.Data.DataTable dt)
         {
             SetReceivingWater srw = new SetReceivingWater();
-            string _result = srw.selBDSNST(strBDSNSTDM, ref dt);
-            return _result;
+            return srw.selBDSNST(strBDSNSTDM, ref dt);
         }
 
         public string getLY(string lyflg, string strSNSTDM, ref System.Data.DataTable dt)
         {
             SetReceivingWater srw = new SetReceivingWater();
-            string _result = srw.selLY(lyflg, strSNSTDM, ref dt);
-            return _result;
+            return srw.selLY(lyflg, strSNSTDM, ref dt);
         }
 
         public string setDelBDSNST(string strSNSTDM, string lyflg)
         {
             SetReceivingWater srw = new SetReceivingWater();
-            string _result = srw.delBDSNST(strSNSTDM, lyflg);
-            return _result;
+            return srw.delBDSNST(strSNSTDM, lyflg);
         }
 
         public string setInsBDSNST(System.Data.DataTable dt)
@@ -58,8 +54,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.SystemSet
         public string getSNSTMC(string strBDSNSTDM, ref System.Data.DataTable dt)
         {
             SetReceivingWater srw = new SetReceivingWater();
-            string _result = srw.selSNSTMC(strBDSNSTDM, ref dt);
-            return _result;
+            return srw.selSNSTMC(strBDSNSTDM, ref dt);
         }
     }
 }

@@ -2340,8 +2340,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Centre
 				DBAccess db = new DBAccess();
 				// InsertParamMulti is used for a delete as well; the name does not limit the kind
 				// of command it runs. Its returned string is passed back unchanged.
-				string strMsg = db.InsertParamMulti(lstSql);
-				return strMsg;
+				return db.InsertParamMulti(lstSql);
 			}
 			catch (System.Exception ex)
 			{

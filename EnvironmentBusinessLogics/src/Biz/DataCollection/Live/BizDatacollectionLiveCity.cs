@@ -972,8 +972,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live
         /// </summary>
         public string GetNOSHYXS(string strXZQDM, string strYear)
         {
-            string retInfo = setDatacollection_Live_City.GetNOSHYXS(strXZQDM, strYear); 
-            return retInfo;
+            return setDatacollection_Live_City.GetNOSHYXS(strXZQDM, strYear);
         }
 	}
 }

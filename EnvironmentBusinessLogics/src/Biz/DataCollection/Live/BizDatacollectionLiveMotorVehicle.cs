@@ -589,8 +589,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live
             // null. Callers that test for null will not see the error.
             try
             {
-                string s = setDatacollectionLiveJdcwry.selXZQDM(strID, ref dt);
-                return s;
+                return setDatacollectionLiveJdcwry.selXZQDM(strID, ref dt);
             }
             catch (Exception ex)
             {

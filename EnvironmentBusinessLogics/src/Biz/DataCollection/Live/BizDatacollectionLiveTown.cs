@@ -51,15 +51,13 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataCollection.Live
         {
             SetDatacollectionLiveTown objIBase = new com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry.SetDatacollectionLiveTown();
 
-            string retu = objIBase.delDS(xzqdm);
-            return retu;
+            return objIBase.delDS(xzqdm);
         }
 
         public string getCZSH(string strLHZJ, ref DataTable dt)
         {
             SetDatacollectionLiveTown objIBase = new com.mitezo.xt.EnvironmentBusinessLogics.Set.DataCollection.Industry.SetDatacollectionLiveTown();
-            string retu = objIBase.selCZSHS(strLHZJ, ref dt);
-            return retu;
+            return objIBase.selCZSHS(strLHZJ, ref dt);
         }
 
         /// <summary>

@@ -271,8 +271,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.EnterpriseLedger.QiYeShaiX
                 sql.Append("  ID IN ( " + string.Join(",", idNames) + " ) ");
                 cmd.CommandText = sql.ToString();
                 DBAccess Dac = new DBAccess();
-                string str = Dac.InsertParam(cmd);
-            return str;
+                return Dac.InsertParam(cmd);
                
         }
         #endregion
@@ -526,8 +525,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.EnterpriseLedger.QiYeShaiX
                 cmd.Parameters.AddWithValue("@YEAR", stryear);
                 cmd.Parameters.AddWithValue("@XZQDM", strxzqdm);
                 DBAccess Dac = new DBAccess();
-                string str = Dac.InsertParam(cmd);
-                return str;
+                return Dac.InsertParam(cmd);
             }
         }
     }

@@ -88,8 +88,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhiBiao
                 sqlcommand.Parameters.AddWithValue("@PZX", strzb);
 
                 DBAccess dbAccess = new DBAccess();
-                string mess = dbAccess.SelectParam(sqlcommand, ref dtTBa);
-                return mess;
+                return dbAccess.SelectParam(sqlcommand, ref dtTBa);
             }
             finally
             {
@@ -207,8 +206,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhiBiao
             }
 
             DBAccess dbAccess = new DBAccess();
-            string mess = dbAccess.SelectParam(sqlcommand, ref dtTBa);
-            return mess;
+            return dbAccess.SelectParam(sqlcommand, ref dtTBa);
             }
             finally
             {
@@ -236,8 +234,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhiBiao
             sqlcommand.Parameters.AddWithValue("@Year", strYear);
 
             DBAccess dbAccess = new DBAccess();
-            string mess = dbAccess.SelectParam(sqlcommand, ref dtTBa);
-            return mess;
+            return dbAccess.SelectParam(sqlcommand, ref dtTBa);
         }
 
         /// <summary>
@@ -556,8 +553,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhiBiao
                 sqlcommand.Parameters.AddWithValue("@BFB", a);
             }
             DBAccess dbAccess = new DBAccess();
-            string mess = dbAccess.SelectParam(sqlcommand, ref dtTBa);
-            return mess;
+            return dbAccess.SelectParam(sqlcommand, ref dtTBa);
             }
             finally
             {
@@ -584,8 +580,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Mutation.JiBiaoZhiBiao
             sqlcommand.Parameters.AddWithValue("@xzqdm", xzqdm ?? string.Empty);
             
             DBAccess dbAccess = new DBAccess();
-            string mess = dbAccess.SelectParam(sqlcommand, ref dtTBa);
-            return mess;
+            return dbAccess.SelectParam(sqlcommand, ref dtTBa);
         }
     }
 }
