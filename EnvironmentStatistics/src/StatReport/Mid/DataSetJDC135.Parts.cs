@@ -824,13 +824,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
 
         public partial class T_Bas_JDCDataTable {
             
-            private T_Bas_JDCRowChangeEventHandler ih;
+            private T_Bas_JDCRowChangeEventHandler rowDeletedHandler;
 
-            private T_Bas_JDCRowChangeEventHandler ie;
+            private T_Bas_JDCRowChangeEventHandler rowChangedHandler;
 
-            private T_Bas_JDCRowChangeEventHandler ic;
+            private T_Bas_JDCRowChangeEventHandler rowChangingHandler;
 
-            private T_Bas_JDCRowChangeEventHandler ig;
+            private T_Bas_JDCRowChangeEventHandler rowDeletingHandler;
         }
 
         public partial class T_Bas_JDC_QCDataTable {

@@ -69,44 +69,44 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ic = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.ic, value)));
+                    this.rowChangingHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ic = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.ic, value)));
+                    this.rowChangingHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
                 }
             }
             
             public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ie = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.ie, value)));
+                    this.rowChangedHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ie = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.ie, value)));
+                    this.rowChangedHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
             
             public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ig = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.ig, value)));
+                    this.rowDeletingHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ig = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.ig, value)));
+                    this.rowDeletingHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
             public event T_Bas_JDCRowChangeEventHandler T_Bas_JDCRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ih = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.ih, value)));
+                    this.rowDeletedHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ih = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.ih, value)));
+                    this.rowDeletedHandler = ((T_Bas_JDCRowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
                 }
             }
             
@@ -205,32 +205,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ie != null)) {
-                    this.ie(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ic != null)) {
-                    this.ic(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ih != null)) {
-                    this.ih(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ig != null)) {
-                    this.ig(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Bas_JDCRowChangeEvent(((T_Bas_JDCRow)(e.Row)), e.Action));
                 }
             }
             
