@@ -201,44 +201,44 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             public event T_Mid_WXFWRowChangeEventHandler T_Mid_WXFWRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hd += value;
+                    this.rowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hd -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
 
             public event T_Mid_WXFWRowChangeEventHandler T_Mid_WXFWRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.he += value;
+                    this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.he -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
 
             public event T_Mid_WXFWRowChangeEventHandler T_Mid_WXFWRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hf += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hf -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
             public event T_Mid_WXFWRowChangeEventHandler T_Mid_WXFWRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.hg += value;
+                    this.rowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.hg -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
 

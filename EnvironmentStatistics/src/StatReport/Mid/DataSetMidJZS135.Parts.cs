@@ -623,13 +623,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 }
             }
 
-            private T_Mid_WXFWRowChangeEventHandler hd;
+            private T_Mid_WXFWRowChangeEventHandler rowChangingHandler;
 
-            private T_Mid_WXFWRowChangeEventHandler he;
+            private T_Mid_WXFWRowChangeEventHandler rowChangedHandler;
 
-            private T_Mid_WXFWRowChangeEventHandler hf;
+            private T_Mid_WXFWRowChangeEventHandler rowDeletingHandler;
 
-            private T_Mid_WXFWRowChangeEventHandler hg;
+            private T_Mid_WXFWRowChangeEventHandler rowDeletedHandler;
         }
     }
 }

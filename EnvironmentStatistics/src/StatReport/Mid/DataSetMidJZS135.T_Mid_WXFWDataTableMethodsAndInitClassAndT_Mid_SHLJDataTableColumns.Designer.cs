@@ -199,32 +199,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.he != null)) {
-                    this.he(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.hd != null)) {
-                    this.hd(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.hg != null)) {
-                    this.hg(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.hf != null)) {
-                    this.hf(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Mid_WXFWRowChangeEvent(((T_Mid_WXFWRow)(e.Row)), e.Action));
                 }
             }
             
