@@ -803,7 +803,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 string[] str3 = strZD.Split(',');
                 string upValue = string.Empty;
                 // "NF=null" is never true, so this query returns no rows. It is used only to
-                // obtain the column types for the check at 761, and str3[j] must name an existing
+                // obtain the column types for the DateTime check below, and str3[j] must name an existing
                 // column there.
                 string strWhere = " select * from " + sqlTableName + " where NF=null";
                 DataTable dta = new DataTable();
