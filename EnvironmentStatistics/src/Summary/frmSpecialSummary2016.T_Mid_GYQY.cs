@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using System.Collections;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
-using System.Collections.Generic;
 using Aspose.Cells;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary

@@ -14,7 +14,6 @@ using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using System.Data.Common;
 using com.mitezo.xt.EnvironmentBusinessLogics.Biz.Summary;
 
-using System.Collections.Generic;
 
 namespace com.mitezo.xt.EnvironmentStatistics.Summary
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data;
 using System.Linq;
-using System.Text;
 using com.mitezo.xt.EnvironmentStatisticsUtility.DB;
 using com.mitezo.xt.EnvironmentStatisticsUtility.cs.Common;
 using System.Data.SqlClient;
