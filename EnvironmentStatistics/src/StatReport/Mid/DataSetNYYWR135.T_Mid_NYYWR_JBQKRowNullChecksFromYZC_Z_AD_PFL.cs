@@ -88,12 +88,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZC_RJ_AD_PFLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Reads the same column that SetYZZYH_HXXYLCSLNull clears. The two method names follow
-            /// different styles, so look for the pair by column, not by name.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYzzyhHxxylCslEmpty()
+            public bool IsYZZYH_HXXYLCSLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.YZZYH_HXXYLCSLColumn);
             }
@@ -104,11 +100,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZZYH_HXXYLCSLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetYZZYH_ZDCSLNull, which clears the same YZZYH_ZDCSLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYzzyhZdCslEmpty()
+            public bool IsYZZYH_ZDCSLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.YZZYH_ZDCSLColumn);
             }
@@ -119,11 +112,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZZYH_ZDCSLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetYZZYH_ZLCSLNull, which clears the same YZZYH_ZLCSLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYzzyhZlCslEmpty()
+            public bool IsYZZYH_ZLCSLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.YZZYH_ZLCSLColumn);
             }
@@ -146,11 +136,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZZYH_ADCSLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetYZZYH_HXXYLPFLNull, which clears the same YZZYH_HXXYLPFLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYzzyhHxxylPflEmpty()
+            public bool IsYZZYH_HXXYLPFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.YZZYH_HXXYLPFLColumn);
             }
@@ -161,11 +148,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZZYH_HXXYLPFLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetYZZYH_ZDPFLNull, which clears the same YZZYH_ZDPFLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYzzyhZdPflEmpty()
+            public bool IsYZZYH_ZDPFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.YZZYH_ZDPFLColumn);
             }
@@ -176,11 +160,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZZYH_ZDPFLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetYZZYH_ZLPFLNull, which clears the same YZZYH_ZLPFLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYzzyhZlPflEmpty()
+            public bool IsYZZYH_ZLPFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.YZZYH_ZLPFLColumn);
             }
@@ -316,20 +297,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZZYH_DJ_HXXYL_PFLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Reads YzzyhRjHxxylPflColumn, the same column that SetYZZYH_RJ_HXXYL_PFLNull clears
-            /// below. That column's name does not follow the pattern of its neighbours, so a rename
-            /// must change both methods.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsYzzyhRjHxxylPflEmpty()
+            public bool IsYZZYH_RJ_HXXYL_PFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.YzzyhRjHxxylPflColumn);
             }
 
-            /// <summary>
-            /// Clears YzzyhRjHxxylPflColumn, the column IsYzzyhRjHxxylPflEmpty checks.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetYZZYH_RJ_HXXYL_PFLNull()
             {
@@ -696,11 +669,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.YZZYH_RJ_AD_PFLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetZZY_ZDPFLNull, which clears the same ZZY_ZDPFLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsZzyZdPflEmpty()
+            public bool IsZZY_ZDPFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.ZZY_ZDPFLColumn);
             }
@@ -711,11 +681,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.ZZY_ZDPFLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetZZY_ZLPFLNull, which clears the same ZZY_ZLPFLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsZzyZlPflEmpty()
+            public bool IsZZY_ZLPFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.ZZY_ZLPFLColumn);
             }
@@ -738,31 +705,20 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.ZZY_ADPFLColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Reads JprdjsscwwyzMjColumn. ClearJprdjsscwwyzmj below is its matching clear method,
-            /// even though it carries no Set prefix and no Null suffix.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsJprdjsscwwyzmjEmpty()
+            public bool IsJPRDJSSCWWYZMJNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.JprdjsscwwyzMjColumn);
             }
 
-            /// <summary>
-            /// Stores DBNull.Value in JprdjsscwwyzMjColumn, the same effect the Set...Null methods
-            /// have on their columns, including the change events and the Modified row state.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public void ClearJprdjsscwwyzmj()
+            public void SetJPRDJSSCWWYZMJNull()
             {
                 this[this.tableT_Mid_NYYWR_JBQK.JprdjsscwwyzMjColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetSCYZ_HXXYLPFLNull, which clears the same ScyzHxxylPflColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsScyzHxxylPflEmpty()
+            public bool IsSCYZ_HXXYLPFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.ScyzHxxylPflColumn);
             }
@@ -773,11 +729,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid
                 this[this.tableT_Mid_NYYWR_JBQK.ScyzHxxylPflColumn] = global::System.Convert.DBNull;
             }
 
-            /// <summary>
-            /// Pairs with SetSCYZ_ZDPFLNull, which clears the same SCYZ_ZDPFLColumn.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public bool IsScyzZdPflEmpty()
+            public bool IsSCYZ_ZDPFLNull()
             {
                 return this.IsNull(this.tableT_Mid_NYYWR_JBQK.SCYZ_ZDPFLColumn);
             }
