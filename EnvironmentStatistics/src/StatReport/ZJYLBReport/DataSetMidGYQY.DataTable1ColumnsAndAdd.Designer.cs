@@ -241,6 +241,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
             public event DataTable1RowChangeEventHandler DataTable1RowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
+                    this.rowChangingHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangingHandler, value)));
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangingHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangingHandler, value)));
+                }
+            }
+
+            public event DataTable1RowChangeEventHandler DataTable1RowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
                     this.rowChangedHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -248,19 +259,19 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
                     this.rowChangedHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler, value)));
                 }
             }
-
-            public event DataTable1RowChangeEventHandler DataTable1RowChanged {
+            
+            public event DataTable1RowChangeEventHandler DataTable1RowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowChangedHandler2 = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Combine(this.rowChangedHandler2, value)));
+                    this.rowDeletingHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletingHandler, value)));
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowChangedHandler2 = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Remove(this.rowChangedHandler2, value)));
+                    this.rowDeletingHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletingHandler, value)));
                 }
             }
             
-            public event DataTable1RowChangeEventHandler DataTable1RowDeleting {
+            public event DataTable1RowChangeEventHandler DataTable1RowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     this.rowDeletedHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler, value)));
@@ -268,17 +279,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     this.rowDeletedHandler = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler, value)));
-                }
-            }
-            
-            public event DataTable1RowChangeEventHandler DataTable1RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rowDeletedHandler2 = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Combine(this.rowDeletedHandler2, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rowDeletedHandler2 = ((DataTable1RowChangeEventHandler)(global::System.Delegate.Remove(this.rowDeletedHandler2, value)));
                 }
             }
 

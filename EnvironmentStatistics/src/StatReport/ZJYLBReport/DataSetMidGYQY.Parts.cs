@@ -447,13 +447,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.ZJYLBReport {
 
             private global::System.Data.DataColumn columnSYW_SCGYGZZPFL;
 
+            private DataTable1RowChangeEventHandler rowChangingHandler;
+
             private DataTable1RowChangeEventHandler rowChangedHandler;
 
-            private DataTable1RowChangeEventHandler rowChangedHandler2;
+            private DataTable1RowChangeEventHandler rowDeletingHandler;
 
             private DataTable1RowChangeEventHandler rowDeletedHandler;
-
-            private DataTable1RowChangeEventHandler rowDeletedHandler2;
 
             public global::System.Data.DataColumn XZDQMCColumn {
                 get {
