@@ -135,13 +135,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
         }
         public partial class T_Mid_GYQY_SNDataTable : System.Data.TypedTableBase<T_Mid_GYQY_SNRow> {
             
+            private T_Mid_GYQY_SNRowChangeEventHandler rowChangingHandler;
+            
             private T_Mid_GYQY_SNRowChangeEventHandler rowChangedHandler;
             
-            private T_Mid_GYQY_SNRowChangeEventHandler rowChangedHandler2;
+            private T_Mid_GYQY_SNRowChangeEventHandler rowDeletingHandler;
             
             private T_Mid_GYQY_SNRowChangeEventHandler rowDeletedHandler;
-            
-            private T_Mid_GYQY_SNRowChangeEventHandler rowDeletedHandler2;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public T_Mid_GYQY_SNDataTable() {

@@ -908,6 +908,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             public event T_Mid_GYQY_SNRowChangeEventHandler T_Mid_GYQY_SNRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
+                    this.rowChangingHandler += value;
+                }
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                remove {
+                    this.rowChangingHandler -= value;
+                }
+            }
+            
+            public event T_Mid_GYQY_SNRowChangeEventHandler T_Mid_GYQY_SNRowChanged {
+                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+                add {
                     this.rowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
@@ -916,18 +927,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 }
             }
             
-            public event T_Mid_GYQY_SNRowChangeEventHandler T_Mid_GYQY_SNRowChanged {
+            public event T_Mid_GYQY_SNRowChangeEventHandler T_Mid_GYQY_SNRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.rowChangedHandler2 += value;
+                    this.rowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.rowChangedHandler2 -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
-            public event T_Mid_GYQY_SNRowChangeEventHandler T_Mid_GYQY_SNRowDeleting {
+            public event T_Mid_GYQY_SNRowChangeEventHandler T_Mid_GYQY_SNRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
                     this.rowDeletedHandler += value;
@@ -935,17 +946,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
                     this.rowDeletedHandler -= value;
-                }
-            }
-            
-            public event T_Mid_GYQY_SNRowChangeEventHandler T_Mid_GYQY_SNRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.rowDeletedHandler2 += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.rowDeletedHandler2 -= value;
                 }
             }
             

@@ -30,32 +30,32 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport.Mid {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.rowChangedHandler2 != null)) {
-                    this.rowChangedHandler2(this, new T_Mid_GYQY_SNRowChangeEvent(((T_Mid_GYQY_SNRow)(e.Row)), e.Action));
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
                 if ((this.rowChangedHandler != null)) {
                     this.rowChangedHandler(this, new T_Mid_GYQY_SNRowChangeEvent(((T_Mid_GYQY_SNRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_Mid_GYQY_SNRowChangeEvent(((T_Mid_GYQY_SNRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.rowDeletedHandler2 != null)) {
-                    this.rowDeletedHandler2(this, new T_Mid_GYQY_SNRowChangeEvent(((T_Mid_GYQY_SNRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_Mid_GYQY_SNRowChangeEvent(((T_Mid_GYQY_SNRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.rowDeletedHandler != null)) {
-                    this.rowDeletedHandler(this, new T_Mid_GYQY_SNRowChangeEvent(((T_Mid_GYQY_SNRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_Mid_GYQY_SNRowChangeEvent(((T_Mid_GYQY_SNRow)(e.Row)), e.Action));
                 }
             }
             
