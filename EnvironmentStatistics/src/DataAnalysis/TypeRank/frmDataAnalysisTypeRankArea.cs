@@ -566,7 +566,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
                 }
                 BizDataAnalysisTypeRankArea bizTypeRank = new BizDataAnalysisTypeRankArea();
                 DataTable strDataTable = new DataTable();
-                bizTypeRank.getZDQY(strYear, strDataFilter, strXZQDM, strTableOri, ref strDataTable);
+                bizTypeRank.getZDQY(strYear, strDataFilter, strXZQDM, this.strXZQDM, strTableOri, ref strDataTable);
                 frmMainStatistician.fatherForm.ToolStripProgressBar = 5;
                 if (strDataTable.Rows.Count > 0)
                 {
@@ -1112,6 +1112,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
             // The region code's trailing zeros give its level: 100000 is the country, ????0000 a
             // province, ????00 a city, and anything else a county. Each branch adds only the
             // levels at or below the selected node.
+            // @XZQDM stands for the selected code; selZDQY passes it as a parameter.
             if (strXZQDM.Equals("100000"))
             {
                 if (this.chbGJ.Checked == true)
@@ -1138,18 +1139,18 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
             {
                 if (this.chbS.Checked == true)
                 {
-                    strS = "(XZQDM='" + strXZQDM + "')";
+                    strS = "(XZQDM=@XZQDM)";
                 }
                 if (this.chbDS.Checked == true)
                 {
                     // Below a province, the first two digits of its code limit the match to that
                     // province.
-                    strDS = "(((RIGHT(XZQDM,4)<>'0000' and RIGHT(XZQDM,2)='00') or (XZQDM in (select dm from t_oth_flag where ext1='1'))) and XZQDM like '" + strXZQDM.Substring(0, 2) + "%')";
+                    strDS = "(((RIGHT(XZQDM,4)<>'0000' and RIGHT(XZQDM,2)='00') or (XZQDM in (select dm from t_oth_flag where ext1='1'))) and XZQDM like LEFT(@XZQDM,2) + '%')";
                 }
 
                 if (this.chbQY.Checked == true)
                 {
-                    strQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like '" + strXZQDM.Substring(0, 2) + "%')";
+                    strQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like LEFT(@XZQDM,2) + '%')";
                 }
             }
             else if (strXZQDM.EndsWith("00") && !strXZQDM.EndsWith("0000"))
@@ -1158,19 +1159,19 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
                 {
                     // Below a city, the first four digits limit the match. Flagged codes whose
                     // first four digits appear in t_oth_flag count as city level here too.
-                    strDS = "((XZQDM='" + strXZQDM + "') or (LEFT(XZQDM ,4) in (select LEFT(dm,4) from t_oth_flag where ext1='1') and XZQDM like '" + strXZQDM.Substring(0, 4) + "%'))";
+                    strDS = "((XZQDM=@XZQDM) or (LEFT(XZQDM ,4) in (select LEFT(dm,4) from t_oth_flag where ext1='1') and XZQDM like LEFT(@XZQDM,4) + '%'))";
                 }
 
                 if (this.chbQY.Checked == true)
                 {
-                    strQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like '" + strXZQDM.Substring(0, 4) + "%')";
+                    strQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like LEFT(@XZQDM,4) + '%')";
                 }
             }
             else
             {
                 if (this.chbQY.Checked == true)
                 {
-                    strQY = "(XZQDM='" + strXZQDM + "')";
+                    strQY = "(XZQDM=@XZQDM)";
                 }
             }
             // The level conditions are joined with OR and wrapped in one parenthesised group after

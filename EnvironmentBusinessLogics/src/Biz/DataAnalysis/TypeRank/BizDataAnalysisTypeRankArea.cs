@@ -21,10 +21,10 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataAnalysis.TypeRank
         /// <summary>
         /// 各主导产业中县（市、区）情况
         /// </summary>
-        public string getZDQY(string strYear, string strSql, string strWhere, string strtableName, ref DataTable dt)
+        public string getZDQY(string strYear, string strSql, string strWhere, string strXZQDM, string strtableName, ref DataTable dt)
         {
             SetDataAnalysisTypeRankArea set = new SetDataAnalysisTypeRankArea();
-            return set.selZDQY(strYear, strSql, strWhere, strtableName, ref dt);
+            return set.selZDQY(strYear, strSql, strWhere, strXZQDM, strtableName, ref dt);
         }
     }
 }

@@ -31,7 +31,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis.TypeRank
             return db.SelectParam(sqlComm, ref dt);
         }
 
-        public string selZDQY(string strYear, string strSql,string strWhere ,string strtableName , ref DataTable dt)
+        public string selZDQY(string strYear, string strSql,string strWhere ,string strXZQDM ,string strtableName , ref DataTable dt)
         {
             StringBuilder sbSelect = new StringBuilder();
             SqlCommand sqlComm = new SqlCommand();
@@ -52,6 +52,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis.TypeRank
             sbSelect.Append(" ORDER BY "+ strSql + " DESC "); 
             sqlComm.CommandText = sbSelect.ToString();
             sqlComm.Parameters.AddWithValue("@NF", (object)strYear ?? DBNull.Value);
+            sqlComm.Parameters.AddWithValue("@XZQDM", (object)strXZQDM ?? DBNull.Value);
 
             DBAccess db = new DBAccess(); 
             return db.SelectParam(sqlComm, ref dt);
