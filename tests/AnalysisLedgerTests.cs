@@ -122,7 +122,8 @@ namespace Tests
 
         /// <summary>
         /// M23 按方式排名: districts ranked by an indicator within each industry of the 行业大类 summary,
-        /// with each one's share of the total and the running share (25 and 75 give 75%, then 25%; 75, 100).
+        /// with each one's share of the total and the running share (25 and 75 give 75%, then 25%; 75, 100);
+        /// an indicator whose name holds an apostrophe gives the same values under its name.
         /// </summary>
         [Fact]
         public void RankByWayGivesSharesAndRunningShares()
@@ -130,6 +131,7 @@ namespace Tests
             string strSql = "INSERT INTO T_MID_ZD (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, JHFSMC, FS_PFL) VALUES (@p0, 2016, @p1, @p2, '51', '26', '化学原料和化学制品制造业', @p3)";
             exec(strSql, "w6t_zd1", "370102", "历下区", 25m);
             exec(strSql, "w6t_zd2", "370103", "市中区", 75m);
+            exec("INSERT INTO T_OTH_ZBCXGXZBXXB (ID, ZBX, ZBMC, ZBDW, WNJH, MKH, XSSX) VALUES ('w6t_zb1', 'FS_PFL', @p0, '万吨', '十三五', 'zbcx_zddcqy', '99')", "工业废水'外排'量");
             try
             {
                 using (var h = new FormHarness())
@@ -149,11 +151,18 @@ namespace Tests
                     Assert.Equal(new[] { "370103", "370102" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区划代码"].ToString()).ToArray());
                     Assert.Equal(new[] { 75m, 25m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["百分比(%)"])).ToArray());
                     Assert.Equal(new[] { 75m, 100m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["累计百分比(%)"])).ToArray());
+                    ListBox lst = FormHarness.Field<ListBox>(frm, "listSjpz");
+                    lst.SelectedIndex = lst.Items.Cast<DataRowView>().ToList().FindIndex(r => r["PZMC"].ToString() == "工业废水'外排'量(万吨)");
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    dt = (DataTable)FormHarness.Field<DataGridView>(frm, "dataGridSJPZ").DataSource;
+                    Assert.Equal(new[] { 75m, 25m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["工业废水'外排'量(万吨)"])).ToArray());
                 }
             }
             finally
             {
                 exec("DELETE FROM T_MID_ZD WHERE ID LIKE 'w6t_%'");
+                exec("DELETE FROM T_OTH_ZBCXGXZBXXB WHERE ID = 'w6t_zb1'");
             }
         }
 

@@ -91,7 +91,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
 
                 // The filter string from getXZQDM is SQL text, not a plain code; it always starts
                 // with " 1=1 " so callers can append it after a WHERE.
-                DataTable dt = selMidZD.getVST(pzx, pzmc, nf, xzqdm, hydldm);
+                DataTable dt = selMidZD.getVST(pzx, pzmc, nf, xzqdm, strXZQDM, hydldm);
                 if (dt.Rows.Count == 0) 
                 {
                     MessageBox.Show("汇总表中无按行业汇总的数据，请先汇总再查询！");
@@ -582,7 +582,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
             string tsQY = String.Empty;
 
             // Each ticked level adds one clause and the clauses are joined with OR, so the levels
-            // are combined rather than intersected.
+            // are combined rather than intersected. @XZQDM stands for the selected code; setMidZD
+            // passes it as a parameter.
             if (strXZQDM.Equals("100000"))//全国
             {
                 if (chbGJ.Checked)
@@ -612,38 +613,38 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataAnalysis.TypeRank
             {
                 if (chbS.Checked)
                 {
-                    tsS = "(XZQDM='" + strXZQDM + "')";
+                    tsS = "(XZQDM=@XZQDM)";
                 }
 
                 if (chbDS.Checked)
                 {
                     // Under a province, matches are limited by its first two code digits; under a
                     // city, by its first four.
-                    tsDS = "(((RIGHT(XZQDM,4)<>'0000' and RIGHT(XZQDM,2)='00') or (XZQDM in (select dm from t_oth_flag where ext1='1'))) and XZQDM like '" + strXZQDM.Substring(0, 2) + "%')";
+                    tsDS = "(((RIGHT(XZQDM,4)<>'0000' and RIGHT(XZQDM,2)='00') or (XZQDM in (select dm from t_oth_flag where ext1='1'))) and XZQDM like LEFT(@XZQDM,2) + '%')";
                 }
 
                 if (chbQY.Checked)
                 {
-                    tsQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like '" + strXZQDM.Substring(0, 2) + "%')";
+                    tsQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like LEFT(@XZQDM,2) + '%')";
                 }
             }
             else if (strXZQDM.EndsWith("00") && !strXZQDM.EndsWith("0000"))//地市
             {
                 if (chbDS.Checked)
                 {
-                    tsDS = "((XZQDM='" + strXZQDM + "') or (LEFT(XZQDM ,4) in (select LEFT(dm,4) from t_oth_flag where ext1='1') and XZQDM like '" + strXZQDM.Substring(0, 4) + "%'))";
+                    tsDS = "((XZQDM=@XZQDM) or (LEFT(XZQDM ,4) in (select LEFT(dm,4) from t_oth_flag where ext1='1') and XZQDM like LEFT(@XZQDM,4) + '%'))";
                 }
 
                 if (chbQY.Checked)
                 {
-                    tsQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like '" + strXZQDM.Substring(0, 4) + "%')";
+                    tsQY = "(RIGHT(XZQDM,2)<>'00' and XZQDM like LEFT(@XZQDM,4) + '%')";
                 }
             }
             else//区县
             {
                 if (chbQY.Checked)
                 {
-                    tsQY = "(XZQDM='" + strXZQDM + "')";
+                    tsQY = "(XZQDM=@XZQDM)";
                 }
             }
             StringBuilder sbAify = new StringBuilder();

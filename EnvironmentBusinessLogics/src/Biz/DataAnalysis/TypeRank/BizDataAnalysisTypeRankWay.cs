@@ -23,13 +23,14 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Biz.DataAnalysis.TypeRank
         /// <param name="strPZX">品轴项</param>
         /// <param name="strPZMC">品轴名称</param>
         /// <param name="strNF">年份</param>
-        /// <param name="strXZQDMWhere">行政区代码范围</param>
+        /// <param name="strXZQDMWhere">行政区代码范围，以@XZQDM代行政区代码</param>
+        /// <param name="strXZQDM">行政区代码</param>
         /// <param name="strHYLB">行业类别</param>
         /// <returns>中间表数据</returns>
-        public DataTable getVST(string strPZX, string strPZMC, string strNF, string strXZQDMWhere,string strHYLB)
+        public DataTable getVST(string strPZX, string strPZMC, string strNF, string strXZQDMWhere, string strXZQDM,string strHYLB)
         {
             SetDataAnalysisTypeRankWay _odata =new SetDataAnalysisTypeRankWay();
-            return _odata.setMidZD(strPZX, strPZMC, strNF, strXZQDMWhere, strHYLB);
+            return _odata.setMidZD(strPZX, strPZMC, strNF, strXZQDMWhere, strXZQDM, strHYLB);
 
         }
 

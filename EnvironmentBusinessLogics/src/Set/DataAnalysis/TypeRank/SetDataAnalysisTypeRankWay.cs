@@ -43,9 +43,10 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis.TypeRank
         /// </summary>
         /// <param name="strPZX">配置项指标</param>
         /// <param name="strNF">年份</param>
-        /// <param name="strXZQDMWhere">行政区代码</param>
+        /// <param name="strXZQDMWhere">行政区代码条件，以@XZQDM代行政区代码</param>
+        /// <param name="strXZQDM">行政区代码</param>
         /// <param name="strHYLB">行业</param>
-        public DataTable setMidZD(string strPZX,string strPZMC, string strNF, string strXZQDMWhere, string strHYLB)
+        public DataTable setMidZD(string strPZX,string strPZMC, string strNF, string strXZQDMWhere, string strXZQDM, string strHYLB)
         {
             DataTable dt = new DataTable();
             StringBuilder sqlBuilder = new StringBuilder();
@@ -55,7 +56,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis.TypeRank
             sqlBuilder.Append("    (SELECT XZDQ FROM T_Cod_QHXZQDM WHERE A.XZQDM = T_Cod_QHXZQDM.XZQDM AND SFQY = '1'  and T_Cod_QHXZQDM.NF = @NF) AS 行政地区,");
             sqlBuilder.Append("    A.JHFS AS 行业类别代码,");
             sqlBuilder.Append("    A.JHFSMC AS 行业类别名称,");
-            sqlBuilder.Append("    " + strPZX + " AS '"+strPZMC+"',");
+            sqlBuilder.Append("    " + strPZX + " AS '"+strPZMC.Replace("'", "''")+"',");
             sqlBuilder.Append("    0.000 AS '百分比(%)',");
             sqlBuilder.Append("    0.000 AS '累计百分比(%)'");
             sqlBuilder.Append("  FROM  T_Mid_ZD A");
@@ -66,6 +67,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.DataAnalysis.TypeRank
             sqlCom.CommandText = sqlBuilder.ToString();
             sqlCom.Parameters.AddWithValue("@NF", strNF ?? string.Empty);
             sqlCom.Parameters.AddWithValue("@HZFS", strHYLB ?? string.Empty);
+            sqlCom.Parameters.AddWithValue("@XZQDM", strXZQDM ?? string.Empty);
             DBAccess db = new DBAccess();
             db.SelectParam(sqlCom, ref dt);
             return dt;
