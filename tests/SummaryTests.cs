@@ -496,5 +496,38 @@ namespace Tests
                 CleanGyqyTwoCities();
             }
         }
+
+        /// <summary>综表汇总2016 综101：燃料煤平均硫分、灰分只按填了该值的重点企业煤耗加权，非重点企业不计入</summary>
+        [Fact]
+        public void ComprehensiveSummary2016_IndustryCoalAveragesSkipNonKey()
+        {
+            Exec("DELETE FROM T_Mid_ZD WHERE NF = 2016");
+            Exec("DELETE FROM T_Mid_FZDGY WHERE NF = 2016");
+            Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, GYMTXFL_RLMXHL, RLMPJLF, RLMPJHF, RLMPJGZWHJHFF) VALUES ('SUMRM1', 2016, '370102', '1', 100, 2, 20, 30)");
+            Exec("INSERT INTO T_Mid_FZDGY (ID, NF, XZQDM, HZFS, MTXFL_RLMXHL) VALUES ('SUMRM2', 2016, '370102', '1', 100)");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmComprehensiveSummary2016>("数据汇总", "综表汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "chkgyqy").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.Equal(new[] { "数据汇总完毕" }, h.Messages.ToArray());
+                }
+                DataTable dt = Query("SELECT GYMTXFL_RLMXHL, RLMPJLF, RLMPJHF, RLMPJGZWHJHFF FROM T_Mid_GYQY WHERE NF = 2016 AND HZFS = '1' AND JHFS = '1' AND XZQDM = '370102'");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(200m, Convert.ToDecimal(dt.Rows[0]["GYMTXFL_RLMXHL"]));
+                Assert.Equal(2m, Convert.ToDecimal(dt.Rows[0]["RLMPJLF"]));
+                Assert.Equal(20m, Convert.ToDecimal(dt.Rows[0]["RLMPJHF"]));
+                Assert.Equal(30m, Convert.ToDecimal(dt.Rows[0]["RLMPJGZWHJHFF"]));
+            }
+            finally
+            {
+                Exec("DELETE FROM T_Mid_ZD WHERE NF = 2016");
+                Exec("DELETE FROM T_Mid_FZDGY WHERE NF = 2016");
+                Exec("DELETE FROM T_Mid_GYQY WHERE NF = 2016");
+            }
+        }
     }
 }

@@ -319,8 +319,8 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             buffer.Append(" SUM(A.GYYSZL_CFYSL)  GYYSL_CFYSL, ");
             buffer.Append(" SUM(A.MTXFL)  GYMTXFL, ");
             buffer.Append(" SUM(A.MTXFL_RLMXHL)  GYMTXFL_RLMXHL, ");
-            buffer.Append(" '0' AS RLMPJLF, ");
-            buffer.Append(" '0' AS RLMPJHF, ");
+            buffer.Append(" NULL AS RLMPJLF, ");
+            buffer.Append(" NULL AS RLMPJHF, ");
             buffer.Append(" '0' AS RLYXHL, ");
             buffer.Append(" '0' AS RLYPJLF, ");
             buffer.Append(" '0' AS  MGSXHL, ");
@@ -414,7 +414,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary
             buffer.Append(" '0' AS GF_LJXCL_WF, ");
             buffer.Append(" '0' AS GF_QDDQL_WF ");
 
-            buffer.Append(" , '0' AS    RLMPJGZWHJHFF ");
+            buffer.Append(" , NULL AS    RLMPJGZWHJHFF ");
             buffer.Append(" , '0' AS  JTXHL ");
             buffer.Append(" , '0' AS  JTHLL ");
             buffer.Append(" , '0' AS  JTPJHF ");
