@@ -529,5 +529,39 @@ namespace Tests
                 Exec("DELETE FROM T_Mid_GYQY WHERE NF = 2016");
             }
         }
+
+        /// <summary>专项汇总2016 按流域分区汇总：检查的是汇总所分组的流域分区（KZ3），已填分区的地区可以汇总</summary>
+        [Fact]
+        public void SpecialSummary2016_BasinPartitionChecksPartitionColumn()
+        {
+            AddWsclc();
+            Exec("UPDATE T_Cod_QHXZQDM SET KZ3 = '050101' WHERE NF = '2016' AND XZQDM = '370102'");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    RunComprehensive(h);
+                    h.Messages.Clear();
+                    var frm = h.Open<frmSpecialSummary2016>("数据汇总", "专项汇总2016");
+                    FormHarness.Field<RadioButton>(frm, "radlyfq").Checked = true;
+                    frm.Digit = "3";
+                    FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true;
+                    h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Errors);
+                    Assert.DoesNotContain("非流域区，不能进行汇总！", h.Messages);
+                    Assert.True(h.Messages.Contains("数据汇总完毕"), string.Join("|", h.Messages));
+                }
+                // 历下区按其流域分区（KZ3）汇总
+                DataTable dt = Query("SELECT JHFS, HDL FROM T_Mid_WSCLC WHERE NF = 2016 AND HZFS = 'J' AND XZQDM = '370102'");
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal("050101", dt.Rows[0]["JHFS"].ToString());
+                Assert.Equal(100m, Convert.ToDecimal(dt.Rows[0]["HDL"]));
+            }
+            finally
+            {
+                Exec("UPDATE T_Cod_QHXZQDM SET KZ3 = NULL WHERE NF = '2016' AND XZQDM = '370102'");
+                Clean();
+            }
+        }
     }
 }

@@ -557,9 +557,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                     {
                         whereClause += " and KZ1 <> '' ";
                     }
-                    else
+                    else if (radhbbliuyu.Checked == true)
                     {
                         whereClause += " and KZ2 <> '' ";
+                    }
+                    else
+                    {
+                        whereClause += " and KZ3 <> '' ";
                     }
 
                     bizCaseSummary.selectFileds(stryear, whereClause, ref dt);
