@@ -13,11 +13,13 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Summary {
         /// inner UNION ALL feeds an outer aggregate. The first branch totals county rows. The
         /// second branch totals the region's own rows. The outer query adds both per region.
         /// Columns ending in 5 carry only the county share. Columns ending in 4 carry only the
-        /// region's own share. Unsuffixed columns carry both. Worked example: a region "123400" has
-        /// counties "123401" with 3 and "123402" with 5, and its own row "123400" has 2. The result
-        /// row is then XZQDM "123400", 5-column = 8, 4-column = 2, unsuffixed = 10. stryear is
-        /// matched exactly against NF. strwhere, when not empty, narrows both branches to codes
-        /// that start with it. The method only builds text; it runs nothing.
+        /// region's own share. Unsuffixed columns carry both. Worked example: a region "320500" has
+        /// counties "320505" with 3 and "320506" with 5, and its own row "320500" has 2. The result
+        /// row is then XZQDM "320500", 5-column = 8, 4-column = 2, unsuffixed = 10. The four
+        /// municipalities (codes starting 11, 12, 31, 50) have no prefecture level, so their
+        /// county rows are not rolled up here. stryear is matched exactly against NF. strwhere,
+        /// when not empty, narrows both branches to codes that start with it. The method only
+        /// builds text; it runs nothing.
         /// </summary>
         internal string getsqlT_BAS_HJGL_DS(string stryear, string strfiled, string strwhere, string strgroupby,
                                             string strappfiled, string strappgroupby) {
