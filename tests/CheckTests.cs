@@ -418,7 +418,8 @@ namespace Tests
 
         /// <summary>
         /// M12 综表指标突变: a county whose summed 汇总工业企业数 (T_MID_GYQY) went from 10 (2015) to 30
-        /// (2016) is listed with +200%; one that went from 10 to 10.5 is not.
+        /// (2016) is listed with +200%; one that went from 10 to 10.5 is not. A county code missing
+        /// from the 2016 region list makes the comparison fail, and it says so.
         /// </summary>
         [Fact]
         public void ZongBiaoZhiBiaoListsRegionAboveThreshold()
@@ -438,6 +439,10 @@ namespace Tests
                     Assert.Equal("200", percent(cell(gw, "行政地区代码", "370102", "变化百分比")));
                     Assert.Null(cell(gw, "行政地区代码", "370103", "变化百分比"));
                     Assert.Empty(h.Errors);
+
+                    arrID = arrID.Concat(new[] { addRow(strSql, 2016, "370199", 30m), addRow(strSql, 2015, "370199", 10m) }).ToArray();
+                    h.Call(frm, "btncompare_Click", null, EventArgs.Empty);
+                    Assert.Contains("比较失败", h.Messages);
                 }
             }
             finally { delRows("T_MID_GYQY", arrID); }

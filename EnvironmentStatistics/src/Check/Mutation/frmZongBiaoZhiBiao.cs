@@ -85,7 +85,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
                     ZBlist.Add(o);
                 }
                 // Progress steps are 20 before the query loop, 80 after the grid is filled, and
-                // 100 at the end. Any exception resets the bar to 0 without a message.
+                // 100 at the end. Any exception resets the bar to 0 and shows a failure message.
                 frmMainStatistician.fatherForm.ToolStripProgressBar = 20;
 
                 compareData(strJBYEAR, strBJYEAR, strBFB, strXZQDM, strTable, ZBlist);
@@ -97,6 +97,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             catch (Exception)
             {
                 frmMainStatistician.fatherForm.ToolStripProgressBar = 0;
+                MessageBox.Show("比较失败", "提示");
             }
         }
 
