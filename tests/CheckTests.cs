@@ -258,6 +258,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// M10 企业增减情况 with the statistics year at 2006, the year box's first value: the region
+        /// boxes are filled for the office's city (from the 2010 region list) and the check runs.
+        /// </summary>
+        [Fact]
+        public void QiYeZengJianFillsRegionsInFirstYear()
+        {
+            db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF - 10 WHERE NFFLG = '1'"));
+            db.InsertParam(new SqlCommand("INSERT INTO T_Cod_BDXZQDM (NF, XZQDM, XZDQ) VALUES (2010, '370100', N'济南市')"));
+            db.InsertParam(new SqlCommand("INSERT INTO T_Cod_BDXZQDM (NF, XZQDM, XZDQ) VALUES (2010, '370102', N'历下区')"));
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQiYeZengJian>("数据审核", "企业增减情况");
+                    Assert.StartsWith("370100", FormHarness.Field<ComboBox>(frm, "cmbdishi").Text);
+                    FormHarness.Field<NumericUpDown>(frm, "numudyearto").Value = 2007;
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    Assert.Equal("2006年企业列表", FormHarness.Field<TabPage>(frm, "tabPage1").Text);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally
+            {
+                db.InsertParam(new SqlCommand("DELETE FROM T_Cod_BDXZQDM WHERE NF = 2010 AND XZQDM IN ('370100', '370102')"));
+                db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF + 10 WHERE NFFLG = '1'"));
+            }
+        }
+
+        /// <summary>
         /// M11 逻辑审核2013 (and the region boxes every check shares): for this city office the city box
         /// is fixed to 济南市 and the county box lists its counties by "code | name".
         /// </summary>

@@ -475,7 +475,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Fullness
                 numudyear.Maximum = Math.Max(numudyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 numudyearto.Maximum = Math.Max(numudyearto.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 // Setting Value raises numudyear_ValueChanged, and through it setXZQDM, only when
-                // the value differs from the current one.
+                // the value differs from the current one, so an unchanged year calls it here.
+                if (numudyear.Value == Convert.ToDecimal(dt.Rows[0]["NF"]))
+                    numudyear_ValueChanged(numudyear, EventArgs.Empty);
                 numudyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
                 // The comparison year defaults to the year before. At the spinner minimum it stays
                 // equal, since it cannot go lower. check() then refuses to compare until the user
