@@ -425,6 +425,45 @@ namespace Tests
         }
 
         /// <summary>
+        /// M25: 历史数据导入 in 替换 mode replaces the stored row of the same key (NF, XZDQMC) with the file's;
+        /// a file row that can't be stored (a region code too long for its column) keeps the stored row.
+        /// </summary>
+        [Fact]
+        public void HistoricalReplaceKeepsTheRowWhenItsInsertFails()
+        {
+            string strID = "T25H" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            foreach (string[] map in new[] { new[] { "NF", "NF", "1" }, new[] { "XZDQMC", "MC", "1" }, new[] { "XZQDM", "DM", "0" } })
+                Scalar("INSERT INTO T_Oth_SJGLBZDDYB (SEWSJBM, SEWSJZDM, SYWSJBM, SYWSJZDM, ZJPD) VALUES ('T_Bas_HJGL_STS', @p0, @p1, @p2, @p3)", map[0], strID, map[1], map[2]);
+            Scalar("INSERT INTO T_BAS_HJGL_STS (ID, NF, XZQDM, XZDQMC) VALUES (@p0, 2016, '370103', @p0)", strID);
+            try
+            {
+                using (FormHarness h = new FormHarness())
+                {
+                    frmDataManage_HistoricalData frm = h.Open<frmDataManage_HistoricalData>("数据管理", "历史数据导入");
+                    FormHarness.Field<TextBox>(frm, "txtImportPath").Text = Path.Combine(Path.GetTempPath(), strID + ".mdb");
+                    foreach (string strDM in new[] { "370104370104370104370", "370104" })
+                    {
+                        DataTable dt = new DataTable();
+                        dt.Columns.Add("NF");
+                        dt.Columns.Add("MC");
+                        dt.Columns.Add("DM");
+                        dt.Rows.Add("2016", strID, strDM);
+                        string strMsg = string.Empty, strQYFRDM = string.Empty;
+                        int iRepeat = 0, iSuccess = 0;
+                        string strRet = frm.DeleteFromTable(dt, "T_Bas_HJGL_STS", strID, "三同时", ref strMsg, ref iRepeat, ref iSuccess, ref strQYFRDM);
+                        Assert.Equal(strDM == "370104" ? "1" : "0", strRet);
+                        Assert.Equal(strDM == "370104" ? "370104" : "370103", Scalar("SELECT XZQDM FROM T_BAS_HJGL_STS WHERE XZDQMC = @p0", strID));
+                    }
+                }
+            }
+            finally
+            {
+                Scalar("DELETE FROM T_BAS_HJGL_STS WHERE XZDQMC = @p0", strID);
+                Scalar("DELETE FROM T_Oth_SJGLBZDDYB WHERE SYWSJBM = @p0", strID);
+            }
+        }
+
+        /// <summary>
         /// M27: 自动上报 with no table or file chosen says what is missing and reports no success.
         /// </summary>
         [Fact]

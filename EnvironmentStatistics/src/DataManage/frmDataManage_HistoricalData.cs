@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
 using System.Data;
@@ -951,6 +952,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         SqlCommand cmd = new SqlCommand();
                                         SqlCommand cmd1 = new SqlCommand();
                                         SqlCommand cmd2 = new SqlCommand();
+                                        // The deletes of a replaced row run with its insert in one
+                                        // transaction (InsertParamMulti).
+                                        List<SqlCommand> lstCmd = new List<SqlCommand>();
 
                                         string strSelectSQL = " select * from " + sqlTableName + " where ";
                                         string strDeleteSQL = " delete from " + sqlTableName + " where ";
@@ -993,7 +997,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                         string rsgdm = db.SelectParam(cmd, ref dtdm);
                                         // In replace mode an existing match is counted as a
                                         // duplicate, deleted, and then inserted again from the
-                                        // file.
+                                        // file. The deletes are only run with the insert, so a
+                                        // row that fails keeps the stored one.
                                         if (rsgdm == "1" && dtdm.Rows.Count > 0)
                                         {
                                             #region 需记录的数据
@@ -1026,11 +1031,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                         // enterprise.
                                                         string strDelete_g = "delete from " + tableGYQYs[f] + " where GLID in (" + strSelectID + ")";
                                                         cmd2.CommandText = strDelete_g;
-                                                        string rst_g = db.InsertParam(cmd2);
-                                                        if (rst_g != "1")
-                                                        {
-                                                            strErr_g = strErr_g + "关联表" + tableGYQYs[f] + "删除失败，" + cmd2.Parameters[0] + "+" + cmd2.Parameters[1] + "+" + cmd2.Parameters[2] + "\n";
-                                                        }
+                                                        lstCmd.Add(cmd2.Clone());
                                                     }
                                                     catch (Exception)
                                                     {
@@ -1044,17 +1045,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                             sb1.Append(strDeleteSQL);
                                             cmd1.CommandText = sb1.ToString();
 
-                                            string rst_D = db.InsertParam(cmd1);
-                                            if (rst_D != "1")
-                                            {
-                                                strErr = "0";
-                                                intErr = intErr + 1;
-                                                result = "0";
-                                            }
-                                            else
-                                            {
-                                                result = "1";
-                                            }
+                                            lstCmd.Add(cmd1);
+                                            result = "1";
                                             #endregion
                                         }
                                         else if (rsgdm == "1")
@@ -1222,7 +1214,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                                 sb2.Append(strAdd);
                                                 cmd3.CommandText = sb2.ToString();
 
-                                                string rst_2 = db.InsertParam(cmd3);
+                                                lstCmd.Add(cmd3);
+                                                string rst_2 = db.InsertParamMulti(lstCmd);
                                                 if (rst_2 == "1")
                                                 {
                                                     successNum = successNum + 1;
