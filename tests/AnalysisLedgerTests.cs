@@ -611,6 +611,46 @@ namespace Tests
         }
 
         /// <summary>
+        /// M29 企业维护 → 导入 (frmQiYeDataImport) in 替换 mode replaces the ledger row of the same key (NF, QYFRDM)
+        /// with the file's; a file row that can't be stored (a region code too long for its column) keeps it.
+        /// </summary>
+        [Fact]
+        public void LedgerImportReplaceKeepsTheRowWhenItsInsertFails()
+        {
+            foreach (string[] map in new[] { new[] { "ID", "ID", "0" }, new[] { "NF", "NF", "1" }, new[] { "QYFRDM", "QYFRDM", "1" }, new[] { "TBDWXXMC", "MC", "0" }, new[] { "XZQDM", "XZQDM", "0" } })
+                exec("INSERT INTO T_Oth_SJGLBZDDYB (SEWSJBM, SEWSJZDM, WJZDM, ZJPD, WJM, QYJBXXBZ, BH) VALUES ('T_BAS_GYQY_TEMP', @p0, @p1, @p2, 'w9e', '1', 'w9e')", map[0], map[1], map[2]);
+            exec("INSERT INTO T_BAS_GYQY_TEMP (ID, NF, XZQDM, QYFRDM, TBDWXXMC) VALUES ('w9e_t1', 2016, '370102', 'W9E00001', '替换前')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frmWH = h.Open<frmQiYeWeiHu>("企业台账", "企业维护");
+                    h.Call(frmWH, "btnDR_Click", null, EventArgs.Empty);
+                    var frm = h.Main.MdiChildren.OfType<frmQiYeDataImport>().Single();
+                    foreach (string strXZQDM in new[] { "370102370102370102370", "370103" })
+                    {
+                        DataTable dt = new DataTable();
+                        foreach (string strCol in new[] { "ID", "NF", "QYFRDM", "MC", "XZQDM" })
+                            dt.Columns.Add(strCol);
+                        dt.Rows.Add(string.Empty, "2016", "W9E00001", "替换后", strXZQDM);
+                        string strMsg = string.Empty, strQYFRDM = string.Empty;
+                        int iRepeat = 0, iSuccess = 0;
+                        string strRet = frm.DeleteFromTable(dt, "T_BAS_GYQY_TEMP", "工业企业基本情况临时表", ref strMsg, ref iRepeat, ref iSuccess, ref strQYFRDM);
+                        DataTable dtRow = select("SELECT XZQDM, TBDWXXMC FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'W9E00001'");
+                        Assert.Single(dtRow.Rows);
+                        Assert.Equal(strXZQDM == "370103" ? new[] { "1", "370103", "替换后" } : new[] { "0", "370102", "替换前" },
+                            new[] { strRet, dtRow.Rows[0]["XZQDM"].ToString(), dtRow.Rows[0]["TBDWXXMC"].ToString() });
+                    }
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'W9E00001'");
+                exec("DELETE FROM T_Oth_SJGLBZDDYB WHERE BH = 'w9e'");
+            }
+        }
+
+        /// <summary>
         /// M30 机动车系数 导入: a coefficient file for this province (IMPHEAD.SJXZQDM 370000) in JDCXSFile
         /// beside the program replaces the province's rows of T_Cod_JDC_XS with the file's rows.
         /// </summary>

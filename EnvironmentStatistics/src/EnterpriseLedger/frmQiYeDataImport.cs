@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -1791,6 +1792,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                         System.Text.StringBuilder sb_Select = new System.Text.StringBuilder();
                         SqlCommand sqlCommand = new SqlCommand();
                         SqlCommand sqlCommand_Select = new SqlCommand();
+                        List<SqlCommand> lstCmd = new List<SqlCommand>();
 
                         string cxSql_Select = " select * from " + sqlTableName + " where ";
                         string cxSql_Delete = " delete from " + sqlTableName + " where ";
@@ -1841,18 +1843,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                             sqlCommand.CommandText = sb.ToString();
 
-                            // InsertParam also runs the DELETE; a return of "1" means success.
-                            string bftg = db.InsertParam(sqlCommand);
-                            if (bftg != "1")
-                            {
-                                backDataDX = "0";
-                                TimeID = TimeID + 1;
-                                insertState = false;
-                            }
-                            else
-                            {
-                                insertState = true;
-                            }
+                            // The DELETE runs below with the insert in one transaction
+                            // (InsertParamMulti), so a row that fails keeps the stored one.
+                            lstCmd.Add(sqlCommand);
+                            insertState = true;
                         }
                         else if (backMsg_cx == "1")
                         {
@@ -1885,7 +1879,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                             sb_temp.Append(sql);
                             sqlCommand_temp.CommandText = sb_temp.ToString();
-                            string backMsg = db.InsertParam(sqlCommand_temp);
+                            lstCmd.Add(sqlCommand_temp);
+                            string backMsg = db.InsertParamMulti(lstCmd);
                             if (backMsg == "1")
                             {
                                 successNum = successNum + 1;
@@ -2774,6 +2769,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                             System.Text.StringBuilder sb_Delete = new System.Text.StringBuilder();
                             SqlCommand sqlCommand_Select = new SqlCommand();
                             SqlCommand sqlCommand_Delete = new SqlCommand();
+                            List<SqlCommand> lstCmd = new List<SqlCommand>();
                             string cxSql_Select = " select * from " + sqlTableName + " where ";
                             string cxSql_Delete = " delete from " + sqlTableName + " where ";
 
@@ -2833,18 +2829,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                                 sqlCommand_Delete.CommandText = sb_Delete.ToString();
 
-                                string backMsgData = db.InsertParam(sqlCommand_Delete);
-
-                                if (backMsgData != "1")
-                                {
-                                    backMsg = "0";
-                                    TimeID = TimeID + 1;
-                                    insertState = false;
-                                }
-                                else
-                                {
-                                    insertState = true;
-                                }
+                                // The DELETE runs below with the insert in one transaction
+                                // (InsertParamMulti), so a row that fails keeps the stored one.
+                                lstCmd.Add(sqlCommand_Delete);
+                                insertState = true;
                             }
                             else if (backMsgSelect == "1")
                             {
@@ -2929,8 +2917,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                 sb_temp.Append(sql);
 
                                 sqlCommand_temp.CommandText = sb_temp.ToString();
+                                lstCmd.Add(sqlCommand_temp);
 
-                                string backMsgData = db.InsertParam(sqlCommand_temp);
+                                string backMsgData = db.InsertParamMulti(lstCmd);
                                 if (backMsgData == "1")
                                 {
                                     successNum = successNum + 1;
