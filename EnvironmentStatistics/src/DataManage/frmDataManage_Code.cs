@@ -505,9 +505,14 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                             else
                             {
                                 string strSchWhere = string.Empty;
+                                // The delete and the inserts run in one transaction. It is committed
+                                // only when every row is inserted; otherwise it is rolled back (at
+                                // the latest when sqlConn is disposed), so the old rows stay.
+                                using SqlConnection sqlConn = new DBAccess().connect();
+                                SqlTransaction tran = sqlConn.BeginTransaction();
                                 // The historical path deletes only rows marked SFQY '0'. See
                                 // DeleteFromTableHT.
-                                string strdelteIsOk = DeleteFromTableHT(dt, sqlTableName, sqlTableName_ZW, ref strSchWhere);
+                                string strdelteIsOk = DeleteFromTableHT(dt, sqlTableName, sqlTableName_ZW, ref strSchWhere, tran);
                                 // 是否删除已有统计年份的数据成功
                                 if (strdelteIsOk == "1")
                                 {
@@ -515,7 +520,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                                     string strSqlMsg = string.Empty;
                                     // The historical mapping is keyed by both the target table and
                                     // the source table name.
-                                    strDRJGJL = ExcelImportToDataTableTH(dt, sqlTableName, sourcefile, sqlTableName_ZW, ref strSqlMsg, ref successNum);
+                                    strDRJGJL = ExcelImportToDataTableTH(dt, sqlTableName, sourcefile, sqlTableName_ZW, ref strSqlMsg, ref successNum, tran);
+                                    if (strDRJGJL == "1")
+                                    {
+                                        tran.Commit();
+                                    }
+                                    else
+                                    {
+                                        tran.Rollback();
+                                        successNum = 0;
+                                    }
                                     strMsg += strSqlMsg + "\n";
                                     if (radXY.Checked)
                                     {
@@ -638,9 +652,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// <param name="sqlTableName">要导入的表</param>
         /// <param name="tableZW">表中文名称</param>
         /// <param name="reMsg">返回信息</param>
+        /// <param name="tran">删除与导入共用的事务</param>
         /// <returns>"1"成功 "0"失败</returns>
         public string DeleteFromTable(DataTable dt, string sqlTableName,
-            string tableZW, ref string reMsg)
+            string tableZW, ref string reMsg, SqlTransaction tran)
         {
             // With no source rows nothing is deleted. The caller only reaches here with at least
             // one row.
@@ -649,14 +664,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 reMsg = tableZW + "：目前无数据不需要导入";
                 return "1";
             }
-            DBAccess dba = new DBAccess();
             DataTable dtold = new DataTable();
             // This local shadows the field of the same name; it only tracks the delete result.
             string strFlg = "1";
             try
             {
                 StringBuilder sb = new StringBuilder();
-                SqlCommand cmd = new SqlCommand();
+                SqlCommand cmd = new SqlCommand(string.Empty, tran.Connection, tran);
 
                 // The table name is concatenated from a CheckBox Tag, so only the designer-set
                 // Tags ever reach this statement.
@@ -664,11 +678,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                 sb.Append(strSql);
                 cmd.CommandText = sb.ToString();
-                string strExe = dba.InsertParam(cmd);
-                if (strExe != "1")
-                {
-                    strFlg = "0";
-                }
+                cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -692,22 +702,22 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// <param name="sqlTableName">要导入的表</param>
         /// <param name="tableZW">表中文名称</param>
         /// <param name="reMsg">返回信息</param>
+        /// <param name="tran">删除与导入共用的事务</param>
         /// <returns>"1"成功 "0"失败</returns>
         public string DeleteFromTableHT(DataTable dt, string sqlTableName,
-            string tableZW, ref string reMsg)
+            string tableZW, ref string reMsg, SqlTransaction tran)
         {
             if (!(dt.Rows.Count > 0))
             {
                 reMsg = tableZW + "：目前无数据不需要导入";
                 return "1";
             }
-            DBAccess dba = new DBAccess();
             DataTable dtold = new DataTable();
             string strFlg = "1";
             try
             {
                 StringBuilder sb = new StringBuilder();
-                SqlCommand cmd = new SqlCommand();
+                SqlCommand cmd = new SqlCommand(string.Empty, tran.Connection, tran);
 
                 // Only rows with SFQY '0' are removed, so rows with any other SFQY value survive
                 // the import.
@@ -715,11 +725,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
                 sb.Append(strSql);
                 cmd.CommandText = sb.ToString();
-                string strExe = dba.InsertParam(cmd);
-                if (strExe != "1")
-                {
-                    strFlg = "0";
-                }
+                cmd.ExecuteNonQuery();
 
             }
             catch (Exception ex)
@@ -745,9 +751,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// <param name="tableZW">表中文名称</param>
         /// <param name="reMsg">结果信息</param>
         /// <param name="successNum">成功条数</param>
+        /// <param name="tran">删除与导入共用的事务</param>
         /// <returns>1:成功 0:失败</returns>
         public string ExcelImportToDataTableTH(DataTable dt, string sqlTableName, string SYWtablename,
-            string tableZW, ref string reMsg, ref int successNum)
+            string tableZW, ref string reMsg, ref int successNum, SqlTransaction tran)
         {
             if (!(dt.Rows.Count > 0))
             {
@@ -815,7 +822,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         try
                         {
                             StringBuilder sb = new StringBuilder();
-                            SqlCommand cmd = new SqlCommand();
+                            SqlCommand cmd = new SqlCommand(string.Empty, tran.Connection, tran);
                             for (int j = 0; j < strValues.Length; j++)
                             {
                                 string strValue = string.Empty;
@@ -860,11 +867,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                             cmd.Parameters.AddWithValue("@year", nudYear.Text);
                             sb.Append(str);
                             cmd.CommandText = sb.ToString();
-                            string meString2 = dba.InsertParam(cmd);
-                            if (meString2 == "1")
-                            {
-                                successNum++;
-                            }
+                            cmd.ExecuteNonQuery();
+                            successNum++;
                         }
                         catch (Exception ex)
                         {
@@ -1037,18 +1041,31 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                             else
                             {
                                 string strSchWhere = string.Empty;
+                                // As in ImportTH, the delete and the inserts run in one transaction,
+                                // committed only when every row is inserted.
+                                using SqlConnection sqlConn = new DBAccess().connect();
+                                SqlTransaction tran = sqlConn.BeginTransaction();
                                 // Every existing row of the target table is deleted, not only the
                                 // rows for the chosen year. The following inserts carry no year
                                 // column.
-                                string strdelteIsOk = DeleteFromTable(dt, sqlTableName, sqlTableName_ZW, ref strSchWhere);
+                                string strdelteIsOk = DeleteFromTable(dt, sqlTableName, sqlTableName_ZW, ref strSchWhere, tran);
                                 // 是否删除已有统计年份的数据成功
                                 if (strdelteIsOk == "1")
                                 {
                                     // 要导入的最终数据
                                     string strSqlMsg = string.Empty;
-                                    // The delete has already been committed at this point, so a
-                                    // failure here leaves the table partly filled or empty.
-                                    strDRJGJL = ExcelImportToDataTableSEW(dt, sqlTableName, sqlTableName_ZW, ref strSqlMsg, ref successNum);
+                                    // The delete is not committed yet, so a failure here rolls it
+                                    // back with the inserts and the table keeps its old rows.
+                                    strDRJGJL = ExcelImportToDataTableSEW(dt, sqlTableName, sqlTableName_ZW, ref strSqlMsg, ref successNum, tran);
+                                    if (strDRJGJL == "1")
+                                    {
+                                        tran.Commit();
+                                    }
+                                    else
+                                    {
+                                        tran.Rollback();
+                                        successNum = 0;
+                                    }
                                     strMsg += strSqlMsg + "\n";
 
                                     // When counts are not recorded, no per-table result row is
@@ -1176,8 +1193,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// <param name="tableZW">表中文名称</param>
         /// <param name="reMsg">返回信息</param>
         /// <param name="successNum">成功条数</param>
+        /// <param name="tran">删除与导入共用的事务</param>
         /// <returns>1成功 0失败</returns>
-        public string ExcelImportToDataTableSEW(DataTable dt, string sqlTableName, string tableZW, ref string reMsg, ref int successNum)
+        public string ExcelImportToDataTableSEW(DataTable dt, string sqlTableName, string tableZW, ref string reMsg, ref int successNum, SqlTransaction tran)
         {
             // An empty source gives success with zero rows, so the caller never reports an empty
             // sheet as a failure.
@@ -1186,8 +1204,6 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 reMsg = tableZW + "：目前无数据不需要导入";
                 return "1";
             }
-            DBAccess dba = new DBAccess();
-
             // 影响表中的行数
             int cont = dt.Rows.Count;
 
@@ -1244,7 +1260,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     try
                     {
                         StringBuilder sb = new StringBuilder();
-                        SqlCommand cmd = new SqlCommand();
+                        SqlCommand cmd = new SqlCommand(string.Empty, tran.Connection, tran);
                         for (int j = 0; j < strValues.Length; j++)
                         {
                             // Each parameter takes the source cell value exactly as read, so a
@@ -1254,19 +1270,16 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         }
                         sb.Append(str);
                         cmd.CommandText = sb.ToString();
-                        string meString2 = dba.InsertParam(cmd);
-                        if (meString2 == "1")
-                        {
-                            successNum++;
-                        }
+                        cmd.ExecuteNonQuery();
+                        successNum++;
                     }
                     catch (Exception ex)
                     {
                     }
                 }
-                // A partial import returns "0" but the rows already inserted stay, because the
-                // table was emptied beforehand and no transaction wraps the inserts. Example: 120
-                // rows with 3 failures gives "有3条导入失败", and 117 rows remain in the table.
+                // A partial import returns "0", and the caller then rolls back the delete and the
+                // inserts. Example: 120 rows with 3 failures gives "有3条导入失败", and the table
+                // keeps its old rows.
                 if (successNum == cont)
                 {
                     reMsg = reMsg + tableZW + "：导入成功！";
