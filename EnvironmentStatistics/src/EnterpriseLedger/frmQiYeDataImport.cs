@@ -1126,16 +1126,29 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                 // The clear mode deletes every row of the year in all regions
                                 // before inserting. The region-override mode below deletes only
                                 // the selected regions. The insert runs only if the delete
-                                // returned "1".
+                                // returned "1". Delete and inserts run in one transaction, committed
+                                // only when every row is inserted, so a failed import keeps the old
+                                // rows (rolled back at the latest when sqlConn is disposed).
                                 if (DRMS_QK)
                                 {
                                     #region 清空
 
-                                    string bftg = ClearFromTable(sqlTableName);
+                                    using SqlConnection sqlConn = new DBAccess().connect();
+                                    SqlTransaction tran = sqlConn.BeginTransaction();
+                                    string bftg = ClearFromTable(sqlTableName, tran);
                                     if (bftg == "1")
                                     {
                                         backBF = string.Empty;
-                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum);
+                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum, tran);
+                                        if (strBF == "1")
+                                        {
+                                            tran.Commit();
+                                        }
+                                        else
+                                        {
+                                            tran.Rollback();
+                                            successNum = 0;
+                                        }
                                         backMsg = backMsg + backBF + "\n";
 
                                         if (JL_XY)
@@ -1182,11 +1195,22 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                 {
                                     #region 按行政区覆盖
 
-                                    string bftg = ClearFromTableByXZQDM(sqlTableName, strXZQDM);
+                                    using SqlConnection sqlConn = new DBAccess().connect();
+                                    SqlTransaction tran = sqlConn.BeginTransaction();
+                                    string bftg = ClearFromTableByXZQDM(sqlTableName, strXZQDM, tran);
                                     if (bftg == "1")
                                     {
                                         backBF = string.Empty;
-                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum);
+                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum, tran);
+                                        if (strBF == "1")
+                                        {
+                                            tran.Commit();
+                                        }
+                                        else
+                                        {
+                                            tran.Rollback();
+                                            successNum = 0;
+                                        }
                                         backMsg = backMsg + backBF + "\n";
 
                                         if (JL_XY)
@@ -1599,18 +1623,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         /// 清除数据表中当前年份的数据
         /// </summary>
         /// <param name="sqlTableName">数据表名称</param>
+        /// <param name="tran">清除与导入共用的事务</param>
         /// <returns></returns>
-        public string ClearFromTable(string sqlTableName)
+        public string ClearFromTable(string sqlTableName, SqlTransaction tran)
         {
             try
             {
-                DBAccess db = new DBAccess();
-
                 // This removes the whole year in every region, not only the selected ones.
                 string sql = " delete from " + sqlTableName + " where NF=" + ImportYear();
-                string strDel = db.dbQuery(sql);
+                new SqlCommand(sql, tran.Connection, tran).ExecuteNonQuery();
 
-                return strDel;
+                return "1";
             }
             catch (Exception ex)
             {
@@ -1623,13 +1646,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         /// </summary>
         /// <param name="sqlTableName">数据表名称</param>
         /// <param name="strXZQDM">行政区划代码</param>
+        /// <param name="tran">清除与导入共用的事务</param>
         /// <returns></returns>
-        public string ClearFromTableByXZQDM(string sqlTableName, string strXZQDM)
+        public string ClearFromTableByXZQDM(string sqlTableName, string strXZQDM, SqlTransaction tran)
         {
             try
             {
-                DBAccess db = new DBAccess();
-
                 string[] strXZQDMfg = strXZQDM.Split(',');
                 string sql = " delete from " + sqlTableName + " where NF=" + ImportYear();
 
@@ -1655,9 +1677,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                     sql += ")";
                 }
 
-                string strDel = db.dbQuery(sql);
+                new SqlCommand(sql, tran.Connection, tran).ExecuteNonQuery();
 
-                return strDel;
+                return "1";
             }
             catch (Exception ex)
             {
@@ -1925,16 +1947,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         /// <param name="sqlTableName">插入的表名称</param>
         /// <param name="reMsg">信息反馈</param>
         /// <param name="successNum">成功导入数量</param>
+        /// <param name="tran">清除与导入共用的事务</param>
         /// <returns></returns>
-        public string ExcelImportToDataTableTH(DataTable dt, string sqlTableName, string tableZW, ref string reMsg, ref int successNum)
+        public string ExcelImportToDataTableTH(DataTable dt, string sqlTableName, string tableZW, ref string reMsg, ref int successNum, SqlTransaction tran)
         {
             if (dt.Rows.Count <= 0)
             {
                 reMsg = tableZW + "：目前无数据不需要导入";
                 return "1";
             }
-
-            DBAccess db = new DBAccess();
 
             //所导入数据的行数
             int IDint = dt.Rows.Count;
@@ -1984,7 +2005,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                     try
                     {
                         System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                        SqlCommand sqlCommand = new SqlCommand();
+                        SqlCommand sqlCommand = new SqlCommand(string.Empty, tran.Connection, tran);
                         for (int j = 0; j < noTHlist.Length; j++)
                         {
                             if (noTHlist[j] == "@ID")
@@ -2001,11 +2022,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                         sqlCommand.CommandText = sb.ToString();
 
-                        string backMsgs = db.InsertParam(sqlCommand);
-                        if (backMsgs == "1")
-                        {
-                            successNum = successNum + 1;
-                        }
+                        sqlCommand.ExecuteNonQuery();
+                        successNum = successNum + 1;
                     }
                     catch (Exception ex)
                     {
