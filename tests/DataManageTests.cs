@@ -464,6 +464,19 @@ namespace Tests
         }
 
         /// <summary>
+        /// M25: DB2's connect() gives its callers (InsertParam, UpdateParam, InsertParamMulti) the
+        /// failure to open the database as a DBAccessException, as its other calls do; the IBM DB2
+        /// OLE DB provider is not here, so the open fails.
+        /// </summary>
+        [Fact]
+        public void DB2ConnectFailureReachesTheCaller()
+        {
+            DB2 db = new DB2();
+            Assert.Throws<com.mitezo.xt.EnvironmentStatisticsUtility.Exceptions.DBAccessException>(() => db.connect());
+            Assert.False(string.IsNullOrEmpty(db.strEx));
+        }
+
+        /// <summary>
         /// M27: 自动上报 with no table or file chosen says what is missing and reports no success.
         /// </summary>
         [Fact]

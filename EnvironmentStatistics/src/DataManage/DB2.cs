@@ -53,19 +53,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             }
             catch (Exception e)
             {
-                // The exception thrown here is caught straight away, so a failed open returns the
-                // unopened connection or null and the only sign of failure is the message in
-                // strEx.
-                try
-                {
-
-                    strEx =  e.Message;
-                    throw new DBAccessException(e.Message);
-                }
-                catch
-                {
-                    return oleDbConn;
-                }
+                strEx =  e.Message;
+                throw new DBAccessException(e.Message);
             }
         }
         public void close(OleDbConnection sqlConn)
