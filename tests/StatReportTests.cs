@@ -398,6 +398,39 @@ namespace Tests
         }
 
         /// <summary>
+        /// M22: frmPreview's 导出 for an other-summary layout (ReportQitaZD*) writes the report its
+        /// window shows: the rows and the year.
+        /// </summary>
+        [Fact]
+        public void PreviewExportWritesTheShownOtherSummaryReport()
+        {
+            DataTable dt = new DataTable("T_Mid_ZD");
+            dt.Columns.Add("JHFSMC");
+            dt.Columns.Add("GYZCZ", typeof(decimal));
+            dt.Rows.Add("其他综表测试", 66.5m);
+            string strFile = Path.Combine(Path.GetTempPath(), "pv_" + Guid.NewGuid().ToString("N") + ".doc");
+            using (FormHarness h = new FormHarness())
+            using (frmPreview frm = new frmPreview("2016", "370100|济南市", dt, "ReportQitaZD1.rpt"))
+            {
+                frm.Show();
+                h.Pump(200);
+                ControlsAndExcelTests.SaveAs(strFile, () => h.Call(frm, "btnExportDoc_Click", null, EventArgs.Empty));
+                Assert.Empty(h.Messages);
+            }
+            try
+            {
+                string strText = File.ReadAllText(strFile);
+                Assert.Contains("ReportQitaZD1.rpt", strText);
+                Assert.Contains("NF = 2016", strText);
+                Assert.Contains("66.5", strText);
+            }
+            finally
+            {
+                File.Delete(strFile);
+            }
+        }
+
+        /// <summary>
         /// M22: 统计数据分析表135 sets this year's, last year's and the change (in percent) of each
         /// industry total as report parameters: 100 last year and 150 this year give +50; its second report
         /// takes the region's urban living summary (T_Mid_CZJM) of both years.

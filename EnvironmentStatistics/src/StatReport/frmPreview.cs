@@ -100,8 +100,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                     || strPptName.Equals("ReportQitaZD5.rpt") || strPptName.Equals("ReportQitaZD6.rpt")
                     || strPptName.Equals("ReportQitaZD7.rpt") || strPptName.Equals("ReportQitaZD8.rpt"))
                 {
-                    // This branch loads into a local ReportDocument. The viewer shows that local
-                    // copy, not the reportDocument field.
+                    // This branch loads into a local ReportDocument, which is then handed to the
+                    // reportDocument field so that the export writes the report shown.
                     ReportDocument reportDocument = new ReportDocument();
                     reportDocument.Load(path + "\\StatReport\\rptFile\\" + strPptName);
                     reportDocument.SetDataSource(dt);
@@ -129,6 +129,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                         reportDocument.ParameterFields["YXQ"].CurrentValues.AddValue("");
                     }
                     crystalReportViewer1.ReportSource = reportDocument;
+                    this.reportDocument = reportDocument;
                 }
                 else
                 { 
