@@ -331,6 +331,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// M21: 工业三废处理率 and 处理率表 by industry category show the industry-grouped summary rows
+        /// (HZFS "5"), not those by economic type (HZFS "2").
+        /// </summary>
+        [Theory]
+        [InlineData("工业三废处理率")]
+        [InlineData("处理率表")]
+        public void TreatmentRateByIndustryShowsTheIndustryRows(string strItem)
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", strItem);
+                string strXzq = FormHarness.Field<ComboBox>(frm, "cmbXzq").Text.Split('|')[0].Trim();
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC) VALUES (NEWID(), 2016, @p0, '2', '01', N'处理率经济类型测试')", strXzq);
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC) VALUES (NEWID(), 2016, @p0, '5', '01', N'处理率行业测试')", strXzq);
+                try
+                {
+                    FormHarness.Field<RadioButton>(frm, "rdoHYLB").Checked = true;
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("处理率行业测试|", strShown);
+                    Assert.DoesNotContain("处理率经济类型测试", strShown);
+                }
+                finally
+                {
+                    Exec("DELETE FROM T_Mid_ZD WHERE JHFSMC LIKE N'处理率%测试'");
+                }
+            }
+        }
+
+        /// <summary>
         /// M22: 其他综表 (by registration type) previews the region's summary rows with the year,
         /// region and the table's filing parameters.
         /// </summary>

@@ -149,15 +149,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 // "code|name" yields "code".
                 string xzqdm = cmbXzq.Text.ToString().Split('|')[0].Trim().ToString();
                 string zdlx = string.Empty;
-                // The first checked option in this order decides zdlx; economic type and industry
-                // category both give "2", and an option not listed leaves it empty.
+                // The first checked option in this order decides zdlx; economic type gives "2",
+                // industry category "5", and an option not listed leaves it empty.
                 if (rdoJJLX.Checked == true)
                 {
                     zdlx = "2";
                 }
                 else if (rdoHYLB.Checked == true)
                 {
-                    zdlx = "2";
+                    zdlx = "5";
                 }
                 else if (rdoCLJB.Checked == true)
                 {

@@ -253,13 +253,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 {
                     if (rdoJJLX.Checked == true)
                     {
-                        // Economic type and industry category both send "2", so those two choices
-                        // ask for the same grouping.
                         hzlx = "2";
                     }
                     else if (rdoHYLB.Checked == true)
                     {
-                        hzlx = "2";
+                        hzlx = "5";
                     }
                     else if (rdoCLJB.Checked == true)
                     {
