@@ -568,6 +568,46 @@ namespace Tests
         }
 
         /// <summary>
+        /// M20: 综表一览表's 危险废物 table hands the region's hazardous-waste summary (T_Mid_WXFW) to
+        /// each of its report windows.
+        /// </summary>
+        [Fact]
+        public void OverviewTableGivesTheHazardousWasteRows()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", "综表一览表");
+                ComboBox cmb = FormHarness.Field<ComboBox>(frm, "cmbXzq");
+                cmb.SelectedIndex = cmb.FindString("370100");
+                FormHarness.Field<ComboBox>(frm, "cmbJHFS").SelectedIndex = 0;
+                Exec("INSERT INTO T_Mid_WXFW (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, ZTZ) VALUES (NEWID(), 2016, '370100', N'一览测试', '1', '1', 55.5)");
+                List<DataTable> lst = new List<DataTable>();
+                System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer { Interval = 300 };
+                tmr.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.OfType<com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalZongBiaoYiLanBao>().ToArray())
+                    {
+                        lst.Add(FormHarness.Field<DataTable>(f, "dt"));
+                        f.Close();
+                    }
+                };
+                try
+                {
+                    Preview(h, () => FormHarness.Field<RadioButton>(frm, "chktbaswxfw").Checked = true);
+                    tmr.Start();
+                    h.Call(frm, "btnPreview_Click", null, EventArgs.Empty);
+                    Assert.NotEmpty(lst);
+                    Assert.All(lst, dt => Assert.Equal(55.5m, Convert.ToDecimal(dt.Rows[0]["ZTZ"])));
+                }
+                finally
+                {
+                    tmr.Stop();
+                    Exec("DELETE FROM T_Mid_WXFW WHERE XZDQMC = N'一览测试'");
+                }
+            }
+        }
+
+        /// <summary>
         /// M20: the steel page chooser that frmZhongJiYiLanBiao opens hands back "true"/"false" page flags.
         /// </summary>
         [Fact]

@@ -449,9 +449,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                 }
                 else if (this.chktbaswxfw.Checked)//危险废物
                 {
-                    BizZhongJiYiLanBiao bzhjy = new BizZhongJiYiLanBiao();
+                    BizStatReportMid bzhjy = new BizStatReportMid();
                     //一览表数据获取方法
-                    aa = bzhjy.selMidGYQY_LJCL(numYear, numXzdm, numJHFS, ref dt);
+                    aa = bzhjy.getMidWXFW(numYear, numXzdm, ref dt);
 
                     if (Selcet1 == "true")
                     {
