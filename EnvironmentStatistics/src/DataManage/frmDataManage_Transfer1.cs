@@ -18,6 +18,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         private System.Data.DataTable dtCZJGNew = new System.Data.DataTable();
         private string strXZQDM = string.Empty;
         private string strDRJG = string.Empty;
+        private string strExportPath = string.Empty;
+        private string strNF = string.Empty;
         private string[] tableGYQYs = new string[] { "T_BAS_GYQY_HD", "T_Bas_GYQY_SN", "T_Bas_GYQY_SN_SNY", "T_BAS_GYQY_GT", "T_BAS_GYQY_GT_QT", "T_Bas_GYQY_ZZ", "T_Bas_GYQY_ZLXM", "T_BAS_GYQY_GTFW", "T_BAS_GYQY_GL" };
         private string[] tableGYQY_ZW = new string[] { "火电企业污染排放及处理利用情况", "水泥企业污染排放及处理利用情况", "水泥企业污染排放及处理利用情况_水泥窑", "钢铁冶炼企业污染排放及处理利用情况", "钢铁冶炼企业污染排放及处理利用情况_球团", "制浆及造纸企业污染排放及处理利用情况", "工业企业污染防治投资情况", "工业企业污染排放及处理利用情况_工业固体废物", "工业锅炉污染排放及处理情况" };
         private string[] tableGYQYs_HZ = new string[] { "T_Mid_GYQY_HD", "T_Mid_GYQY_SN", "T_Mid_GYQY_GT", "T_Mid_GYQY_ZZ", "T_Mid_GYQY_ZLXM", "T_Mid_GYQY_GL" };
@@ -294,6 +296,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             // Starts as success; any failed query, count mismatch or exception sets it to "0".
             // DCJG reads it for the final message.
             strDRJG = "1";
+            // The thread takes the path and year read here, on the UI thread.
+            strExportPath = txtExportPath.Text;
+            strNF = txtYear.Text.Trim();
             Thread thread1 = new Thread(new ThreadStart(getThread));
             thread1.Start();
         }
@@ -433,7 +438,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // Builds the XML path by swapping the extension after the last dot, e.g.
                 // "C:\out\data.zip" becomes "C:\out\data.xml". The zip path below is rebuilt from
                 // this same stem.
-                string filepath = txtExportPath.Text.Substring(0, txtExportPath.Text.LastIndexOf('.') + 1) + "xml";//文件路径
+                string filepath = strExportPath.Substring(0, strExportPath.LastIndexOf('.') + 1) + "xml";//文件路径
                 string extName = ".xml";//文件名
                 string strSJX = string.Empty;//数据项
                 string strErrMsg = string.Empty;//错误信息
@@ -454,7 +459,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         strBJXZQ = CZSJ.Rows[0]["DQXZQ"].ToString().Split('|')[0].Trim();
 
                         System.Data.DataTable dtBJXZQ = new System.Data.DataTable();
-                        decimal dec_nf = System.Convert.ToDecimal(txtYear.Text.Trim());
+                        decimal dec_nf = System.Convert.ToDecimal(strNF);
                         // Any year from 2006 to 2010 is checked against the 2010 region codes,
                         // e.g. "2008" is passed as "2010". Other years are passed unchanged.
                         if (dec_nf < 2011 && dec_nf > 2005)
@@ -527,7 +532,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     System.Data.DataRow dr = dt.NewRow();
                     dr["BJXZQDM"] = strBJXZQ;
                     dr["SJXZQDM"] = strSJXZQ;
-                    dr["NF"] = txtYear.Text.Trim();
+                    dr["NF"] = strNF;
                     dt.Rows.Add(dr);
                     ds.Tables.Add(dt);
                     #endregion
@@ -1149,7 +1154,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             {
                 // Reads the rows of one table for the region and year. qxjg is always passed
                 // empty. Any result other than "1" counts as a failed query.
-                result = bizDataManageExport.setExportTableDataXML(sqlTableName, strXZQDM, txtYear.Text.Trim(), qxjg, ref dt);
+                result = bizDataManageExport.setExportTableDataXML(sqlTableName, strXZQDM, strNF, qxjg, ref dt);
                 if (result != "1")
                 {
                     //查询数据失败

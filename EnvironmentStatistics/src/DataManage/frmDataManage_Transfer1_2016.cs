@@ -96,6 +96,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
         /// strDRJG is "1" while the current run has no failure and "0" after any failure.
         /// </summary>
         private string strDRJG = string.Empty;//产生信息
+        private string strExportPath = string.Empty;
+        private string strNF = string.Empty;
 
         //工业源
         private string[] tableGYQYs = new string[]{"T_BAS_GYQY_HD",
@@ -1167,8 +1169,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
 
         /// <summary>
         /// Validation runs on the UI thread. The export itself runs on a worker thread, which reads
-        /// the checkboxes and path directly, so every input control is disabled until DCJG
-        /// re-enables it.
+        /// the checkboxes directly, so every input control is disabled until DCJG re-enables it.
         /// </summary>
         private void btnExport_Click(object sender, EventArgs e)
         {
@@ -1203,6 +1204,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // strDRJG starts at "1" for each run. Any failure on the way sets it to "0", and
                 // DCJG uses it to pick the message.
                 strDRJG = "1";
+                // The thread takes the path and year read here, on the UI thread.
+                strExportPath = txtExportPath.Text;
+                strNF = txtYear.Text.Trim();
                 Thread thread = new Thread(getThread);
                 thread.Start(); 
             }
@@ -1330,7 +1334,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                 // For example, "D:\out\2016年 环境统计 2016-05-01 10-20-30.zip" becomes "D:\out\2016年
                 // 环境统计 2016-05-01 10-20-30.xml". A path with no dot gives LastIndexOf = -1, so the
                 // result is just "xml".
-                string fileName = this.txtExportPath.Text.Substring(0, this.txtExportPath.Text.LastIndexOf('.') + 1) + "xml";
+                string fileName = strExportPath.Substring(0, strExportPath.LastIndexOf('.') + 1) + "xml";
                 string fileExtName = ".xml";
                 string sqlTableNames = string.Empty;
                 string strZB = string.Empty;
@@ -1352,7 +1356,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                         // Years 2006 to 2010 are all checked as 2010. For example, 2008 becomes
                         // 2010, while 2005 and 2011 pass through unchanged. A non-numeric year
                         // makes Convert.ToDecimal throw, and the catch below reports it.
-                        decimal fDRND = Convert.ToDecimal(this.txtYear.Text.Trim());
+                        decimal fDRND = Convert.ToDecimal(strNF);
                         if ((fDRND > 2005) && (fDRND <2011))
                         {
                             fDRND = 2010;
@@ -1429,7 +1433,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
                     DataRow dr1 = dtHead.NewRow();
                     dr1["BJXZQDM"] = strZB;
                     dr1["SJXZQDM"] = strSJXZQDM;
-                    dr1["NF"] = this.txtYear.Text.Trim();
+                    dr1["NF"] = strNF;
                     dtHead.Rows.Add(dr1);
                     ds.Tables.Add(dtHead);
                 }
@@ -2010,7 +2014,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.DataManage
             {
                 // A return value of "1" means the query succeeded. Anything else is recorded as
                 // "查询数据失败", and the table is left out of the DataSet.
-                string countNum = bizDataManageExport.setExportTableDataXML(sqlTableName, strXZQDM, this.txtYear.Text.Trim(), errInfo1,ref dt);
+                string countNum = bizDataManageExport.setExportTableDataXML(sqlTableName, strXZQDM, strNF, errInfo1,ref dt);
 
                 //返回值
                 //"1":成功
