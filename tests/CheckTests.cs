@@ -527,6 +527,28 @@ namespace Tests
         }
 
         /// <summary>
+        /// M13 综表平衡, 城镇居民生活: the balance row of a region and year is written to
+        /// T_Mid_CZJMSH_TEMP with the entry's year and values.
+        /// </summary>
+        [Fact]
+        public void UrbanResidentBalanceRowIsWritten()
+        {
+            var biz = new com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng { NF = 2016, XZQDM = "W3CZJM", MTXFZL = 12m, SH_RMPJLF = 0.5m };
+            var lstBiz = new System.Collections.Generic.List<com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng> { biz };
+            try
+            {
+                Assert.Equal("1", biz.setInsertCZJMSH("1", "本级", lstBiz, new ArrayList { "1" }, new ArrayList { "本级" }, new ArrayList { "测试区" }));
+                DataTable dt = new DataTable();
+                Assert.Equal("1", db.SelectParam(new SqlCommand("SELECT * FROM T_Mid_CZJMSH_TEMP WHERE XZQDM = 'W3CZJM'"), ref dt));
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(2016m, Convert.ToDecimal(dt.Rows[0]["Year"]));
+                Assert.Equal(12m, Convert.ToDecimal(dt.Rows[0]["MTXFZL"]));
+                Assert.Equal(0.5m, Convert.ToDecimal(dt.Rows[0]["SHRMPJLF"]));
+            }
+            finally { db.InsertParam(new SqlCommand("DELETE FROM T_Mid_CZJMSH_TEMP WHERE XZQDM = 'W3CZJM'")); }
+        }
+
+        /// <summary>
         /// M14 数据填报 (rule 2: 排入污水处理厂 without the plant's code) and 重要代码 (行业代码, 工业企业
         /// table) in the reporting year 2016: an enterprise that discharges into a sewage plant (排水去向
         /// E) and names it without its code is listed, one with the code is not; the first, filed under

@@ -1560,14 +1560,29 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.rationality.ZhongBia
             sqlBuilder.Append("@CZJMSHYCPFL");
             sqlBuilder.Append(" ) ");
             objcmm.CommandText = sqlBuilder.ToString();
+            objcmm.Parameters.AddWithValue("@LHZJ", bizEntry.NF + bizEntry.XZQDM + strhzfs + strjhfs);
+            objcmm.Parameters.AddWithValue("@Year", bizEntry.NF);
             objcmm.Parameters.AddWithValue("@XZQDM", bizEntry.XZQDM);
             objcmm.Parameters.AddWithValue("@XZDQMC", strxzdqmc);
             objcmm.Parameters.AddWithValue("@HZFS", strhzfs);
             objcmm.Parameters.AddWithValue("@JHFS", strjhfs);
             objcmm.Parameters.AddWithValue("@JHFSMC", strjhfsmc);
 
+            objcmm.Parameters.AddWithValue("@XQNCZCZRK", bizEntry.CZRK);
             objcmm.Parameters.AddWithValue("@MTXFZL", bizEntry.MTXFZL);
             objcmm.Parameters.AddWithValue("@SHMTXFL", bizEntry.SHMTXFL);
+            objcmm.Parameters.AddWithValue("@SHGRMTXHL", 0);
+            objcmm.Parameters.AddWithValue("@SHRMPJLF", bizEntry.SH_RMPJLF);
+            objcmm.Parameters.AddWithValue("@SHRMPJHF", bizEntry.SH_RMPJHF);
+            objcmm.Parameters.AddWithValue("@SHMQXFL", bizEntry.CZSHMQXFL);
+            objcmm.Parameters.AddWithValue("@SHTRQXFL", bizEntry.SH_TRQXFL);
+            objcmm.Parameters.AddWithValue("@SHYHQSYQXFL", 0);
+            objcmm.Parameters.AddWithValue("@SHYSZL", bizEntry.SH_YS_ZL);
+            objcmm.Parameters.AddWithValue("@JMJTYSZL", bizEntry.SH_YS_JT);
+            objcmm.Parameters.AddWithValue("@GGFFYSZL", bizEntry.SH_YS_GG);
+            objcmm.Parameters.AddWithValue("@CZJMSHEYHLPFL", bizEntry.ERHL);
+            objcmm.Parameters.AddWithValue("@CZJMSHYHWPFL", bizEntry.DYHW);
+            objcmm.Parameters.AddWithValue("@CZJMSHYCPFL", bizEntry.YC);
 
             return objcmm;
         }
