@@ -528,15 +528,16 @@ namespace Tests
 
         /// <summary>
         /// M13 综表平衡, 城镇居民生活: the balance row of a region and year is written to
-        /// T_Mid_CZJMSH_TEMP with the entry's year and values.
+        /// T_Mid_CZJMSH_TEMP with the entry's year and values; a second run replaces it.
         /// </summary>
         [Fact]
-        public void UrbanResidentBalanceRowIsWritten()
+        public void UrbanResidentBalanceRowIsWrittenOnce()
         {
             var biz = new com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng { NF = 2016, XZQDM = "W3CZJM", MTXFZL = 12m, SH_RMPJLF = 0.5m };
             var lstBiz = new System.Collections.Generic.List<com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng> { biz };
             try
             {
+                Assert.Equal("1", biz.setInsertCZJMSH("1", "本级", lstBiz, new ArrayList { "1" }, new ArrayList { "本级" }, new ArrayList { "测试区" }));
                 Assert.Equal("1", biz.setInsertCZJMSH("1", "本级", lstBiz, new ArrayList { "1" }, new ArrayList { "本级" }, new ArrayList { "测试区" }));
                 DataTable dt = new DataTable();
                 Assert.Equal("1", db.SelectParam(new SqlCommand("SELECT * FROM T_Mid_CZJMSH_TEMP WHERE XZQDM = 'W3CZJM'"), ref dt));

@@ -1477,6 +1477,7 @@ namespace com.mitezo.xt.EnvironmentBusinessLogics.Set.Check.rationality.ZhongBia
                 jhfs = Convert.ToString(arrjhfs[i]);
                 jhfsmc = Convert.ToString(arrjhfsmc[i]);
                 xzdqmc = Convert.ToString(arrxzdqmc[i]);
+                iA_list.Add(delczjmsh(listBizEntry[i].NF + listBizEntry[i].XZQDM + strhzfs + jhfs));
                 iA_list.Add(insertczjmsh(strhzfs, strhzfsmc, listBizEntry[i], jhfs, jhfsmc, xzdqmc));
             }
             return objDADB.InsertParamMulti(iA_list);
