@@ -427,7 +427,7 @@ namespace Tests
                 {
                     var frmZY = h.Open<frmJiBiaoZhongYaoZhiBiao>("数据审核", "基表重要指标突变");
                     pickIndicator(h, frmZY, "T_BAS_GYQY", "工业总产值");
-                    pickEnterprises<frmJiBiaoZhongYaoZhiBiao_QY>(h, frmZY, "审核测试厂W3ZY");
+                    pickEnterprises<frmJiBiaoZhongYaoZhiBiao_QY>(h, frmZY, "W3ZY");
                     h.Call(frmZY, "btncompare_Click", null, EventArgs.Empty);
                     DataGridView gw = FormHarness.Field<DataGridView>(frmZY, "gwdata");
                     Assert.Equal("200", percent(cell(gw, "企业法人代码", "W3ZY0001-1", "变化百分比")));
@@ -439,6 +439,33 @@ namespace Tests
                     gw = FormHarness.Field<DataGridView>(frmYS, "gwdata");
                     Assert.Equal("200", percent(cell(gw, "企业法人代码", "W3ZY0001-1", "变化百分比")));
                     Assert.Null(cell(gw, "企业法人代码", "W3ZY0002-1", "变化百分比"));
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { delGYQY(arrID); }
+        }
+
+        /// <summary>
+        /// M12 基表重要指标突变 with 地区企业比较: of two enterprises whose 工业总产值 both rose 200%, only
+        /// the one in the comparison list is listed.
+        /// </summary>
+        [Fact]
+        public void ImportantIndicatorCheckKeepsToChosenEnterprises()
+        {
+            string[] arrID = {
+                addGYQY(2016, "370102", "W3ZQ0001-1", 100m), addGYQY(2015, "370102", "W3ZQ0001-1", 300m),
+                addGYQY(2016, "370102", "W3ZQ0002-1", 100m), addGYQY(2015, "370102", "W3ZQ0002-1", 300m) };
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmJiBiaoZhongYaoZhiBiao>("数据审核", "基表重要指标突变");
+                    pickIndicator(h, frm, "T_BAS_GYQY", "工业总产值");
+                    frm.bindListBox(frm.setListBox("W3ZQ0001-1", "W3ZQ0001-1 | 审核测试厂W3ZQ0001-1"));
+                    h.Call(frm, "btncompare_Click", null, EventArgs.Empty);
+                    DataGridView gw = FormHarness.Field<DataGridView>(frm, "gwdata");
+                    Assert.Equal("200", percent(cell(gw, "企业法人代码", "W3ZQ0001-1", "变化百分比")));
+                    Assert.Null(cell(gw, "企业法人代码", "W3ZQ0002-1", "变化百分比"));
                     Assert.Empty(h.Errors);
                 }
             }
