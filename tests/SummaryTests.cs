@@ -530,9 +530,11 @@ namespace Tests
             }
         }
 
-        /// <summary>专项汇总2016 按流域分区汇总：检查的是汇总所分组的流域分区（KZ3），已填分区的地区可以汇总</summary>
-        [Fact]
-        public void SpecialSummary2016_BasinPartitionChecksPartitionColumn()
+        /// <summary>专项汇总、专项汇总2016 按流域分区汇总：检查的是汇总所分组的流域分区（KZ3），已填分区的地区可以汇总</summary>
+        [Theory]
+        [InlineData("专项汇总")]
+        [InlineData("专项汇总2016")]
+        public void SpecialSummary_BasinPartitionChecksPartitionColumn(string strItem)
         {
             AddWsclc();
             Exec("UPDATE T_Cod_QHXZQDM SET KZ3 = '050101' WHERE NF = '2016' AND XZQDM = '370102'");
@@ -542,9 +544,9 @@ namespace Tests
                 {
                     RunComprehensive(h);
                     h.Messages.Clear();
-                    var frm = h.Open<frmSpecialSummary2016>("数据汇总", "专项汇总2016");
+                    var frm = h.Open<Form>("数据汇总", strItem);
                     FormHarness.Field<RadioButton>(frm, "radlyfq").Checked = true;
-                    frm.Digit = "3";
+                    frm.GetType().GetProperty("Digit").SetValue(frm, "3");
                     FormHarness.Field<RadioButton>(frm, "chktbaswsclc").Checked = true;
                     h.Call(frm, "btnsummary_Click", null, EventArgs.Empty);
                     Assert.Empty(h.Errors);

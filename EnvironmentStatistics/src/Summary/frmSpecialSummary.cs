@@ -697,9 +697,13 @@ namespace com.mitezo.xt.EnvironmentStatistics.Summary
                         {
                             whereClause += " and KZ1 <> '' ";
                         }
-                        else //汇水区
+                        else if (radhbbliuyu.Checked) //汇水区
                         {
                             whereClause += " and KZ2 <> '' ";
+                        }
+                        else //流域分区
+                        {
+                            whereClause += " and KZ3 <> '' ";
                         }
                         bizQHXZQDMBO.selectFileds(stryear, whereClause, ref dt);
                         if (dt.Rows.Count == 0)
