@@ -797,5 +797,28 @@ namespace Tests
             }
             finally { db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'")); }
         }
+
+        /// <summary>
+        /// M12 基表重要指标突变 and 重要衍生指标突变 with the statistics year at 2021 (beyond their year
+        /// boxes' 2020): each opens with 2021 as its base year and 2020 to compare with.
+        /// </summary>
+        [Fact]
+        public void ImportantIndicatorChecksTakeStatisticsYearAfter2020()
+        {
+            db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF + 5 WHERE NFFLG = '1'"));
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    foreach (Form frm in new Form[] { h.Open<frmJiBiaoZhongYaoZhiBiao>("数据审核", "基表重要指标突变"), h.Open<frmZhongYaoYanSheng>("数据审核", "重要衍生指标突变") })
+                    {
+                        Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(frm, "numudjbyear").Value);
+                        Assert.Equal(2020m, FormHarness.Field<NumericUpDown>(frm, "numudbjyear").Value);
+                    }
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'")); }
+        }
     }
 }

@@ -131,6 +131,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             {
                 // The base year comes from the first row of the system settings table. An empty
                 // table throws here, and that exception is not caught inside this method.
+                // 系统设置的年份超出控件上限时，上限随之提高
+                numudjbyear.Maximum = Math.Max(numudjbyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
+                numudbjyear.Maximum = Math.Max(numudbjyear.Maximum, Convert.ToDecimal(dt.Rows[0]["NF"]));
                 numudjbyear.Value = Convert.ToDecimal(dt.Rows[0]["NF"]);
             }
             // The comparison year starts one year before the base year. This meets the check in

@@ -212,6 +212,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.Check.Mutation
             using (DataTable nb = CommonComponent.getXTSZNB())
             {
                 // Reads the first row unconditionally; an empty result throws during form load.
+                // 系统设置的年份超出控件上限时，上限随之提高
+                this.numudjbyear.Maximum = Math.Max(this.numudjbyear.Maximum, Convert.ToDecimal(nb.Rows[0]["NF"]));
+                this.numudbjyear.Maximum = Math.Max(this.numudbjyear.Maximum, Convert.ToDecimal(nb.Rows[0]["NF"]));
                 this.numudjbyear.Value = Convert.ToDecimal(nb.Rows[0]["NF"]);
             }
             // The comparison year starts one below the base year, which satisfies the rule in
