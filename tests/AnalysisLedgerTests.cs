@@ -651,6 +651,25 @@ namespace Tests
         }
 
         /// <summary>
+        /// M29 企业维护 导入 with the statistics year at 2021 (beyond the year box's 2020): the import
+        /// takes that year.
+        /// </summary>
+        [Fact]
+        public void LedgerImportTakesStatisticsYearAfter2020()
+        {
+            exec("UPDATE T_Cod_XTSZNB SET NF = NF + 5 WHERE NFFLG = '1'");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    h.Call(h.Open<frmQiYeWeiHu>("企业台账", "企业维护"), "btnDR_Click", null, EventArgs.Empty);
+                    Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(h.Main.MdiChildren.OfType<frmQiYeDataImport>().Single(), "nudYear").Value);
+                }
+            }
+            finally { exec("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'"); }
+        }
+
+        /// <summary>
         /// M30 机动车系数 导入: a coefficient file for this province (IMPHEAD.SJXZQDM 370000) in JDCXSFile
         /// beside the program replaces the province's rows of T_Cod_JDC_XS with the file's rows.
         /// </summary>

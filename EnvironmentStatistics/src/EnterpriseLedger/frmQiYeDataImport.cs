@@ -68,6 +68,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                 DataTable dtXTSZ = CommonComponent.getXTSZNB();
                 // The default year comes from the first row of the system settings.
+                // 系统设置的年份超出控件上限时，上限随之提高
+                nudYear.Maximum = Math.Max(nudYear.Maximum, Convert.ToDecimal(dtXTSZ.Rows[0]["NF"]));
                 nudYear.Value = Convert.ToDecimal(dtXTSZ.Rows[0]["NF"]);
 
                 BindTree();
