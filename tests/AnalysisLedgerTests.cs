@@ -122,7 +122,8 @@ namespace Tests
 
         /// <summary>
         /// M23 按方式排名: districts ranked by an indicator within each industry of the 行业大类 summary,
-        /// with each one's share of the total and the running share (25 and 75 give 75%, then 25%; 75, 100).
+        /// with each one's share of the total and the running share (25 and 75 give 75%, then 25%; 75, 100);
+        /// an indicator whose name holds an apostrophe gives the same values under its name.
         /// </summary>
         [Fact]
         public void RankByWayGivesSharesAndRunningShares()
@@ -130,6 +131,7 @@ namespace Tests
             string strSql = "INSERT INTO T_MID_ZD (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, JHFSMC, FS_PFL) VALUES (@p0, 2016, @p1, @p2, '51', '26', '化学原料和化学制品制造业', @p3)";
             exec(strSql, "w6t_zd1", "370102", "历下区", 25m);
             exec(strSql, "w6t_zd2", "370103", "市中区", 75m);
+            exec("INSERT INTO T_OTH_ZBCXGXZBXXB (ID, ZBX, ZBMC, ZBDW, WNJH, MKH, XSSX) VALUES ('w6t_zb1', 'FS_PFL', @p0, '万吨', '十三五', 'zbcx_zddcqy', '99')", "工业废水'外排'量");
             try
             {
                 using (var h = new FormHarness())
@@ -149,11 +151,18 @@ namespace Tests
                     Assert.Equal(new[] { "370103", "370102" }, dt.Rows.Cast<DataRow>().Select(r => r["行政区划代码"].ToString()).ToArray());
                     Assert.Equal(new[] { 75m, 25m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["百分比(%)"])).ToArray());
                     Assert.Equal(new[] { 75m, 100m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["累计百分比(%)"])).ToArray());
+                    ListBox lst = FormHarness.Field<ListBox>(frm, "listSjpz");
+                    lst.SelectedIndex = lst.Items.Cast<DataRowView>().ToList().FindIndex(r => r["PZMC"].ToString() == "工业废水'外排'量(万吨)");
+                    h.Call(frm, "butCx_Click", null, EventArgs.Empty);
+                    Assert.Empty(h.Messages);
+                    dt = (DataTable)FormHarness.Field<DataGridView>(frm, "dataGridSJPZ").DataSource;
+                    Assert.Equal(new[] { 75m, 25m }, dt.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["工业废水'外排'量(万吨)"])).ToArray());
                 }
             }
             finally
             {
                 exec("DELETE FROM T_MID_ZD WHERE ID LIKE 'w6t_%'");
+                exec("DELETE FROM T_OTH_ZBCXGXZBXXB WHERE ID = 'w6t_zb1'");
             }
         }
 
@@ -599,6 +608,65 @@ namespace Tests
             {
                 exec("DELETE FROM T_BAS_GYQY_TEMP WHERE ID = 'w5t_t1'");
             }
+        }
+
+        /// <summary>
+        /// M29 企业维护 → 导入 (frmQiYeDataImport) in 替换 mode replaces the ledger row of the same key (NF, QYFRDM)
+        /// with the file's; a file row that can't be stored (a region code too long for its column) keeps it.
+        /// </summary>
+        [Fact]
+        public void LedgerImportReplaceKeepsTheRowWhenItsInsertFails()
+        {
+            foreach (string[] map in new[] { new[] { "ID", "ID", "0" }, new[] { "NF", "NF", "1" }, new[] { "QYFRDM", "QYFRDM", "1" }, new[] { "TBDWXXMC", "MC", "0" }, new[] { "XZQDM", "XZQDM", "0" } })
+                exec("INSERT INTO T_Oth_SJGLBZDDYB (SEWSJBM, SEWSJZDM, WJZDM, ZJPD, WJM, QYJBXXBZ, BH) VALUES ('T_BAS_GYQY_TEMP', @p0, @p1, @p2, 'w9e', '1', 'w9e')", map[0], map[1], map[2]);
+            exec("INSERT INTO T_BAS_GYQY_TEMP (ID, NF, XZQDM, QYFRDM, TBDWXXMC) VALUES ('w9e_t1', 2016, '370102', 'W9E00001', '替换前')");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frmWH = h.Open<frmQiYeWeiHu>("企业台账", "企业维护");
+                    h.Call(frmWH, "btnDR_Click", null, EventArgs.Empty);
+                    var frm = h.Main.MdiChildren.OfType<frmQiYeDataImport>().Single();
+                    foreach (string strXZQDM in new[] { "370102370102370102370", "370103" })
+                    {
+                        DataTable dt = new DataTable();
+                        foreach (string strCol in new[] { "ID", "NF", "QYFRDM", "MC", "XZQDM" })
+                            dt.Columns.Add(strCol);
+                        dt.Rows.Add(string.Empty, "2016", "W9E00001", "替换后", strXZQDM);
+                        string strMsg = string.Empty, strQYFRDM = string.Empty;
+                        int iRepeat = 0, iSuccess = 0;
+                        string strRet = frm.DeleteFromTable(dt, "T_BAS_GYQY_TEMP", "工业企业基本情况临时表", ref strMsg, ref iRepeat, ref iSuccess, ref strQYFRDM);
+                        DataTable dtRow = select("SELECT XZQDM, TBDWXXMC FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'W9E00001'");
+                        Assert.Single(dtRow.Rows);
+                        Assert.Equal(strXZQDM == "370103" ? new[] { "1", "370103", "替换后" } : new[] { "0", "370102", "替换前" },
+                            new[] { strRet, dtRow.Rows[0]["XZQDM"].ToString(), dtRow.Rows[0]["TBDWXXMC"].ToString() });
+                    }
+                }
+            }
+            finally
+            {
+                exec("DELETE FROM T_BAS_GYQY_TEMP WHERE QYFRDM = 'W9E00001'");
+                exec("DELETE FROM T_Oth_SJGLBZDDYB WHERE BH = 'w9e'");
+            }
+        }
+
+        /// <summary>
+        /// M29 企业维护 导入 with the statistics year at 2021 (beyond the year box's 2020): the import
+        /// takes that year.
+        /// </summary>
+        [Fact]
+        public void LedgerImportTakesStatisticsYearAfter2020()
+        {
+            exec("UPDATE T_Cod_XTSZNB SET NF = NF + 5 WHERE NFFLG = '1'");
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    h.Call(h.Open<frmQiYeWeiHu>("企业台账", "企业维护"), "btnDR_Click", null, EventArgs.Empty);
+                    Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(h.Main.MdiChildren.OfType<frmQiYeDataImport>().Single(), "nudYear").Value);
+                }
+            }
+            finally { exec("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'"); }
         }
 
         /// <summary>

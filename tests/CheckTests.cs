@@ -258,6 +258,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// M10 企业增减情况 with the statistics year at 2006, the year box's first value: the region
+        /// boxes are filled for the office's city (from the 2010 region list) and the check runs.
+        /// </summary>
+        [Fact]
+        public void QiYeZengJianFillsRegionsInFirstYear()
+        {
+            db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF - 10 WHERE NFFLG = '1'"));
+            db.InsertParam(new SqlCommand("INSERT INTO T_Cod_BDXZQDM (NF, XZQDM, XZDQ) VALUES (2010, '370100', N'济南市')"));
+            db.InsertParam(new SqlCommand("INSERT INTO T_Cod_BDXZQDM (NF, XZQDM, XZDQ) VALUES (2010, '370102', N'历下区')"));
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmQiYeZengJian>("数据审核", "企业增减情况");
+                    Assert.StartsWith("370100", FormHarness.Field<ComboBox>(frm, "cmbdishi").Text);
+                    FormHarness.Field<NumericUpDown>(frm, "numudyearto").Value = 2007;
+                    h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
+                    Assert.Equal("2006年企业列表", FormHarness.Field<TabPage>(frm, "tabPage1").Text);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally
+            {
+                db.InsertParam(new SqlCommand("DELETE FROM T_Cod_BDXZQDM WHERE NF = 2010 AND XZQDM IN ('370100', '370102')"));
+                db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF + 10 WHERE NFFLG = '1'"));
+            }
+        }
+
+        /// <summary>
         /// M11 逻辑审核2013 (and the region boxes every check shares): for this city office the city box
         /// is fixed to 济南市 and the county box lists its counties by "code | name".
         /// </summary>
@@ -398,7 +427,7 @@ namespace Tests
                 {
                     var frmZY = h.Open<frmJiBiaoZhongYaoZhiBiao>("数据审核", "基表重要指标突变");
                     pickIndicator(h, frmZY, "T_BAS_GYQY", "工业总产值");
-                    pickEnterprises<frmJiBiaoZhongYaoZhiBiao_QY>(h, frmZY, "审核测试厂W3ZY");
+                    pickEnterprises<frmJiBiaoZhongYaoZhiBiao_QY>(h, frmZY, "W3ZY");
                     h.Call(frmZY, "btncompare_Click", null, EventArgs.Empty);
                     DataGridView gw = FormHarness.Field<DataGridView>(frmZY, "gwdata");
                     Assert.Equal("200", percent(cell(gw, "企业法人代码", "W3ZY0001-1", "变化百分比")));
@@ -417,8 +446,36 @@ namespace Tests
         }
 
         /// <summary>
+        /// M12 基表重要指标突变 with 地区企业比较: of two enterprises whose 工业总产值 both rose 200%, only
+        /// the one in the comparison list is listed.
+        /// </summary>
+        [Fact]
+        public void ImportantIndicatorCheckKeepsToChosenEnterprises()
+        {
+            string[] arrID = {
+                addGYQY(2016, "370102", "W3ZQ0001-1", 100m), addGYQY(2015, "370102", "W3ZQ0001-1", 300m),
+                addGYQY(2016, "370102", "W3ZQ0002-1", 100m), addGYQY(2015, "370102", "W3ZQ0002-1", 300m) };
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    var frm = h.Open<frmJiBiaoZhongYaoZhiBiao>("数据审核", "基表重要指标突变");
+                    pickIndicator(h, frm, "T_BAS_GYQY", "工业总产值");
+                    frm.bindListBox(frm.setListBox("W3ZQ0001-1", "W3ZQ0001-1 | 审核测试厂W3ZQ0001-1"));
+                    h.Call(frm, "btncompare_Click", null, EventArgs.Empty);
+                    DataGridView gw = FormHarness.Field<DataGridView>(frm, "gwdata");
+                    Assert.Equal("200", percent(cell(gw, "企业法人代码", "W3ZQ0001-1", "变化百分比")));
+                    Assert.Null(cell(gw, "企业法人代码", "W3ZQ0002-1", "变化百分比"));
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { delGYQY(arrID); }
+        }
+
+        /// <summary>
         /// M12 综表指标突变: a county whose summed 汇总工业企业数 (T_MID_GYQY) went from 10 (2015) to 30
-        /// (2016) is listed with +200%; one that went from 10 to 10.5 is not.
+        /// (2016) is listed with +200%; one that went from 10 to 10.5 is not. A county code missing
+        /// from the 2016 region list makes the comparison fail, and it says so.
         /// </summary>
         [Fact]
         public void ZongBiaoZhiBiaoListsRegionAboveThreshold()
@@ -438,6 +495,10 @@ namespace Tests
                     Assert.Equal("200", percent(cell(gw, "行政地区代码", "370102", "变化百分比")));
                     Assert.Null(cell(gw, "行政地区代码", "370103", "变化百分比"));
                     Assert.Empty(h.Errors);
+
+                    arrID = arrID.Concat(new[] { addRow(strSql, 2016, "370199", 30m), addRow(strSql, 2015, "370199", 10m) }).ToArray();
+                    h.Call(frm, "btncompare_Click", null, EventArgs.Empty);
+                    Assert.Contains("比较失败", h.Messages);
                 }
             }
             finally { delRows("T_MID_GYQY", arrID); }
@@ -490,6 +551,29 @@ namespace Tests
                 }
             }
             finally { delGYQY(strBad, strGood); delRows("T_MID_ZD", arrMid); }
+        }
+
+        /// <summary>
+        /// M13 综表平衡, 城镇居民生活: the balance row of a region and year is written to
+        /// T_Mid_CZJMSH_TEMP with the entry's year and values; a second run replaces it.
+        /// </summary>
+        [Fact]
+        public void UrbanResidentBalanceRowIsWrittenOnce()
+        {
+            var biz = new com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng { NF = 2016, XZQDM = "W3CZJM", MTXFZL = 12m, SH_RMPJLF = 0.5m };
+            var lstBiz = new System.Collections.Generic.List<com.mitezo.xt.EnvironmentBusinessLogics.Biz.Check.rationality.ZhongBiaoPingHeng.BizZhongBiaoPingHeng> { biz };
+            try
+            {
+                Assert.Equal("1", biz.setInsertCZJMSH("1", "本级", lstBiz, new ArrayList { "1" }, new ArrayList { "本级" }, new ArrayList { "测试区" }));
+                Assert.Equal("1", biz.setInsertCZJMSH("1", "本级", lstBiz, new ArrayList { "1" }, new ArrayList { "本级" }, new ArrayList { "测试区" }));
+                DataTable dt = new DataTable();
+                Assert.Equal("1", db.SelectParam(new SqlCommand("SELECT * FROM T_Mid_CZJMSH_TEMP WHERE XZQDM = 'W3CZJM'"), ref dt));
+                Assert.Equal(1, dt.Rows.Count);
+                Assert.Equal(2016m, Convert.ToDecimal(dt.Rows[0]["Year"]));
+                Assert.Equal(12m, Convert.ToDecimal(dt.Rows[0]["MTXFZL"]));
+                Assert.Equal(0.5m, Convert.ToDecimal(dt.Rows[0]["SHRMPJLF"]));
+            }
+            finally { db.InsertParam(new SqlCommand("DELETE FROM T_Mid_CZJMSH_TEMP WHERE XZQDM = 'W3CZJM'")); }
         }
 
         /// <summary>
@@ -708,6 +792,29 @@ namespace Tests
                     Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(frm, "numudyear").Value);
                     h.Call(frm, "btncheck_Click", null, EventArgs.Empty);
                     Assert.Contains("校验无数据", h.Messages);
+                    Assert.Empty(h.Errors);
+                }
+            }
+            finally { db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF - 5 WHERE NFFLG = '1'")); }
+        }
+
+        /// <summary>
+        /// M12 基表重要指标突变 and 重要衍生指标突变 with the statistics year at 2021 (beyond their year
+        /// boxes' 2020): each opens with 2021 as its base year and 2020 to compare with.
+        /// </summary>
+        [Fact]
+        public void ImportantIndicatorChecksTakeStatisticsYearAfter2020()
+        {
+            db.InsertParam(new SqlCommand("UPDATE T_Cod_XTSZNB SET NF = NF + 5 WHERE NFFLG = '1'"));
+            try
+            {
+                using (var h = new FormHarness())
+                {
+                    foreach (Form frm in new Form[] { h.Open<frmJiBiaoZhongYaoZhiBiao>("数据审核", "基表重要指标突变"), h.Open<frmZhongYaoYanSheng>("数据审核", "重要衍生指标突变") })
+                    {
+                        Assert.Equal(2021m, FormHarness.Field<NumericUpDown>(frm, "numudjbyear").Value);
+                        Assert.Equal(2020m, FormHarness.Field<NumericUpDown>(frm, "numudbjyear").Value);
+                    }
                     Assert.Empty(h.Errors);
                 }
             }

@@ -331,6 +331,35 @@ namespace Tests
         }
 
         /// <summary>
+        /// M21: 工业三废处理率 and 处理率表 by industry category show the industry-grouped summary rows
+        /// (HZFS "5"), not those by economic type (HZFS "2").
+        /// </summary>
+        [Theory]
+        [InlineData("工业三废处理率")]
+        [InlineData("处理率表")]
+        public void TreatmentRateByIndustryShowsTheIndustryRows(string strItem)
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", strItem);
+                string strXzq = FormHarness.Field<ComboBox>(frm, "cmbXzq").Text.Split('|')[0].Trim();
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC) VALUES (NEWID(), 2016, @p0, '2', '01', N'处理率经济类型测试')", strXzq);
+                Exec("INSERT INTO T_Mid_ZD (ID, NF, XZQDM, HZFS, JHFS, JHFSMC) VALUES (NEWID(), 2016, @p0, '5', '01', N'处理率行业测试')", strXzq);
+                try
+                {
+                    FormHarness.Field<RadioButton>(frm, "rdoHYLB").Checked = true;
+                    string strShown = Preview(h, frm, "btnPreview_Click");
+                    Assert.Contains("处理率行业测试|", strShown);
+                    Assert.DoesNotContain("处理率经济类型测试", strShown);
+                }
+                finally
+                {
+                    Exec("DELETE FROM T_Mid_ZD WHERE JHFSMC LIKE N'处理率%测试'");
+                }
+            }
+        }
+
+        /// <summary>
         /// M22: 其他综表 (by registration type) previews the region's summary rows with the year,
         /// region and the table's filing parameters.
         /// </summary>
@@ -394,6 +423,39 @@ namespace Tests
                     Exec("DELETE FROM T_Mid_ZD WHERE JHFSMC = N'其他综表测试'");
                     File.Delete(strFile);
                 }
+            }
+        }
+
+        /// <summary>
+        /// M22: frmPreview's 导出 for an other-summary layout (ReportQitaZD*) writes the report its
+        /// window shows: the rows and the year.
+        /// </summary>
+        [Fact]
+        public void PreviewExportWritesTheShownOtherSummaryReport()
+        {
+            DataTable dt = new DataTable("T_Mid_ZD");
+            dt.Columns.Add("JHFSMC");
+            dt.Columns.Add("GYZCZ", typeof(decimal));
+            dt.Rows.Add("其他综表测试", 66.5m);
+            string strFile = Path.Combine(Path.GetTempPath(), "pv_" + Guid.NewGuid().ToString("N") + ".doc");
+            using (FormHarness h = new FormHarness())
+            using (frmPreview frm = new frmPreview("2016", "370100|济南市", dt, "ReportQitaZD1.rpt"))
+            {
+                frm.Show();
+                h.Pump(200);
+                ControlsAndExcelTests.SaveAs(strFile, () => h.Call(frm, "btnExportDoc_Click", null, EventArgs.Empty));
+                Assert.Empty(h.Messages);
+            }
+            try
+            {
+                string strText = File.ReadAllText(strFile);
+                Assert.Contains("ReportQitaZD1.rpt", strText);
+                Assert.Contains("NF = 2016", strText);
+                Assert.Contains("66.5", strText);
+            }
+            finally
+            {
+                File.Delete(strFile);
             }
         }
 
@@ -501,6 +563,46 @@ namespace Tests
                 {
                     Exec("DELETE FROM T_Mid_GYQY WHERE XZDQMC = N'一览测试'");
                     Exec("DELETE FROM T_Mid_WSCLC WHERE XZDQMC = N'一览测试'");
+                }
+            }
+        }
+
+        /// <summary>
+        /// M20: 综表一览表's 危险废物 table hands the region's hazardous-waste summary (T_Mid_WXFW) to
+        /// each of its report windows.
+        /// </summary>
+        [Fact]
+        public void OverviewTableGivesTheHazardousWasteRows()
+        {
+            using (FormHarness h = new FormHarness())
+            {
+                Form frm = h.Open<Form>("报表输出", "综表一览表");
+                ComboBox cmb = FormHarness.Field<ComboBox>(frm, "cmbXzq");
+                cmb.SelectedIndex = cmb.FindString("370100");
+                FormHarness.Field<ComboBox>(frm, "cmbJHFS").SelectedIndex = 0;
+                Exec("INSERT INTO T_Mid_WXFW (ID, NF, XZQDM, XZDQMC, HZFS, JHFS, ZTZ) VALUES (NEWID(), 2016, '370100', N'一览测试', '1', '1', 55.5)");
+                List<DataTable> lst = new List<DataTable>();
+                System.Windows.Forms.Timer tmr = new System.Windows.Forms.Timer { Interval = 300 };
+                tmr.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.OfType<com.mitezo.xt.EnvironmentStatistics.StatReport.frmZJYLBReport.frmCrystalZongBiaoYiLanBao>().ToArray())
+                    {
+                        lst.Add(FormHarness.Field<DataTable>(f, "dt"));
+                        f.Close();
+                    }
+                };
+                try
+                {
+                    Preview(h, () => FormHarness.Field<RadioButton>(frm, "chktbaswxfw").Checked = true);
+                    tmr.Start();
+                    h.Call(frm, "btnPreview_Click", null, EventArgs.Empty);
+                    Assert.NotEmpty(lst);
+                    Assert.All(lst, dt => Assert.Equal(55.5m, Convert.ToDecimal(dt.Rows[0]["ZTZ"])));
+                }
+                finally
+                {
+                    tmr.Stop();
+                    Exec("DELETE FROM T_Mid_WXFW WHERE XZDQMC = N'一览测试'");
                 }
             }
         }

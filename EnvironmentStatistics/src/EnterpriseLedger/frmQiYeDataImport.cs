@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
@@ -67,6 +68,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                 DataTable dtXTSZ = CommonComponent.getXTSZNB();
                 // The default year comes from the first row of the system settings.
+                // 系统设置的年份超出控件上限时，上限随之提高
+                nudYear.Maximum = Math.Max(nudYear.Maximum, Convert.ToDecimal(dtXTSZ.Rows[0]["NF"]));
                 nudYear.Value = Convert.ToDecimal(dtXTSZ.Rows[0]["NF"]);
 
                 BindTree();
@@ -1125,16 +1128,29 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                 // The clear mode deletes every row of the year in all regions
                                 // before inserting. The region-override mode below deletes only
                                 // the selected regions. The insert runs only if the delete
-                                // returned "1".
+                                // returned "1". Delete and inserts run in one transaction, committed
+                                // only when every row is inserted, so a failed import keeps the old
+                                // rows (rolled back at the latest when sqlConn is disposed).
                                 if (DRMS_QK)
                                 {
                                     #region 清空
 
-                                    string bftg = ClearFromTable(sqlTableName);
+                                    using SqlConnection sqlConn = new DBAccess().connect();
+                                    SqlTransaction tran = sqlConn.BeginTransaction();
+                                    string bftg = ClearFromTable(sqlTableName, tran);
                                     if (bftg == "1")
                                     {
                                         backBF = string.Empty;
-                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum);
+                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum, tran);
+                                        if (strBF == "1")
+                                        {
+                                            tran.Commit();
+                                        }
+                                        else
+                                        {
+                                            tran.Rollback();
+                                            successNum = 0;
+                                        }
                                         backMsg = backMsg + backBF + "\n";
 
                                         if (JL_XY)
@@ -1181,11 +1197,22 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                 {
                                     #region 按行政区覆盖
 
-                                    string bftg = ClearFromTableByXZQDM(sqlTableName, strXZQDM);
+                                    using SqlConnection sqlConn = new DBAccess().connect();
+                                    SqlTransaction tran = sqlConn.BeginTransaction();
+                                    string bftg = ClearFromTableByXZQDM(sqlTableName, strXZQDM, tran);
                                     if (bftg == "1")
                                     {
                                         backBF = string.Empty;
-                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum);
+                                        strBF = ExcelImportToDataTableTH(dt, sqlTableName, sqlTableName_ZW, ref backBF, ref successNum, tran);
+                                        if (strBF == "1")
+                                        {
+                                            tran.Commit();
+                                        }
+                                        else
+                                        {
+                                            tran.Rollback();
+                                            successNum = 0;
+                                        }
                                         backMsg = backMsg + backBF + "\n";
 
                                         if (JL_XY)
@@ -1598,18 +1625,17 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         /// 清除数据表中当前年份的数据
         /// </summary>
         /// <param name="sqlTableName">数据表名称</param>
+        /// <param name="tran">清除与导入共用的事务</param>
         /// <returns></returns>
-        public string ClearFromTable(string sqlTableName)
+        public string ClearFromTable(string sqlTableName, SqlTransaction tran)
         {
             try
             {
-                DBAccess db = new DBAccess();
-
                 // This removes the whole year in every region, not only the selected ones.
                 string sql = " delete from " + sqlTableName + " where NF=" + ImportYear();
-                string strDel = db.dbQuery(sql);
+                new SqlCommand(sql, tran.Connection, tran).ExecuteNonQuery();
 
-                return strDel;
+                return "1";
             }
             catch (Exception ex)
             {
@@ -1622,13 +1648,12 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         /// </summary>
         /// <param name="sqlTableName">数据表名称</param>
         /// <param name="strXZQDM">行政区划代码</param>
+        /// <param name="tran">清除与导入共用的事务</param>
         /// <returns></returns>
-        public string ClearFromTableByXZQDM(string sqlTableName, string strXZQDM)
+        public string ClearFromTableByXZQDM(string sqlTableName, string strXZQDM, SqlTransaction tran)
         {
             try
             {
-                DBAccess db = new DBAccess();
-
                 string[] strXZQDMfg = strXZQDM.Split(',');
                 string sql = " delete from " + sqlTableName + " where NF=" + ImportYear();
 
@@ -1654,9 +1679,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                     sql += ")";
                 }
 
-                string strDel = db.dbQuery(sql);
+                new SqlCommand(sql, tran.Connection, tran).ExecuteNonQuery();
 
-                return strDel;
+                return "1";
             }
             catch (Exception ex)
             {
@@ -1791,6 +1816,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                         System.Text.StringBuilder sb_Select = new System.Text.StringBuilder();
                         SqlCommand sqlCommand = new SqlCommand();
                         SqlCommand sqlCommand_Select = new SqlCommand();
+                        List<SqlCommand> lstCmd = new List<SqlCommand>();
 
                         string cxSql_Select = " select * from " + sqlTableName + " where ";
                         string cxSql_Delete = " delete from " + sqlTableName + " where ";
@@ -1841,18 +1867,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                             sqlCommand.CommandText = sb.ToString();
 
-                            // InsertParam also runs the DELETE; a return of "1" means success.
-                            string bftg = db.InsertParam(sqlCommand);
-                            if (bftg != "1")
-                            {
-                                backDataDX = "0";
-                                TimeID = TimeID + 1;
-                                insertState = false;
-                            }
-                            else
-                            {
-                                insertState = true;
-                            }
+                            // The DELETE runs below with the insert in one transaction
+                            // (InsertParamMulti), so a row that fails keeps the stored one.
+                            lstCmd.Add(sqlCommand);
+                            insertState = true;
                         }
                         else if (backMsg_cx == "1")
                         {
@@ -1885,7 +1903,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                             sb_temp.Append(sql);
                             sqlCommand_temp.CommandText = sb_temp.ToString();
-                            string backMsg = db.InsertParam(sqlCommand_temp);
+                            lstCmd.Add(sqlCommand_temp);
+                            string backMsg = db.InsertParamMulti(lstCmd);
                             if (backMsg == "1")
                             {
                                 successNum = successNum + 1;
@@ -1930,16 +1949,15 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
         /// <param name="sqlTableName">插入的表名称</param>
         /// <param name="reMsg">信息反馈</param>
         /// <param name="successNum">成功导入数量</param>
+        /// <param name="tran">清除与导入共用的事务</param>
         /// <returns></returns>
-        public string ExcelImportToDataTableTH(DataTable dt, string sqlTableName, string tableZW, ref string reMsg, ref int successNum)
+        public string ExcelImportToDataTableTH(DataTable dt, string sqlTableName, string tableZW, ref string reMsg, ref int successNum, SqlTransaction tran)
         {
             if (dt.Rows.Count <= 0)
             {
                 reMsg = tableZW + "：目前无数据不需要导入";
                 return "1";
             }
-
-            DBAccess db = new DBAccess();
 
             //所导入数据的行数
             int IDint = dt.Rows.Count;
@@ -1989,7 +2007,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                     try
                     {
                         System.Text.StringBuilder sb = new System.Text.StringBuilder();
-                        SqlCommand sqlCommand = new SqlCommand();
+                        SqlCommand sqlCommand = new SqlCommand(string.Empty, tran.Connection, tran);
                         for (int j = 0; j < noTHlist.Length; j++)
                         {
                             if (noTHlist[j] == "@ID")
@@ -2006,11 +2024,8 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                         sqlCommand.CommandText = sb.ToString();
 
-                        string backMsgs = db.InsertParam(sqlCommand);
-                        if (backMsgs == "1")
-                        {
-                            successNum = successNum + 1;
-                        }
+                        sqlCommand.ExecuteNonQuery();
+                        successNum = successNum + 1;
                     }
                     catch (Exception ex)
                     {
@@ -2774,6 +2789,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                             System.Text.StringBuilder sb_Delete = new System.Text.StringBuilder();
                             SqlCommand sqlCommand_Select = new SqlCommand();
                             SqlCommand sqlCommand_Delete = new SqlCommand();
+                            List<SqlCommand> lstCmd = new List<SqlCommand>();
                             string cxSql_Select = " select * from " + sqlTableName + " where ";
                             string cxSql_Delete = " delete from " + sqlTableName + " where ";
 
@@ -2833,18 +2849,10 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
 
                                 sqlCommand_Delete.CommandText = sb_Delete.ToString();
 
-                                string backMsgData = db.InsertParam(sqlCommand_Delete);
-
-                                if (backMsgData != "1")
-                                {
-                                    backMsg = "0";
-                                    TimeID = TimeID + 1;
-                                    insertState = false;
-                                }
-                                else
-                                {
-                                    insertState = true;
-                                }
+                                // The DELETE runs below with the insert in one transaction
+                                // (InsertParamMulti), so a row that fails keeps the stored one.
+                                lstCmd.Add(sqlCommand_Delete);
+                                insertState = true;
                             }
                             else if (backMsgSelect == "1")
                             {
@@ -2929,8 +2937,9 @@ namespace com.mitezo.xt.EnvironmentStatistics.EnterpriseLedger
                                 sb_temp.Append(sql);
 
                                 sqlCommand_temp.CommandText = sb_temp.ToString();
+                                lstCmd.Add(sqlCommand_temp);
 
-                                string backMsgData = db.InsertParam(sqlCommand_temp);
+                                string backMsgData = db.InsertParamMulti(lstCmd);
                                 if (backMsgData == "1")
                                 {
                                     successNum = successNum + 1;
