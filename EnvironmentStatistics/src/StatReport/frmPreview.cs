@@ -414,26 +414,24 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                     {
                         if (dr[arrbase[i]] == null || Convert.IsDBNull(dr[arrbase[i]]) || Convert.ToDouble(dr[arrbase[i]]) == 0)
                         {
-                            reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(0);
+                            reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue("0");
                         }
                         else 
                         {
-                            reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(100);   
+                            reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue("100");   
                         }
                     }
                     else
                     {
                         if (dr[arrbase[i]] == null || Convert.IsDBNull(dr[arrbase[i]]) || Convert.ToDouble(dr[arrbase[i]]) == 0)
                         {
-                            reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(0);
+                            reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue("0");
                         }
                         else
                         {
                             // Change = (current - previous) / previous * 100, rounded to a whole
                             // number. For example, 150 against 120 gives 25 and 90 against 120
                             // gives -25. Math.Round uses banker's rounding, so 12.5 becomes 12.
-                            // Some branches add an int and this branch adds a string, so the
-                            // parameter types in the .rpt must accept both.
                             cal = (Int64)Math.Round((Convert.ToDouble(dr[arrbase[i]]) - Convert.ToDouble(drsn[arrbase[i]])) / Convert.ToDouble(drsn[arrbase[i]]) * 100);
                             reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(cal.ToString());
                         }

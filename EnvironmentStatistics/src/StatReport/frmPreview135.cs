@@ -431,11 +431,11 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                         {
                             if (dr[arrbase[i]] == null || Convert.IsDBNull(dr[arrbase[i]]) || Convert.ToDouble(dr[arrbase[i]]) == 0)
                             {
-                                reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(0);
+                                reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue("0");
                             }
                             else
                             {
-                                reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(100);
+                                reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue("100");
                             }
                             continue; 
                         }
@@ -444,7 +444,7 @@ namespace com.mitezo.xt.EnvironmentStatistics.StatReport
                             // A missing or zero value this year gives 0 rather than -100.
                             if (dr[arrbase[i]] == null || Convert.IsDBNull(dr[arrbase[i]]) || Convert.ToDouble(dr[arrbase[i]]) == 0)
                             {
-                                reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue(0);
+                                reportDocument.ParameterFields[arrbj[i]].CurrentValues.AddValue("0");
                             }
                             else
                             {
